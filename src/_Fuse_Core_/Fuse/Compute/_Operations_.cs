@@ -1,0 +1,100 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Collections.Immutable;
+using VL.Core;
+using VL.Lib.Basics.Resources;
+using VL.Core.CompilerServices;
+using SkiaSharp;
+using Stride.Core.Mathematics;
+using Stride.Graphics;
+using VL.Stride;
+using VL.Stride.Engine;
+namespace _Fuse_Core_.Fuse.Compute
+{
+    public static class _Operations_
+    {
+        /// <summary>
+        /// Keeps a 1D start and length inside a source of SourceRange_In elements. The start is
+        /// clamped to [0, SourceRange_In - 1]. The length is clamped to [1, SourceRange_In -
+        /// start], so the region never runs past the end. Example: source 10, value 12, range 5
+        /// gives value 9, range 1. Source 10, value 3, range 20 gives value 3, range 7.
+        /// </summary>
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "VMteTLtdJUGNolXkPiNkrC", Name = "KeepInRange1D")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
+        public static void KeepInRange1D(int SourceRange_In, int Value_In, int Range_In, out int Value_Out, out int Range_Out)
+        {
+            var valueMinimum = ValueMinimum;
+            var rangeMinimum = RangeMinimum;
+            var lastIndexOffset = LastIndexOffset;
+            // The last valid index is the source size minus one.
+            _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus(SourceRange_In, lastIndexOffset, out var Value_Out0);
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp<int, __AdaptiveImplementations__J8AhQWG1RvtM6KyUpO0U5N>(Value_In, valueMinimum, Value_Out0, out var Clamped_Out);
+            // Space left from the clamped start to the end of the source. A source of zero or less
+            // makes this bound fall below the minimum of 1.
+            _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMinus(SourceRange_In, Clamped_Out, out var Value_Out1);
+            _CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp<int, __AdaptiveImplementations__J8AhQWG1RvtM6KyUpO0U5N>(Range_In, rangeMinimum, Value_Out1, out var Clamped_Out0);
+            Value_Out = Clamped_Out;
+            Range_Out = Clamped_Out0;
+        }
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "JZhD44SlTrhPmlrNIBWDeB", Name = "KeepInRange2D")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
+        public static void KeepInRange2D(int SourceWidth_In, int SourceHeight_In, int X_In, int Y_In, int Width_In, int Height_In, out int X_Out, out int Y_Out, out int Width_Out, out int Height_Out)
+        {
+            // The axes are clamped independently, X with width and Y with height.
+            KeepInRange1D(SourceWidth_In, X_In, Width_In, out var X_Out0, out var Width_Out0);
+            KeepInRange1D(SourceHeight_In, Y_In, Height_In, out var Y_Out0, out var Height_Out0);
+            X_Out = X_Out0;
+            Y_Out = Y_Out0;
+            Width_Out = Width_Out0;
+            Height_Out = Height_Out0;
+        }
+        
+        /// <summary>
+        /// Creates a viewer id from the fixed name "ComputeViewerID" under a sub-context of the
+        /// current root.
+        /// </summary>
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "CvfnmtTnwA0QEuCk02ZtUH", Name = "ComputeViewerID")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
+        public static void ComputeViewerID(out global::Fuse.ViewerID Output_Out)
+        {
+            var viewerIdName = ViewerIdName;
+            _Fuse_Core_.Fuse.Viewer.ViewerID._Operations_.Create(VL.Core.NodeContext.CurrentRoot.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "G0gyAThm38xMGfgjXw3LoQ"), viewerIdName, out var Viewer_Out);
+            Output_Out = Viewer_Out;
+
+        }
+        
+        /// <summary>
+        /// Same as ComputeViewerID but with the name "ComputeAttribute" and a different
+        /// sub-context, so the two ids stay distinct.
+        /// </summary>
+        [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "O4vM121L8UAPVMZaKx4Iuq", Name = "ComputeViewerAttributeID")]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
+        public static void ComputeViewerAttributeID(out global::Fuse.ViewerID Output_Out)
+        {
+            var viewerAttributeIdName = ViewerAttributeIdName;
+            _Fuse_Core_.Fuse.Viewer.ViewerID._Operations_.Create(VL.Core.NodeContext.CurrentRoot.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "CvSnRWs5lHPUhroUD4eQVD"), viewerAttributeIdName, out var Output_Out0);
+            Output_Out = Output_Out0;
+        }
+    
+    
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 434999u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "EI3sGRS58GrNnRaXvgwSbJ", Name = "__slot_EI3sGRS58GrNnRaXvgwSbJ", IsAutoGenerated = true)]
+        public static int ValueMinimum = default(int);
+        
+        /// <summary>
+        /// A region is at least one element long even when Range_In is zero or negative.
+        /// </summary>
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 435010u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "MQGpAA4pWqRP6pOavzkQ7X", Name = "__slot_MQGpAA4pWqRP6pOavzkQ7X", IsAutoGenerated = true)]
+        public static int RangeMinimum = 1;
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 435004u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "UUSqM1fx0LKNx36mBhIARr", Name = "__slot_UUSqM1fx0LKNx36mBhIARr", IsAutoGenerated = true)]
+        public static int LastIndexOffset = 1;
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 437592u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Fp1JDbPxbnpNKG43KvFZhC", Name = "__slot_Fp1JDbPxbnpNKG43KvFZhC", IsAutoGenerated = true)]
+        public static string ViewerIdName = "ComputeViewerID";
+        
+        [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 437604u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "PkqR6m1aNaEPDX89nhVtqm", Name = "__slot_PkqR6m1aNaEPDX89nhVtqm", IsAutoGenerated = true)]
+        public static string ViewerAttributeIdName = "ComputeAttribute";
+    }
+
+}

@@ -1,0 +1,369 @@
+using System;
+using System.Collections.Generic;
+using Stride.Core.Mathematics;
+using VL.AppServices;
+using VL.AppServices.CompilerServices;
+using VL.Core;
+using VL.Core.CompilerServices;
+using static _CoreLibBasics_.Primitive.Integer32._Operations_;
+#nullable enable
+namespace _Fuse_Core_
+{
+    namespace Fuse.Texture
+    {
+        public static class _Operations_
+        {
+            [Element(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "FQUXcBukSP5MYf9vEgSPQL", Name = "TextureUtils (Mixin)")]
+            [ShowCategory(false)]
+            [Name("TextureUtils (Mixin)")]
+            public static void TextureUtils_Mixin(out string Result_Out)
+            {
+                // This returns the shader mixin name that generated code refers to. Renaming the
+                // slot value breaks lookups of that mixin.
+                var mixinName = __slot_ShsA4NSry3EL1V7LhrRXzk;
+                Result_Out = mixinName;
+            }
+            [Element(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "J66fyQigefuOIAjxO8PhBX", Name = "GetDimension")]
+            [ShowCategory(false)]
+            public static void GetDimension(int Height_In, int Depth_In, out int Dimension_Out)
+            {
+                // Both thresholds are 1, so a size must be at least 2 to count as present along
+                // that axis.
+                var depthThreshold = DepthThreshold;
+                var heightThreshold = __slot_OTGGCWsa3sQQXwizEBk83e;
+                var lineDimension = __slot_DeQXCYKDqt5On9w1O7Tiy0;
+                // The comparison is strictly greater than 1, so a depth of 1 (a single slice) is
+                // treated as no depth. Zero and negative sizes also fall through to the lower
+                // dimensions.
+                OperatorGreater(Depth_In, depthThreshold, out var hasDepth);
+                OperatorGreater(Height_In, heightThreshold, out var hasHeight);
+                // A height above its threshold gives 2. Otherwise the line dimension of 1 is used.
+                // Height exactly 1 counts as a line, so 256x1 gives 1.
+                var flatDimension = hasHeight ? __slot_T2ZPn6pxDVYN8LTtkjESWk : lineDimension;
+                // Depth wins over height. A depth above its threshold gives 3 whatever the height
+                // is, so depth 4 with height 1 still reports 3.
+                var dimension = hasDepth ? __slot_INYSccUGrIVNEO0m73SwSo : flatDimension;
+                Dimension_Out = dimension;
+            }
+            [Element(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "DDIPO07U4LwPhGj20vD3VO", Name = "DivCeil")]
+            [ShowCategory(false)]
+            public static void DivCeil(int Count_In, [SerializedDefaultValue("64", false)] int Denominator_In, out int Output_Out)
+            {
+                var minimumDimension = MinimumDimension;
+                // The default Denominator of 64 suits group-count style rounding, since counts are
+                // grouped into blocks of 64.
+                Dec(Denominator_In, out var denominatorMinusOne);
+                OperatorPlus(Count_In, denominatorMinusOne, out var roundedUpCount);
+                // Adding denominator minus one before integer division rounds up. For example,
+                // Count 100 with Denominator 64 gives (100 + 63) / 64 = 2, and Count 128 gives 191
+                // / 64 = 2. A Denominator of zero makes DIV divide by zero. A sum near
+                // int.MaxValue can overflow before the division.
+                DIV(roundedUpCount, Denominator_In, out var quotient);
+                // The result is clamped to MinimumDimension (1), so a Count of zero or a negative
+                // Count still yields 1. For example, Count 0 with Denominator 64 gives 63 / 64 =
+                // 0, which is raised to 1.
+                global::_CoreLibBasics_.Math.Ranges.Generic._Operations_.Max<int, __AdaptiveImplementations__J8AhQWG1RvtM6KyUpO0U5N>(quotient, minimumDimension, out var output);
+                Output_Out = output;
+            }
+            [Element(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "RegLZwKwR2LNaXNObqsjj9", Name = "GetDimensionInt3D")]
+            [ShowCategory(false)]
+            public static void GetDimensionInt3D(global::Stride.Core.Mathematics.Int3 Input_In, out int Dimension_Out)
+            {
+                global::_CoreLibBasics_.Primitive.Int3._Operations_.Int3_Split(Input_In, out var width, out var height, out var depth);
+                // Width is split out but never used. Only height and depth decide the
+                // dimensionality, so Int3(1, 1, 1) gives 1 and Int3(8, 8, 1) gives 2.
+                GetDimension(height, depth, out var dimension);
+                Dimension_Out = dimension;
+            }
+            [Element(TracingId = 394783u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "ShsA4NSry3EL1V7LhrRXzk", Name = "__slot_ShsA4NSry3EL1V7LhrRXzk", IsAutoGenerated = true)]
+            public static string __slot_ShsA4NSry3EL1V7LhrRXzk = "TextureUtils";
+            [Element(TracingId = 405159u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "JCKns9OVHdMPisyJhcqZmC", Name = "__slot_JCKns9OVHdMPisyJhcqZmC", IsAutoGenerated = true)]
+            public static int DepthThreshold = 1;
+            [Element(TracingId = 405164u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "OTGGCWsa3sQQXwizEBk83e", Name = "__slot_OTGGCWsa3sQQXwizEBk83e", IsAutoGenerated = true)]
+            public static int __slot_OTGGCWsa3sQQXwizEBk83e = 1;
+            [Element(TracingId = 405173u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "DeQXCYKDqt5On9w1O7Tiy0", Name = "__slot_DeQXCYKDqt5On9w1O7Tiy0", IsAutoGenerated = true)]
+            public static int __slot_DeQXCYKDqt5On9w1O7Tiy0 = 1;
+            [Element(TracingId = 405172u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "T2ZPn6pxDVYN8LTtkjESWk", Name = "__slot_T2ZPn6pxDVYN8LTtkjESWk", IsAutoGenerated = true)]
+            public static int __slot_T2ZPn6pxDVYN8LTtkjESWk = 2;
+            [Element(TracingId = 405154u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "INYSccUGrIVNEO0m73SwSo", Name = "__slot_INYSccUGrIVNEO0m73SwSo", IsAutoGenerated = true)]
+            public static int __slot_INYSccUGrIVNEO0m73SwSo = 3;
+            [Element(TracingId = 405231u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Nw4wGPhUr78NlkvQmdwCc6", Name = "__slot_Nw4wGPhUr78NlkvQmdwCc6", IsAutoGenerated = true)]
+            public static int MinimumDimension = 1;
+        }
+
+        [Serializable]
+        [Element(TracingId = 396821u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "NQYifT65FIHLVwC04nbogx", Name = "GetDimensions (Texture1D)")]
+        [Name("GetDimensions (Texture1D)")]
+        public sealed class GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx : PatchedObject<GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx>, IDisposable
+        {
+            [Element(IsAutoGenerated = true)]
+            [ThreadStatic]
+            public static GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx __instanceBeingConstructed__;
+            [Element(TracingId = 396837u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "EYUGGx1dgOHDhEGV26Wt5X", Name = "GetDimensions", IsManaged = true, IsAutoGenerated = true)]
+            public global::_Fuse_Core_.Fuse.Texture.GetDimensions_TrCSCbunRE9OCybjXtlj0D Dimensions;
+            [CreateNew]
+            [Element(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "T5UJmLpygApOI5aLtvUQZ4", Name = "Create")]
+            [ShowCategory(true)]
+            public static GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx Create(NodeContext Node_Context)
+            {
+                Node_Context = Node_Context.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "NQYifT65FIHLVwC04nbogx");
+                var inst = new GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx(Node_Context, NewIdentity());
+                return inst.__Create__(Node_Context);
+            }
+            [CreateDefault]
+            [Element(Name = "CreateDefault")]
+            [ShowCategory(true)]
+            public static GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx CreateDefault()
+            {
+                // A non-null thread-static instance means CreateDefault was re-entered on this
+                // thread while building a default. The recursion is reported instead of looping
+                // forever.
+                if (__instanceBeingConstructed__ is object)
+                    return CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
+                try
+                {
+                    return (__instanceBeingConstructed__ = new GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx(NodeContext.CurrentRoot.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "NQYifT65FIHLVwC04nbogx"), NewIdentity())).__CreateDefault__();
+                }
+                finally
+                {
+                    // This is cleared in finally so that an exception during default creation does
+                    // not leave later CreateDefault calls on this thread seeing a false recursion.
+                    __instanceBeingConstructed__ = null;
+                }
+            }
+            [Element(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "MDU7Bnhj3njPogxaC32x2E", Name = "Update")]
+            [ShowCategory(true)]
+            public GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx Update(global::Fuse.ITextureInputProvider Texture_In, [SerializedDefaultValue("0", false)] global::Fuse.ShaderNode<int> MipLevel_In, out global::Fuse.ShaderNode<float> width_Out, out global::Fuse.ShaderNode<float> Number_of_Levels_Out)
+            {
+                var dimensionCount = __slot_PyJ9PH61u2nOoPbmXGWgOS;
+                var widthComponentIndex = __slot_MSSpgYQJU0mNZmPEc7hpFa;
+                var levelsComponentIndex = __slot_HOu548v4fGoOhb8V9lF9J9;
+                global::_Fuse_Core_.Fuse.Texture.GetDimensions_TrCSCbunRE9OCybjXtlj0D dimensions = Dimensions;
+                // The dimension count of 1 selects the 1D form of the size query. The call output
+                // is discarded; only the per-component values are exposed.
+                dimensions = dimensions.Update(dimensionCount, Texture_In, MipLevel_In, out var call, out var components);
+                // Component 0 of the query result holds the width. Component 1 holds the level
+                // count, because a 1D texture has no height or depth slots.
+                _Fuse_Core_.Fuse.Texture.GetDimensions._Operations_.DimOut(components, widthComponentIndex, out var width);
+                // The levels index is 1 here but 3 in the 3D node. The components are laid out by
+                // dimensionality, so the index must follow the dimension count passed to Update.
+                _Fuse_Core_.Fuse.Texture.GetDimensions._Operations_.DimOut(components, levelsComponentIndex, out var levels);
+                width_Out =  width;
+                Number_of_Levels_Out =  levels;
+                // In an immutable context the node returns itself when the updated Dimensions
+                // equals the old one, and a copy carrying the new value otherwise. In a mutable
+                // context it stores the value in place and returns this. Callers must use the
+                // returned instance rather than keep the old one.
+                return (this.__GetContext__().IsImmutable ? EqualityComparer<global::_Fuse_Core_.Fuse.Texture.GetDimensions_TrCSCbunRE9OCybjXtlj0D>.Default.Equals(dimensions, Dimensions) ? this : new GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx(this) { Dimensions = dimensions } : (Dimensions = dimensions, this));
+            }
+            public GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx __Create__(NodeContext Node_Context)
+            {
+                var context = Node_Context;
+                // This guards against stack overflow when nested node creation recurses deeply,
+                // throwing before the sub-node is built.
+                System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+                var dimensions = Dimensions;
+                // The sub-context id ties the child GetDimensions node to this node's definition.
+                // Changing the id string detaches any persisted or traced state of the child.
+                dimensions = GetDimensions_TrCSCbunRE9OCybjXtlj0D.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "EYUGGx1dgOHDhEGV26Wt5X"));
+                GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx result = this;
+                Dimensions = dimensions;
+                return result;
+            }
+            public GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx __CreateDefault__()
+            {
+                GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx result = this;
+                Dimensions = GetDimensions_TrCSCbunRE9OCybjXtlj0D.CreateDefault();
+                return result;
+            }
+            public void Dispose()
+            {
+                try
+                {
+                }
+                finally
+                {
+                    // Disposal sits in finally so that the managed Dimensions child is disposed
+                    // even if the empty try block ever gains code that throws.
+                    CompilationHelper.ShieldedDisposeForManagedFields(Dimensions);
+                }
+            }
+            void IDisposable.Dispose()
+            {
+                // Explicit interface disposal makes this node's app host current if none is, so
+                // that the child's disposal runs under a host.
+                using var _host = __GetAppHost__().MakeCurrentIfNone();
+                Dispose();
+            }
+            public GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx()
+            {
+            }
+            public GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx(NodeContext context, uint identity) : base(context, identity)
+            {
+            }
+            /// <summary>
+            /// The copy constructor shares the Dimensions reference with the source. The immutable
+            /// update path relies on this to produce a new node without rebuilding the child.
+            /// </summary>
+            public GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx(GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx other) : base(other)
+            {
+                Dimensions = other.Dimensions;
+            }
+            protected override IVLObject __With__(IReadOnlyDictionary<string, object?> values)
+            {
+                // A missing "Dimensions" key keeps the existing value, so a partial With call
+                // leaves the child node unchanged.
+                return __WITH__(CompilationHelper.GetValueOrExisting(values, nameof(Dimensions), ref Dimensions));
+            }
+            internal GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx __WITH__(global::_Fuse_Core_.Fuse.Texture.GetDimensions_TrCSCbunRE9OCybjXtlj0D dimensions)
+            {
+                // This follows the same rule as Update. An equal value returns the same instance
+                // in immutable mode, and a mutable context assigns in place.
+                return (this.__GetContext__().IsImmutable ? EqualityComparer<global::_Fuse_Core_.Fuse.Texture.GetDimensions_TrCSCbunRE9OCybjXtlj0D>.Default.Equals(dimensions, this.Dimensions) ? this : new GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx(this) { Dimensions = dimensions } : (this.Dimensions = dimensions, this));
+            }
+            protected override object __ReadProperty__(string key)
+            {
+                if (key == nameof(Dimensions))
+                    return Dimensions;
+                // Dimensions is the only readable property. Any other key yields null rather than
+                // throwing.
+                return null;
+            }
+            [Element(TracingId = 396862u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "PyJ9PH61u2nOoPbmXGWgOS", Name = "__slot_PyJ9PH61u2nOoPbmXGWgOS", IsAutoGenerated = true)]
+            public static int __slot_PyJ9PH61u2nOoPbmXGWgOS = 1;
+            [Element(TracingId = 396876u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "HOu548v4fGoOhb8V9lF9J9", Name = "__slot_HOu548v4fGoOhb8V9lF9J9", IsAutoGenerated = true)]
+            public static int __slot_HOu548v4fGoOhb8V9lF9J9 = 1;
+            [Element(TracingId = 396879u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "MSSpgYQJU0mNZmPEc7hpFa", Name = "__slot_MSSpgYQJU0mNZmPEc7hpFa", IsAutoGenerated = true)]
+            public static int __slot_MSSpgYQJU0mNZmPEc7hpFa = 0;
+        }
+        [Serializable]
+        [Element(TracingId = 396913u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "LYzrokCBwYvOTCFdNtjGj7", Name = "GetDimensions (Texture3D)")]
+        [Name("GetDimensions (Texture3D)")]
+        public sealed class GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4 : PatchedObject<GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4>, IDisposable
+        {
+            [Element(IsAutoGenerated = true)]
+            [ThreadStatic]
+            public static GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4 __instanceBeingConstructed__;
+            [Element(TracingId = 396930u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "VQnJkj4HRkpH0kH33bsnaw", Name = "GetDimensions", IsManaged = true, IsAutoGenerated = true)]
+            public global::_Fuse_Core_.Fuse.Texture.GetDimensions_TrCSCbunRE9OCybjXtlj0D Dimensions;
+            [CreateNew]
+            [Element(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "MDsCaKWMLL1L2EBXyJLfjN", Name = "Create")]
+            [ShowCategory(true)]
+            public static GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4 Create(NodeContext Node_Context)
+            {
+                Node_Context = Node_Context.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "LYzrokCBwYvOTCFdNtjGj7");
+                var inst = new GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4(Node_Context, NewIdentity());
+                return inst.__Create__(Node_Context);
+            }
+            [CreateDefault]
+            [Element(Name = "CreateDefault")]
+            [ShowCategory(true)]
+            public static GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4 CreateDefault()
+            {
+                // The same re-entrancy guard as in the 1D node. The thread-static field holds the
+                // instance under construction only while the try block runs.
+                if (__instanceBeingConstructed__ is object)
+                    return CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
+                try
+                {
+                    return (__instanceBeingConstructed__ = new GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4(NodeContext.CurrentRoot.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "LYzrokCBwYvOTCFdNtjGj7"), NewIdentity())).__CreateDefault__();
+                }
+                finally
+                {
+                    __instanceBeingConstructed__ = null;
+                }
+            }
+            [Element(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "QG9sjcImJrkQLNDcpwgVsT", Name = "Update")]
+            [ShowCategory(true)]
+            public GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4 Update(global::Fuse.ITextureInputProvider Texture_In, [SerializedDefaultValue("0", false)] global::Fuse.ShaderNode<int> MipLevel_In, out global::Fuse.ShaderNode<float> width_Out, out global::Fuse.ShaderNode<float> height_Out, out global::Fuse.ShaderNode<float> depth_Out, out global::Fuse.ShaderNode<float> Number_of_Levels_Out)
+            {
+                var mipLevel = MipLevel;
+                var widthComponentIndex = __slot_RVEunHh7tCANQeTnj0DB7a;
+                var heightComponentIndex = HeightComponentIndex;
+                var levelsComponentIndex = LevelsComponentIndex;
+                var depthComponentIndex = __slot_QX5t5Lf3FO6OCqujISxWFI;
+                global::_Fuse_Core_.Fuse.Texture.GetDimensions_TrCSCbunRE9OCybjXtlj0D dimensions = Dimensions;
+                // The first argument is the static MipLevel slot (3), not MipLevel_In; it is
+                // passed in the same position where the 1D node passes its dimension count of 1.
+                // MipLevel_In goes separately as the third argument.
+                dimensions = dimensions.Update(mipLevel, Texture_In, MipLevel_In, out var call, out var components);
+                // For 3D the components are laid out as width 0, height 1, depth 2, levels 3. The
+                // four reads may happen in any order because each one picks by index alone.
+                _Fuse_Core_.Fuse.Texture.GetDimensions._Operations_.DimOut(components, widthComponentIndex, out var width);
+                _Fuse_Core_.Fuse.Texture.GetDimensions._Operations_.DimOut(components, heightComponentIndex, out var height);
+                _Fuse_Core_.Fuse.Texture.GetDimensions._Operations_.DimOut(components, levelsComponentIndex, out var levels);
+                _Fuse_Core_.Fuse.Texture.GetDimensions._Operations_.DimOut(components, depthComponentIndex, out var depth);
+                width_Out =  width;
+                height_Out =  height;
+                depth_Out =  depth;
+                Number_of_Levels_Out =  levels;
+                return (this.__GetContext__().IsImmutable ? EqualityComparer<global::_Fuse_Core_.Fuse.Texture.GetDimensions_TrCSCbunRE9OCybjXtlj0D>.Default.Equals(dimensions, Dimensions) ? this : new GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4(this) { Dimensions = dimensions } : (Dimensions = dimensions, this));
+            }
+            public GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4 __Create__(NodeContext Node_Context)
+            {
+                var context = Node_Context;
+                System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
+                var dimensions = Dimensions;
+                dimensions = GetDimensions_TrCSCbunRE9OCybjXtlj0D.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "VQnJkj4HRkpH0kH33bsnaw"));
+                GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4 result = this;
+                Dimensions = dimensions;
+                return result;
+            }
+            public GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4 __CreateDefault__()
+            {
+                GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4 result = this;
+                Dimensions = GetDimensions_TrCSCbunRE9OCybjXtlj0D.CreateDefault();
+                return result;
+            }
+            public void Dispose()
+            {
+                try
+                {
+                }
+                finally
+                {
+                    CompilationHelper.ShieldedDisposeForManagedFields(Dimensions);
+                }
+            }
+            void IDisposable.Dispose()
+            {
+                using var _host = __GetAppHost__().MakeCurrentIfNone();
+                Dispose();
+            }
+            public GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4()
+            {
+            }
+            public GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4(NodeContext context, uint identity) : base(context, identity)
+            {
+            }
+            public GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4(GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4 other) : base(other)
+            {
+                Dimensions = other.Dimensions;
+            }
+            protected override IVLObject __With__(IReadOnlyDictionary<string, object?> values)
+            {
+                return __WITH__(CompilationHelper.GetValueOrExisting(values, nameof(Dimensions), ref Dimensions));
+            }
+            internal GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4 __WITH__(global::_Fuse_Core_.Fuse.Texture.GetDimensions_TrCSCbunRE9OCybjXtlj0D dimensions)
+            {
+                return (this.__GetContext__().IsImmutable ? EqualityComparer<global::_Fuse_Core_.Fuse.Texture.GetDimensions_TrCSCbunRE9OCybjXtlj0D>.Default.Equals(dimensions, this.Dimensions) ? this : new GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4(this) { Dimensions = dimensions } : (this.Dimensions = dimensions, this));
+            }
+            protected override object __ReadProperty__(string key)
+            {
+                if (key == nameof(Dimensions))
+                    return Dimensions;
+                return null;
+            }
+            [Element(TracingId = 396944u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "LBHBto2VuU5NzFk3vSgJI6", Name = "__slot_LBHBto2VuU5NzFk3vSgJI6", IsAutoGenerated = true)]
+            public static int MipLevel = 3;
+            [Element(TracingId = 396971u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "RvMqdcq4v9rNPRyOgYvHAW", Name = "__slot_RvMqdcq4v9rNPRyOgYvHAW", IsAutoGenerated = true)]
+            public static int LevelsComponentIndex = 3;
+            [Element(TracingId = 396972u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "VBHMDyVOSTFPuFYC9jXXd4", Name = "__slot_VBHMDyVOSTFPuFYC9jXXd4", IsAutoGenerated = true)]
+            public static int HeightComponentIndex = 1;
+            [Element(TracingId = 396975u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "RVEunHh7tCANQeTnj0DB7a", Name = "__slot_RVEunHh7tCANQeTnj0DB7a", IsAutoGenerated = true)]
+            public static int __slot_RVEunHh7tCANQeTnj0DB7a = 0;
+            [Element(TracingId = 396986u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "QX5t5Lf3FO6OCqujISxWFI", Name = "__slot_QX5t5Lf3FO6OCqujISxWFI", IsAutoGenerated = true)]
+            public static int __slot_QX5t5Lf3FO6OCqujISxWFI = 2;
+        }
+    }
+}
