@@ -86,7 +86,7 @@ namespace _Fuse_Core_
                 // The static FunctionName, "cos", is the intrinsic shader function the emitted
                 // call uses. Reassigning the static changes it for every Cos instance.
                 var slotName = FunctionName;
-                var defaultValue = _Operations_.CreateDefault<T>();
+                var defaultValue = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>();
                 var function = TypedFunction;
                 var dontCreateObject = false;
                 // The builder starts from the previous ArgumentsIn. If Commit yields the same
@@ -328,7 +328,7 @@ namespace _Fuse_Core_
                 // The static FunctionName, "cosh", selects the hyperbolic cosine intrinsic for
                 // every Cosh instance.
                 var slotName = FunctionName;
-                var defaultValue = _Operations_.CreateDefault<T>();
+                var defaultValue = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>();
                 var function = TypedFunction;
                 var dontCreateObject = false;
                 var argumentsBuilder = CollectionBuilders.GetBuilder(ArgumentsIn, 1);

@@ -75,7 +75,7 @@ namespace _Fuse_Core_
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
                         <global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>(values, "__pin_group_Input_In_BHVHzb1hNkxPYXS0r54C3x", ref this.__pin_group_Input_In_BHVHzb1hNkxPYXS0r54C3x)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
-                        <_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<float>>(values, "__p_H5EkRddJvSDOAXCeWSChJI", ref this.HalfFloat1)
+                        <_Fuse_Core_.Fuse.Math.HalfNode<float>>(values, "__p_H5EkRddJvSDOAXCeWSChJI", ref this.HalfFloat1)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
                         <_Fuse_Core_.Fuse.Math.OperatorMinus_Scalar_I5msYCGTZuyPyVmL4Bz2Db<global::Stride.Core.Mathematics.Vector3>>(values, "__p_BXDTX8YW1ouPcjdDMJ3fip", ref this.MinusScalarVector3_1)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
@@ -91,7 +91,7 @@ namespace _Fuse_Core_
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
                         <global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>(values, "__pin_group_Input_In_ULQslV4VdmgMIDxbl7TXOX", ref this.__pin_group_Input_In_ULQslV4VdmgMIDxbl7TXOX)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
-                        <_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3>>(values, "__p_GnYu9blI57nPrbs4pb9yIQ", ref this.HalfVector3_1)
+                        <_Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3>>(values, "__p_GnYu9blI57nPrbs4pb9yIQ", ref this.HalfVector3_1)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
                         <_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<global::Stride.Core.Mathematics.Vector3>>(values, "__p_MrD0WEvu8knPxOln5OuEY4", ref this.MultiplyVector3_2)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
@@ -121,7 +121,7 @@ namespace _Fuse_Core_
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
                         <global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>(values, "__pin_group_Input_In_I3VfYa6Gu9fNtyTWSpcpJy", ref this.__pin_group_Input_In_I3VfYa6Gu9fNtyTWSpcpJy)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
-                        <_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3>>(values, "__p_PQTkkDC0nnZN6JSK2hLJ5o", ref this.HalfVector3_2)
+                        <_Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3>>(values, "__p_PQTkkDC0nnZN6JSK2hLJ5o", ref this.HalfVector3_2)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
                         <_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3>>(values, "__p_QeudpzFM5tzLZFqtJv7Y8A", ref this.MinusVector3_4)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
@@ -145,7 +145,7 @@ namespace _Fuse_Core_
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
                         <_Fuse_Core_.Fuse.Value.Swizzle.SwizzleZNode<global::Stride.Core.Mathematics.Vector3>>(values, "__p_S8NDWes2OPZLPc9GLJjF9m", ref this.SwizzleZ)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
-                        <_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>(values, "__p_UUoLsQrVMa9OMEPQVGwxs4", ref this.JoinXyz1)
+                        <_Fuse_Core_.Fuse.Value.Join.XYZJoinNode>(values, "__p_UUoLsQrVMa9OMEPQVGwxs4", ref this.JoinXyz1)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
                         <_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3>>(values, "__p_PTbSF1rRoLxPYOl7CRk1zz", ref this.SampleLevel1)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
@@ -165,7 +165,7 @@ namespace _Fuse_Core_
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
                         <global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>(values, "__pin_group_Input_In_UFwphTqgeLkPZ2lscr00lc", ref this.__pin_group_Input_In_UFwphTqgeLkPZ2lscr00lc)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
-                        <_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3>>(values, "__p_G03Far1UaW5OnPYiRtyWjX", ref this.HalfVector3_3)
+                        <_Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3>>(values, "__p_G03Far1UaW5OnPYiRtyWjX", ref this.HalfVector3_3)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
                         <_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<global::Stride.Core.Mathematics.Vector3>>(values, "__p_MiFS13CocXJN5XO5ScRz0j", ref this.MultiplyVector3_6)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
@@ -199,13 +199,13 @@ namespace _Fuse_Core_
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
                         <_Fuse_Core_.Fuse.Value.Split.xMyMz_split_EnUyU0RnSGsOfuvKdjDL7r>(values, "__p_ERuYl9UhWIqMpvQC5HVSUD", ref this.SplitXyz2)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
-                        <_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>(values, "__p_BIq5Yg1kvUJNR5l83Roia9", ref this.__p_BIq5Yg1kvUJNR5l83Roia9)
+                        <_Fuse_Core_.Fuse.Value.Join.XYZJoinNode>(values, "__p_BIq5Yg1kvUJNR5l83Roia9", ref this.__p_BIq5Yg1kvUJNR5l83Roia9)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
                         <_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3>>(values, "__p_FTlg7xzZLEjPEkSCjLs1ki", ref this.SampleLevel2)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
-                        <_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>(values, "__p_PRiiNJ9XA57NPwBHZOX7R5", ref this.JoinXyz3)
+                        <_Fuse_Core_.Fuse.Value.Join.XYZJoinNode>(values, "__p_PRiiNJ9XA57NPwBHZOX7R5", ref this.JoinXyz3)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
-                        <_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>(values, "__p_FMlvfCUm5mcPY08iUNuR3v", ref this.JoinXyz4)
+                        <_Fuse_Core_.Fuse.Value.Join.XYZJoinNode>(values, "__p_FMlvfCUm5mcPY08iUNuR3v", ref this.JoinXyz4)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting
                         <_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3>>(values, "__p_Jq0nXA3cx8pNlZcO4EUUjR", ref this.SampleLevel3)
                     , global::VL.AppServices.CompilationHelper.GetValueOrExisting

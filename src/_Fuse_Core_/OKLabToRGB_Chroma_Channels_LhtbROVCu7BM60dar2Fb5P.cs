@@ -106,12 +106,12 @@ namespace _Fuse_Core_
                     {
                         state = new OKLabToRGB_Chroma_Channels_LhtbROVCu7BM60dar2Fb5P.NodeState();
                         state.ChromaStage = OKLabToRGB_Chroma_IGlGIVY5CI2MFB0x5xzFt9.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "B3gATQvTcNQUGO0UiyqZ1M"));
-                        state.JoinXyzStage = global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "IrQnNzSk8MRYbXQkenHOu5"));
-                        state.LightCheck = global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "I3CtdeIPnfmOYBQR6giYws"));
+                        state.JoinXyzStage = global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "IrQnNzSk8MRYbXQkenHOu5"));
+                        state.LightCheck = global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "I3CtdeIPnfmOYBQR6giYws"));
                         state.OneStage = global::_Fuse_Core_.Fuse.Math.OneValueNode<float>.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "KpPVzHfcn4RXFO7DWE7Vri"));
-                        state.ChromaCheck = global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "CoCmQMAAJdMJBvqvA6S3la"));
+                        state.ChromaCheck = global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "CoCmQMAAJdMJBvqvA6S3la"));
                         state.JoinXyzwStage = global::_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "NWC5V7UajgoMNVpus0ivBk"));
-                        state.AlphaCheck = global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "BkPc8WiZafgMRnrpJSG4Xj"));
+                        state.AlphaCheck = global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "BkPc8WiZafgMRnrpJSG4Xj"));
                     }
                     var oneStage = state.OneStage;
                     // The single constant from OneStage is shared as the fallback for lightness,
@@ -142,7 +142,7 @@ namespace _Fuse_Core_
                     // snapshots that share the old state keep their stages.
                     if (context.IsImmutable)
                     {
-                        if (!(global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OneValueNode<float>>.Default.Equals(oneStage, state.OneStage) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>>.Default.Equals(lightCheck, state.LightCheck) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>>.Default.Equals(chromaCheck, state.ChromaCheck) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>.Default.Equals(joinXyzStage, state.JoinXyzStage) && global::System.Collections.Generic.EqualityComparer<OKLabToRGB_Chroma_IGlGIVY5CI2MFB0x5xzFt9>.Default.Equals(chromaStage, state.ChromaStage) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>>.Default.Equals(alphaCheck, state.AlphaCheck) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD>.Default.Equals(joinXyzwStage, state.JoinXyzwStage)))
+                        if (!(global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OneValueNode<float>>.Default.Equals(oneStage, state.OneStage) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>>.Default.Equals(lightCheck, state.LightCheck) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>>.Default.Equals(chromaCheck, state.ChromaCheck) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode>.Default.Equals(joinXyzStage, state.JoinXyzStage) && global::System.Collections.Generic.EqualityComparer<OKLabToRGB_Chroma_IGlGIVY5CI2MFB0x5xzFt9>.Default.Equals(chromaStage, state.ChromaStage) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>>.Default.Equals(alphaCheck, state.AlphaCheck) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD>.Default.Equals(joinXyzwStage, state.JoinXyzwStage)))
                         {
                             // The copy constructor carries over every stage reference first, then
                             // each field is overwritten with the stage returned by this update.
@@ -226,7 +226,7 @@ namespace _Fuse_Core_
                     Name = "x+y+z (join)",
                     IsManaged = true,
                     IsAutoGenerated = true)]
-                public global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm? JoinXyzStage;
+                public global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode? JoinXyzStage;
 
                 [global::VL.AppServices.CompilerServices.Element(
                     TracingId = 416536U,
@@ -235,7 +235,7 @@ namespace _Fuse_Core_
                     Name = "CheckDefault (ShaderNode)",
                     IsManaged = true,
                     IsAutoGenerated = true)]
-                public global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>? LightCheck;
+                public global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>? LightCheck;
 
                 [global::VL.AppServices.CompilerServices.Element(
                     TracingId = 416541U,
@@ -253,7 +253,7 @@ namespace _Fuse_Core_
                     Name = "CheckDefault (ShaderNode)",
                     IsManaged = true,
                     IsAutoGenerated = true)]
-                public global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>? ChromaCheck;
+                public global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>? ChromaCheck;
 
                 [global::VL.AppServices.CompilerServices.Element(
                     TracingId = 416549U,
@@ -271,7 +271,7 @@ namespace _Fuse_Core_
                     Name = "CheckDefault (ShaderNode)",
                     IsManaged = true,
                     IsAutoGenerated = true)]
-                public global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>? AlphaCheck;
+                public global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>? AlphaCheck;
 
                 public NodeState()
                 {

@@ -154,7 +154,7 @@ namespace _Fuse_Core_
                 // equals the old one, and a copy carrying the new value otherwise. In a mutable
                 // context it stores the value in place and returns this. Callers must use the
                 // returned instance rather than keep the old one.
-                return (this.__GetContext__().IsImmutable ? EqualityComparer<global::_Fuse_Core_.Fuse.Texture.GetDimensions_TrCSCbunRE9OCybjXtlj0D>.Default.Equals(dimensions, Dimensions) ? this : new GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx(this) { Dimensions = dimensions } : (Dimensions = dimensions, this));
+                return (this.__GetContext__().IsImmutable ? EqualityComparer<global::_Fuse_Core_.Fuse.Texture.GetDimensions_TrCSCbunRE9OCybjXtlj0D>.Default.Equals(dimensions, Dimensions) ? this : new GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx(this) { Dimensions = dimensions } : (Dimensions = dimensions, this).Item2);
             }
             public GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx __Create__(NodeContext Node_Context)
             {
@@ -219,7 +219,7 @@ namespace _Fuse_Core_
             {
                 // This follows the same rule as Update. An equal value returns the same instance
                 // in immutable mode, and a mutable context assigns in place.
-                return (this.__GetContext__().IsImmutable ? EqualityComparer<global::_Fuse_Core_.Fuse.Texture.GetDimensions_TrCSCbunRE9OCybjXtlj0D>.Default.Equals(dimensions, this.Dimensions) ? this : new GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx(this) { Dimensions = dimensions } : (this.Dimensions = dimensions, this));
+                return (this.__GetContext__().IsImmutable ? EqualityComparer<global::_Fuse_Core_.Fuse.Texture.GetDimensions_TrCSCbunRE9OCybjXtlj0D>.Default.Equals(dimensions, this.Dimensions) ? this : new GetDimensions_Texture1D_NQYifT65FIHLVwC04nbogx(this) { Dimensions = dimensions } : (this.Dimensions = dimensions, this).Item2);
             }
             protected override object __ReadProperty__(string key)
             {
@@ -297,7 +297,7 @@ namespace _Fuse_Core_
                 height_Out =  height;
                 depth_Out =  depth;
                 Number_of_Levels_Out =  levels;
-                return (this.__GetContext__().IsImmutable ? EqualityComparer<global::_Fuse_Core_.Fuse.Texture.GetDimensions_TrCSCbunRE9OCybjXtlj0D>.Default.Equals(dimensions, Dimensions) ? this : new GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4(this) { Dimensions = dimensions } : (Dimensions = dimensions, this));
+                return (this.__GetContext__().IsImmutable ? EqualityComparer<global::_Fuse_Core_.Fuse.Texture.GetDimensions_TrCSCbunRE9OCybjXtlj0D>.Default.Equals(dimensions, Dimensions) ? this : new GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4(this) { Dimensions = dimensions } : (Dimensions = dimensions, this).Item2);
             }
             public GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4 __Create__(NodeContext Node_Context)
             {
@@ -346,7 +346,7 @@ namespace _Fuse_Core_
             }
             internal GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4 __WITH__(global::_Fuse_Core_.Fuse.Texture.GetDimensions_TrCSCbunRE9OCybjXtlj0D dimensions)
             {
-                return (this.__GetContext__().IsImmutable ? EqualityComparer<global::_Fuse_Core_.Fuse.Texture.GetDimensions_TrCSCbunRE9OCybjXtlj0D>.Default.Equals(dimensions, this.Dimensions) ? this : new GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4(this) { Dimensions = dimensions } : (this.Dimensions = dimensions, this));
+                return (this.__GetContext__().IsImmutable ? EqualityComparer<global::_Fuse_Core_.Fuse.Texture.GetDimensions_TrCSCbunRE9OCybjXtlj0D>.Default.Equals(dimensions, this.Dimensions) ? this : new GetDimensions_Texture3D_LYrjibKHdLjLWCVbMtdZa4(this) { Dimensions = dimensions } : (this.Dimensions = dimensions, this).Item2);
             }
             protected override object __ReadProperty__(string key)
             {

@@ -2247,9 +2247,9 @@ namespace _Fuse_Core_
         /// <summary>
         /// RestartStrip default via the generic helper.
         /// </summary>
-        public static void CreateDefault(out RestartStrip Output_Out)
+        public static void CreateDefault(out RestartStrip_N8mzpmLGOGdLDEtk1YH2hT Output_Out)
         {
-            RestartStrip ValueAssignment_5_Out = default;
+            RestartStrip_N8mzpmLGOGdLDEtk1YH2hT ValueAssignment_5_Out = default;
             global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out ValueAssignment_5_Out);
             Output_Out = ValueAssignment_5_Out;
         }
@@ -2257,9 +2257,9 @@ namespace _Fuse_Core_
         /// <summary>
         /// AppendStreams default via the generic helper.
         /// </summary>
-        public static void CreateDefault(out AppendStreams Output_Out)
+        public static void CreateDefault(out AppendStreams_RgkDmV3DAnhPIzIc9XjQdH Output_Out)
         {
-            AppendStreams ValueAssignment_5_Out = default;
+            AppendStreams_RgkDmV3DAnhPIzIc9XjQdH ValueAssignment_5_Out = default;
             global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out ValueAssignment_5_Out);
             Output_Out = ValueAssignment_5_Out;
         }

@@ -69,7 +69,7 @@ namespace _Fuse_Simulation_
         }
         public void CreateDefault(out Vector3 Output_Out)
         {
-            var __Virtual_0 = Spatial3D.Vector3._Operations_.CreateDefault();
+            var __Virtual_0 = _CoreLibBasics_.Spatial3D.Vector3._Operations_.CreateDefault();
             Output_Out = __Virtual_0;
         }
     }

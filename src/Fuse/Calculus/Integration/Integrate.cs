@@ -95,9 +95,9 @@ public sealed class Integrate<T> : PatchedObject<Integrate<T>>, IDisposable wher
                 s = new IntegrateState
                 {
                     Input_In = null,
-                    Euler = EulerIntegrator<T>.Create(context.CreateSubContext("GCoT4g1mzooN4tUD00FwmT", "RML340GYxKDRENBtNqAOSy")),
-                    RungeKutta2 = RungeKutta2Integrator<T>.Create(context.CreateSubContext("GCoT4g1mzooN4tUD00FwmT", "Rfmw0lQuirDKe1fgEgda23")),
-                    RungeKutta4 = RungeKutta4Integrator<T>.Create(context.CreateSubContext("GCoT4g1mzooN4tUD00FwmT", "RMLAeAfo1rDPuAcqURJdeq"))
+                    Euler = global::_Fuse_Calculus_.Fuse.Calculus.Integration.Euler_UGOff270OGRMGHqpMoRrg8<T>.Create(context.CreateSubContext("GCoT4g1mzooN4tUD00FwmT", "RML340GYxKDRENBtNqAOSy")),
+                    RungeKutta2 = global::_Fuse_Calculus_.Fuse.Calculus.Integration.RungeKutta2_VaiYU9nx7QuNt33zItr6W2<T>.Create(context.CreateSubContext("GCoT4g1mzooN4tUD00FwmT", "Rfmw0lQuirDKe1fgEgda23")),
+                    RungeKutta4 = global::_Fuse_Calculus_.Fuse.Calculus.Integration.RungeKutta4Integrator<T>.Create(context.CreateSubContext("GCoT4g1mzooN4tUD00FwmT", "RMLAeAfo1rDPuAcqURJdeq"))
                 };
             }
 
@@ -129,9 +129,9 @@ public sealed class Integrate<T> : PatchedObject<Integrate<T>>, IDisposable wher
             if (context.IsImmutable)
             {
                 var unchanged =
-                    EqualityComparer<EulerIntegrator<T>>.Default.Equals(Euler, s.Euler) &&
-                    EqualityComparer<RungeKutta2Integrator<T>>.Default.Equals(RungeKutta2, s.RungeKutta2) &&
-                    EqualityComparer<RungeKutta4Integrator<T>>.Default.Equals(RungeKutta4, s.RungeKutta4) &&
+                    EqualityComparer<global::_Fuse_Calculus_.Fuse.Calculus.Integration.Euler_UGOff270OGRMGHqpMoRrg8<T>>.Default.Equals(Euler, s.Euler) &&
+                    EqualityComparer<global::_Fuse_Calculus_.Fuse.Calculus.Integration.RungeKutta2_VaiYU9nx7QuNt33zItr6W2<T>>.Default.Equals(RungeKutta2, s.RungeKutta2) &&
+                    EqualityComparer<global::_Fuse_Calculus_.Fuse.Calculus.Integration.RungeKutta4Integrator<T>>.Default.Equals(RungeKutta4, s.RungeKutta4) &&
                     EqualityComparer<Spread<ShaderNode<T>>?>.Default.Equals(Input_In, s.Input_In);
 
                 if (!unchanged)
@@ -243,9 +243,9 @@ public sealed class Integrate<T> : PatchedObject<Integrate<T>>, IDisposable wher
     [Serializable]
     private sealed class IntegrateState : IDisposable
     {
-        public EulerIntegrator<T> Euler = null!;
-        public RungeKutta2Integrator<T> RungeKutta2 = null!;
-        public RungeKutta4Integrator<T> RungeKutta4 = null!;
+        public global::_Fuse_Calculus_.Fuse.Calculus.Integration.Euler_UGOff270OGRMGHqpMoRrg8<T> Euler = null!;
+        public global::_Fuse_Calculus_.Fuse.Calculus.Integration.RungeKutta2_VaiYU9nx7QuNt33zItr6W2<T> RungeKutta2 = null!;
+        public global::_Fuse_Calculus_.Fuse.Calculus.Integration.RungeKutta4Integrator<T> RungeKutta4 = null!;
         public Spread<ShaderNode<T>>? Input_In;
 
         public IntegrateState()

@@ -112,13 +112,13 @@ namespace _Fuse_Calculus_.Fuse.Calculus
                         if (state == null)
                         {
                             state = new GradState();
-                            state.JoinDx = global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.Create(nodeContext.CreateSubContext("GCoT4g1mzooN4tUD00FwmT", "IQHxZE9G6aOHkQIuVnjHrj"));
-                            state.JoinDy = global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.Create(nodeContext.CreateSubContext("GCoT4g1mzooN4tUD00FwmT", "TfP9zXUZBIjAcGvSLM4t1k"));
-                            state.JoinDz = global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.Create(nodeContext.CreateSubContext("GCoT4g1mzooN4tUD00FwmT", "SVHltVHamDwPYmGaDoQfmv"));
+                            state.JoinDx = global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode.Create(nodeContext.CreateSubContext("GCoT4g1mzooN4tUD00FwmT", "IQHxZE9G6aOHkQIuVnjHrj"));
+                            state.JoinDy = global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode.Create(nodeContext.CreateSubContext("GCoT4g1mzooN4tUD00FwmT", "TfP9zXUZBIjAcGvSLM4t1k"));
+                            state.JoinDz = global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode.Create(nodeContext.CreateSubContext("GCoT4g1mzooN4tUD00FwmT", "SVHltVHamDwPYmGaDoQfmv"));
                             state.GradX = CalcD3D_AUpXsnR7ubwLxnFwURr3NC.Create(nodeContext.CreateSubContext("GCoT4g1mzooN4tUD00FwmT", "NeNMS2arr8KArZC8YzBXgc"));
                             state.GradY = CalcD3D_AUpXsnR7ubwLxnFwURr3NC.Create(nodeContext.CreateSubContext("GCoT4g1mzooN4tUD00FwmT", "QvFpBFNdvLvVCdFuAdkJT0"));
                             state.GradZ = CalcD3D_AUpXsnR7ubwLxnFwURr3NC.Create(nodeContext.CreateSubContext("GCoT4g1mzooN4tUD00FwmT", "V8LbcgrzYV8NApmfYfjse0"));
-                            state.JacobianJoin = global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join__Matrix3_Kf4sTsEx0SjMWbsgj5JMPr.Create(nodeContext.CreateSubContext("GCoT4g1mzooN4tUD00FwmT", "IQOCl2gquHDBnbgcSEn9jV"));
+                            state.JacobianJoin = global::_Fuse_Core_.Fuse.Value.Join.XyzJoinMatrix3.Create(nodeContext.CreateSubContext("GCoT4g1mzooN4tUD00FwmT", "IQOCl2gquHDBnbgcSEn9jV"));
                             state.JacobianTranspose = global::_Fuse_Core_.Fuse.Math.Transpose_Matrix3_IKHMNDItOQ5OnZjgQwHnmt.Create(nodeContext.CreateSubContext("GCoT4g1mzooN4tUD00FwmT", "HX7wOedE0QZCqu2FEtTDXE"));
                         }
                         // The non-epsilon slots of each offset join are fed from the shared static
@@ -162,13 +162,13 @@ namespace _Fuse_Calculus_.Fuse.Calculus
                         // mutated.
                         if (this.__GetContext__().IsImmutable)
                         {
-                            if (!(global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>.Default.Equals(joinDx, state.JoinDx)
-                                && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>.Default.Equals(joinDy, state.JoinDy)
+                            if (!(global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode>.Default.Equals(joinDx, state.JoinDx)
+                                && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode>.Default.Equals(joinDy, state.JoinDy)
                                 && global::System.Collections.Generic.EqualityComparer<CalcD3D_AUpXsnR7ubwLxnFwURr3NC>.Default.Equals(gradY, state.GradY)
                                 && global::System.Collections.Generic.EqualityComparer<CalcD3D_AUpXsnR7ubwLxnFwURr3NC>.Default.Equals(gradX, state.GradX)
-                                && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>.Default.Equals(joinDz, state.JoinDz)
+                                && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode>.Default.Equals(joinDz, state.JoinDz)
                                 && global::System.Collections.Generic.EqualityComparer<CalcD3D_AUpXsnR7ubwLxnFwURr3NC>.Default.Equals(gradZ, state.GradZ)
-                                && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join__Matrix3_Kf4sTsEx0SjMWbsgj5JMPr>.Default.Equals(jacobianJoin, state.JacobianJoin)
+                                && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.XyzJoinMatrix3>.Default.Equals(jacobianJoin, state.JacobianJoin)
                                 && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Transpose_Matrix3_IKHMNDItOQ5OnZjgQwHnmt>.Default.Equals(jacobianTranspose, state.JacobianTranspose)))
                             {
                                 // The copy takes every field from the old state and then overrides
@@ -263,13 +263,13 @@ namespace _Fuse_Calculus_.Fuse.Calculus
           {
 
             [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 297196u, DocumentId = "GCoT4g1mzooN4tUD00FwmT", PersistentId = "IQHxZE9G6aOHkQIuVnjHrj", Name = "x+y+z (join)", IsManaged = true, IsAutoGenerated = true)]
-            public global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm JoinDx;
+            public global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode JoinDx;
 
             [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 297281u, DocumentId = "GCoT4g1mzooN4tUD00FwmT", PersistentId = "TfP9zXUZBIjAcGvSLM4t1k", Name = "x+y+z (join)", IsManaged = true, IsAutoGenerated = true)]
-            public global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm JoinDy;
+            public global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode JoinDy;
 
             [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 297333u, DocumentId = "GCoT4g1mzooN4tUD00FwmT", PersistentId = "SVHltVHamDwPYmGaDoQfmv", Name = "x+y+z (join)", IsManaged = true, IsAutoGenerated = true)]
-            public global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm JoinDz;
+            public global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode JoinDz;
 
             [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 297377u, DocumentId = "GCoT4g1mzooN4tUD00FwmT", PersistentId = "NeNMS2arr8KArZC8YzBXgc", Name = "CalcD3D", IsManaged = true, IsAutoGenerated = true)]
             public CalcD3D_AUpXsnR7ubwLxnFwURr3NC GradX;
@@ -281,7 +281,7 @@ namespace _Fuse_Calculus_.Fuse.Calculus
             public CalcD3D_AUpXsnR7ubwLxnFwURr3NC GradZ;
 
             [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 297627u, DocumentId = "GCoT4g1mzooN4tUD00FwmT", PersistentId = "IQOCl2gquHDBnbgcSEn9jV", Name = "x+y+z (join, Matrix3)", IsManaged = true, IsAutoGenerated = true)]
-            public global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join__Matrix3_Kf4sTsEx0SjMWbsgj5JMPr JacobianJoin;
+            public global::_Fuse_Core_.Fuse.Value.Join.XyzJoinMatrix3 JacobianJoin;
 
             [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 297670u, DocumentId = "GCoT4g1mzooN4tUD00FwmT", PersistentId = "HX7wOedE0QZCqu2FEtTDXE", Name = "Transpose (Matrix3)", IsManaged = true, IsAutoGenerated = true)]
             public global::_Fuse_Core_.Fuse.Math.Transpose_Matrix3_IKHMNDItOQ5OnZjgQwHnmt JacobianTranspose;

@@ -72,7 +72,7 @@ namespace _Fuse_Compute_.Fuse.Compute
             // The sub-context gives this index its own identity under the node's context.
             NodeContext subContext = Node_Context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "P3gfqMv1ZI8VEYx42S9sjZ");
             global::Fuse.compute.IIndexProvider indexProvider = null;
-            // The read flag is fixed at true here; DynamicIndexNode takes it as an input instead.
+            // The read flag is fixed at true here; DynamicIndex_CfPanWH9SB6MqDGxRm9yl2 takes it as an input instead.
             Index = new global::Fuse.compute.DynamicIndex(subContext, indexProvider, true);
             return this;
         }

@@ -291,7 +291,7 @@ namespace _Fuse_Compute_.Fuse.Compute
                 // The semantic index is appended only when it is strictly greater than
                 // SemanticIdBase. With the base at zero, Name "Pos" and id 3 give "Pos3", while id
                 // 0 or the serialized default of -1 leave "Pos" unchanged.
-                _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreaterThan(Semantic_ID_In, _local_if_selection, out _local__local_operatorResult);
+                _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(Semantic_ID_In, _local_if_selection, out _local__local_operatorResult);
                 string if_true_1;
                 if (_local__local_operatorResult)
                 {

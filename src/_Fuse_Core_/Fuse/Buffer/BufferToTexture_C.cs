@@ -83,7 +83,7 @@ namespace _Fuse_Core_.Fuse.Buffer
         /// </summary>
         [AppCompiler.Element(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "UXCrjw7Ko5zOUJ32rjML4H", Name = "GetTexture")]
         [ShowCategory(true)]
-        public abstract BufferToTexture_C<T> GetTexture(out Texture Output_Out);
+        public abstract BufferToTexture_C<T> GetTexture(out Stride.Graphics.Texture Output_Out);
 
         public abstract void Dispose();
 

@@ -13,6 +13,7 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
+using Intrinsics = VL.AppServices.CompilerServices.Intrinsics;
 #endregion usings
 
 namespace _Fuse_Core_.Fuse.Buffer

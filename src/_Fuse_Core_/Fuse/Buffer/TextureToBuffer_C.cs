@@ -26,7 +26,7 @@ namespace _Fuse_Core_.Fuse.Buffer {
         
         [Element(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "AErpMyrfHRQNZxOQ8zQWcq", Name = "Update")]
         [ShowCategory(true)]
-        public abstract TextureToBuffer_C<T> Update(Texture Input_In, bool Column_Major_In, [SerializedDefaultValue("True", false)] bool SelfSchedule_In);
+        public abstract TextureToBuffer_C<T> Update(Stride.Graphics.Texture Input_In, bool Column_Major_In, [SerializedDefaultValue("True", false)] bool SelfSchedule_In);
         
         [Element(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "OHn8yCMYbS7LCVY8nP1fB2", Name = "WriteToTexture")]
         [ShowCategory(true)]

@@ -37,7 +37,7 @@ namespace _Fuse_Core_.Fuse.Color
 
         [global::VL.Core.CompilerServices.CreateNewAttribute]
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "EtYiOOognBxNjcNAV4nbIW", Name = "Create")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(show: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static OKLabToRgb Create(NodeContext Node_Context)
         {
             // The context is tagged with this node's definition ids before the instance is built,
@@ -50,7 +50,7 @@ namespace _Fuse_Core_.Fuse.Color
         
         [global::VL.Core.CompilerServices.CreateDefaultAttribute]
         [global::VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(show: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static OKLabToRgb CreateDefault()
         {
             // A default instance requested while one is already being built on this thread means a
@@ -69,7 +69,7 @@ namespace _Fuse_Core_.Fuse.Color
         }
         
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "HRuvCjmaLkxOSskVqujZjX", Name = "Update")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(show: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public OKLabToRgb @Update(global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> @OKLab_In, out global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> @RGB_Out)
         {
             var __node_context__ = __GetContext__();

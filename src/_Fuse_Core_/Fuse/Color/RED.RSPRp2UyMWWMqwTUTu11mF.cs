@@ -66,7 +66,7 @@ namespace _Fuse_Core_.Fuse.Color
             // Throws InsufficientExecutionStackException before deeply nested node creation can
             // overflow the stack.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var inputColor = this.InputColor;
+            var inputColor = InputColor;
             
             var constant = this.ConstantInput;
             // The constant node is created fresh for each __Create__, so whatever ConstantInput

@@ -47,7 +47,7 @@ namespace _Fuse_Core_.Fuse.Color
         [VL.Core.CompilerServices.ShowCategory(true)]
         public static _Fuse_Core_.Fuse.Color.Tonemap_BoUHDy359PKPrCJ5kt8LvY Create(VL.Core.NodeContext Node_Context)
         {
-            Node_Context = Node_Context.WithDefinitionId(("J8AhQWG1RvtM6KyUpO0U5N", "BoUHDy359PKPrCJ5kt8LvY"));
+            Node_Context = Node_Context.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "BoUHDy359PKPrCJ5kt8LvY");
             var instance = new Tonemap_BoUHDy359PKPrCJ5kt8LvY(Node_Context, NewIdentity());
             
             return instance.__Create__(Node_Context);
@@ -66,7 +66,7 @@ namespace _Fuse_Core_.Fuse.Color
         
             try
             {
-                return (__instanceBeingConstructed__ = new Tonemap_BoUHDy359PKPrCJ5kt8LvY(NodeContext.CurrentRoot.WithDefinitionId(("J8AhQWG1RvtM6KyUpO0U5N", "BoUHDy359PKPrCJ5kt8LvY")), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new Tonemap_BoUHDy359PKPrCJ5kt8LvY(NodeContext.CurrentRoot.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "BoUHDy359PKPrCJ5kt8LvY"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
             }
             finally
             {
@@ -80,9 +80,9 @@ namespace _Fuse_Core_.Fuse.Color
         [VL.Core.CompilerServices.ShowCategory(true)]
         public _Fuse_Core_.Fuse.Color.Tonemap_BoUHDy359PKPrCJ5kt8LvY Update(global::Fuse.Color.Tonemap Index_In, global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> Input_In, global::Fuse.ShaderNode<float> Param_In, out global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> Output_Out, out string Result_Out)
         {
-            var ChooseFunctionNames_Result = (this.ToneMapNames);
-            var ConstFunctionArguments_Result = (this.Modes);
-            var ConstFunctionValues_Result = (this.ParamDefaults);
+            var ChooseFunctionNames_Result = (ToneMapNames);
+            var ConstFunctionArguments_Result = (Modes);
+            var ConstFunctionValues_Result = (ParamDefaults);
             // The enum is cast to int three separate times. Each table lookup must use the same
             // index so the name, branch and default always describe the same curve.
             var ToInt32_Value = (int)(Index_In);
@@ -130,7 +130,7 @@ namespace _Fuse_Core_.Fuse.Color
             var Cons0_Spread = Pin_Output0;
             global::VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode> Cons0_Node;
             _VL_Collections_.Collections.Spread._Operations_.Cons< global::Fuse.AbstractShaderNode >(Cons0_Spread, out Cons0_Node);
-            var spectral_core0 = this.DefaultInputs;
+            var spectral_core0 = DefaultInputs;
             // The branch order in this group must match the Modes values 0, 1 and 2.
             var pin_group_Input_In1 = VL.Core.Utils.CollectionBuilders.GetBuilder< VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode>>(this.SwitchPins, 3);
             pin_group_Input_In1.Add(spectral_core0);
@@ -139,12 +139,12 @@ namespace _Fuse_Core_.Fuse.Color
             var Pin_Output1 = pin_group_Input_In1.Commit();
             var Switch_Input = Pin_Output1;
             global::VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode> Switch_Output;
-            _CoreLibBasics_.Control._Operations_.Switch< VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode>, _Fuse_Core_.Fuse.Color.__AdaptiveImplementations__J8AhQWG1RvtM6KyUpO0U5N >(Toggle_Input, Switch_Input, out Switch_Output);
+            _CoreLibBasics_.Control._Operations_.Switch< VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode>, _Fuse_Core_.__AdaptiveImplementations__J8AhQWG1RvtM6KyUpO0U5N >(Toggle_Input, Switch_Input, out Switch_Output);
             var MixinFunction_Spectral__Function = this.Spectral;
             var MixinFunction_Spectral__OrderIndependent = false;
             var MixinFunction_Spectral__Level = 0;
             var MixinFunction_Spectral__Modifiers = _VL_Collections_.Collections.Sequence._Operations_.CreateDefault< global::Fuse.function.InputModifier >();
-            var MixinFunction_Spectral__Default = this.DefaultNode;
+            var MixinFunction_Spectral__Default = DefaultNode;
             global::Fuse.MixinFunction<Stride.Core.Mathematics.Vector3> MixinFunction_Spectral__Mixin;
             System.Collections.Generic.List<global::Fuse.AbstractShaderNode> MixinFunction_Spectral__mixinsUpstream;
             // The chosen function name, the mixin name and the switched argument list together
@@ -167,15 +167,15 @@ namespace _Fuse_Core_.Fuse.Color
             var fuse_core_color_mixin = this.Mixin;
             // Each sub-node gets a sub-context keyed by its persistent id, so its identity stays
             // stable across recompiles.
-            fuse_core_color_mixin = _Fuse_Core_.Fuse.Color.FuseCoreColor_Mixin_JzMbC7hWJVLLnTHHcwpJlY.Create(FuseCoreColorMixin_Context.CreateSubContext(("J8AhQWG1RvtM6KyUpO0U5N", "Rht1nhEhrRlPnhuCRzsGA0")));
+            fuse_core_color_mixin = _Fuse_Core_.Fuse.Color.FuseCoreColor_Mixin_JzMbC7hWJVLLnTHHcwpJlY.Create(FuseCoreColorMixin_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Rht1nhEhrRlPnhuCRzsGA0"));
             var MixinFunctionSpectral_Context = Node_Context;
             
             var MixinFunction_Spectral = this.Spectral;
-            MixinFunction_Spectral = _Fuse_Core_.Fuse.Function.MixinFunction_Spectral_QyZNW8leznrPRUWBnBJyMi<Stride.Core.Mathematics.Vector3>.Create(MixinFunctionSpectral_Context.CreateSubContext(("J8AhQWG1RvtM6KyUpO0U5N", "Jx2YH7gKJx5ObNfzW8nRHO")));
+            MixinFunction_Spectral = _Fuse_Core_.Fuse.Function.MixinFunction_Spectral_QyZNW8leznrPRUWBnBJyMi<Stride.Core.Mathematics.Vector3>.Create(MixinFunctionSpectral_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Jx2YH7gKJx5ObNfzW8nRHO"));
             var CheckDefaultContext_Context = Node_Context;
             
             var CheckDefault = this.DefaultCheck;
-            CheckDefault = _Fuse_Core_.Fuse.Value.Util.CheckDefault<float>.Create(CheckDefaultContext_Context.CreateSubContext(("J8AhQWG1RvtM6KyUpO0U5N", "Gy0FpXeGBj1MoZbpyVlacM")));
+            CheckDefault = _Fuse_Core_.Fuse.Value.Util.CheckDefault<float>.Create(CheckDefaultContext_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Gy0FpXeGBj1MoZbpyVlacM"));
             {
                 // Clearing the pin spreads makes the first Update build new spreads instead of
                 // reusing stale ones.

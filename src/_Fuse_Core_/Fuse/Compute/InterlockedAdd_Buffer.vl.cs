@@ -83,7 +83,7 @@ namespace _Fuse_Core_.Fuse.Compute
                 InterlockedAdd_Buffer_UA3xRTYb0KBPhBSv78Khvf<T2, T> _self;
                 // Each child is compared with the field it came from; only when all three are
                 // equal is the current instance reused, so an unchanged frame allocates nothing.
-                if ((EqualityComparer<Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<int>>.Default.Equals(_ZERO_QgIBbO9RK7SNg3m0uuyoc4, Zero) && EqualityComparer<Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<int>>.Default.Equals(_CheckDefault_ShaderNode_28INT_29, CheckDefault) && EqualityComparer<Interlocked_Buffer_OejF77oiY4DOqneDqBnJNE<T2, T>>.Default.Equals(_Interlocked_Buffer_28INT_2C_20INT_29, Interlocked)))
+                if ((EqualityComparer<Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<int>>.Default.Equals(_ZERO_QgIBbO9RK7SNg3m0uuyoc4, Zero) && EqualityComparer<Fuse.Value.Util.CheckDefault_ShaderNode<int>>.Default.Equals(_CheckDefault_ShaderNode_28INT_29, CheckDefault) && EqualityComparer<Interlocked_Buffer_OejF77oiY4DOqneDqBnJNE<T2, T>>.Default.Equals(_Interlocked_Buffer_28INT_2C_20INT_29, Interlocked)))
                     _self = @this;
                 else
                 {
@@ -119,7 +119,7 @@ namespace _Fuse_Core_.Fuse.Compute
             // property keys used by __With__ and __ReadProperty__.
             _Interlocked_Buffer_28INT_2C_20INT_29 = Interlocked_Buffer_OejF77oiY4DOqneDqBnJNE<T2, T>.Create(_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "D8G3Y9BDzqtFCkwfLG9RVG"));
             var _CheckDefault_ShaderNode_28INT_29 = CheckDefault;
-            _CheckDefault_ShaderNode_28INT_29 = Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<int>.Create(_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "CRNYdmMaoDHZIN0DaEXh5C"));
+            _CheckDefault_ShaderNode_28INT_29 = Fuse.Value.Util.CheckDefault_ShaderNode<int>.Create(_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "CRNYdmMaoDHZIN0DaEXh5C"));
             var _ZERO_QgIBbO9RK7SNg3m0uuyoc4 = Zero;
             _ZERO_QgIBbO9RK7SNg3m0uuyoc4 = Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<int>.Create(_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "CIgYERof9PzDCD75Uf6dgd"));
             var @this = this;
@@ -136,7 +136,7 @@ namespace _Fuse_Core_.Fuse.Compute
         {
             var _this = this;
             Zero = Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<int>.CreateDefault();
-            CheckDefault = Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<int>.CreateDefault();
+            CheckDefault = Fuse.Value.Util.CheckDefault_ShaderNode<int>.CreateDefault();
             Interlocked = Interlocked_Buffer_OejF77oiY4DOqneDqBnJNE<T2, T>.CreateDefault();
             return _this;
         }
@@ -193,7 +193,7 @@ namespace _Fuse_Core_.Fuse.Compute
         {
             return __WITH__(
                 VL.AppServices.CompilationHelper.GetValueOrExisting<Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<int>>(values, "__p_CIgYERof9PzDCD75Uf6dgd", ref Zero)
-                , VL.AppServices.CompilationHelper.GetValueOrExisting<Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<int>>(values, "__p_CRNYdmMaoDHZIN0DaEXh5C", ref CheckDefault)
+                , VL.AppServices.CompilationHelper.GetValueOrExisting<Fuse.Value.Util.CheckDefault_ShaderNode<int>>(values, "__p_CRNYdmMaoDHZIN0DaEXh5C", ref CheckDefault)
                 , VL.AppServices.CompilationHelper.GetValueOrExisting<Interlocked_Buffer_OejF77oiY4DOqneDqBnJNE<T2, T>>(values, "__p_D8G3Y9BDzqtFCkwfLG9RVG", ref Interlocked));
         }
         
@@ -202,13 +202,13 @@ namespace _Fuse_Core_.Fuse.Compute
         /// Follows the same reuse-or-copy rule as Update: unchanged children in an immutable
         /// context return this instance.
         /// </summary>
-        internal InterlockedAdd_Buffer_UA3xRTYb0KBPhBSv78Khvf<T2, T> __WITH__(Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<int> zero, Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<int> checkDefault, Interlocked_Buffer_OejF77oiY4DOqneDqBnJNE<T2, T> interlocked)
+        internal InterlockedAdd_Buffer_UA3xRTYb0KBPhBSv78Khvf<T2, T> __WITH__(Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<int> zero, Fuse.Value.Util.CheckDefault_ShaderNode<int> checkDefault, Interlocked_Buffer_OejF77oiY4DOqneDqBnJNE<T2, T> interlocked)
         {
             var @this = this;
             if (base.__GetContext__().IsImmutable)
             {
                 InterlockedAdd_Buffer_UA3xRTYb0KBPhBSv78Khvf<T2, T> _self;
-                if ((EqualityComparer<Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<int>>.Default.Equals(zero, this.Zero) && EqualityComparer<Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<int>>.Default.Equals(checkDefault, this.CheckDefault) && EqualityComparer<Interlocked_Buffer_OejF77oiY4DOqneDqBnJNE<T2, T>>.Default.Equals(interlocked, this.Interlocked)))
+                if ((EqualityComparer<Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<int>>.Default.Equals(zero, this.Zero) && EqualityComparer<Fuse.Value.Util.CheckDefault_ShaderNode<int>>.Default.Equals(checkDefault, this.CheckDefault) && EqualityComparer<Interlocked_Buffer_OejF77oiY4DOqneDqBnJNE<T2, T>>.Default.Equals(interlocked, this.Interlocked)))
                     _self = @this;
                 else
                 {
@@ -249,7 +249,7 @@ namespace _Fuse_Core_.Fuse.Compute
         public static string Identifier = "InterlockedAdd";
         
         [Element(TracingId = 437621u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "CRNYdmMaoDHZIN0DaEXh5C", Name = "CheckDefault (ShaderNode)", IsManaged = true, IsAutoGenerated = true)]
-        public Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<int> CheckDefault;
+        public Fuse.Value.Util.CheckDefault_ShaderNode<int> CheckDefault;
         
         [Element(TracingId = 437626u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "CIgYERof9PzDCD75Uf6dgd", Name = "ZERO", IsManaged = true, IsAutoGenerated = true)]
         public Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<int> Zero;

@@ -30,7 +30,7 @@ namespace _Fuse_Core_.Fuse.Compute
         public static ShaderNode<int> IndexNode = ShaderNode._Operations_.CreateDefault<int>();
         
         public ShaderNode<Int3> Output;
-        public Variables.Semantic<Int3> Int3Semantic;
+        public Variables.SemanticVariable<Int3> Int3Semantic;
 
         [CreateNew]
         [ShowCategory(true)]
@@ -75,7 +75,7 @@ namespace _Fuse_Core_.Fuse.Compute
             // Throws InsufficientExecutionStackException before deep construction chains overflow
             // the stack.
             RuntimeHelpers.EnsureSufficientExecutionStack();
-            var semantic = Variables.Semantic<Int3>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "NdxKqcE52eKOOtCSE5DIYR"));
+            var semantic = Variables.SemanticVariable<Int3>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "NdxKqcE52eKOOtCSE5DIYR"));
             // The semantic is named by NodeName and indexed by the shared default IndexNode; the
             // output node it produces is what Update hands out.
             semantic = semantic.Update(NodeName, IndexNode, true, "", "", out ShaderNode<Int3> output, out _);
@@ -89,7 +89,7 @@ namespace _Fuse_Core_.Fuse.Compute
             // Default instances get default output and semantic objects instead of a registered
             // semantic, so they have no sub-context.
             Output = ShaderNode._Operations_.CreateDefault<Int3>();
-            Int3Semantic = Variables.Semantic<Int3>.CreateDefault();
+            Int3Semantic = Variables.SemanticVariable<Int3>.CreateDefault();
             return this;
         }
 
@@ -132,17 +132,17 @@ namespace _Fuse_Core_.Fuse.Compute
             // current field value.
             return __WITH__(
                 CompilationHelper.GetValueOrExisting<ShaderNode<Int3>>(values, "__slot_IKVldHMucblM218uax1S2x", ref Output),
-                CompilationHelper.GetValueOrExisting<Variables.Semantic<Int3>>(values, "__p_NdxKqcE52eKOOtCSE5DIYR", ref Int3Semantic));
+                CompilationHelper.GetValueOrExisting<Variables.SemanticVariable<Int3>>(values, "__p_NdxKqcE52eKOOtCSE5DIYR", ref Int3Semantic));
         }
 
-        internal ThreadCountY __WITH__(ShaderNode<Int3> output, Variables.Semantic<Int3> int3Semantic)
+        internal ThreadCountY __WITH__(ShaderNode<Int3> output, Variables.SemanticVariable<Int3> int3Semantic)
         {
             // In an immutable context the node is never mutated: unchanged values return the same
             // instance, otherwise a copy carries the new values. In a mutable context the fields
             // are overwritten in place.
             if (__GetContext__().IsImmutable)
             {
-                if (EqualityComparer<ShaderNode<Int3>>.Default.Equals(output, Output) && EqualityComparer<Variables.Semantic<Int3>>.Default.Equals(int3Semantic, Int3Semantic))
+                if (EqualityComparer<ShaderNode<Int3>>.Default.Equals(output, Output) && EqualityComparer<Variables.SemanticVariable<Int3>>.Default.Equals(int3Semantic, Int3Semantic))
                     return this;
                 var copy = new ThreadCountY(this);
                 copy.Output = output;
@@ -179,7 +179,7 @@ namespace _Fuse_Core_.Fuse.Compute
         public static ShaderNode<int> IndexNode = ShaderNode._Operations_.CreateDefault<int>();
         
         public ShaderNode<int> Output;
-        public Variables.Semantic<int> IntSemantic;
+        public Variables.SemanticVariable<int> IntSemantic;
 
         [CreateNew]
         [ShowCategory(true)]
@@ -221,7 +221,7 @@ namespace _Fuse_Core_.Fuse.Compute
         public ThreadCountZ __Create__(NodeContext Node_Context)
         {
             RuntimeHelpers.EnsureSufficientExecutionStack();
-            var semantic = Variables.Semantic<int>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "NtqDH46vKFICIQ7sgCUcYd"));
+            var semantic = Variables.SemanticVariable<int>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "NtqDH46vKFICIQ7sgCUcYd"));
             // Unlike ThreadCountY, this semantic is typed int, so the output is a single integer
             // instead of an Int3.
             semantic = semantic.Update(NodeName, IndexNode, true, "", "", out ShaderNode<int> output, out _);
@@ -233,7 +233,7 @@ namespace _Fuse_Core_.Fuse.Compute
         public ThreadCountZ __CreateDefault__()
         {
             Output = ShaderNode._Operations_.CreateDefault<int>();
-            IntSemantic = Variables.Semantic<int>.CreateDefault();
+            IntSemantic = Variables.SemanticVariable<int>.CreateDefault();
             return this;
         }
 
@@ -270,16 +270,16 @@ namespace _Fuse_Core_.Fuse.Compute
             // Keys must stay in sync with __ReadProperty__; absent keys keep existing values.
             return __WITH__(
                 CompilationHelper.GetValueOrExisting<ShaderNode<int>>(values, "__slot_DggKHoKoM93MQ3nlzkib5D", ref Output),
-                CompilationHelper.GetValueOrExisting<Variables.Semantic<int>>(values, "__p_NtqDH46vKFICIQ7sgCUcYd", ref IntSemantic));
+                CompilationHelper.GetValueOrExisting<Variables.SemanticVariable<int>>(values, "__p_NtqDH46vKFICIQ7sgCUcYd", ref IntSemantic));
         }
 
-        internal ThreadCountZ __WITH__(ShaderNode<int> output, Variables.Semantic<int> intSemantic)
+        internal ThreadCountZ __WITH__(ShaderNode<int> output, Variables.SemanticVariable<int> intSemantic)
         {
             // Immutable contexts get a copy when either value differs and the same instance when
             // both are equal; mutable contexts are updated in place.
             if (__GetContext__().IsImmutable)
             {
-                if (EqualityComparer<ShaderNode<int>>.Default.Equals(output, Output) && EqualityComparer<Variables.Semantic<int>>.Default.Equals(intSemantic, IntSemantic))
+                if (EqualityComparer<ShaderNode<int>>.Default.Equals(output, Output) && EqualityComparer<Variables.SemanticVariable<int>>.Default.Equals(intSemantic, IntSemantic))
                     return this;
                 var copy = new ThreadCountZ(this);
                 copy.Output = output;

@@ -11,7 +11,7 @@ namespace _Fuse_Core_.Fuse.Control
     /// </summary>
     [ElementAttribute(TracingId=412474u, DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="UmeND6oUEu4OktWkURFUnJ", Name="IRegion (4->4)")]
     [NameAttribute("IRegion (4->4)")]
-    public interface IRegion__4MG4_I<TState, TIn1, TIn2, TIn3, TIn4, TOut1, TOut2, TOut3, TOut4> : IVLObject
+    public partial interface IRegion__4MG4_I<TState, TIn1, TIn2, TIn3, TIn4, TOut1, TOut2, TOut3, TOut4> : IVLObject
     {
         /// <summary>
         /// State_Out is meant to be passed back as State_In on the next call; dropping it loses

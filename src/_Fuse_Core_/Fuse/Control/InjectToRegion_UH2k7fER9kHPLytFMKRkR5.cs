@@ -6,7 +6,7 @@ using System;
 using System.Collections.Generic;
 using VL.AppServices;
 using VL.AppServices.CompilerServices;
-using static VL.Core.Import;
+using VL.Core.Import;
 using static VL.Core.CompilerServices.Operators;
 
 using static VL.AppServices.CompilationHelper;
@@ -14,7 +14,7 @@ using static VL.AppServices.CompilationHelper;
 
 using VL.Core;
 using VL.Core.CompilerServices;
-using static VL.AppServices.CompilerServices.Intrinsics;
+using VL.AppServices.CompilerServices.Intrinsics;
 #endregion
 
 using Stride.Core.Mathematics;

@@ -1,7 +1,6 @@
 #pragma warning disable
 using System;
 using System.Collections.Generic;
-using _CoreLibBasics_ = VL.CoreLib.Basics;
 
 
 namespace _Fuse_Core_.Fuse.Control
@@ -11,13 +10,8 @@ namespace _Fuse_Core_.Fuse.Control
   /// returns the region so calls can be chained.
   /// </summary>
   [VL.Core.CompilerServices.IdAttribute("RKF2HhG9EJKNN2rQmCyDHz")]
-  [VL.Core.CompilerServices.CreateNewAttribute]
-  public interface IRegion__4MG4_I<TState, TIn1, TIn2, TIn3, TIn4, TOut1, TOut2, TOut3, TOut4>
+  public partial interface IRegion__4MG4_I<TState, TIn1, TIn2, TIn3, TIn4, TOut1, TOut2, TOut3, TOut4>
   {
-    [VL.Core.CompilerServices.IdAttribute("MqpPajQjcBZLVJcTI9wm6r")]
-    IRegion__4MG4_I<TState, TIn1, TIn2, TIn3, TIn4, TOut1, TOut2, TOut3, TOut4> InvokeRegion(TState State_In, TIn1 Input1_In, TIn2 Input2_In, TIn3 Input3_In, TIn4 Input4_In, out TState State_Out, out TOut1 Output1_Out, out TOut2 Output2_Out, out TOut3 Output3_Out, out TOut4 Output4_Out);
-    [VL.Core.CompilerServices.IdAttribute("ES9C29PeykLMgsXlW4VfB1")]
-    IRegion__4MG4_I<TState, TIn1, TIn2, TIn3, TIn4, TOut1, TOut2, TOut3, TOut4> HasChanged(out bool Output_Out);
   }
 
 

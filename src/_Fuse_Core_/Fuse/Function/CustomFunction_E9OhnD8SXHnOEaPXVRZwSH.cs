@@ -68,16 +68,16 @@ namespace _Fuse_Core_.Fuse.Function
         
         [VL.AppServices.CompilerServices.Element(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "KBFYBSGl5ZjQTSgO0KPZtX", Name = "Update")]
         [global::VL.Core.CompilerServices.ShowCategory(true)]
-        public CustomFunction_E9OhnD8SXHnOEaPXVRZwSH<T, T2> Update(string Function_Name_In,string Code_Template_In,@global::Fuse.ShaderNode<T> Default_Result_In,global::VL.Lib.Collections.Spread<@global::Fuse.AbstractShaderNode> Arguments_In,System.Collections.Immutable.ImmutableDictionary<string,@global::Fuse.Function.IDelegate> Delegates_In,System.Collections.Generic.IEnumerable<string> Mixins_In,System.Collections.Immutable.ImmutableDictionary<string,string> Template_Values_In, bool Is_Groupable_In, T2 The_Modifiers_In, out @global::Fuse.CustomFunction<T> Output_Out, out global::VL.Lib.Collections.Spread<@global::Fuse.AbstractShaderNode> AdditionalOutputs_Out) 
+        public CustomFunction_E9OhnD8SXHnOEaPXVRZwSH<T, T2> Update(string Function_Name_In,string Code_Template_In,global::Fuse.ShaderNode<T> Default_Result_In,global::VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode> Arguments_In,System.Collections.Immutable.ImmutableDictionary<string,global::Fuse.Function.IDelegate> Delegates_In,System.Collections.Generic.IEnumerable<string> Mixins_In,System.Collections.Immutable.ImmutableDictionary<string,string> Template_Values_In, bool Is_Groupable_In, T2 The_Modifiers_In, out global::Fuse.CustomFunction<T> Output_Out, out global::VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode> AdditionalOutputs_Out) 
         {
             CustomFunction_Spectral_PWwKg68hUrPOJaU0arrGXn<T,T2> spectralFunction = this.SpectralFunction;
             // The inner node fills this list. It is converted to a Spread below, so callers get an
             // immutable snapshot.
-            List<@global::Fuse.AbstractShaderNode> additionalOutputs;
+            List<global::Fuse.AbstractShaderNode> additionalOutputs;
             spectralFunction = spectralFunction.Update(Function_Name_In, Code_Template_In, Default_Result_In, Arguments_In, Delegates_In, Mixins_In, Template_Values_In, Is_Groupable_In, The_Modifiers_In, out Output_Out, out additionalOutputs);
             // Converting after the inner Update means the output reflects this frame's additional
             // outputs, e.g. a 2-item list becomes a 2-item Spread.
-            _VL_Collections_.Collections.Spread._Operations_.FromSequence<@global::Fuse.AbstractShaderNode>((IEnumerable<@global::Fuse.AbstractShaderNode>)additionalOutputs, out AdditionalOutputs_Out);
+            _VL_Collections_.Collections.Spread._Operations_.FromSequence<global::Fuse.AbstractShaderNode>((IEnumerable<global::Fuse.AbstractShaderNode>)additionalOutputs, out AdditionalOutputs_Out);
             CustomFunction_E9OhnD8SXHnOEaPXVRZwSH<T,T2> ____target_instance = this;
 
             // Immutable context: return this when the inner node is equal, else a copy with the

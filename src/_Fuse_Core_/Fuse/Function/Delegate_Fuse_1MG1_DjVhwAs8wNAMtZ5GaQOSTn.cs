@@ -17,7 +17,7 @@ namespace _Fuse_Core_.Fuse.Function
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 412830u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "DjFipPo8yJNKfT2ToGOYNg", Name = "Delegate (Fuse,1->1)")]
     [VL.Core.CompilerServices.NameAttribute("Delegate (Fuse,1->1)")]
     public sealed class Delegate_Fuse_1MG1_DjVhwAs8wNAMtZ5GaQOSTn<TIn, TOut> : VL.Core.PatchedObject<Delegate_Fuse_1MG1_DjVhwAs8wNAMtZ5GaQOSTn<TIn,TOut>>
-        ,IDisposable,global::Fuse.IDelegateNode_I
+        ,IDisposable,IDelegateNode_I
         
     {
         /// <summary>

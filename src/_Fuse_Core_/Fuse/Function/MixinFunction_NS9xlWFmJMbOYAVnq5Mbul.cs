@@ -66,15 +66,15 @@ namespace _Fuse_Core_.Fuse.Function
         
         [VL.AppServices.CompilerServices.Element(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "VO4OKHQtS9ALrnfEOIicbx", Name = "Update")]
         [global::VL.Core.CompilerServices.ShowCategory(true)]
-        public MixinFunction_NS9xlWFmJMbOYAVnq5Mbul<T> Update(string Function_Name_In,string Mixins_In,global::VL.Lib.Collections.Spread<@global::Fuse.AbstractShaderNode> Arguments_In, bool Is_Groupable_In, int Group_Options_In, System.Collections.Generic.IEnumerable<@global::Fuse.function.InputModifier> The_Modifiers_In,@global::Fuse.ShaderNode<T> Default_In, out @global::Fuse.MixinFunction<T> Output_Out, out global::VL.Lib.Collections.Spread<@global::Fuse.AbstractShaderNode> Additional_Outputs_Out) 
+        public MixinFunction_NS9xlWFmJMbOYAVnq5Mbul<T> Update(string Function_Name_In,string Mixins_In,global::VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode> Arguments_In, bool Is_Groupable_In, int Group_Options_In, System.Collections.Generic.IEnumerable<global::Fuse.function.InputModifier> The_Modifiers_In,global::Fuse.ShaderNode<T> Default_In, out global::Fuse.MixinFunction<T> Output_Out, out global::VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode> Additional_Outputs_Out) 
         {
             MixinFunction_Spectral_QyZNW8leznrPRUWBnBJyMi<T> spectralMixin = this.SpectralMixin;
-            List<@global::Fuse.AbstractShaderNode> additionalOutputs;
+            List<global::Fuse.AbstractShaderNode> additionalOutputs;
             // Group_Options_In and the modifiers go to the inner node unchanged. This wrapper does
             // not interpret them.
             spectralMixin = spectralMixin.Update(Function_Name_In, Mixins_In, Arguments_In, Is_Groupable_In, Group_Options_In, The_Modifiers_In, Default_In, out Output_Out, out additionalOutputs);
             // Snapshots the inner list into a Spread after the inner Update has filled it.
-            _VL_Collections_.Collections.Spread._Operations_.FromSequence<@global::Fuse.AbstractShaderNode>((IEnumerable<@global::Fuse.AbstractShaderNode>)additionalOutputs, out Additional_Outputs_Out);
+            _VL_Collections_.Collections.Spread._Operations_.FromSequence<global::Fuse.AbstractShaderNode>((IEnumerable<global::Fuse.AbstractShaderNode>)additionalOutputs, out Additional_Outputs_Out);
             MixinFunction_NS9xlWFmJMbOYAVnq5Mbul<T> ____target_instance = this;
 
             // Under immutability this instance is never mutated. A changed inner node yields a

@@ -72,11 +72,11 @@ namespace _Fuse_Core_.Fuse.Function
         
         [VL.AppServices.CompilerServices.Element(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "SprLMreaYDBQHCvCietqnx", Name = "Update")]
         [global::VL.Core.CompilerServices.ShowCategory(true)]
-        public TypedIntrinsicFunction_Spectral_MsXhYRnKjNdNigSmJKUVrL<T> Update(string Function_In,@global::Fuse.ShaderNode<T> The_Default_In,global::VL.Lib.Collections.Spread<@global::Fuse.ShaderNode<T>> Arguments_In, bool The_Is_Groupable_In, out @global::Fuse.IntrinsicFunction<T> Output_Out) 
+        public TypedIntrinsicFunction_Spectral_MsXhYRnKjNdNigSmJKUVrL<T> Update(string Function_In,global::Fuse.ShaderNode<T> The_Default_In,global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<T>> Arguments_In, bool The_Is_Groupable_In, out global::Fuse.IntrinsicFunction<T> Output_Out) 
         {
             // The spread is passed on as a plain sequence of abstract nodes, which is the form the
             // inner Update takes.
-            IEnumerable<@global::Fuse.AbstractShaderNode> arguments = Arguments_In;
+            IEnumerable<global::Fuse.AbstractShaderNode> arguments = Arguments_In;
             UntypedIntrinsicFunction_Jo2qLwj923bOp61upoD8xo<T> untypedFunction = this.UntypedFunction;
             // The modifier input is always an empty sequence here, so this wrapper never forwards
             // input modifiers.

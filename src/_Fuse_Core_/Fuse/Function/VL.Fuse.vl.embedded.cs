@@ -234,7 +234,7 @@ namespace _Fuse_Core_.Fuse.Function
             Input2 = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<TIn2>();
             // The initial State comes from AdM's default, not from StateFactory. The factory is
             // only called on the opening Update.
-            w.CreateDefault(out var defaultState);
+            w.CreateDefault(out TState defaultState);
             this.State = defaultState;
             this.Item_2 = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<TOut>();
         
@@ -276,7 +276,7 @@ namespace _Fuse_Core_.Fuse.Function
             StateFactory = _CoreLibBasics_.Primitive.Delegates.Delegate__0_MG_1._Operations_.CreateDefault<TState, AdM>();
             Input1 = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<TIn1>();
             Input2 = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<TIn2>();
-            w.CreateDefault(out var defaultState);
+            w.CreateDefault(out TState defaultState);
             this.State = defaultState;
             this.Item_2 = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<TOut>();
             // Unlike __Create__, the default path builds its children with CreateDefault and

@@ -662,10 +662,10 @@ namespace _Fuse_Core_.Fuse.Geometry
             _Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<int> __p_Cp5vIGvnnFCMBJsxmzVyhW,
             global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<global::System.ValueTuple<global::Fuse.ShaderNode<bool>, global::Fuse.ShaderNode<int>, global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::Fuse.ShaderNode<global::Fuse.GpuArray<global::Stride.Core.Mathematics.Vector3>>, global::Fuse.ShaderNode<global::Fuse.GpuArray<global::Stride.Core.Mathematics.Vector3>>, global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, bool, global::System.ValueTuple<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, bool, global::Fuse.ShaderNode<float>, bool>>, global::System.ValueTuple<global::Fuse.GeometryStage>> __cache_S3ifemu9aTMNPITBwb3Gym,
             _Fuse_Core_.Fuse.Geometry.PointToSolidLine_Geometry_SVR481kvKQcQEzsok01RlY __p_BWw6z5Ou8BMN8qlCg6w9d3,
-            _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<global::Fuse.GpuArray<global::Stride.Core.Mathematics.Vector3>> __p_K3e1F9ZwFtkPY02ByZXWrB,
+            _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<global::Fuse.GpuArray<global::Stride.Core.Mathematics.Vector3>> __p_K3e1F9ZwFtkPY02ByZXWrB,
             _Fuse_Core_.Fuse.Value.ConstantArray_KSw5eycOff6NxXNz9WrmPq<global::Stride.Core.Mathematics.Vector3> __p_Cz8B9Y86jxwM6AN0M1BlT3,
             _Fuse_Core_.Fuse.Value.Count_Array_PHBRcJFTnOuOzKz23psnBg<global::Stride.Core.Mathematics.Vector3> __p_Pf6DjTQPz6BLTVNRCK9QCi,
-            _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<global::Fuse.GpuArray<global::Stride.Core.Mathematics.Vector3>> __p_BAqtTH26istPTSDmISXB6p,
+            _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<global::Fuse.GpuArray<global::Stride.Core.Mathematics.Vector3>> __p_BAqtTH26istPTSDmISXB6p,
             _Fuse_Core_.Fuse.Value.ConstantArray_KSw5eycOff6NxXNz9WrmPq<global::Stride.Core.Mathematics.Vector3> __p_OO9SCmPAK3jMdnvzRpQLMw)
         {
             var This = this;

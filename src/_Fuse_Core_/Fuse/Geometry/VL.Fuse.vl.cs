@@ -81,7 +81,7 @@ namespace _Fuse_Core_.Fuse.Geometry
                 if (gs107)
                     cache.DisposeOutputs();
                 var restore1 = VL.AppServices.CompilationHelper.Restore<UpdateState>(cache.State, NodeContext);
-                inputs.Deconstruct(out var gs108, out var gs109, out var gs110, out var gs111, out var gs112);
+                var (gs108, gs109, gs110, gs111, gs112) = inputs;
                 var gs113 = InputPrimitive;
                 var gs114 = OutputPrimitive;
                 var gs115 = MaxVertexCount;

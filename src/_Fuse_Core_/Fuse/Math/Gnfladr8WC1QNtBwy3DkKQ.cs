@@ -76,7 +76,7 @@ namespace _Fuse_Core_.Fuse.Math
         public DdxFine<T> Update(global::Fuse.ShaderNode<T> Input_In, out global::Fuse.IntrinsicFunction<T> Output_Out)
         {
             var slotName = SlotName;
-            var defaultNode = _Operations_.CreateDefault<T>();
+            var defaultNode = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>();
             var function = Function;
             bool flag = false;
             // The builder is seeded with the previous ArgumentsIn and given one slot for the
@@ -296,7 +296,7 @@ namespace _Fuse_Core_.Fuse.Math
         public DdyFine<T> Update(global::Fuse.ShaderNode<T> Input_In, out global::Fuse.IntrinsicFunction<T> Output_Out)
         {
             var slotName = SlotName;
-            var defaultNode = _Operations_.CreateDefault<T>();
+            var defaultNode = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>();
             var function = Function;
             bool flag = false;
             // The builder is seeded with the previous arguments, one slot, one input.

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Stride.Core.Mathematics;
-using VL.Core.AppHost;
 using VL.Lib.Collections;
 using Fuse;
 

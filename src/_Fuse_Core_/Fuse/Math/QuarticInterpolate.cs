@@ -114,19 +114,19 @@ namespace _Fuse_Core_.Fuse.Math {
                     }
                     ;
                     var newFirstMultiply = __state__.FirstMultiply;
-                newFirstMultiply = OperatorMultiply<T>.Create(__node_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "CPNe3sBAKGkTNlEBK2C50M"));
+                newFirstMultiply = OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T>.Create(__node_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "CPNe3sBAKGkTNlEBK2C50M"));
                 __state__.FirstMultiply = newFirstMultiply;
                 var newFirstMinus = __state__.FirstMinus;
-                newFirstMinus = OperatorMinus<T>.Create(__node_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "TSS1TkZtdo7Lwek7hyaOzS"));
+                newFirstMinus = OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T>.Create(__node_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "TSS1TkZtdo7Lwek7hyaOzS"));
                 __state__.FirstMinus = newFirstMinus;
                 var newTwoStage = __state__.TwoStage;
-                newTwoStage = TwoConstantNode<T>.Create(__node_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Q0wZykybnxJLPrswcFQvtd"));
+                newTwoStage = TWO_QlSzzx8cARsPNa6N2aYIb2<T>.Create(__node_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Q0wZykybnxJLPrswcFQvtd"));
                 __state__.TwoStage = newTwoStage;
                 var newFirstOneMinus = __state__.FirstOneMinus;
                 newFirstOneMinus = OneMinusNode<T>.Create(__node_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "MOZyrnMFhkVFK5tyce3AW8"));
                 __state__.FirstOneMinus = newFirstOneMinus;
                 var newSecondMultiply = __state__.SecondMultiply;
-                newSecondMultiply = OperatorMultiply<T>.Create(__node_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "FnXwhaKDsniAQzx3JUq8Ie"));
+                newSecondMultiply = OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T>.Create(__node_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "FnXwhaKDsniAQzx3JUq8Ie"));
                 __state__.SecondMultiply = newSecondMultiply;
                 var newFirstSqrt = __state__.FirstSqrt;
                 newFirstSqrt = Sqrt<T>.Create(__node_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "CLhFGz1pzzTRGkpzlkwvMn"));
@@ -141,13 +141,13 @@ namespace _Fuse_Core_.Fuse.Math {
                 newFourStage = FourConstantNode<T>.Create(__node_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "NVouO8R1ajCX3ooIft0Yev"));
                 __state__.FourStage = newFourStage;
                 var newThirdMultiply = __state__.ThirdMultiply;
-                newThirdMultiply = OperatorMultiply<T>.Create(__node_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Vs8b6hLvwBcLrLVSRHkgBt"));
+                newThirdMultiply = OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T>.Create(__node_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Vs8b6hLvwBcLrLVSRHkgBt"));
                 __state__.ThirdMultiply = newThirdMultiply;
                 var newThirdOneMinus = __state__.ThirdOneMinus;
                 newThirdOneMinus = OneMinusNode<T>.Create(__node_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Dl6PGtPA6QJCALQVWuKNbi"));
                 __state__.ThirdOneMinus = newThirdOneMinus;
                 var newFourthMultiply = __state__.FourthMultiply;
-                newFourthMultiply = OperatorMultiply<T>.Create(__node_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "MtpaQgvuCjPQAnFrz0ukyb"));
+                newFourthMultiply = OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T>.Create(__node_context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "MtpaQgvuCjPQAnFrz0ukyb"));
                 __state__.FourthMultiply = newFourthMultiply;
                 }
                 
@@ -251,22 +251,22 @@ namespace _Fuse_Core_.Fuse.Math {
                     QuarticInterpolateState __state_struct__;
                     if (System.Collections.Generic.EqualityComparer<global::Fuse.ShaderNode<T>>.Default.Equals(Input_In, __state__.InputSlot)
                         && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<T>>>.Default.Equals(firstMultiplyInputs, __state__.FirstMultiplyInputs)
-                        && System.Collections.Generic.EqualityComparer<OperatorMultiply<T>>.Default.Equals(firstMultiply, __state__.FirstMultiply)
-                        && System.Collections.Generic.EqualityComparer<TwoConstantNode<T>>.Default.Equals(twoStage, __state__.TwoStage)
+                        && System.Collections.Generic.EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T>>.Default.Equals(firstMultiply, __state__.FirstMultiply)
+                        && System.Collections.Generic.EqualityComparer<TWO_QlSzzx8cARsPNa6N2aYIb2<T>>.Default.Equals(twoStage, __state__.TwoStage)
                         && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<T>>>.Default.Equals(firstMinusInputs, __state__.FirstMinusInputs)
-                        && System.Collections.Generic.EqualityComparer<OperatorMinus<T>>.Default.Equals(firstMinus, __state__.FirstMinus)
+                        && System.Collections.Generic.EqualityComparer<OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T>>.Default.Equals(firstMinus, __state__.FirstMinus)
                         && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<T>>>.Default.Equals(secondMultiplyInputs, __state__.SecondMultiplyInputs)
-                        && System.Collections.Generic.EqualityComparer<OperatorMultiply<T>>.Default.Equals(secondMultiply, __state__.SecondMultiply)
+                        && System.Collections.Generic.EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T>>.Default.Equals(secondMultiply, __state__.SecondMultiply)
                         && System.Collections.Generic.EqualityComparer<OneMinusNode<T>>.Default.Equals(firstOneMinus, __state__.FirstOneMinus)
                         && System.Collections.Generic.EqualityComparer<Sqrt<T>>.Default.Equals(firstSqrt, __state__.FirstSqrt)
                         && System.Collections.Generic.EqualityComparer<OneMinusNode<T>>.Default.Equals(secondOneMinus, __state__.SecondOneMinus)
                         && System.Collections.Generic.EqualityComparer<Sqrt<T>>.Default.Equals(secondSqrt, __state__.SecondSqrt)
                         && System.Collections.Generic.EqualityComparer<FourConstantNode<T>>.Default.Equals(fourStage, __state__.FourStage)
                         && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<T>>>.Default.Equals(fourthMultiplyInputs, __state__.FourthMultiplyInputs)
-                        && System.Collections.Generic.EqualityComparer<OperatorMultiply<T>>.Default.Equals(fourthMultiply, __state__.FourthMultiply)
+                        && System.Collections.Generic.EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T>>.Default.Equals(fourthMultiply, __state__.FourthMultiply)
                         && System.Collections.Generic.EqualityComparer<OneMinusNode<T>>.Default.Equals(thirdOneMinus, __state__.ThirdOneMinus)
                         && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<T>>>.Default.Equals(thirdMultiplyInputs, __state__.ThirdMultiplyInputs)
-                        && System.Collections.Generic.EqualityComparer<OperatorMultiply<T>>.Default.Equals(thirdMultiply, __state__.ThirdMultiply)) {
+                        && System.Collections.Generic.EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T>>.Default.Equals(thirdMultiply, __state__.ThirdMultiply)) {
                         __state_struct__ = __state__;
                     } else {
                         // The copy starts from the stored state, so any field not reassigned below
@@ -494,15 +494,15 @@ __out_tuple);
         [System.Serializable]
         private sealed class QuarticInterpolateState : System.IDisposable {
             [VL.AppServices.CompilerServices.Element(TracingId = 390269u, Name = "*", IsAutoGenerated = true, IsManaged = true, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "CPNe3sBAKGkTNlEBK2C50M")]
-            public OperatorMultiply<T> FirstMultiply;
+            public OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T> FirstMultiply;
             [VL.AppServices.CompilerServices.Element(TracingId = 390278u, Name = "-", IsAutoGenerated = true, IsManaged = true, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "TSS1TkZtdo7Lwek7hyaOzS")]
-            public OperatorMinus<T> FirstMinus;
+            public OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T> FirstMinus;
             [VL.AppServices.CompilerServices.Element(TracingId = 390287u, Name = "TWO", IsAutoGenerated = true, IsManaged = true, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Q0wZykybnxJLPrswcFQvtd")]
-            public TwoConstantNode<T> TwoStage;
+            public TWO_QlSzzx8cARsPNa6N2aYIb2<T> TwoStage;
             [VL.AppServices.CompilerServices.Element(TracingId = 390296u, Name = "OneMinus", IsAutoGenerated = true, IsManaged = true, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "MOZyrnMFhkVFK5tyce3AW8")]
             public OneMinusNode<T> FirstOneMinus;
             [VL.AppServices.CompilerServices.Element(TracingId = 390305u, Name = "*", IsAutoGenerated = true, IsManaged = true, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "FnXwhaKDsniAQzx3JUq8Ie")]
-            public OperatorMultiply<T> SecondMultiply;
+            public OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T> SecondMultiply;
             [VL.AppServices.CompilerServices.Element(TracingId = 390315u, Name = "Sqrt", IsAutoGenerated = true, IsManaged = true, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "CLhFGz1pzzTRGkpzlkwvMn")]
             public Sqrt<T> FirstSqrt;
             [VL.AppServices.CompilerServices.Element(TracingId = 390323u, Name = "OneMinus", IsAutoGenerated = true, IsManaged = true, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Vz6cNMYx2GWWDiu0j5slze")]
@@ -512,11 +512,11 @@ __out_tuple);
             [VL.AppServices.CompilerServices.Element(TracingId = 390337u, Name = "FOUR", IsAutoGenerated = true, IsManaged = true, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "NVouO8R1ajCX3ooIft0Yev")]
             public FourConstantNode<T> FourStage;
             [VL.AppServices.CompilerServices.Element(TracingId = 390342u, Name = "*", IsAutoGenerated = true, IsManaged = true, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Vs8b6hLvwBcLrLVSRHkgBt")]
-            public OperatorMultiply<T> ThirdMultiply;
+            public OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T> ThirdMultiply;
             [VL.AppServices.CompilerServices.Element(TracingId = 390348u, Name = "OneMinus", IsAutoGenerated = true, IsManaged = true, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Dl6PGtPA6QJCALQVWuKNbi")]
             public OneMinusNode<T> ThirdOneMinus;
             [VL.AppServices.CompilerServices.Element(TracingId = 390358u, Name = "*", IsAutoGenerated = true, IsManaged = true, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "MtpaQgvuCjPQAnFrz0ukyb")]
-            public OperatorMultiply<T> FourthMultiply;
+            public OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T> FourthMultiply;
             /// <summary>
             /// This slot holds the input node the current state was built from.
             /// </summary>

@@ -5,9 +5,6 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.AppServices.CompilerServices;
 using VL.Lang;
-using _CoreLibBasics_ = CoreLibBasics;
-using _VL_Collections_ = VL.Collections;
-using _PublicAPI_ = PublicAPI;
 namespace _Fuse_Core_.Fuse.Math
 {
     

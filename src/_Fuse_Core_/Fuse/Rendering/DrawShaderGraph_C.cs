@@ -32,7 +32,7 @@ namespace _Fuse_Core_.Fuse.Rendering
 
         public CustomEffect_C Effect = CustomEffect_C.CreateDefault();
 
-        private SetInputs SetInputsState;
+        private SetInputs_ARhXhbh2Iq9MM0LYbKcgur SetInputsState;
 
         private UpdateState updateState;
         private bool hasOutputs;
@@ -42,7 +42,7 @@ namespace _Fuse_Core_.Fuse.Rendering
         public DrawShaderGraph_C(NodeContext nodeContext)
         {
             context = nodeContext.WithDefinitionId(DocumentId, "ROoaJcAHPSjL8CNUW708cx").WithIsImmutable(false);
-            SetInputsState = SetInputs.Create(context.CreateSubContext(DocumentId, "EiBPlu9IF8UQTBoNjEGOvZ"));
+            SetInputsState = SetInputs_ARhXhbh2Iq9MM0LYbKcgur.Create(context.CreateSubContext(DocumentId, "EiBPlu9IF8UQTBoNjEGOvZ"));
         }
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace _Fuse_Core_.Fuse.Rendering
         private DrawShaderGraph_C()
         {
             context = NodeContext.CurrentRoot.WithDefinitionId(DocumentId, "ROoaJcAHPSjL8CNUW708cx").WithIsImmutable(false);
-            SetInputsState = SetInputs.CreateDefault();
+            SetInputsState = SetInputs_ARhXhbh2Iq9MM0LYbKcgur.CreateDefault();
         }
 
         public static DrawShaderGraph_C Create(NodeContext Node_Context)
@@ -94,8 +94,8 @@ namespace _Fuse_Core_.Fuse.Rendering
                     {
                         vertexIdState = new AssignVertexIDState
                         {
-                            GroupState = Group_GpuVoid.Create(context.CreateSubContext(DocumentId, "RGPFvl13NL4NRe4lPcZOa4")),
-                            VertexIdState = AssignVertexID.Create(context.CreateSubContext(DocumentId, "QWpl1y7n27yPUViXR1m605"))
+                            GroupState = _Fuse_Core_.Fuse.Compute.Group_GpuVoid_UB8zgoFRtRqP99PZ3ohiED.Create(context.CreateSubContext(DocumentId, "RGPFvl13NL4NRe4lPcZOa4")),
+                            VertexIdState = _Fuse_Core_.Fuse.Variables.AssignVertexID_O2jRXv0n06HOLaU1TDUVBK.Create(context.CreateSubContext(DocumentId, "QWpl1y7n27yPUViXR1m605"))
                         };
                     }
 
@@ -255,8 +255,8 @@ ${{stagePS}}
 
         private sealed class AssignVertexIDState : IDisposable
         {
-            public Group_GpuVoid GroupState;
-            public AssignVertexID VertexIdState;
+            public _Fuse_Core_.Fuse.Compute.Group_GpuVoid_UB8zgoFRtRqP99PZ3ohiED GroupState;
+            public _Fuse_Core_.Fuse.Variables.AssignVertexID_O2jRXv0n06HOLaU1TDUVBK VertexIdState;
             public Spread<ShaderNode<GpuVoid>> GroupInput;
 
             public void Dispose()

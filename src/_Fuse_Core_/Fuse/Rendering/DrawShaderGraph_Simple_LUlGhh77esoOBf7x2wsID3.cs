@@ -140,23 +140,23 @@ namespace _Fuse_Core_.Fuse.Rendering
                     __state.GroupGpuVoidState = global::_Fuse_Core_.Fuse.Compute.Group_GpuVoid_UB8zgoFRtRqP99PZ3ohiED.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "DA00ALKjkrkOu3ZENUGctj"));
                     __state.SetPositionState = global::_Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<global::Stride.Core.Mathematics.Vector4>.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "R672FsbM7qoW9Sz8k1vVgH"));
                     __state.PositionWSState = global::_Fuse_Core_.Fuse.Variables.PositionWS.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "ALJeg6hnNCCOtqZVwswwed"));
-                    __state.MulPositionMatrixState = global::_Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<global::Stride.Core.Mathematics.Vector4>.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "TsUxcRKXfJaWmM524KtXIs"));
+                    __state.MulPositionMatrixState = global::_Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<global::Stride.Core.Mathematics.Vector4>.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "TsUxcRKXfJaWmM524KtXIs"));
                     __state.WorldState = global::_Fuse_Core_.Fuse.Variables.World_Pch6JUq7Um3M8OxYR48YyE.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "QkTBuZ4VSY2N33cCGXpk57"));
                     __state.SetShadingState = global::_Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<global::Stride.Core.Mathematics.Vector4>.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "BUTMUw1d02GOhae4V0RlIB"));
                     __state.ShadingPositionState = global::_Fuse_Core_.Fuse.Variables.ShadingPosition_RYmbATOpr1VNZQk1TEw6hK.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Py92r1IKRyiIRrGqdiWDzF"));
-                    __state.MulShadingMatrixState = global::_Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<global::Stride.Core.Mathematics.Vector4>.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "MjApo5MkEhEXMAQiKto3tI"));
+                    __state.MulShadingMatrixState = global::_Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<global::Stride.Core.Mathematics.Vector4>.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "MjApo5MkEhEXMAQiKto3tI"));
                     __state.WorldViewProjectionState = global::_Fuse_Core_.Fuse.Variables.WorldViewProjection_Iba9WyHYUSlOhvQsi24mAt.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "GIDjUH5FapRFAVnBQyZJop"));
                     __state.SetNormalState = global::_Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<global::Stride.Core.Mathematics.Vector3>.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "PKMcM7iTrgIPNsnkRM8I6E"));
                     __state.NormalWSState = global::_Fuse_Core_.Fuse.Variables.NormalWsVariable.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "CstvnTEHbjiCS4TAtLAYkT"));
                     __state.SplitXyzWState = global::_Fuse_Core_.Fuse.Value.Split.xyzMw_split_NNUInlS7dWbLBny7OHq7Ue.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "GIvHf0Frs0HDhrWrRDJwZe"));
-                    __state.MulNormalMatrixState = global::_Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<global::Stride.Core.Mathematics.Vector4>.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "CR6TNkjcJIJAhDxaGWn9h7"));
+                    __state.MulNormalMatrixState = global::_Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<global::Stride.Core.Mathematics.Vector4>.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "CR6TNkjcJIJAhDxaGWn9h7"));
                     __state.JoinXyzWState = global::_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "PD2ztpqg9t5OnEYWP1bk7p"));
                     __state.NormalState = global::_Fuse_Core_.Fuse.Variables.Normal.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Mfe529FlhTMQo03gDZzhgF"));
                     __state.ZeroState = global::_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float>.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "KIK5vCyamPNERMiYDgCW8q"));
-                    __state.WorldInverseTransposeState = global::_Fuse_Core_.Fuse.Variables.WorldInverseTranspose_IJ7LbIax1AeMlJCARKEjXN.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "SM0SlMlbvjzIBIL20NHwhK"));
+                    __state.WorldInverseTransposeState = global::_Fuse_Core_.Fuse.Variables.WorldInverseTranspose.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "SM0SlMlbvjzIBIL20NHwhK"));
                     __state.SetColorState = global::_Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<global::Stride.Core.Mathematics.Vector4>.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "IBWPHvcUUKHOQmvV4GSmgB"));
-                    __state.ColorTargetState = global::_Fuse_Core_.Fuse.Variables.ColorTarget_EvmYeUpmMTWPoLCg8eh4DR.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "R5z2orDglJaC4t2py8KsMO"));
-                    __state.CheckDefaultState = global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<global::Stride.Core.Mathematics.Vector4>.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "CJ6aXXeuiGDN6sYdgLdiya"));
+                    __state.ColorTargetState = global::_Fuse_Core_.Fuse.Variables.ColorTarget.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "R5z2orDglJaC4t2py8KsMO"));
+                    __state.CheckDefaultState = global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<global::Stride.Core.Mathematics.Vector4>.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "CJ6aXXeuiGDN6sYdgLdiya"));
                     __state.MagentaState = global::_Fuse_Core_.Fuse.Color.MAGENTA_LFPtRXenNjWLuY6PIjDEOp.Create(__context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "A9NDF7TMWpfKdTGhARmhQw"));
                 }
                 var positionWS = __state.PositionWSState.Update(PositionWSIndex, out var positionWsValue);
@@ -255,25 +255,25 @@ namespace _Fuse_Core_.Fuse.Rendering
                     if (!global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Variables.PositionWS>.Default.Equals(positionWS, __state.PositionWSState) ||
                         !global::System.Collections.Generic.EqualityComparer<object>.Default.Equals((object)positionState, __state.IfBranchState) ||
                         !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Variables.World_Pch6JUq7Um3M8OxYR48YyE>.Default.Equals(world, __state.WorldState) ||
-                        !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<global::Stride.Core.Mathematics.Vector4>>.Default.Equals(mulPositionMatrix, __state.MulPositionMatrixState) ||
+                        !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<global::Stride.Core.Mathematics.Vector4>>.Default.Equals(mulPositionMatrix, __state.MulPositionMatrixState) ||
                         !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<global::Stride.Core.Mathematics.Vector4>>.Default.Equals(setPosition, __state.SetPositionState) ||
                         !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Variables.ShadingPosition_RYmbATOpr1VNZQk1TEw6hK>.Default.Equals(shadingPosition, __state.ShadingPositionState) ||
                         !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Variables.WorldViewProjection_Iba9WyHYUSlOhvQsi24mAt>.Default.Equals(worldViewProjection, __state.WorldViewProjectionState) ||
-                        !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<global::Stride.Core.Mathematics.Vector4>>.Default.Equals(mulShadingMatrix, __state.MulShadingMatrixState) ||
+                        !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<global::Stride.Core.Mathematics.Vector4>>.Default.Equals(mulShadingMatrix, __state.MulShadingMatrixState) ||
                         !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<global::Stride.Core.Mathematics.Vector4>>.Default.Equals(setShading, __state.SetShadingState) ||
                         !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Variables.NormalWsVariable>.Default.Equals(normalWS, __state.NormalWSState) ||
                         !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Variables.Normal>.Default.Equals(normal, __state.NormalState) ||
                         !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float>>.Default.Equals(zero, __state.ZeroState) ||
                         !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD>.Default.Equals(joinXyzW, __state.JoinXyzWState) ||
-                        !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Variables.WorldInverseTranspose_IJ7LbIax1AeMlJCARKEjXN>.Default.Equals(worldInverseTranspose, __state.WorldInverseTransposeState) ||
-                        !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<global::Stride.Core.Mathematics.Vector4>>.Default.Equals(mulNormalMatrix, __state.MulNormalMatrixState) ||
+                        !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Variables.WorldInverseTranspose>.Default.Equals(worldInverseTranspose, __state.WorldInverseTransposeState) ||
+                        !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<global::Stride.Core.Mathematics.Vector4>>.Default.Equals(mulNormalMatrix, __state.MulNormalMatrixState) ||
                         !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Split.xyzMw_split_NNUInlS7dWbLBny7OHq7Ue>.Default.Equals(splitXyzW, __state.SplitXyzWState) ||
                         !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(setNormal, __state.SetNormalState) ||
                         !global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>>.Default.Equals(groupInputs, __state.GroupInputPins) ||
                         !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Compute.Group_GpuVoid_UB8zgoFRtRqP99PZ3ohiED>.Default.Equals(group, __state.GroupGpuVoidState) ||
-                        !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Variables.ColorTarget_EvmYeUpmMTWPoLCg8eh4DR>.Default.Equals(colorTarget, __state.ColorTargetState) ||
+                        !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Variables.ColorTarget>.Default.Equals(colorTarget, __state.ColorTargetState) ||
                         !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Color.MAGENTA_LFPtRXenNjWLuY6PIjDEOp>.Default.Equals(magenta, __state.MagentaState) ||
-                        !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<global::Stride.Core.Mathematics.Vector4>>.Default.Equals(checkDefault, __state.CheckDefaultState) ||
+                        !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<global::Stride.Core.Mathematics.Vector4>>.Default.Equals(checkDefault, __state.CheckDefaultState) ||
                         !global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<global::Stride.Core.Mathematics.Vector4>>.Default.Equals(setColor, __state.SetColorState) ||
                         !global::System.Collections.Generic.EqualityComparer<DrawShaderGraph_C>.Default.Equals(drawShaderGraph, __state.DrawShaderGraphState))
                     {
@@ -475,7 +475,7 @@ namespace _Fuse_Core_.Fuse.Rendering
             [VL.AppServices.CompilerServices.Element(TracingId = 443630u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "ALJeg6hnNCCOtqZVwswwed", Name = "PositionWS", IsManaged = true, IsAutoGenerated = true)]
             public global::_Fuse_Core_.Fuse.Variables.PositionWS PositionWSState = default;
             [VL.AppServices.CompilerServices.Element(TracingId = 443699u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "TsUxcRKXfJaWmM524KtXIs", Name = "Mul (Vector, Matrix)", IsManaged = true, IsAutoGenerated = true)]
-            public global::_Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<global::Stride.Core.Mathematics.Vector4> MulPositionMatrixState = default;
+            public global::_Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<global::Stride.Core.Mathematics.Vector4> MulPositionMatrixState = default;
             [VL.AppServices.CompilerServices.Element(TracingId = 443704u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "QkTBuZ4VSY2N33cCGXpk57", Name = "World", IsManaged = true, IsAutoGenerated = true)]
             public global::_Fuse_Core_.Fuse.Variables.World_Pch6JUq7Um3M8OxYR48YyE WorldState = default;
             [VL.AppServices.CompilerServices.Element(TracingId = 443594u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "BUTMUw1d02GOhae4V0RlIB", Name = "Set", IsManaged = true, IsAutoGenerated = true)]
@@ -483,7 +483,7 @@ namespace _Fuse_Core_.Fuse.Rendering
             [VL.AppServices.CompilerServices.Element(TracingId = 443600u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Py92r1IKRyiIRrGqdiWDzF", Name = "ShadingPosition", IsManaged = true, IsAutoGenerated = true)]
             public global::_Fuse_Core_.Fuse.Variables.ShadingPosition_RYmbATOpr1VNZQk1TEw6hK ShadingPositionState = default;
             [VL.AppServices.CompilerServices.Element(TracingId = 443640u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "MjApo5MkEhEXMAQiKto3tI", Name = "Mul (Vector, Matrix)", IsManaged = true, IsAutoGenerated = true)]
-            public global::_Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<global::Stride.Core.Mathematics.Vector4> MulShadingMatrixState = default;
+            public global::_Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<global::Stride.Core.Mathematics.Vector4> MulShadingMatrixState = default;
             [VL.AppServices.CompilerServices.Element(TracingId = 443645u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "GIDjUH5FapRFAVnBQyZJop", Name = "WorldViewProjection", IsManaged = true, IsAutoGenerated = true)]
             public global::_Fuse_Core_.Fuse.Variables.WorldViewProjection_Iba9WyHYUSlOhvQsi24mAt WorldViewProjectionState = default;
             [VL.AppServices.CompilerServices.Element(TracingId = 443684u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "PKMcM7iTrgIPNsnkRM8I6E", Name = "Set", IsManaged = true, IsAutoGenerated = true)]
@@ -493,7 +493,7 @@ namespace _Fuse_Core_.Fuse.Rendering
             [VL.AppServices.CompilerServices.Element(TracingId = 443675u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "GIvHf0Frs0HDhrWrRDJwZe", Name = "xyz-w (split)", IsManaged = true, IsAutoGenerated = true)]
             public global::_Fuse_Core_.Fuse.Value.Split.xyzMw_split_NNUInlS7dWbLBny7OHq7Ue SplitXyzWState = default;
             [VL.AppServices.CompilerServices.Element(TracingId = 443662u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "CR6TNkjcJIJAhDxaGWn9h7", Name = "Mul (Vector, Matrix)", IsManaged = true, IsAutoGenerated = true)]
-            public global::_Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<global::Stride.Core.Mathematics.Vector4> MulNormalMatrixState = default;
+            public global::_Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<global::Stride.Core.Mathematics.Vector4> MulNormalMatrixState = default;
             [VL.AppServices.CompilerServices.Element(TracingId = 443667u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "PD2ztpqg9t5OnEYWP1bk7p", Name = "xyz+w (join)", IsManaged = true, IsAutoGenerated = true)]
             public global::_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD JoinXyzWState = default;
             [VL.AppServices.CompilerServices.Element(TracingId = 443655u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Mfe529FlhTMQo03gDZzhgF", Name = "Normal", IsManaged = true, IsAutoGenerated = true)]
@@ -501,13 +501,13 @@ namespace _Fuse_Core_.Fuse.Rendering
             [VL.AppServices.CompilerServices.Element(TracingId = 443672u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "KIK5vCyamPNERMiYDgCW8q", Name = "ZERO", IsManaged = true, IsAutoGenerated = true)]
             public global::_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float> ZeroState = default;
             [VL.AppServices.CompilerServices.Element(TracingId = 443659u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "SM0SlMlbvjzIBIL20NHwhK", Name = "WorldInverseTranspose", IsManaged = true, IsAutoGenerated = true)]
-            public global::_Fuse_Core_.Fuse.Variables.WorldInverseTranspose_IJ7LbIax1AeMlJCARKEjXN WorldInverseTransposeState = default;
+            public global::_Fuse_Core_.Fuse.Variables.WorldInverseTranspose WorldInverseTransposeState = default;
             [VL.AppServices.CompilerServices.Element(TracingId = 443607u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "IBWPHvcUUKHOQmvV4GSmgB", Name = "Set", IsManaged = true, IsAutoGenerated = true)]
             public global::_Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<global::Stride.Core.Mathematics.Vector4> SetColorState = default;
             [VL.AppServices.CompilerServices.Element(TracingId = 443604u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "R5z2orDglJaC4t2py8KsMO", Name = "ColorTarget", IsManaged = true, IsAutoGenerated = true)]
-            public global::_Fuse_Core_.Fuse.Variables.ColorTarget_EvmYeUpmMTWPoLCg8eh4DR ColorTargetState = default;
+            public global::_Fuse_Core_.Fuse.Variables.ColorTarget ColorTargetState = default;
             [VL.AppServices.CompilerServices.Element(TracingId = 443690u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "CJ6aXXeuiGDN6sYdgLdiya", Name = "CheckDefault (ShaderNode)", IsManaged = true, IsAutoGenerated = true)]
-            public global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<global::Stride.Core.Mathematics.Vector4> CheckDefaultState = default;
+            public global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<global::Stride.Core.Mathematics.Vector4> CheckDefaultState = default;
             [VL.AppServices.CompilerServices.Element(TracingId = 443695u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "A9NDF7TMWpfKdTGhARmhQw", Name = "MAGENTA", IsManaged = true, IsAutoGenerated = true)]
             public global::_Fuse_Core_.Fuse.Color.MAGENTA_LFPtRXenNjWLuY6PIjDEOp MagentaState = default;
             /// <summary>

@@ -123,7 +123,7 @@ namespace _Fuse_Core_.Fuse.Texture
             // texture is 1D, 2D or 3D. It indexes the spread built below, where slot 0 is
             // InputDimension, 1 is Texture1D, 2 is Texture2D and 3 is Texture3D. The order of the
             // Add calls must match the case numbering GetDimension produces.
-            global::_Operations_.GetDimension(height, depth, out int case_);
+            global::_Fuse_Core_.Fuse.Texture._Operations_.GetDimension(height, depth, out int case_);
             var inputDimension = ComputeTexture_NDim_C.InputDimension;
             // The builder reuses the InputDimensions spread from the previous call, which avoids
             // creating a new spread on every evaluation when the contents are unchanged.

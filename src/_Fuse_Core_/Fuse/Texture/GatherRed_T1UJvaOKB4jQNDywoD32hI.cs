@@ -37,7 +37,7 @@ namespace _Fuse_Core_.Fuse.Texture
         
         [CreateNewAttribute()]
         [ElementAttribute(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "TL7N7ZWT2fDNnCq990J6zG", Name = "Create")]
-        [ShowCategoryAttribute(showInStandardCategory: true)]
+        [ShowCategoryAttribute(true)]
         public static GatherRed_T1UJvaOKB4jQNDywoD32hI<TexCoordType> Create(NodeContext Node_Context)
         {
             Node_Context = Node_Context.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "T1EZrdIUX5gYDDmiwV39tU");
@@ -50,7 +50,7 @@ namespace _Fuse_Core_.Fuse.Texture
         
         [CreateDefaultAttribute()]
         [ElementAttribute(Name = "CreateDefault")]
-        [ShowCategoryAttribute(showInStandardCategory: true)]
+        [ShowCategoryAttribute(true)]
         public static GatherRed_T1UJvaOKB4jQNDywoD32hI<TexCoordType> CreateDefault()
         {
             // A non-null value means CreateDefault is already running on this thread for this
@@ -72,7 +72,7 @@ namespace _Fuse_Core_.Fuse.Texture
         }
         
         [ElementAttribute(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Q8VBhNEzkUSQL5W61dNHmV", Name = "Update")]
-        [ShowCategoryAttribute(showInStandardCategory: true)]
+        [ShowCategoryAttribute(true)]
         public GatherRed_T1UJvaOKB4jQNDywoD32hI<TexCoordType> Update(global::Fuse.ITextureInputProvider Texture_In, 
                                                                      global::Fuse.ShaderNode<global::Stride.Graphics.SamplerState> Sampler_In, 
                                                                      global::Fuse.ShaderNode<TexCoordType> Texture_Coords_In, 

@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using VL.AppServices.CompilerServices;
 using VL.Core.CompilerServices;
-using static VL.AppServices.CompilerServices.Intrinsics;
+using VL.AppServices.CompilerServices.Intrinsics;
 using static System.Runtime.CompilerServices.RuntimeHelpers;
 using static _CoreLibBasics_.Control._Operations_;
 using static _CoreLibBasics_.Primitive.Object._Operations_;

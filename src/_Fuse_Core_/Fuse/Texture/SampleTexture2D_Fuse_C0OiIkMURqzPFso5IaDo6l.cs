@@ -367,7 +367,7 @@ namespace _Fuse_Core_.Fuse.Texture
                 // SampleLevel result, 2 gives B-spline, 3 gives Catmull-Rom. So Point (0) and
                 // Linear (1) share one shader path and differ only by the sampler filter chosen
                 // below.
-                _CoreLibBasics_.Control._Operations_.Switch<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector4>, _Fuse_Core_.Fuse.Texture.__AdaptiveImplementations__J8AhQWG1RvtM6KyUpO0U5N>(
+                _CoreLibBasics_.Control._Operations_.Switch<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector4>, _Fuse_Core_.__AdaptiveImplementations__J8AhQWG1RvtM6KyUpO0U5N>(
                     (int)Interpolation_In,
                     __pin_group_Input_In_Pq40avtbxDsMYUiW2eQeXm__OutputType__1640579498,
                     out Node_Stride_Rendering_Network_NodeTemplates_Include_HLSLComputeSwitch_ShaderNode_ShaderNode_ShaderNode_ShaderNode_Output_Result__1_HLSLSwitchResult__Output_Result__1);
@@ -382,7 +382,7 @@ namespace _Fuse_Core_.Fuse.Texture
                 // is whatever Switch returns for an index past the end of this spread, and that
                 // filter still reaches the sampler state even though those paths do not read
                 // through SampleLevel.
-                _CoreLibBasics_.Control._Operations_.Switch<global::Stride.Graphics.TextureFilter, _Fuse_Core_.Fuse.Texture.__AdaptiveImplementations__J8AhQWG1RvtM6KyUpO0U5N>(
+                _CoreLibBasics_.Control._Operations_.Switch<global::Stride.Graphics.TextureFilter, _Fuse_Core_.__AdaptiveImplementations__J8AhQWG1RvtM6KyUpO0U5N>(
                     (int)Interpolation_In,
                     __pin_group_Input_In_FlltkJZALhtLwWYLSQOF4P__OutputType_,
                     out Node_Stride_Rendering_Network_NodeTemplates_Include_HLSLComputeSwitch_TextureFilter_TextureFilter_TextureFilter_TextureFilter_Output_Result_TextureFilter_Output_Result__0);

@@ -67,7 +67,7 @@ public sealed partial class SampleTexture3D_TriCubic_KmPsbaH2ii9O2d9dXbEqsL<T> :
                 global::_Fuse_Core_.Fuse.Value.ConstantFromFloat_JX0TxTGLCLqL3u3AbCs3pC<global::Stride.Core.Mathematics.Vector3> constantFromFloatA,
                 global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<global::Stride.Core.Mathematics.Vector3> multiplyA,
                 global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>> multiplyAInputs,
-                global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<float> halfA,
+                global::_Fuse_Core_.Fuse.Math.HalfNode<float> halfA,
                 global::_Fuse_Core_.Fuse.Math.OperatorMinus_Scalar_I5msYCGTZuyPyVmL4Bz2Db<global::Stride.Core.Mathematics.Vector3> minusScalarA,
                 global::_Fuse_Core_.Fuse.Math.Floor_L2Crrkn4tyGMxKKkg9NAiQ<global::Stride.Core.Mathematics.Vector3> floorA,
                 global::_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3> minusA,
@@ -75,7 +75,7 @@ public sealed partial class SampleTexture3D_TriCubic_KmPsbaH2ii9O2d9dXbEqsL<T> :
                 global::_Fuse_Core_.Fuse.Math.TWO_QlSzzx8cARsPNa6N2aYIb2<global::Stride.Core.Mathematics.Vector3> twoA,
                 global::_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3> minusB,
                 global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>> minusBInputs,
-                global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3> halfB,
+                global::_Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3> halfB,
                 global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<global::Stride.Core.Mathematics.Vector3> multiplyB,
                 global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>> multiplyBInputs,
                 global::_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3> minusC,
@@ -90,7 +90,7 @@ public sealed partial class SampleTexture3D_TriCubic_KmPsbaH2ii9O2d9dXbEqsL<T> :
                 global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>> plusAInputs,
                 global::_Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<global::Stride.Core.Mathematics.Vector3> divideB,
                 global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>> divideBInputs,
-                global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3> halfC,
+                global::_Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3> halfC,
                 global::_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3> minusD,
                 global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>> minusDInputs,
                 global::_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<global::Stride.Core.Mathematics.Vector3> plusB,
@@ -109,7 +109,7 @@ public sealed partial class SampleTexture3D_TriCubic_KmPsbaH2ii9O2d9dXbEqsL<T> :
                 global::_Fuse_Core_.Fuse.Math.TWO_QlSzzx8cARsPNa6N2aYIb2<global::Stride.Core.Mathematics.Vector3> twoB,
                 global::_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3> minusE,
                 global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>> minusEInputs,
-                global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3> halfD,
+                global::_Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3> halfD,
                 global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<global::Stride.Core.Mathematics.Vector3> multiplyF,
                 global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>> multiplyFInputs,
                 global::_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3> minusF,
@@ -127,15 +127,15 @@ public sealed partial class SampleTexture3D_TriCubic_KmPsbaH2ii9O2d9dXbEqsL<T> :
                 global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>> multiplyGInputs,
                 global::_Fuse_Core_.Fuse.Value.Split.xMyMz_split_EnUyU0RnSGsOfuvKdjDL7r splitA,
                 global::_Fuse_Core_.Fuse.Value.Split.xMyMz_split_EnUyU0RnSGsOfuvKdjDL7r splitB,
-                global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm joinA,
+                global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode joinA,
                 global::_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3> sampleLevelB,
-                global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm joinB,
-                global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm joinC,
+                global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode joinB,
+                global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode joinC,
                 global::_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3> sampleLevelC,
-                global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm joinD,
-                global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm joinE,
+                global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode joinD,
+                global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode joinE,
                 global::_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3> sampleLevelD,
-                global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm joinF,
+                global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode joinF,
                 global::_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3> sampleLevelE,
                 global::_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3> sampleLevelF,
                 global::_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3> sampleLevelG,
@@ -191,76 +191,76 @@ public sealed partial class SampleTexture3D_TriCubic_KmPsbaH2ii9O2d9dXbEqsL<T> :
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.TextureSize_Provider_G2p6L4FqxcDMG8EIQKF8ko>.Default.Equals(textureSizeProvider, this.TextureSizeProvider) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.ConstantFromFloat_JX0TxTGLCLqL3u3AbCs3pC<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(constantFromFloatA, this.ConstantFromFloatA) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(multiplyA, this.MultiplyA) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(multiplyAInputs, this.MultiplyAInputs) &&
-                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<float>>.Default.Equals(halfA, this.HalfA) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(multiplyAInputs, this.__pin_group_Input_In_IUf9ckiRCwLOssOSvcLESi) &&
+                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.HalfNode<float>>.Default.Equals(halfA, this.HalfA) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMinus_Scalar_I5msYCGTZuyPyVmL4Bz2Db<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(minusScalarA, this.MinusScalarA) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Floor_L2Crrkn4tyGMxKKkg9NAiQ<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(floorA, this.FloorA) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(minusA, this.MinusA) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(minusAInputs, this.MinusAInputs) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(minusAInputs, this.__pin_group_Input_In_EQGMlNSD7oBQAVrYUOGuCA) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.TWO_QlSzzx8cARsPNa6N2aYIb2<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(twoA, this.TwoA) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(minusB, this.MinusB) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(minusBInputs, this.MinusBInputs) &&
-                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(halfB, this.HalfB) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(minusBInputs, this.__pin_group_Input_In_P0fwDJLp2BqPP3pxcbzJOd) &&
+                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(halfB, this.HalfB) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(multiplyB, this.MultiplyB) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(multiplyBInputs, this.MultiplyBInputs) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(multiplyBInputs, this.__pin_group_Input_In_JPuYkLKEY0vNmUlqs89zAv) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(minusC, this.MinusC) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(minusCInputs, this.MinusCInputs) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(minusCInputs, this.__pin_group_Input_In_TPmYgIBugI4QLAzZzrJita) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OneMinusNode<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(oneMinusA, this.OneMinusA) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(multiplyC, this.MultiplyC) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(multiplyCInputs, this.MultiplyCInputs) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(multiplyCInputs, this.__pin_group_Input_In_B6A3ja99tCzMICxBN9hOrm) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.SixShaderNode<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(sixA, this.SixA) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(divideA, this.DivideA) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(divideAInputs, this.DivideAInputs) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(divideAInputs, this.__pin_group_Input_In_AVg6OdSsCKwOR8fUdiUuFq) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(plusA, this.PlusA) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(plusAInputs, this.PlusAInputs) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(plusAInputs, this.__pin_group_Input_In_QQo6Hcxt7F3QKKHnrCse8r) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(divideB, this.DivideB) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(divideBInputs, this.DivideBInputs) &&
-                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(halfC, this.HalfC) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(divideBInputs, this.__pin_group_Input_In_LNWGq3cKuSlQUESIjf8mie) &&
+                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(halfC, this.HalfC) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(minusD, this.MinusD) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(minusDInputs, this.MinusDInputs) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(minusDInputs, this.__pin_group_Input_In_DSeaJBskFBzM9skuHyvaoG) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(plusB, this.PlusB) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(plusBInputs, this.PlusBInputs) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(plusBInputs, this.__pin_group_Input_In_DrbjJl5SyJsK94OYgzMzT8) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OneValueNode<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(oneA, this.OneA) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(divideC, this.DivideC) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(divideCInputs, this.DivideCInputs) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(divideCInputs, this.__pin_group_Input_In_MbzjZ1raeYCPZaCbC45V6N) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(multiplyD, this.MultiplyD) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(multiplyDInputs, this.MultiplyDInputs) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(multiplyDInputs, this.__pin_group_Input_In_K4RDCzRAdAmOkYan5Ex6Q5) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3>>.Default.Equals(sampleLevelA, this.SampleLevelA) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(multiplyE, this.MultiplyE) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(multiplyEInputs, this.MultiplyEInputs) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(multiplyEInputs, this.__pin_group_Input_In_A78QNCXAMGvND0ViMr1tcb) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.SixShaderNode<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(sixB, this.SixB) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(divideD, this.DivideD) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(divideDInputs, this.DivideDInputs) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(divideDInputs, this.__pin_group_Input_In_JahJ72euLE6LFVtpL1wpxl) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.TWO_QlSzzx8cARsPNa6N2aYIb2<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(twoB, this.TwoB) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(minusE, this.MinusE) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(minusEInputs, this.MinusEInputs) &&
-                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(halfD, this.HalfD) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(minusEInputs, this.__pin_group_Input_In_JBxZEBxEqNkOW9NgKJfztW) &&
+                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(halfD, this.HalfD) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(multiplyF, this.MultiplyF) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(multiplyFInputs, this.MultiplyFInputs) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(multiplyFInputs, this.__pin_group_Input_In_KyC5Ful0zTsMVxKb2xXaX0) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(minusF, this.MinusF) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(minusFInputs, this.MinusFInputs) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(minusFInputs, this.__pin_group_Input_In_D2GnN1lIYb1OjOrqn1f2S6) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(plusC, this.PlusC) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(plusCInputs, this.PlusCInputs) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(plusCInputs, this.__pin_group_Input_In_IiOYC22Nt5VNLXKjO0n2Eu) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(divideE, this.DivideE) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(divideEInputs, this.DivideEInputs) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(divideEInputs, this.__pin_group_Input_In_Ue4fLap7ucNL1IHW5vbSL7) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.ConstantFromFloat_JX0TxTGLCLqL3u3AbCs3pC<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(constantFromFloatB, this.ConstantFromFloatB) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(plusD, this.PlusD) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(plusDInputs, this.PlusDInputs) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(plusDInputs, this.__pin_group_Input_In_Rfsi2ehBJihOpBAtAd9ZVE) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(plusE, this.PlusE) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(plusEInputs, this.PlusEInputs) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(plusEInputs, this.__pin_group_Input_In_FexUk5v7AJnLixYClWq4DS) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(multiplyG, this.MultiplyG) &&
-                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(multiplyGInputs, this.MultiplyGInputs) &&
+                    global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(multiplyGInputs, this.__pin_group_Input_In_S6euy4ctxwRMXEK4X4nFqX) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Split.xMyMz_split_EnUyU0RnSGsOfuvKdjDL7r>.Default.Equals(splitA, this.SplitA) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Split.xMyMz_split_EnUyU0RnSGsOfuvKdjDL7r>.Default.Equals(splitB, this.SplitB) &&
-                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>.Default.Equals(joinA, this.JoinA) &&
+                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode>.Default.Equals(joinA, this.JoinA) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3>>.Default.Equals(sampleLevelB, this.SampleLevelB) &&
-                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>.Default.Equals(joinB, this.JoinB) &&
-                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>.Default.Equals(joinC, this.JoinC) &&
+                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode>.Default.Equals(joinB, this.JoinB) &&
+                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode>.Default.Equals(joinC, this.JoinC) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3>>.Default.Equals(sampleLevelC, this.SampleLevelC) &&
-                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>.Default.Equals(joinD, this.JoinD) &&
-                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>.Default.Equals(joinE, this.JoinE) &&
+                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode>.Default.Equals(joinD, this.JoinD) &&
+                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode>.Default.Equals(joinE, this.JoinE) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3>>.Default.Equals(sampleLevelD, this.SampleLevelD) &&
-                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>.Default.Equals(joinF, this.JoinF) &&
+                    global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode>.Default.Equals(joinF, this.JoinF) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3>>.Default.Equals(sampleLevelE, this.SampleLevelE) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3>>.Default.Equals(sampleLevelF, this.SampleLevelF) &&
                     global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3>>.Default.Equals(sampleLevelG, this.SampleLevelG) &&
@@ -319,65 +319,65 @@ public sealed partial class SampleTexture3D_TriCubic_KmPsbaH2ii9O2d9dXbEqsL<T> :
                     __node__.MultiplyA = multiplyA;
                     // The Spread inputs are stored as given, so the node shares the same spread
                     // instance as the caller rather than holding a copy made here.
-                    __node__.MultiplyAInputs = multiplyAInputs;
+                    __node__.__pin_group_Input_In_IUf9ckiRCwLOssOSvcLESi = multiplyAInputs;
                     __node__.HalfA = halfA;
                     __node__.MinusScalarA = minusScalarA;
                     __node__.FloorA = floorA;
                     __node__.MinusA = minusA;
-                    __node__.MinusAInputs = minusAInputs;
+                    __node__.__pin_group_Input_In_EQGMlNSD7oBQAVrYUOGuCA = minusAInputs;
                     __node__.TwoA = twoA;
                     __node__.MinusB = minusB;
-                    __node__.MinusBInputs = minusBInputs;
+                    __node__.__pin_group_Input_In_P0fwDJLp2BqPP3pxcbzJOd = minusBInputs;
                     __node__.HalfB = halfB;
                     __node__.MultiplyB = multiplyB;
-                    __node__.MultiplyBInputs = multiplyBInputs;
+                    __node__.__pin_group_Input_In_JPuYkLKEY0vNmUlqs89zAv = multiplyBInputs;
                     __node__.MinusC = minusC;
-                    __node__.MinusCInputs = minusCInputs;
+                    __node__.__pin_group_Input_In_TPmYgIBugI4QLAzZzrJita = minusCInputs;
                     __node__.OneMinusA = oneMinusA;
                     __node__.MultiplyC = multiplyC;
-                    __node__.MultiplyCInputs = multiplyCInputs;
+                    __node__.__pin_group_Input_In_B6A3ja99tCzMICxBN9hOrm = multiplyCInputs;
                     __node__.SixA = sixA;
                     __node__.DivideA = divideA;
-                    __node__.DivideAInputs = divideAInputs;
+                    __node__.__pin_group_Input_In_AVg6OdSsCKwOR8fUdiUuFq = divideAInputs;
                     __node__.PlusA = plusA;
-                    __node__.PlusAInputs = plusAInputs;
+                    __node__.__pin_group_Input_In_QQo6Hcxt7F3QKKHnrCse8r = plusAInputs;
                     __node__.DivideB = divideB;
-                    __node__.DivideBInputs = divideBInputs;
+                    __node__.__pin_group_Input_In_LNWGq3cKuSlQUESIjf8mie = divideBInputs;
                     __node__.HalfC = halfC;
                     __node__.MinusD = minusD;
-                    __node__.MinusDInputs = minusDInputs;
+                    __node__.__pin_group_Input_In_DSeaJBskFBzM9skuHyvaoG = minusDInputs;
                     __node__.PlusB = plusB;
-                    __node__.PlusBInputs = plusBInputs;
+                    __node__.__pin_group_Input_In_DrbjJl5SyJsK94OYgzMzT8 = plusBInputs;
                     __node__.OneA = oneA;
                     __node__.DivideC = divideC;
-                    __node__.DivideCInputs = divideCInputs;
+                    __node__.__pin_group_Input_In_MbzjZ1raeYCPZaCbC45V6N = divideCInputs;
                     __node__.MultiplyD = multiplyD;
-                    __node__.MultiplyDInputs = multiplyDInputs;
+                    __node__.__pin_group_Input_In_K4RDCzRAdAmOkYan5Ex6Q5 = multiplyDInputs;
                     __node__.SampleLevelA = sampleLevelA;
                     __node__.MultiplyE = multiplyE;
-                    __node__.MultiplyEInputs = multiplyEInputs;
+                    __node__.__pin_group_Input_In_A78QNCXAMGvND0ViMr1tcb = multiplyEInputs;
                     __node__.SixB = sixB;
                     __node__.DivideD = divideD;
-                    __node__.DivideDInputs = divideDInputs;
+                    __node__.__pin_group_Input_In_JahJ72euLE6LFVtpL1wpxl = divideDInputs;
                     __node__.TwoB = twoB;
                     __node__.MinusE = minusE;
-                    __node__.MinusEInputs = minusEInputs;
+                    __node__.__pin_group_Input_In_JBxZEBxEqNkOW9NgKJfztW = minusEInputs;
                     __node__.HalfD = halfD;
                     __node__.MultiplyF = multiplyF;
-                    __node__.MultiplyFInputs = multiplyFInputs;
+                    __node__.__pin_group_Input_In_KyC5Ful0zTsMVxKb2xXaX0 = multiplyFInputs;
                     __node__.MinusF = minusF;
-                    __node__.MinusFInputs = minusFInputs;
+                    __node__.__pin_group_Input_In_D2GnN1lIYb1OjOrqn1f2S6 = minusFInputs;
                     __node__.PlusC = plusC;
-                    __node__.PlusCInputs = plusCInputs;
+                    __node__.__pin_group_Input_In_IiOYC22Nt5VNLXKjO0n2Eu = plusCInputs;
                     __node__.DivideE = divideE;
-                    __node__.DivideEInputs = divideEInputs;
+                    __node__.__pin_group_Input_In_Ue4fLap7ucNL1IHW5vbSL7 = divideEInputs;
                     __node__.ConstantFromFloatB = constantFromFloatB;
                     __node__.PlusD = plusD;
-                    __node__.PlusDInputs = plusDInputs;
+                    __node__.__pin_group_Input_In_Rfsi2ehBJihOpBAtAd9ZVE = plusDInputs;
                     __node__.PlusE = plusE;
-                    __node__.PlusEInputs = plusEInputs;
+                    __node__.__pin_group_Input_In_FexUk5v7AJnLixYClWq4DS = plusEInputs;
                     __node__.MultiplyG = multiplyG;
-                    __node__.MultiplyGInputs = multiplyGInputs;
+                    __node__.__pin_group_Input_In_S6euy4ctxwRMXEK4X4nFqX = multiplyGInputs;
                     __node__.SplitA = splitA;
                     __node__.SplitB = splitB;
                     __node__.JoinA = joinA;
@@ -438,65 +438,65 @@ public sealed partial class SampleTexture3D_TriCubic_KmPsbaH2ii9O2d9dXbEqsL<T> :
                 __result__.TextureSizeProvider = textureSizeProvider;
                 __result__.ConstantFromFloatA = constantFromFloatA;
                 __result__.MultiplyA = multiplyA;
-                __result__.MultiplyAInputs = multiplyAInputs;
+                __result__.__pin_group_Input_In_IUf9ckiRCwLOssOSvcLESi = multiplyAInputs;
                 __result__.HalfA = halfA;
                 __result__.MinusScalarA = minusScalarA;
                 __result__.FloorA = floorA;
                 __result__.MinusA = minusA;
-                __result__.MinusAInputs = minusAInputs;
+                __result__.__pin_group_Input_In_EQGMlNSD7oBQAVrYUOGuCA = minusAInputs;
                 __result__.TwoA = twoA;
                 __result__.MinusB = minusB;
-                __result__.MinusBInputs = minusBInputs;
+                __result__.__pin_group_Input_In_P0fwDJLp2BqPP3pxcbzJOd = minusBInputs;
                 __result__.HalfB = halfB;
                 __result__.MultiplyB = multiplyB;
-                __result__.MultiplyBInputs = multiplyBInputs;
+                __result__.__pin_group_Input_In_JPuYkLKEY0vNmUlqs89zAv = multiplyBInputs;
                 __result__.MinusC = minusC;
-                __result__.MinusCInputs = minusCInputs;
+                __result__.__pin_group_Input_In_TPmYgIBugI4QLAzZzrJita = minusCInputs;
                 __result__.OneMinusA = oneMinusA;
                 __result__.MultiplyC = multiplyC;
-                __result__.MultiplyCInputs = multiplyCInputs;
+                __result__.__pin_group_Input_In_B6A3ja99tCzMICxBN9hOrm = multiplyCInputs;
                 __result__.SixA = sixA;
                 __result__.DivideA = divideA;
-                __result__.DivideAInputs = divideAInputs;
+                __result__.__pin_group_Input_In_AVg6OdSsCKwOR8fUdiUuFq = divideAInputs;
                 __result__.PlusA = plusA;
-                __result__.PlusAInputs = plusAInputs;
+                __result__.__pin_group_Input_In_QQo6Hcxt7F3QKKHnrCse8r = plusAInputs;
                 __result__.DivideB = divideB;
-                __result__.DivideBInputs = divideBInputs;
+                __result__.__pin_group_Input_In_LNWGq3cKuSlQUESIjf8mie = divideBInputs;
                 __result__.HalfC = halfC;
                 __result__.MinusD = minusD;
-                __result__.MinusDInputs = minusDInputs;
+                __result__.__pin_group_Input_In_DSeaJBskFBzM9skuHyvaoG = minusDInputs;
                 __result__.PlusB = plusB;
-                __result__.PlusBInputs = plusBInputs;
+                __result__.__pin_group_Input_In_DrbjJl5SyJsK94OYgzMzT8 = plusBInputs;
                 __result__.OneA = oneA;
                 __result__.DivideC = divideC;
-                __result__.DivideCInputs = divideCInputs;
+                __result__.__pin_group_Input_In_MbzjZ1raeYCPZaCbC45V6N = divideCInputs;
                 __result__.MultiplyD = multiplyD;
-                __result__.MultiplyDInputs = multiplyDInputs;
+                __result__.__pin_group_Input_In_K4RDCzRAdAmOkYan5Ex6Q5 = multiplyDInputs;
                 __result__.SampleLevelA = sampleLevelA;
                 __result__.MultiplyE = multiplyE;
-                __result__.MultiplyEInputs = multiplyEInputs;
+                __result__.__pin_group_Input_In_A78QNCXAMGvND0ViMr1tcb = multiplyEInputs;
                 __result__.SixB = sixB;
                 __result__.DivideD = divideD;
-                __result__.DivideDInputs = divideDInputs;
+                __result__.__pin_group_Input_In_JahJ72euLE6LFVtpL1wpxl = divideDInputs;
                 __result__.TwoB = twoB;
                 __result__.MinusE = minusE;
-                __result__.MinusEInputs = minusEInputs;
+                __result__.__pin_group_Input_In_JBxZEBxEqNkOW9NgKJfztW = minusEInputs;
                 __result__.HalfD = halfD;
                 __result__.MultiplyF = multiplyF;
-                __result__.MultiplyFInputs = multiplyFInputs;
+                __result__.__pin_group_Input_In_KyC5Ful0zTsMVxKb2xXaX0 = multiplyFInputs;
                 __result__.MinusF = minusF;
-                __result__.MinusFInputs = minusFInputs;
+                __result__.__pin_group_Input_In_D2GnN1lIYb1OjOrqn1f2S6 = minusFInputs;
                 __result__.PlusC = plusC;
-                __result__.PlusCInputs = plusCInputs;
+                __result__.__pin_group_Input_In_IiOYC22Nt5VNLXKjO0n2Eu = plusCInputs;
                 __result__.DivideE = divideE;
-                __result__.DivideEInputs = divideEInputs;
+                __result__.__pin_group_Input_In_Ue4fLap7ucNL1IHW5vbSL7 = divideEInputs;
                 __result__.ConstantFromFloatB = constantFromFloatB;
                 __result__.PlusD = plusD;
-                __result__.PlusDInputs = plusDInputs;
+                __result__.__pin_group_Input_In_Rfsi2ehBJihOpBAtAd9ZVE = plusDInputs;
                 __result__.PlusE = plusE;
-                __result__.PlusEInputs = plusEInputs;
+                __result__.__pin_group_Input_In_FexUk5v7AJnLixYClWq4DS = plusEInputs;
                 __result__.MultiplyG = multiplyG;
-                __result__.MultiplyGInputs = multiplyGInputs;
+                __result__.__pin_group_Input_In_S6euy4ctxwRMXEK4X4nFqX = multiplyGInputs;
                 __result__.SplitA = splitA;
                 __result__.SplitB = splitB;
                 __result__.JoinA = joinA;

@@ -15,29 +15,29 @@ namespace _Fuse_Core_.Fuse.Texture
             var __node__ = this;
 	// The 23 input groups are cleared before any sub-node exists. Code that reads them before
 	// wiring must handle null.
-	MultiplyAInputGroup = null;
-	MinusAInputGroup = null;
-	MinusBInputGroup = null;
-	MultiplyBInputGroup = null;
-	MinusCInputGroup = null;
-	MultiplyCInputGroup = null;
-	DivideAInputGroup = null;
-	PlusAInputGroup = null;
-	DivideBInputGroup = null;
-	MinusDInputGroup = null;
-	PlusBInputGroup = null;
-	DivideCInputGroup = null;
-	MultiplyDInputGroup = null;
-	MultiplyEInputGroup = null;
-	DivideDInputGroup = null;
-	MinusEInputGroup = null;
-	MultiplyFInputGroup = null;
-	MinusFInputGroup = null;
-	PlusCInputGroup = null;
-	DivideEInputGroup = null;
-	PlusDInputGroup = null;
-	PlusEInputGroup = null;
-	MultiplyGInputGroup = null;
+	__pin_group_Input_In_IUf9ckiRCwLOssOSvcLESi = null;
+	__pin_group_Input_In_EQGMlNSD7oBQAVrYUOGuCA = null;
+	__pin_group_Input_In_P0fwDJLp2BqPP3pxcbzJOd = null;
+	__pin_group_Input_In_JPuYkLKEY0vNmUlqs89zAv = null;
+	__pin_group_Input_In_TPmYgIBugI4QLAzZzrJita = null;
+	__pin_group_Input_In_B6A3ja99tCzMICxBN9hOrm = null;
+	__pin_group_Input_In_AVg6OdSsCKwOR8fUdiUuFq = null;
+	__pin_group_Input_In_QQo6Hcxt7F3QKKHnrCse8r = null;
+	__pin_group_Input_In_LNWGq3cKuSlQUESIjf8mie = null;
+	__pin_group_Input_In_DSeaJBskFBzM9skuHyvaoG = null;
+	__pin_group_Input_In_DrbjJl5SyJsK94OYgzMzT8 = null;
+	__pin_group_Input_In_MbzjZ1raeYCPZaCbC45V6N = null;
+	__pin_group_Input_In_K4RDCzRAdAmOkYan5Ex6Q5 = null;
+	__pin_group_Input_In_A78QNCXAMGvND0ViMr1tcb = null;
+	__pin_group_Input_In_JahJ72euLE6LFVtpL1wpxl = null;
+	__pin_group_Input_In_JBxZEBxEqNkOW9NgKJfztW = null;
+	__pin_group_Input_In_KyC5Ful0zTsMVxKb2xXaX0 = null;
+	__pin_group_Input_In_D2GnN1lIYb1OjOrqn1f2S6 = null;
+	__pin_group_Input_In_IiOYC22Nt5VNLXKjO0n2Eu = null;
+	__pin_group_Input_In_Ue4fLap7ucNL1IHW5vbSL7 = null;
+	__pin_group_Input_In_Rfsi2ehBJihOpBAtAd9ZVE = null;
+	__pin_group_Input_In_FexUk5v7AJnLixYClWq4DS = null;
+	__pin_group_Input_In_S6euy4ctxwRMXEK4X4nFqX = null;
  // Fourteen Vector3 slots hold the coordinate-space values. Their defaults come from the shared
  // operations helper, so their starting values follow that helper and not default(Vector3).
  VectorSlot01 = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Stride.Core.Mathematics.Vector3>();
@@ -71,13 +71,13 @@ namespace _Fuse_Core_.Fuse.Texture
 	MultiplyA = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<Stride.Core.Mathematics.Vector3>.CreateDefault();
 	// HalfA is the only Half node typed as float; the other Half nodes work on Vector3. Keep this
 	// type if the scalar subtraction node that follows expects a scalar.
-	HalfA = _Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<float>.CreateDefault();
+	HalfA = _Fuse_Core_.Fuse.Math.HalfNode<float>.CreateDefault();
 	MinusScalarA = _Fuse_Core_.Fuse.Math.OperatorMinus_Scalar_I5msYCGTZuyPyVmL4Bz2Db<Stride.Core.Mathematics.Vector3>.CreateDefault();
 	FloorA = _Fuse_Core_.Fuse.Math.Floor_L2Crrkn4tyGMxKKkg9NAiQ<Stride.Core.Mathematics.Vector3>.CreateDefault();
 	MinusA = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<Stride.Core.Mathematics.Vector3>.CreateDefault();
 	TwoA = _Fuse_Core_.Fuse.Math.TWO_QlSzzx8cARsPNa6N2aYIb2<Stride.Core.Mathematics.Vector3>.CreateDefault();
 	MinusB = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<Stride.Core.Mathematics.Vector3>.CreateDefault();
-	HalfB = _Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<Stride.Core.Mathematics.Vector3>.CreateDefault();
+	HalfB = _Fuse_Core_.Fuse.Math.HalfNode<Stride.Core.Mathematics.Vector3>.CreateDefault();
 	MultiplyB = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<Stride.Core.Mathematics.Vector3>.CreateDefault();
 	MinusC = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<Stride.Core.Mathematics.Vector3>.CreateDefault();
 	OneMinusA = _Fuse_Core_.Fuse.Math.OneMinusNode<Stride.Core.Mathematics.Vector3>.CreateDefault();
@@ -86,7 +86,7 @@ namespace _Fuse_Core_.Fuse.Texture
 	DivideA = _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<Stride.Core.Mathematics.Vector3>.CreateDefault();
 	PlusA = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<Stride.Core.Mathematics.Vector3>.CreateDefault();
 	DivideB = _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<Stride.Core.Mathematics.Vector3>.CreateDefault();
-	HalfC = _Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<Stride.Core.Mathematics.Vector3>.CreateDefault();
+	HalfC = _Fuse_Core_.Fuse.Math.HalfNode<Stride.Core.Mathematics.Vector3>.CreateDefault();
 	MinusD = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<Stride.Core.Mathematics.Vector3>.CreateDefault();
 	PlusB = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<Stride.Core.Mathematics.Vector3>.CreateDefault();
 	OneA = _Fuse_Core_.Fuse.Math.OneValueNode<Stride.Core.Mathematics.Vector3>.CreateDefault();
@@ -101,7 +101,7 @@ namespace _Fuse_Core_.Fuse.Texture
 	DivideD = _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<Stride.Core.Mathematics.Vector3>.CreateDefault();
 	TwoB = _Fuse_Core_.Fuse.Math.TWO_QlSzzx8cARsPNa6N2aYIb2<Stride.Core.Mathematics.Vector3>.CreateDefault();
 	MinusE = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<Stride.Core.Mathematics.Vector3>.CreateDefault();
-	HalfD = _Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<Stride.Core.Mathematics.Vector3>.CreateDefault();
+	HalfD = _Fuse_Core_.Fuse.Math.HalfNode<Stride.Core.Mathematics.Vector3>.CreateDefault();
 	MultiplyF = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<Stride.Core.Mathematics.Vector3>.CreateDefault();
 	MinusF = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<Stride.Core.Mathematics.Vector3>.CreateDefault();
 	PlusC = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<Stride.Core.Mathematics.Vector3>.CreateDefault();
@@ -114,15 +114,15 @@ namespace _Fuse_Core_.Fuse.Texture
 	// tap coordinates, which mix components taken from different weight vectors.
 	SplitA = _Fuse_Core_.Fuse.Value.Split.xMyMz_split_EnUyU0RnSGsOfuvKdjDL7r.CreateDefault();
 	SplitB = _Fuse_Core_.Fuse.Value.Split.xMyMz_split_EnUyU0RnSGsOfuvKdjDL7r.CreateDefault();
-	JoinA = _Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.CreateDefault();
+	JoinA = _Fuse_Core_.Fuse.Value.Join.XYZJoinNode.CreateDefault();
 	SampleLevelB = _Fuse_Core_.Fuse.Texture.SampleLevelNode<T, Stride.Core.Mathematics.Vector3>.CreateDefault();
-	JoinB = _Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.CreateDefault();
-	JoinC = _Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.CreateDefault();
+	JoinB = _Fuse_Core_.Fuse.Value.Join.XYZJoinNode.CreateDefault();
+	JoinC = _Fuse_Core_.Fuse.Value.Join.XYZJoinNode.CreateDefault();
 	SampleLevelC = _Fuse_Core_.Fuse.Texture.SampleLevelNode<T, Stride.Core.Mathematics.Vector3>.CreateDefault();
-	JoinD = _Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.CreateDefault();
-	JoinE = _Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.CreateDefault();
+	JoinD = _Fuse_Core_.Fuse.Value.Join.XYZJoinNode.CreateDefault();
+	JoinE = _Fuse_Core_.Fuse.Value.Join.XYZJoinNode.CreateDefault();
 	SampleLevelD = _Fuse_Core_.Fuse.Texture.SampleLevelNode<T, Stride.Core.Mathematics.Vector3>.CreateDefault();
-	JoinF = _Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.CreateDefault();
+	JoinF = _Fuse_Core_.Fuse.Value.Join.XYZJoinNode.CreateDefault();
 	SampleLevelE = _Fuse_Core_.Fuse.Texture.SampleLevelNode<T, Stride.Core.Mathematics.Vector3>.CreateDefault();
 	SampleLevelF = _Fuse_Core_.Fuse.Texture.SampleLevelNode<T, Stride.Core.Mathematics.Vector3>.CreateDefault();
 	SampleLevelG = _Fuse_Core_.Fuse.Texture.SampleLevelNode<T, Stride.Core.Mathematics.Vector3>.CreateDefault();

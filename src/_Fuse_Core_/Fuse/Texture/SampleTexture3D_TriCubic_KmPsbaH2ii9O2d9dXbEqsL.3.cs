@@ -33,27 +33,27 @@ namespace _Fuse_Core_.Fuse.Texture
             // their order does not matter. They can be regrouped freely as long as none is
             // dropped.
             this.VectorSlot01 = other.VectorSlot01;
-            this.__slot_S1NKkslEMJ2Pvmkg7abPRZ = other.__slot_S1NKkslEMJ2Pvmkg7abPRZ;
+            this.VectorSlot02 = other.VectorSlot02;
             this.VectorSlot03 = other.VectorSlot03;
-            this.__slot_SY2629P5ZPzLG2cgdOUNZ0 = other.__slot_SY2629P5ZPzLG2cgdOUNZ0;
+            this.VectorSlot04 = other.VectorSlot04;
             this.VectorSlot05 = other.VectorSlot05;
-            this.__slot_Kznt2xQFpUbOu7Lje6IbK6 = other.__slot_Kznt2xQFpUbOu7Lje6IbK6;
+            this.VectorSlot06 = other.VectorSlot06;
             this.VectorSlot07 = other.VectorSlot07;
             this.VectorSlot08 = other.VectorSlot08;
-            this.__slot_VB8CQltCz3DMxAUneSo2FH = other.__slot_VB8CQltCz3DMxAUneSo2FH;
+            this.VectorSlot09 = other.VectorSlot09;
             this.VectorSlot10 = other.VectorSlot10;
             this.VectorSlot11 = other.VectorSlot11;
-            this.__slot_E9US4CUW5IqOD50MDsDprd = other.__slot_E9US4CUW5IqOD50MDsDprd;
+            this.VectorSlot12 = other.VectorSlot12;
             this.VectorSlot13 = other.VectorSlot13;
-            this.__slot_Je1ZTURIrIjODmBsdii8cy = other.__slot_Je1ZTURIrIjODmBsdii8cy;
-            this.__slot_Vi6UTBFxkJoOKrK7TfF2uo = other.__slot_Vi6UTBFxkJoOKrK7TfF2uo;
-            this.__slot_C8E6xOH5RDgPr9KPyLCLMX = other.__slot_C8E6xOH5RDgPr9KPyLCLMX;
-            this.__slot_UcWAzjpN1H9PRt2NWqhgoR = other.__slot_UcWAzjpN1H9PRt2NWqhgoR;
+            this.VectorSlot14 = other.VectorSlot14;
+            this.ValueSlot01 = other.ValueSlot01;
+            this.ValueSlot02 = other.ValueSlot02;
+            this.ValueSlot03 = other.ValueSlot03;
             this.ValueSlot04 = other.ValueSlot04;
             this.ValueSlot05 = other.ValueSlot05;
             this.ValueSlot06 = other.ValueSlot06;
-            this.__slot_SuYPalZZNxVPkH2THZ7Dea = other.__slot_SuYPalZZNxVPkH2THZ7Dea;
-            this.__slot_AxCCMunITrmNTDopyupDT4 = other.__slot_AxCCMunITrmNTDopyupDT4;
+            this.ValueSlot07 = other.ValueSlot07;
+            this.ValueSlot08 = other.ValueSlot08;
             // The operator nodes from here on form one computation graph. Because only references
             // are copied, the duplicate points at the same nodes as the original. A change made to
             // one of these nodes through either instance shows up in both.
@@ -74,7 +74,7 @@ namespace _Fuse_Core_.Fuse.Texture
             this.HalfB = other.HalfB;
             this.MultiplyB = other.MultiplyB;
             this.__pin_group_Input_In_JPuYkLKEY0vNmUlqs89zAv = other.__pin_group_Input_In_JPuYkLKEY0vNmUlqs89zAv;
-            this.__p_TPmYgIBugI4QLAzZzrJita = other.__p_TPmYgIBugI4QLAzZzrJita;
+            this.MinusC = other.MinusC;
             this.__pin_group_Input_In_TPmYgIBugI4QLAzZzrJita = other.__pin_group_Input_In_TPmYgIBugI4QLAzZzrJita;
             this.OneMinusA = other.OneMinusA;
             this.MultiplyC = other.MultiplyC;
@@ -91,7 +91,7 @@ namespace _Fuse_Core_.Fuse.Texture
             this.__pin_group_Input_In_DSeaJBskFBzM9skuHyvaoG = other.__pin_group_Input_In_DSeaJBskFBzM9skuHyvaoG;
             this.PlusB = other.PlusB;
             this.__pin_group_Input_In_DrbjJl5SyJsK94OYgzMzT8 = other.__pin_group_Input_In_DrbjJl5SyJsK94OYgzMzT8;
-            this.__p_BSEX7NWrkdPPlgxJ0s7Zuu = other.__p_BSEX7NWrkdPPlgxJ0s7Zuu;
+            this.OneA = other.OneA;
             this.DivideC = other.DivideC;
             this.__pin_group_Input_In_MbzjZ1raeYCPZaCbC45V6N = other.__pin_group_Input_In_MbzjZ1raeYCPZaCbC45V6N;
             this.MultiplyD = other.MultiplyD;
@@ -137,13 +137,13 @@ namespace _Fuse_Core_.Fuse.Texture
             this.SampleLevelE = other.SampleLevelE;
             this.SampleLevelF = other.SampleLevelF;
             this.SampleLevelG = other.SampleLevelG;
-            this.__p_HIu1ORAsRCDOworiL32idW = other.__p_HIu1ORAsRCDOworiL32idW;
-            this.__p_Sum7bdFFfADM2DPcsNvo4t = other.__p_Sum7bdFFfADM2DPcsNvo4t;
+            this.SampleLevelH = other.SampleLevelH;
+            this.SplitC = other.SplitC;
             // The Lerp nodes come last. Like every member above, each one is assigned its own
             // field, so they do not depend on one another.
             this.LerpA = other.LerpA;
             this.LerpB = other.LerpB;
-            this.__p_IdsUgBHRig3QVPIXOVLiuL = other.__p_IdsUgBHRig3QVPIXOVLiuL;
+            this.LerpC = other.LerpC;
             this.LerpD = other.LerpD;
             this.LerpE = other.LerpE;
             this.LerpF = other.LerpF;

@@ -19,103 +19,103 @@ namespace _Fuse_Core_.Fuse.Texture
         /// </summary>
         protected override object __ReadProperty__(string key)
         {
-            if (key == "__slot_QoMItztJ0EYO8IpfnJB8q0")
+            if (key == "VectorSlot01")
             {
                 return VectorSlot01;
             }
-            if (key == "__slot_S1NKkslEMJ2Pvmkg7abPRZ")
+            if (key == "VectorSlot02")
             {
-                return __slot_S1NKkslEMJ2Pvmkg7abPRZ;
+                return VectorSlot02;
             }
-            if (key == "__slot_BjmB7vFrqFZNBMqXFb4NNs")
+            if (key == "VectorSlot03")
             {
                 return VectorSlot03;
             }
-            if (key == "__slot_SY2629P5ZPzLG2cgdOUNZ0")
+            if (key == "VectorSlot04")
             {
-                return __slot_SY2629P5ZPzLG2cgdOUNZ0;
+                return VectorSlot04;
             }
-            if (key == "__slot_GZAnAAbO7vyQJl55kkglMq")
+            if (key == "VectorSlot05")
             {
                 return VectorSlot05;
             }
-            if (key == "__slot_Kznt2xQFpUbOu7Lje6IbK6")
+            if (key == "VectorSlot06")
             {
-                return __slot_Kznt2xQFpUbOu7Lje6IbK6;
+                return VectorSlot06;
             }
-            if (key == "__slot_OryhqfJFSi7MVcC1OzJvpK")
+            if (key == "VectorSlot07")
             {
                 return VectorSlot07;
             }
-            if (key == "__slot_KkPSZYwJTMbQVKNwT0iNQk")
+            if (key == "VectorSlot08")
             {
                 return VectorSlot08;
             }
-            if (key == "__slot_VB8CQltCz3DMxAUneSo2FH")
+            if (key == "VectorSlot09")
             {
-                return __slot_VB8CQltCz3DMxAUneSo2FH;
+                return VectorSlot09;
             }
-            if (key == "__slot_MwsWQcfymTzPXgE3AkcKYN")
+            if (key == "VectorSlot10")
             {
                 return VectorSlot10;
             }
-            if (key == "__slot_AQkvqSrFQoUM09aduPLnBf")
+            if (key == "VectorSlot11")
             {
                 return VectorSlot11;
             }
-            if (key == "__slot_E9US4CUW5IqOD50MDsDprd")
+            if (key == "VectorSlot12")
             {
-                return __slot_E9US4CUW5IqOD50MDsDprd;
+                return VectorSlot12;
             }
-            if (key == "__slot_J4DLmbC2cX7MMcNXeEVJeZ")
+            if (key == "VectorSlot13")
             {
                 return VectorSlot13;
             }
-            if (key == "__slot_Je1ZTURIrIjODmBsdii8cy")
+            if (key == "VectorSlot14")
             {
-                return __slot_Je1ZTURIrIjODmBsdii8cy;
+                return VectorSlot14;
             }
-            if (key == "__slot_Vi6UTBFxkJoOKrK7TfF2uo")
+            if (key == "ValueSlot01")
             {
-                return __slot_Vi6UTBFxkJoOKrK7TfF2uo;
+                return ValueSlot01;
             }
-            if (key == "__slot_C8E6xOH5RDgPr9KPyLCLMX")
+            if (key == "ValueSlot02")
             {
-                return __slot_C8E6xOH5RDgPr9KPyLCLMX;
+                return ValueSlot02;
             }
-            if (key == "__slot_UcWAzjpN1H9PRt2NWqhgoR")
+            if (key == "ValueSlot03")
             {
-                return __slot_UcWAzjpN1H9PRt2NWqhgoR;
+                return ValueSlot03;
             }
-            if (key == "__slot_FwFiFxoRZDXQUkyqt3dIuv")
+            if (key == "ValueSlot04")
             {
                 return ValueSlot04;
             }
-            if (key == "__slot_EqYNPYaUH5lLJzHBXPk5ky")
+            if (key == "ValueSlot05")
             {
                 return ValueSlot05;
             }
-            if (key == "__slot_MnJbyCwaXxlQHtKneTN7Gp")
+            if (key == "ValueSlot06")
             {
                 return ValueSlot06;
             }
-            if (key == "__slot_SuYPalZZNxVPkH2THZ7Dea")
+            if (key == "ValueSlot07")
             {
-                return __slot_SuYPalZZNxVPkH2THZ7Dea;
+                return ValueSlot07;
             }
-            if (key == "__slot_AxCCMunITrmNTDopyupDT4")
+            if (key == "ValueSlot08")
             {
-                return __slot_AxCCMunITrmNTDopyupDT4;
+                return ValueSlot08;
             }
-            if (key == "__p_NETEKG6TIqxLRt9DQLpmhJ")
+            if (key == "TextureSizeProvider")
             {
                 return TextureSizeProvider;
             }
-            if (key == "__p_UEYbqdXwvNWL43CMc8OpT5")
+            if (key == "ConstantFromFloatA")
             {
                 return ConstantFromFloatA;
             }
-            if (key == "__p_IUf9ckiRCwLOssOSvcLESi")
+            if (key == "MultiplyA")
             {
                 return MultiplyA;
             }
@@ -123,19 +123,19 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_IUf9ckiRCwLOssOSvcLESi;
             }
-            if (key == "__p_IsFgDdnLnvKOYsylckPWiJ")
+            if (key == "HalfA")
             {
                 return HalfA;
             }
-            if (key == "__p_OcDihpZJgWFOukn9HoU4rp")
+            if (key == "MinusScalarA")
             {
                 return MinusScalarA;
             }
-            if (key == "__p_GUd1RnTcw7QPiT5Xs0xlUm")
+            if (key == "FloorA")
             {
                 return FloorA;
             }
-            if (key == "__p_EQGMlNSD7oBQAVrYUOGuCA")
+            if (key == "MinusA")
             {
                 return MinusA;
             }
@@ -143,11 +143,11 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_EQGMlNSD7oBQAVrYUOGuCA;
             }
-            if (key == "__p_MgaeDraWtVrP3hJXgbNjeF")
+            if (key == "TwoA")
             {
                 return TwoA;
             }
-            if (key == "__p_P0fwDJLp2BqPP3pxcbzJOd")
+            if (key == "MinusB")
             {
                 return MinusB;
             }
@@ -155,11 +155,11 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_P0fwDJLp2BqPP3pxcbzJOd;
             }
-            if (key == "__p_Hgi7FkbqwH3PUNWCR69b5B")
+            if (key == "HalfB")
             {
                 return HalfB;
             }
-            if (key == "__p_JPuYkLKEY0vNmUlqs89zAv")
+            if (key == "MultiplyB")
             {
                 return MultiplyB;
             }
@@ -167,19 +167,19 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_JPuYkLKEY0vNmUlqs89zAv;
             }
-            if (key == "__p_TPmYgIBugI4QLAzZzrJita")
+            if (key == "MinusC")
             {
-                return __p_TPmYgIBugI4QLAzZzrJita;
+                return MinusC;
             }
             if (key == "__pin_group_Input_In_TPmYgIBugI4QLAzZzrJita")
             {
                 return __pin_group_Input_In_TPmYgIBugI4QLAzZzrJita;
             }
-            if (key == "__p_DcNHXXni3r7O7w05jtDlDi")
+            if (key == "OneMinusA")
             {
                 return OneMinusA;
             }
-            if (key == "__p_B6A3ja99tCzMICxBN9hOrm")
+            if (key == "MultiplyC")
             {
                 return MultiplyC;
             }
@@ -187,11 +187,11 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_B6A3ja99tCzMICxBN9hOrm;
             }
-            if (key == "__p_TnDo90NFgaUMLWSKGqYJF5")
+            if (key == "SixA")
             {
                 return SixA;
             }
-            if (key == "__p_AVg6OdSsCKwOR8fUdiUuFq")
+            if (key == "DivideA")
             {
                 return DivideA;
             }
@@ -199,7 +199,7 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_AVg6OdSsCKwOR8fUdiUuFq;
             }
-            if (key == "__p_QQo6Hcxt7F3QKKHnrCse8r")
+            if (key == "PlusA")
             {
                 return PlusA;
             }
@@ -207,7 +207,7 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_QQo6Hcxt7F3QKKHnrCse8r;
             }
-            if (key == "__p_LNWGq3cKuSlQUESIjf8mie")
+            if (key == "DivideB")
             {
                 return DivideB;
             }
@@ -215,11 +215,11 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_LNWGq3cKuSlQUESIjf8mie;
             }
-            if (key == "__p_VJFDxl8BfD0NQXBSRpBWIo")
+            if (key == "HalfC")
             {
                 return HalfC;
             }
-            if (key == "__p_DSeaJBskFBzM9skuHyvaoG")
+            if (key == "MinusD")
             {
                 return MinusD;
             }
@@ -227,7 +227,7 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_DSeaJBskFBzM9skuHyvaoG;
             }
-            if (key == "__p_DrbjJl5SyJsK94OYgzMzT8")
+            if (key == "PlusB")
             {
                 return PlusB;
             }
@@ -235,11 +235,11 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_DrbjJl5SyJsK94OYgzMzT8;
             }
-            if (key == "__p_BSEX7NWrkdPPlgxJ0s7Zuu")
+            if (key == "OneA")
             {
-                return __p_BSEX7NWrkdPPlgxJ0s7Zuu;
+                return OneA;
             }
-            if (key == "__p_MbzjZ1raeYCPZaCbC45V6N")
+            if (key == "DivideC")
             {
                 return DivideC;
             }
@@ -247,7 +247,7 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_MbzjZ1raeYCPZaCbC45V6N;
             }
-            if (key == "__p_K4RDCzRAdAmOkYan5Ex6Q5")
+            if (key == "MultiplyD")
             {
                 return MultiplyD;
             }
@@ -255,11 +255,11 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_K4RDCzRAdAmOkYan5Ex6Q5;
             }
-            if (key == "__p_GjTxWNvMBBZOJ3VrMAXhO9")
+            if (key == "SampleLevelA")
             {
                 return SampleLevelA;
             }
-            if (key == "__p_A78QNCXAMGvND0ViMr1tcb")
+            if (key == "MultiplyE")
             {
                 return MultiplyE;
             }
@@ -267,11 +267,11 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_A78QNCXAMGvND0ViMr1tcb;
             }
-            if (key == "__p_HBDrzFaW3ovLgVlFM5Perd")
+            if (key == "SixB")
             {
                 return SixB;
             }
-            if (key == "__p_JahJ72euLE6LFVtpL1wpxl")
+            if (key == "DivideD")
             {
                 return DivideD;
             }
@@ -279,11 +279,11 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_JahJ72euLE6LFVtpL1wpxl;
             }
-            if (key == "__p_Dkd30H1ibD6PjDEYhTT9Rm")
+            if (key == "TwoB")
             {
                 return TwoB;
             }
-            if (key == "__p_JBxZEBxEqNkOW9NgKJfztW")
+            if (key == "MinusE")
             {
                 return MinusE;
             }
@@ -291,11 +291,11 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_JBxZEBxEqNkOW9NgKJfztW;
             }
-            if (key == "__p_QGvD1MJVeK9Mfa1CLcB1M9")
+            if (key == "HalfD")
             {
                 return HalfD;
             }
-            if (key == "__p_KyC5Ful0zTsMVxKb2xXaX0")
+            if (key == "MultiplyF")
             {
                 return MultiplyF;
             }
@@ -303,7 +303,7 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_KyC5Ful0zTsMVxKb2xXaX0;
             }
-            if (key == "__p_D2GnN1lIYb1OjOrqn1f2S6")
+            if (key == "MinusF")
             {
                 return MinusF;
             }
@@ -311,7 +311,7 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_D2GnN1lIYb1OjOrqn1f2S6;
             }
-            if (key == "__p_IiOYC22Nt5VNLXKjO0n2Eu")
+            if (key == "PlusC")
             {
                 return PlusC;
             }
@@ -319,7 +319,7 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_IiOYC22Nt5VNLXKjO0n2Eu;
             }
-            if (key == "__p_Ue4fLap7ucNL1IHW5vbSL7")
+            if (key == "DivideE")
             {
                 return DivideE;
             }
@@ -327,11 +327,11 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_Ue4fLap7ucNL1IHW5vbSL7;
             }
-            if (key == "__p_TQPn4ZGWQk7LP0PBYc93hP")
+            if (key == "ConstantFromFloatB")
             {
                 return ConstantFromFloatB;
             }
-            if (key == "__p_Rfsi2ehBJihOpBAtAd9ZVE")
+            if (key == "PlusD")
             {
                 return PlusD;
             }
@@ -339,7 +339,7 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_Rfsi2ehBJihOpBAtAd9ZVE;
             }
-            if (key == "__p_FexUk5v7AJnLixYClWq4DS")
+            if (key == "PlusE")
             {
                 return PlusE;
             }
@@ -347,7 +347,7 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_FexUk5v7AJnLixYClWq4DS;
             }
-            if (key == "__p_S6euy4ctxwRMXEK4X4nFqX")
+            if (key == "MultiplyG")
             {
                 return MultiplyG;
             }
@@ -355,95 +355,95 @@ namespace _Fuse_Core_.Fuse.Texture
             {
                 return __pin_group_Input_In_S6euy4ctxwRMXEK4X4nFqX;
             }
-            if (key == "__p_FQ3FU99W1GDPZ2IZF14Z1f")
+            if (key == "SplitA")
             {
                 return SplitA;
             }
-            if (key == "__p_RJXJfQAns39NkmpBWvza2W")
+            if (key == "SplitB")
             {
                 return SplitB;
             }
-            if (key == "__p_BnjpeeDJKQYNUV0s06x8aL")
+            if (key == "JoinA")
             {
                 return JoinA;
             }
-            if (key == "__p_Tc40Bx9bYLiPjvc9hMuvY9")
+            if (key == "SampleLevelB")
             {
                 return SampleLevelB;
             }
-            if (key == "__p_K9Wt5Yj93iiNEtFFzAxp35")
+            if (key == "JoinB")
             {
                 return JoinB;
             }
-            if (key == "__p_Ntl1Ze6uDdLL365muJu7iI")
+            if (key == "JoinC")
             {
                 return JoinC;
             }
-            if (key == "__p_BQQsZ5dGZ6ZM8qPqXLNAef")
+            if (key == "SampleLevelC")
             {
                 return SampleLevelC;
             }
-            if (key == "__p_G00fyoFzSZzMnaymyuHEYY")
+            if (key == "JoinD")
             {
                 return JoinD;
             }
-            if (key == "__p_UDjApZbE3LOOf1CQ3flTfJ")
+            if (key == "JoinE")
             {
                 return JoinE;
             }
-            if (key == "__p_GdoI7vYBrJYPseh3JviEWt")
+            if (key == "SampleLevelD")
             {
                 return SampleLevelD;
             }
-            if (key == "__p_S6BJpbMaQTcNU5NwVu6O8E")
+            if (key == "JoinF")
             {
                 return JoinF;
             }
-            if (key == "__p_CVUvV7zBqImLPkErZ4jQ5A")
+            if (key == "SampleLevelE")
             {
                 return SampleLevelE;
             }
-            if (key == "__p_BGzDLT68YJbLNmZmCutgnX")
+            if (key == "SampleLevelF")
             {
                 return SampleLevelF;
             }
-            if (key == "__p_UcL1jFjFqD8MoCAXOtyiRo")
+            if (key == "SampleLevelG")
             {
                 return SampleLevelG;
             }
-            if (key == "__p_HIu1ORAsRCDOworiL32idW")
+            if (key == "SampleLevelH")
             {
-                return __p_HIu1ORAsRCDOworiL32idW;
+                return SampleLevelH;
             }
-            if (key == "__p_Sum7bdFFfADM2DPcsNvo4t")
+            if (key == "SplitC")
             {
-                return __p_Sum7bdFFfADM2DPcsNvo4t;
+                return SplitC;
             }
-            if (key == "__p_CSZVX2dRQZ0P6zD7QLbOHj")
+            if (key == "LerpA")
             {
                 return LerpA;
             }
-            if (key == "__p_JQu67Lvrf5MQSI3daNxuRk")
+            if (key == "LerpB")
             {
                 return LerpB;
             }
-            if (key == "__p_IdsUgBHRig3QVPIXOVLiuL")
+            if (key == "LerpC")
             {
-                return __p_IdsUgBHRig3QVPIXOVLiuL;
+                return LerpC;
             }
-            if (key == "__p_FYyehMhU5uSMFyT7Y4d50R")
+            if (key == "LerpD")
             {
                 return LerpD;
             }
-            if (key == "__p_QAgcH686SSuLUCqkkRBOFD")
+            if (key == "LerpE")
             {
                 return LerpE;
             }
-            if (key == "__p_PY4JElCmYhaLT9lykXVz4w")
+            if (key == "LerpF")
             {
                 return LerpF;
             }
-            if (key == "__p_KRtUEs3EUhlNtdHZQjqNzD")
+            if (key == "LerpG")
             {
                 return LerpG;
             }

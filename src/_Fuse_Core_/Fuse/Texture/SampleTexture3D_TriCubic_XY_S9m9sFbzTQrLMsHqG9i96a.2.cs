@@ -31,7 +31,7 @@ namespace _Fuse_Core_.Fuse.Texture
             var halfFloat1 = HalfFloat1;
             // This is the only HALF node typed as float; the other HALF nodes work on Vector3.
             // Changing the generic argument changes which inputs it can connect to.
-            halfFloat1 = global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<float>.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "H5EzChjKhJTYIDRlFIHeQR"));
+            halfFloat1 = global::_Fuse_Core_.Fuse.Math.HalfNode<float>.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "H5EzChjKhJTYIDRlFIHeQR"));
             var floorVector3_1 = FloorVector3_1;
             floorVector3_1 = global::_Fuse_Core_.Fuse.Math.Floor_L2Crrkn4tyGMxKKkg9NAiQ<global::Stride.Core.Mathematics.Vector3>.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "JlGNYo3rM2xRIG9sq5Pvh8"));
             var minusVector3_1 = MinusVector3_1;
@@ -59,7 +59,7 @@ namespace _Fuse_Core_.Fuse.Texture
             var multiplyVector3_2 = MultiplyVector3_2;
             multiplyVector3_2 = global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<global::Stride.Core.Mathematics.Vector3>.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "MrA3TWoi1tfSrXlu1IbPD7"));
             var halfVector3_1 = HalfVector3_1;
-            halfVector3_1 = global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3>.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "GnBw1qdT16iZfga1ye2tXY"));
+            halfVector3_1 = global::_Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3>.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "GnBw1qdT16iZfga1ye2tXY"));
             var constantVector3_1 = __p_THqutEa8wEINYynNXT3j7w;
             // ConstantFromFloat nodes build Vector3 constants from a scalar. Their fields use the
             // __p_ prefix with the same id as their sub-context.
@@ -73,7 +73,7 @@ namespace _Fuse_Core_.Fuse.Texture
             var multiplyVector3_6 = MultiplyVector3_6;
             multiplyVector3_6 = global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<global::Stride.Core.Mathematics.Vector3>.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "MiTS57YqfOFL3DK6QcNf1c"));
             var halfVector3_3 = HalfVector3_3;
-            halfVector3_3 = global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3>.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "G08Ona2GpF3OuBRwMibUhB"));
+            halfVector3_3 = global::_Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3>.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "G08Ona2GpF3OuBRwMibUhB"));
             var minusVector3_6 = MinusVector3_6;
             minusVector3_6 = global::_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3>.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "I0oXJab3FIxATEmcDbTEv4"));
             var plusVector3_1 = PlusVector3_1;
@@ -91,7 +91,7 @@ namespace _Fuse_Core_.Fuse.Texture
             var minusVector3_4 = MinusVector3_4;
             minusVector3_4 = global::_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3>.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "QeeqsmHS2zfYRBnzCj4Z1V"));
             var halfVector3_2 = HalfVector3_2;
-            halfVector3_2 = global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3>.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "PQQqlSA2djTA1IYU9pHR7x"));
+            halfVector3_2 = global::_Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3>.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "PQQqlSA2djTA1IYU9pHR7x"));
             var plusVector3_2 = PlusVector3_2;
             plusVector3_2 = global::_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<global::Stride.Core.Mathematics.Vector3>.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "BG1vEqFCIyiUt3PEPX6f3z"));
             var plusVector3_4 = PlusVector3_4;
@@ -110,7 +110,7 @@ namespace _Fuse_Core_.Fuse.Texture
             // filtered sample taken.
             sampleLevel1 = global::_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3>.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "PTlOC8bQwWxTZWm7YYp9yx"));
             var joinXyz1 = JoinXyz1;
-            joinXyz1 = global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "UUkJqZcPSn5FAPMBNWvpn4"));
+            joinXyz1 = global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "UUkJqZcPSn5FAPMBNWvpn4"));
             var splitXyz1 = SplitXyz1;
             splitXyz1 = global::_Fuse_Core_.Fuse.Value.Split.xMyMz_split_EnUyU0RnSGsOfuvKdjDL7r.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "LSOVtFHzLldHjO1rj6Xlgl"));
             var swizzleZ = SwizzleZ;
@@ -120,17 +120,17 @@ namespace _Fuse_Core_.Fuse.Texture
             var sampleLevel2 = SampleLevel2;
             sampleLevel2 = global::_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3>.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "FTwy2yfFYPiTZvYLoPc4in"));
             var joinXyz2 = __p_BIq5Yg1kvUJNR5l83Roia9;
-            joinXyz2 = global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "BIk9Az2hnRDVR4z17Ovwy4"));
+            joinXyz2 = global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "BIk9Az2hnRDVR4z17Ovwy4"));
             var splitXyz2 = SplitXyz2;
             splitXyz2 = global::_Fuse_Core_.Fuse.Value.Split.xMyMz_split_EnUyU0RnSGsOfuvKdjDL7r.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "ERhRj4GmDHhPfbSY2CSVTQ"));
             var sampleLevel4 = __p_C90LdXEiBRRMtx0XYfalem;
             sampleLevel4 = global::_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3>.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "C93KtCLiVEXLsh0VNircvh"));
             var joinXyz3 = JoinXyz3;
-            joinXyz3 = global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "PRagUZ4AP84SDyVVAMG6I7"));
+            joinXyz3 = global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "PRagUZ4AP84SDyVVAMG6I7"));
             var sampleLevel3 = SampleLevel3;
             sampleLevel3 = global::_Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3>.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Jq6dLL7kt0mTpKhF8EDRqL"));
             var joinXyz4 = JoinXyz4;
-            joinXyz4 = global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "FMhgfKBx9cmJH50jAIxM4y"));
+            joinXyz4 = global::_Fuse_Core_.Fuse.Value.Join.XYZJoinNode.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "FMhgfKBx9cmJH50jAIxM4y"));
             var splitXyz3 = SplitXyz3;
             splitXyz3 = global::_Fuse_Core_.Fuse.Value.Split.xMyMz_split_EnUyU0RnSGsOfuvKdjDL7r.Create(Node_Context_Internal.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "DtXPmb6BrF7S1MMZW8jfKm"));
             var lerpScalar2 = LerpScalar2;

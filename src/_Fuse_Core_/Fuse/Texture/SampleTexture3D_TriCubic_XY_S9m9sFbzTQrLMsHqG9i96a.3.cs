@@ -64,7 +64,7 @@ namespace _Fuse_Core_.Fuse.Texture
             // this value.
             TextureSizeProvider = _Fuse_Core_.Fuse.Texture.TextureSize_Provider_G2p6L4FqxcDMG8EIQKF8ko.CreateDefault();
             MultiplyVector3_1 = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
-            HalfFloat1 = _Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<float>.CreateDefault();
+            HalfFloat1 = _Fuse_Core_.Fuse.Math.HalfNode<float>.CreateDefault();
             // The scalar minus and the half-float node above form the half-texel shift. Texel
             // centres sit at n + 0.5, so subtracting 0.5 before the floor makes the fractional
             // part measure the distance from the nearest lower centre. For example, a texel
@@ -74,7 +74,7 @@ namespace _Fuse_Core_.Fuse.Texture
             MinusVector3_1 = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             TwoVector3_1 = _Fuse_Core_.Fuse.Math.TWO_QlSzzx8cARsPNa6N2aYIb2<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             MinusVector3_2 = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
-            HalfVector3_1 = _Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
+            HalfVector3_1 = _Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             MultiplyVector3_2 = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             MinusVector3_3 = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             // The one-minus, multiply and divide-by-six nodes that follow build the cubic B-spline
@@ -85,7 +85,7 @@ namespace _Fuse_Core_.Fuse.Texture
             DivideVector3_1 = _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             PlusVector3_1 = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             DivideVector3_2 = _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
-            HalfVector3_2 = _Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
+            HalfVector3_2 = _Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             MinusVector3_4 = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             PlusVector3_2 = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             OneVector3_1 = _Fuse_Core_.Fuse.Math.OneValueNode<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
@@ -98,7 +98,7 @@ namespace _Fuse_Core_.Fuse.Texture
             // only.
             SplitXyz1 = _Fuse_Core_.Fuse.Value.Split.xMyMz_split_EnUyU0RnSGsOfuvKdjDL7r.CreateDefault();
             SwizzleZ = _Fuse_Core_.Fuse.Value.Swizzle.SwizzleZNode<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
-            JoinXyz1 = _Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.CreateDefault();
+            JoinXyz1 = _Fuse_Core_.Fuse.Value.Join.XYZJoinNode.CreateDefault();
             // Sampling goes through fixed-level nodes, so no mip selection depends on screen-space
             // derivatives. The four sample nodes read the corner combinations of the two XY offset
             // pairs.
@@ -108,7 +108,7 @@ namespace _Fuse_Core_.Fuse.Texture
             __p_PucdOLhB8fuNp9k7AcdKzH = _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             TwoVector3_2 = _Fuse_Core_.Fuse.Math.TWO_QlSzzx8cARsPNa6N2aYIb2<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             MinusVector3_5 = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
-            HalfVector3_3 = _Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
+            HalfVector3_3 = _Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             MultiplyVector3_6 = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             MinusVector3_6 = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             PlusVector3_3 = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
@@ -118,10 +118,10 @@ namespace _Fuse_Core_.Fuse.Texture
             PlusVector3_5 = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             MultiplyVector3_7 = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             SplitXyz2 = _Fuse_Core_.Fuse.Value.Split.xMyMz_split_EnUyU0RnSGsOfuvKdjDL7r.CreateDefault();
-            __p_BIq5Yg1kvUJNR5l83Roia9 = _Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.CreateDefault();
+            __p_BIq5Yg1kvUJNR5l83Roia9 = _Fuse_Core_.Fuse.Value.Join.XYZJoinNode.CreateDefault();
             SampleLevel2 = _Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3>.CreateDefault();
-            JoinXyz3 = _Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.CreateDefault();
-            JoinXyz4 = _Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.CreateDefault();
+            JoinXyz3 = _Fuse_Core_.Fuse.Value.Join.XYZJoinNode.CreateDefault();
+            JoinXyz4 = _Fuse_Core_.Fuse.Value.Join.XYZJoinNode.CreateDefault();
             SampleLevel3 = _Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             __p_C90LdXEiBRRMtx0XYfalem = _Fuse_Core_.Fuse.Texture.SampleLevelNode<T, global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             SplitXyz3 = _Fuse_Core_.Fuse.Value.Split.xMyMz_split_EnUyU0RnSGsOfuvKdjDL7r.CreateDefault();

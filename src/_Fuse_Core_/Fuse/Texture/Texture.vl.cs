@@ -30,7 +30,7 @@ namespace _Fuse_Core_.Fuse.Texture
         [ShowCategory(true)]
         public static Flip Create(NodeContext Node_Context)
         {
-            Node_Context = Node_Context.WithDefinitionId(default(global::System.String), "J8AhQWG1RvtM6KyUpO0U5N", "HIrCTJGVkBeMBxRL0GJeE2");
+            Node_Context = Node_Context.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "HIrCTJGVkBeMBxRL0GJeE2");
             var instance = new Flip(Node_Context, NewIdentity());
             return instance.__Create__(Node_Context);
         }
@@ -44,7 +44,7 @@ namespace _Fuse_Core_.Fuse.Texture
             // on the same thread, the recursion is reported instead of looping.
             if (__instanceBeingConstructed__ is object) return CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
             try {
-                return (__instanceBeingConstructed__ = new Flip(NodeContext.CurrentRoot.WithDefinitionId(default(global::System.String), "J8AhQWG1RvtM6KyUpO0U5N", "HIrCTJGVkBeMBxRL0GJeE2"), NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new Flip(NodeContext.CurrentRoot.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "HIrCTJGVkBeMBxRL0GJeE2"), NewIdentity())).__CreateDefault__();
             } finally {
                 // The guard is cleared even if construction throws, so later calls on this thread
                 // are not treated as recursive.
@@ -105,7 +105,7 @@ namespace _Fuse_Core_.Fuse.Texture
                     if (oneMinusBranchState == null)
                     {
                         oneMinusBranchState = new OneMinusBranchState();
-                        oneMinusBranchState.OneMinus = global::_Fuse_Core_.Fuse.Math.OneMinusNode<global::Stride.Core.Mathematics.Vector2>.Create(Node_Context.CreateSubContext(default(global::System.String), "J8AhQWG1RvtM6KyUpO0U5N", "SnQXRL6j3a0O7tnV8xv5Jk"));
+                        oneMinusBranchState.OneMinus = global::_Fuse_Core_.Fuse.Math.OneMinusNode<global::Stride.Core.Mathematics.Vector2>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "SnQXRL6j3a0O7tnV8xv5Jk"));
                     }
                     var Pin_State__74 = oneMinusBranchState.OneMinus;
                     Pin_State__74 = Pin_State__74.Update(Input_In, out add_53_Output);
@@ -148,9 +148,9 @@ namespace _Fuse_Core_.Fuse.Texture
                     if (xBranchState == null)
                     {
                         xBranchState = new XBranchState();
-                        xBranchState.Split = global::_Fuse_Core_.Fuse.Value.Split.xMy_split_QO7LlOT4Y3lPSIw9w7OoRN.Create(Node_Context.CreateSubContext(default(global::System.String), "J8AhQWG1RvtM6KyUpO0U5N", "SiMuau4FHMoM0yo7AZr7jR"));
-                        xBranchState.XyJoin = global::_Fuse_Core_.Fuse.Value.Join.XYJoinNode.Create(Node_Context.CreateSubContext(default(global::System.String), "J8AhQWG1RvtM6KyUpO0U5N", "FgKVpgUFGaSNJAQQiK3Y5O"));
-                        xBranchState.OneMinus = global::_Fuse_Core_.Fuse.Math.OneMinusNode<global::System.Single>.Create(Node_Context.CreateSubContext(default(global::System.String), "J8AhQWG1RvtM6KyUpO0U5N", "TnvHXRN8BA3LJEVdFnTEaV"));
+                        xBranchState.Split = global::_Fuse_Core_.Fuse.Value.Split.xMy_split_QO7LlOT4Y3lPSIw9w7OoRN.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "SiMuau4FHMoM0yo7AZr7jR"));
+                        xBranchState.XyJoin = global::_Fuse_Core_.Fuse.Value.Join.XYJoinNode.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "FgKVpgUFGaSNJAQQiK3Y5O"));
+                        xBranchState.OneMinus = global::_Fuse_Core_.Fuse.Math.OneMinusNode<global::System.Single>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "TnvHXRN8BA3LJEVdFnTEaV"));
                     }
                     var Pin_State__76 = xBranchState.Split;
                     var Pin_State__77 = xBranchState.OneMinus;
@@ -201,9 +201,9 @@ namespace _Fuse_Core_.Fuse.Texture
                     if (yBranchState == null)
                     {
                         yBranchState = new YBranchState();
-                        yBranchState.Split = global::_Fuse_Core_.Fuse.Value.Split.xMy_split_QO7LlOT4Y3lPSIw9w7OoRN.Create(Node_Context.CreateSubContext(default(global::System.String), "J8AhQWG1RvtM6KyUpO0U5N", "DonaheKxtcsOOqEBiy67Ml"));
-                        yBranchState.XyJoin = global::_Fuse_Core_.Fuse.Value.Join.XYJoinNode.Create(Node_Context.CreateSubContext(default(global::System.String), "J8AhQWG1RvtM6KyUpO0U5N", "EHF3Kjnj5zWLtmtAfmjM6l"));
-                        yBranchState.OneMinus = global::_Fuse_Core_.Fuse.Math.OneMinusNode<global::System.Single>.Create(Node_Context.CreateSubContext(default(global::System.String), "J8AhQWG1RvtM6KyUpO0U5N", "PRy5xCz7zO5Lee2cYQrzWo"));
+                        yBranchState.Split = global::_Fuse_Core_.Fuse.Value.Split.xMy_split_QO7LlOT4Y3lPSIw9w7OoRN.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "DonaheKxtcsOOqEBiy67Ml"));
+                        yBranchState.XyJoin = global::_Fuse_Core_.Fuse.Value.Join.XYJoinNode.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "EHF3Kjnj5zWLtmtAfmjM6l"));
+                        yBranchState.OneMinus = global::_Fuse_Core_.Fuse.Math.OneMinusNode<global::System.Single>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "PRy5xCz7zO5Lee2cYQrzWo"));
                     }
                     var Pin_State__61 = yBranchState.Split;
                     var Pin_State__62 = yBranchState.OneMinus;

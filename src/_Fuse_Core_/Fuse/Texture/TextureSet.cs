@@ -54,7 +54,7 @@ namespace _Fuse_Core_.Fuse.Texture
         
         [CreateNewAttribute()]
         [ElementAttribute(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "BGv9PPCgMz9NEDHTtW2zHm", Name = "Create")]
-        [ShowCategoryAttribute(showInStandardCategory: true)]
+        [ShowCategoryAttribute(true)]
         public static TextureSet<T3, T2, T> Create(NodeContext Node_Context)
         {
             Node_Context = Node_Context.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "CoIRrDpFyJPNVxoQqvUmyU");
@@ -65,7 +65,7 @@ namespace _Fuse_Core_.Fuse.Texture
         
         [CreateDefaultAttribute()]
         [ElementAttribute(Name = "CreateDefault")]
-        [ShowCategoryAttribute(showInStandardCategory: true)]
+        [ShowCategoryAttribute(true)]
         public static TextureSet<T3, T2, T> CreateDefault()
         {
             if (__instanceBeingConstructed__ != null)
@@ -83,7 +83,7 @@ namespace _Fuse_Core_.Fuse.Texture
         }
         
         [ElementAttribute(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "SL2pxp1ctObM8EI70kfcDr", Name = "Update")]
-        [ShowCategoryAttribute(showInStandardCategory: true)]
+        [ShowCategoryAttribute(true)]
         public TextureSet<T3, T2, T> Update(T3 Texture_In, 
                                             global::Fuse.ShaderNode<T2> index_In, 
                                             global::Fuse.ShaderNode<T> value_In, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Output_Out)

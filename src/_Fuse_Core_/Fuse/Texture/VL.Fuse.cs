@@ -167,7 +167,7 @@ namespace _Fuse_Core_.Fuse.Texture
 					// /
 					uvState.IndexDivide = _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<int>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "JcdTD23domUUBEGhOGVlUj"));
 					// x+y (join)(int)
-					uvState.IndexJoin = _Fuse_Core_.Fuse.Value.Join.xPy_join__int_GlwPbFCh1HGOdswSRbKIzK.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "ID5qsOwlrP7KeP8dv3jMJx"));
+					uvState.IndexJoin = _Fuse_Core_.Fuse.Value.Join.XYInt2Join.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "ID5qsOwlrP7KeP8dv3jMJx"));
 					// To
 					uvState.IndexToVector = _Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<Stride.Core.Mathematics.Int2, Stride.Core.Mathematics.Vector2>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "DzdpTaDtHw2TW2EJw9TPhI"));
 					// /
@@ -185,9 +185,9 @@ namespace _Fuse_Core_.Fuse.Texture
 					// FlipY
 					uvState.UvFlipY = FlipY_Nj6S1s7xXIZOsr9ys246RX.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "VWxzWRtMdrWMSRAJJkivna"));
 					// CheckDefault (ShaderNode)
-					uvState.UvCheckDefault = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Stride.Core.Mathematics.Vector2>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "N8bhIkz9VFrWrpE5Ruv4SV"));
+					uvState.UvCheckDefault = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Vector2>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "N8bhIkz9VFrWrpE5Ruv4SV"));
 					// TexCoord
-					uvState.UvTexCoord = _Fuse_Core_.Fuse.Variables.TexCoord_RJZGhDuaXQVPPp0LbbBPDX.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "QB0zJ9GlwnMFTHc8rWvowm"));
+					uvState.UvTexCoord = _Fuse_Core_.Fuse.Variables.TexCoord.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "QB0zJ9GlwnMFTHc8rWvowm"));
 					// +
 					uvState.UvOffsetAdd = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<Stride.Core.Mathematics.Vector2>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "VA6yGeJEW5iRFmnYRw3H9n"));
 					// /
@@ -258,7 +258,7 @@ namespace _Fuse_Core_.Fuse.Texture
 					{
 						offsetState = new OffsetState();
 						// + (Scalar)
-						offsetState.OffsetAdd = _Fuse_Core_.Fuse.Math.OperatorPlus_Scalar_BC30Kr6erPrO4MddIcmwYU<Stride.Core.Mathematics.Vector2>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "GQ8tAkfp69CEPowFVkW05z"));
+						offsetState.OffsetAdd = _Fuse_Core_.Fuse.Math.OperatorPlus_Scalar<Stride.Core.Mathematics.Vector2>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "GQ8tAkfp69CEPowFVkW05z"));
 						// - (Scalar)
 						offsetState.OffsetSubtract = _Fuse_Core_.Fuse.Math.OperatorMinus_Scalar_I5msYCGTZuyPyVmL4Bz2Db<Stride.Core.Mathematics.Vector2>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "TyEdRz5Tf45Uk2U9EkVmkS"));
 					}
@@ -462,7 +462,7 @@ namespace _Fuse_Core_.Fuse.Texture
 					// /
 					frameState.FrameDivide = _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<int>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "SxJOdbmrK60XWICU7sQZNg"));
 					// x+y (join)(int)
-					frameState.FrameJoin = _Fuse_Core_.Fuse.Value.Join.xPy_join__int_GlwPbFCh1HGOdswSRbKIzK.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Rk6BCVVCTjqP02JcCRc3JT"));
+					frameState.FrameJoin = _Fuse_Core_.Fuse.Value.Join.XYInt2Join.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Rk6BCVVCTjqP02JcCRc3JT"));
 					// To
 					frameState.FrameIndexToVector = _Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<Stride.Core.Mathematics.Int2, Stride.Core.Mathematics.Vector2>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "AcMm8bvUIwRJ2J7WwcLa5q"));
 					// /
@@ -480,9 +480,9 @@ namespace _Fuse_Core_.Fuse.Texture
 					// FlipY
 					frameState.FrameFlipY = FlipY_Nj6S1s7xXIZOsr9ys246RX.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "I1UUudCR4anClc4rKrMWbP"));
 					// CheckDefault (ShaderNode)
-					frameState.FrameCheckDefault = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Stride.Core.Mathematics.Vector2>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "TPvGOpE7aBxH35CpQUTACT"));
+					frameState.FrameCheckDefault = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Vector2>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "TPvGOpE7aBxH35CpQUTACT"));
 					// TexCoord
-					frameState.FrameTexCoord = _Fuse_Core_.Fuse.Variables.TexCoord_RJZGhDuaXQVPPp0LbbBPDX.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "JNiw3JTy5lqJ4JLhGebsRR"));
+					frameState.FrameTexCoord = _Fuse_Core_.Fuse.Variables.TexCoord.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "JNiw3JTy5lqJ4JLhGebsRR"));
 				}
 
 				// Mod
@@ -721,7 +721,7 @@ namespace _Fuse_Core_.Fuse.Texture
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 400764u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "JcdTD23domUUBEGhOGVlUj", Name = "/", IsAutoGenerated = true, IsManaged = true)]
 			public _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<int> IndexDivide;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 400773u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "ID5qsOwlrP7KeP8dv3jMJx", Name = "x+y (join)(int)", IsAutoGenerated = true, IsManaged = true)]
-			public _Fuse_Core_.Fuse.Value.Join.xPy_join__int_GlwPbFCh1HGOdswSRbKIzK IndexJoin;
+			public _Fuse_Core_.Fuse.Value.Join.XYInt2Join IndexJoin;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 400783u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "DzdpTaDtHw2TW2EJw9TPhI", Name = "To", IsAutoGenerated = true, IsManaged = true)]
 			public _Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<Stride.Core.Mathematics.Int2, Stride.Core.Mathematics.Vector2> IndexToVector;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 400796u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "IZcFWSnJxfwWt1NIi4tkJC", Name = "/", IsAutoGenerated = true, IsManaged = true)]
@@ -739,9 +739,9 @@ namespace _Fuse_Core_.Fuse.Texture
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 400936u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "VWxzWRtMdrWMSRAJJkivna", Name = "FlipY", IsAutoGenerated = true, IsManaged = true)]
 			public FlipY_Nj6S1s7xXIZOsr9ys246RX UvFlipY;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 400948u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "N8bhIkz9VFrWrpE5Ruv4SV", Name = "CheckDefault (ShaderNode)", IsAutoGenerated = true, IsManaged = true)]
-			public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Stride.Core.Mathematics.Vector2> UvCheckDefault;
+			public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Vector2> UvCheckDefault;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 400958u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "QB0zJ9GlwnMFTHc8rWvowm", Name = "TexCoord", IsAutoGenerated = true, IsManaged = true)]
-			public _Fuse_Core_.Fuse.Variables.TexCoord_RJZGhDuaXQVPPp0LbbBPDX UvTexCoord;
+			public _Fuse_Core_.Fuse.Variables.TexCoord UvTexCoord;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 400863u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "VA6yGeJEW5iRFmnYRw3H9n", Name = "+", IsAutoGenerated = true, IsManaged = true)]
 			public _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<Stride.Core.Mathematics.Vector2> UvOffsetAdd;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 400873u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "LTjg5hp9pQyMVSwWYh9UlU", Name = "/", IsAutoGenerated = true, IsManaged = true)]
@@ -830,7 +830,7 @@ namespace _Fuse_Core_.Fuse.Texture
 		sealed class OffsetState : System.IDisposable
 		{
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 400914u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "GQ8tAkfp69CEPowFVkW05z", Name = "+ (Scalar)", IsAutoGenerated = true, IsManaged = true)]
-			public _Fuse_Core_.Fuse.Math.OperatorPlus_Scalar_BC30Kr6erPrO4MddIcmwYU<Stride.Core.Mathematics.Vector2> OffsetAdd;
+			public _Fuse_Core_.Fuse.Math.OperatorPlus_Scalar<Stride.Core.Mathematics.Vector2> OffsetAdd;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 400924u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "TyEdRz5Tf45Uk2U9EkVmkS", Name = "- (Scalar)", IsAutoGenerated = true, IsManaged = true)]
 			public _Fuse_Core_.Fuse.Math.OperatorMinus_Scalar_I5msYCGTZuyPyVmL4Bz2Db<Stride.Core.Mathematics.Vector2> OffsetSubtract;
 			public OffsetState()
@@ -865,7 +865,7 @@ namespace _Fuse_Core_.Fuse.Texture
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 401073u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "SxJOdbmrK60XWICU7sQZNg", Name = "/", IsAutoGenerated = true, IsManaged = true)]
 			public _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<int> FrameDivide;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 401086u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Rk6BCVVCTjqP02JcCRc3JT", Name = "x+y (join)(int)", IsAutoGenerated = true, IsManaged = true)]
-			public _Fuse_Core_.Fuse.Value.Join.xPy_join__int_GlwPbFCh1HGOdswSRbKIzK FrameJoin;
+			public _Fuse_Core_.Fuse.Value.Join.XYInt2Join FrameJoin;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 401097u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "AcMm8bvUIwRJ2J7WwcLa5q", Name = "To", IsAutoGenerated = true, IsManaged = true)]
 			public _Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<Stride.Core.Mathematics.Int2, Stride.Core.Mathematics.Vector2> FrameIndexToVector;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 401106u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "HYZDVhycpLVOIoFjlHXFIO", Name = "/", IsAutoGenerated = true, IsManaged = true)]
@@ -883,9 +883,9 @@ namespace _Fuse_Core_.Fuse.Texture
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 401173u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "I1UUudCR4anClc4rKrMWbP", Name = "FlipY", IsAutoGenerated = true, IsManaged = true)]
 			public FlipY_Nj6S1s7xXIZOsr9ys246RX FrameFlipY;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 401184u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "TPvGOpE7aBxH35CpQUTACT", Name = "CheckDefault (ShaderNode)", IsAutoGenerated = true, IsManaged = true)]
-			public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Stride.Core.Mathematics.Vector2> FrameCheckDefault;
+			public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Vector2> FrameCheckDefault;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 401192u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "JNiw3JTy5lqJ4JLhGebsRR", Name = "TexCoord", IsAutoGenerated = true, IsManaged = true)]
-			public _Fuse_Core_.Fuse.Variables.TexCoord_RJZGhDuaXQVPPp0LbbBPDX FrameTexCoord;
+			public _Fuse_Core_.Fuse.Variables.TexCoord FrameTexCoord;
 			[VL.AppServices.CompilerServices.ElementAttribute(IsAutoGenerated = true)]
 			public VL.Lib.Collections.Spread<global::Fuse.ShaderNode<int>> FrameDivideInputs;
 			[VL.AppServices.CompilerServices.ElementAttribute(IsAutoGenerated = true)]

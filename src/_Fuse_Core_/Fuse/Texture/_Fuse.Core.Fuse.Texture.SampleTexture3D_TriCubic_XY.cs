@@ -49,7 +49,7 @@ namespace _Fuse_Core_.Fuse.Texture
             // an axis of size 8 gives 4.
             OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<Vector3> @sizeCoordNode = MultiplyVector3_1.Update(@sizeCoordSpread, out global::Fuse.ShaderNode<Vector3> sizeCoord);
 
-            HALF_FnClWx8zNtlO5VbKgy5ciX<float> @halfNode = HalfFloat1.Update(out global::Fuse.ShaderNode<float> half);
+            HalfNode<float> @halfNode = HalfFloat1.Update(out global::Fuse.ShaderNode<float> half);
             // Subtracting half a texel moves the origin from the texel edge to the texel centre.
             // Example: 4 - 0.5 = 3.5, so the point sits halfway between texel centres 3 and 4.
             OperatorMinus_Scalar_I5msYCGTZuyPyVmL4Bz2Db<Vector3> @tcNode = MinusScalarVector3_1.Update(sizeCoord, half, out global::Fuse.ShaderNode<Vector3> tc);
@@ -73,7 +73,7 @@ namespace _Fuse_Core_.Fuse.Texture
             // (2 - f) is one factor of the w1 polynomial f*f*(2 - f)*0.5.
             OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<Vector3> @twoMinusFractionNode = MinusVector3_2.Update(@twoMinusFractionSpread, out global::Fuse.ShaderNode<Vector3> twoMinusFraction);
 
-            HALF_FnClWx8zNtlO5VbKgy5ciX<Vector3> @half3Node = HalfVector3_1.Update(out global::Fuse.ShaderNode<Vector3> half3);
+            HalfNode<Vector3> @half3Node = HalfVector3_1.Update(out global::Fuse.ShaderNode<Vector3> half3);
             // The four inputs are multiplied together: f * f * (2 - f) * 0.5. The order only
             // matters for readability, since the product is commutative.
             global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Fuse.ShaderNode<Vector3>> @fractionProductInputs = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<Vector3>>(__pin_group_Input_In_MrD0WEvu8knPxOln5OuEY4, 4);
@@ -128,7 +128,7 @@ namespace _Fuse_Core_.Fuse.Texture
             // against zero.
             OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<Vector3> @w1OverG0Node = DivideVector3_2.Update(@w1OverG0Spread, out global::Fuse.ShaderNode<Vector3> w1OverG0);
 
-            HALF_FnClWx8zNtlO5VbKgy5ciX<Vector3> @half3ForH0Node = HalfVector3_2.Update(out global::Fuse.ShaderNode<Vector3> half3ForH0);
+            HalfNode<Vector3> @half3ForH0Node = HalfVector3_2.Update(out global::Fuse.ShaderNode<Vector3> half3ForH0);
             global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Fuse.ShaderNode<Vector3>> @h0Inputs = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<Vector3>>(__pin_group_Input_In_QeudpzFM5tzLZFqtJv7Y8A, 2);
             @h0Inputs.Add(w1OverG0);
             @h0Inputs.Add(half3ForH0);
@@ -166,7 +166,7 @@ namespace _Fuse_Core_.Fuse.Texture
             SwizzleZNode<Vector3> @swizzleZNode = SwizzleZ.Update(Sampling_Position_In, out global::Fuse.ShaderNode<float> z);
             // coord00 combines the first tap on both X and Y. Using the X0/Y1 components in the
             // other joins gives the four corners of the 2x2 tap grid.
-            xPyPz_join_JUeE1rZEWnrLIQKIc87Llm @coord00Node = JoinXyz1.Update(x0, y0, z, out global::Fuse.ShaderNode<Vector3> coord00);
+            XYZJoinNode @coord00Node = JoinXyz1.Update(x0, y0, z, out global::Fuse.ShaderNode<Vector3> coord00);
             // The same sampler and mip level are passed to all four reads, so they differ only in
             // their coordinates.
             SampleLevelNode<T, Vector3> @sample00Node = SampleLevel1.Update(@textureForSample00, Sampler_In, coord00, Level_In, out global::Fuse.ShaderNode<T> sample00);
@@ -196,7 +196,7 @@ namespace _Fuse_Core_.Fuse.Texture
             // 2 - (1 - f), the mirror of the (2 - f) factor used in w1.
             OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<Vector3> @twoMinusInvFractionNode = MinusVector3_5.Update(@twoMinusInvFractionSpread, out global::Fuse.ShaderNode<Vector3> twoMinusInvFraction);
 
-            HALF_FnClWx8zNtlO5VbKgy5ciX<Vector3> @half3ForW2Node = HalfVector3_3.Update(out global::Fuse.ShaderNode<Vector3> half3ForW2);
+            HalfNode<Vector3> @half3ForW2Node = HalfVector3_3.Update(out global::Fuse.ShaderNode<Vector3> half3ForW2);
             global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Fuse.ShaderNode<Vector3>> @invFractionProductInputs = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<Vector3>>(__pin_group_Input_In_MiFS13CocXJN5XO5ScRz0j, 4);
             @invFractionProductInputs.Add(invFraction);
             @invFractionProductInputs.Add(invFraction);
@@ -255,11 +255,11 @@ namespace _Fuse_Core_.Fuse.Texture
             // Only x1 and y1 feed the joins below. z1 goes unused for the same reason as z0.
             xMyMz_split_EnUyU0RnSGsOfuvKdjDL7r @split1Node = SplitXyz2.Update(position1, out global::Fuse.ShaderNode<float> x1, out global::Fuse.ShaderNode<float> y1, out global::Fuse.ShaderNode<float> z1);
             // coord10 combines the second tap on X with the first tap on Y.
-            xPyPz_join_JUeE1rZEWnrLIQKIc87Llm @coord10Node = __p_BIq5Yg1kvUJNR5l83Roia9.Update(x1, y0, z, out global::Fuse.ShaderNode<Vector3> coord10);
+            XYZJoinNode @coord10Node = __p_BIq5Yg1kvUJNR5l83Roia9.Update(x1, y0, z, out global::Fuse.ShaderNode<Vector3> coord10);
             SampleLevelNode<T, Vector3> @sample10Node = SampleLevel2.Update(@textureForSample10, Sampler_In, coord10, Level_In, out global::Fuse.ShaderNode<T> sample10);
             // coord01 and coord11 complete the 2x2 grid of tap positions on the XY plane.
-            xPyPz_join_JUeE1rZEWnrLIQKIc87Llm @coord01Node = JoinXyz3.Update(x0, y1, z, out global::Fuse.ShaderNode<Vector3> coord01);
-            xPyPz_join_JUeE1rZEWnrLIQKIc87Llm @coord11Node = JoinXyz4.Update(x1, y1, z, out global::Fuse.ShaderNode<Vector3> coord11);
+            XYZJoinNode @coord01Node = JoinXyz3.Update(x0, y1, z, out global::Fuse.ShaderNode<Vector3> coord01);
+            XYZJoinNode @coord11Node = JoinXyz4.Update(x1, y1, z, out global::Fuse.ShaderNode<Vector3> coord11);
             global::Fuse.ITextureInputProvider @textureForSample11 = (global::Fuse.ITextureInputProvider)Texture_In;
             SampleLevelNode<T, Vector3> @sample11Node = SampleLevel3.Update(@textureForSample11, Sampler_In, coord11, Level_In, out global::Fuse.ShaderNode<T> sample11);
             global::Fuse.ITextureInputProvider @textureForSample01 = (global::Fuse.ITextureInputProvider)Texture_In;
@@ -291,7 +291,7 @@ namespace _Fuse_Core_.Fuse.Texture
                     && EqualityComparer<global::Fuse.ShaderNode<Vector3>>.Default.Equals(size, __slot_AUZ0p5mR5i1NKOzQjsoEw4)
                     && EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Vector3>>>.Default.Equals(@sizeCoordSpread, __pin_group_Input_In_BHVHzb1hNkxPYXS0r54C3x)
                     && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<Vector3>>.Default.Equals(@sizeCoordNode, MultiplyVector3_1)
-                    && EqualityComparer<HALF_FnClWx8zNtlO5VbKgy5ciX<float>>.Default.Equals(@halfNode, HalfFloat1)
+                    && EqualityComparer<HalfNode<float>>.Default.Equals(@halfNode, HalfFloat1)
                     && EqualityComparer<OperatorMinus_Scalar_I5msYCGTZuyPyVmL4Bz2Db<Vector3>>.Default.Equals(@tcNode, MinusScalarVector3_1)
                     && EqualityComparer<global::Fuse.ShaderNode<Vector3>>.Default.Equals(tc, Vector3Slot2)
                     && EqualityComparer<Floor_L2Crrkn4tyGMxKKkg9NAiQ<Vector3>>.Default.Equals(@floorNode, FloorVector3_1)
@@ -302,7 +302,7 @@ namespace _Fuse_Core_.Fuse.Texture
                     && EqualityComparer<TWO_QlSzzx8cARsPNa6N2aYIb2<Vector3>>.Default.Equals(@twoNode, TwoVector3_1)
                     && EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Vector3>>>.Default.Equals(@twoMinusFractionSpread, __pin_group_Input_In_ULQslV4VdmgMIDxbl7TXOX)
                     && EqualityComparer<OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<Vector3>>.Default.Equals(@twoMinusFractionNode, MinusVector3_2)
-                    && EqualityComparer<HALF_FnClWx8zNtlO5VbKgy5ciX<Vector3>>.Default.Equals(@half3Node, HalfVector3_1)
+                    && EqualityComparer<HalfNode<Vector3>>.Default.Equals(@half3Node, HalfVector3_1)
                     && EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Vector3>>>.Default.Equals(@fractionProductSpread, __pin_group_Input_In_MrD0WEvu8knPxOln5OuEY4)
                     && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<Vector3>>.Default.Equals(@fractionProductNode, MultiplyVector3_2)
                     && EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Vector3>>>.Default.Equals(@w1Spread, __pin_group_Input_In_SdS0OKeb2VPPOs6ShvFDEw)
@@ -321,7 +321,7 @@ namespace _Fuse_Core_.Fuse.Texture
                     && EqualityComparer<global::Fuse.ShaderNode<Vector3>>.Default.Equals(g0, __slot_VZVGdrMK911OjoLVOsD64s)
                     && EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Vector3>>>.Default.Equals(@w1OverG0Spread, __pin_group_Input_In_I3VfYa6Gu9fNtyTWSpcpJy)
                     && EqualityComparer<OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<Vector3>>.Default.Equals(@w1OverG0Node, DivideVector3_2)
-                    && EqualityComparer<HALF_FnClWx8zNtlO5VbKgy5ciX<Vector3>>.Default.Equals(@half3ForH0Node, HalfVector3_2)
+                    && EqualityComparer<HalfNode<Vector3>>.Default.Equals(@half3ForH0Node, HalfVector3_2)
                     && EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Vector3>>>.Default.Equals(@h0Spread, __pin_group_Input_In_QeudpzFM5tzLZFqtJv7Y8A)
                     && EqualityComparer<OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<Vector3>>.Default.Equals(@h0Node, MinusVector3_4)
                     && EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Vector3>>>.Default.Equals(@texel0Spread, __pin_group_Input_In_BG3iGrUZJzqOn3GYCJ6q1h)
@@ -335,7 +335,7 @@ namespace _Fuse_Core_.Fuse.Texture
                     && EqualityComparer<global::Fuse.ShaderNode<Vector3>>.Default.Equals(position0, Vector3Slot13)
                     && EqualityComparer<xMyMz_split_EnUyU0RnSGsOfuvKdjDL7r>.Default.Equals(@split0Node, SplitXyz1)
                     && EqualityComparer<SwizzleZNode<Vector3>>.Default.Equals(@swizzleZNode, SwizzleZ)
-                    && EqualityComparer<xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>.Default.Equals(@coord00Node, JoinXyz1)
+                    && EqualityComparer<XYZJoinNode>.Default.Equals(@coord00Node, JoinXyz1)
                     && EqualityComparer<SampleLevelNode<T, Vector3>>.Default.Equals(@sample00Node, SampleLevel1)
                     && EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Vector3>>>.Default.Equals(@fractionCubedSpread, __pin_group_Input_In_V1bihCtlSWDPmcnV41XiqX)
                     && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<Vector3>>.Default.Equals(@fractionCubedNode, MultiplyVector3_5)
@@ -346,7 +346,7 @@ namespace _Fuse_Core_.Fuse.Texture
                     && EqualityComparer<TWO_QlSzzx8cARsPNa6N2aYIb2<Vector3>>.Default.Equals(@twoForW2Node, TwoVector3_2)
                     && EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Vector3>>>.Default.Equals(@twoMinusInvFractionSpread, __pin_group_Input_In_UFwphTqgeLkPZ2lscr00lc)
                     && EqualityComparer<OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<Vector3>>.Default.Equals(@twoMinusInvFractionNode, MinusVector3_5)
-                    && EqualityComparer<HALF_FnClWx8zNtlO5VbKgy5ciX<Vector3>>.Default.Equals(@half3ForW2Node, HalfVector3_3)
+                    && EqualityComparer<HalfNode<Vector3>>.Default.Equals(@half3ForW2Node, HalfVector3_3)
                     && EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Vector3>>>.Default.Equals(@invFractionProductSpread, __pin_group_Input_In_MiFS13CocXJN5XO5ScRz0j)
                     && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<Vector3>>.Default.Equals(@invFractionProductNode, MultiplyVector3_6)
                     && EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Vector3>>>.Default.Equals(@w2Spread, __pin_group_Input_In_I0iAUyv8TZiNJAbbSfLAf2)
@@ -366,10 +366,10 @@ namespace _Fuse_Core_.Fuse.Texture
                     && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<Vector3>>.Default.Equals(@position1Node, MultiplyVector3_7)
                     && EqualityComparer<global::Fuse.ShaderNode<Vector3>>.Default.Equals(position1, Vector3Slot14)
                     && EqualityComparer<xMyMz_split_EnUyU0RnSGsOfuvKdjDL7r>.Default.Equals(@split1Node, SplitXyz2)
-                    && EqualityComparer<xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>.Default.Equals(@coord10Node, __p_BIq5Yg1kvUJNR5l83Roia9)
+                    && EqualityComparer<XYZJoinNode>.Default.Equals(@coord10Node, __p_BIq5Yg1kvUJNR5l83Roia9)
                     && EqualityComparer<SampleLevelNode<T, Vector3>>.Default.Equals(@sample10Node, SampleLevel2)
-                    && EqualityComparer<xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>.Default.Equals(@coord01Node, JoinXyz3)
-                    && EqualityComparer<xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>.Default.Equals(@coord11Node, JoinXyz4)
+                    && EqualityComparer<XYZJoinNode>.Default.Equals(@coord01Node, JoinXyz3)
+                    && EqualityComparer<XYZJoinNode>.Default.Equals(@coord11Node, JoinXyz4)
                     && EqualityComparer<SampleLevelNode<T, Vector3>>.Default.Equals(@sample11Node, SampleLevel3)
                     && EqualityComparer<SampleLevelNode<T, Vector3>>.Default.Equals(@sample01Node, __p_C90LdXEiBRRMtx0XYfalem)
                     && EqualityComparer<global::Fuse.ShaderNode<T>>.Default.Equals(sample01, __slot_JGRVAFimqHiM6lQD8reTcY)

@@ -105,7 +105,7 @@ namespace _Fuse_Core_.Fuse.Value
 			// field is overwritten in place.
 			return nodeContext.IsImmutable
 				? EqualityComparer<CacheManager<System.ValueTuple<T, float>, System.ValueTuple<global::Fuse.AbstractShaderNode>>>.Default.Equals(cachedInputOrDefault, this.__cache_I6siCi9qa2MMgIXXfzYdQJ) ? this : new ConstantFromType_F0hIGCAxFSkMMILIFo3FL4<T>(this) { __cache_I6siCi9qa2MMgIXXfzYdQJ = cachedInputOrDefault, }
-				: (this.__cache_I6siCi9qa2MMgIXXfzYdQJ = cachedInputOrDefault, this);
+				: (this.__cache_I6siCi9qa2MMgIXXfzYdQJ = cachedInputOrDefault, this).Item2;
 		}
 		
 		public ConstantFromType_F0hIGCAxFSkMMILIFo3FL4<T> __Create__(NodeContext Node_Context)

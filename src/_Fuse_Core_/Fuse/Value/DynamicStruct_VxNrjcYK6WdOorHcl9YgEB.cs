@@ -80,7 +80,7 @@ namespace _Fuse_Core_.Fuse.Value
 			// it; the original stays unchanged. When mutable, the field is replaced in place.
 			return nodeContext.IsImmutable
 				? EqualityComparer<DynamicStruct_Dictionary_Spectral_CY1NlDN3LGwOI1dhj2Zi26<T>>.Default.Equals(updated, this.DictionaryStruct) ? this : new DynamicStruct_VxNrjcYK6WdOorHcl9YgEB<T>(this) { DictionaryStruct = updated, }
-				: (this.DictionaryStruct = updated, this);
+				: (this.DictionaryStruct = updated, this).Item2;
 		}
 		
 		public DynamicStruct_VxNrjcYK6WdOorHcl9YgEB<T> __Create__(NodeContext Node_Context)

@@ -176,7 +176,7 @@ public sealed class RandomArray<T> : PatchedObject<RandomArray<T>>, IDisposable
         if (state == null)
         {
             state = new FloatSpreadState();
-            state.FloatValues = ConstantArray<float>.Create(context.CreateSubContext(DocumentId, "IcakR2q14xSPJk8RMeUR9R"));
+            state.FloatValues = ConstantArray_KSw5eycOff6NxXNz9WrmPq<float>.Create(context.CreateSubContext(DocumentId, "IcakR2q14xSPJk8RMeUR9R"));
             state.FloatRandomSpread = FloatRandomSpreadNode.Create(context.CreateSubContext(DocumentId, "LSkX4mQd4nYMXt1FDyQekM"));
         }
 
@@ -186,7 +186,7 @@ public sealed class RandomArray<T> : PatchedObject<RandomArray<T>>, IDisposable
         if (context.IsImmutable)
         {
             if (!(EqualityComparer<FloatRandomSpreadNode>.Default.Equals(randomSpread, state.FloatRandomSpread)
-                && EqualityComparer<ConstantArray<float>>.Default.Equals(constantArray, state.FloatValues)))
+                && EqualityComparer<ConstantArray_KSw5eycOff6NxXNz9WrmPq<float>>.Default.Equals(constantArray, state.FloatValues)))
             {
                 state = new FloatSpreadState(state) { FloatRandomSpread = randomSpread, FloatValues = constantArray };
             }
@@ -205,7 +205,7 @@ public sealed class RandomArray<T> : PatchedObject<RandomArray<T>>, IDisposable
         if (state == null)
         {
             state = new Vector2SpreadState();
-            state.Vector2Values = ConstantArray<Vector2>.Create(context.CreateSubContext(DocumentId, "BkkpygmzMJaQZB5cboWq5W"));
+            state.Vector2Values = ConstantArray_KSw5eycOff6NxXNz9WrmPq<Vector2>.Create(context.CreateSubContext(DocumentId, "BkkpygmzMJaQZB5cboWq5W"));
             state.Vector2RandomSpread = Vector2RandomSpreadNode.Create(context.CreateSubContext(DocumentId, "LfwgRMI8s6zMVA8d704i3S"));
         }
 
@@ -218,7 +218,7 @@ public sealed class RandomArray<T> : PatchedObject<RandomArray<T>>, IDisposable
         if (context.IsImmutable)
         {
             if (!(EqualityComparer<Vector2RandomSpreadNode>.Default.Equals(randomSpread, state.Vector2RandomSpread)
-                && EqualityComparer<ConstantArray<Vector2>>.Default.Equals(constantArray, state.Vector2Values)))
+                && EqualityComparer<ConstantArray_KSw5eycOff6NxXNz9WrmPq<Vector2>>.Default.Equals(constantArray, state.Vector2Values)))
             {
                 state = new Vector2SpreadState(state) { Vector2RandomSpread = randomSpread, Vector2Values = constantArray };
             }
@@ -237,7 +237,7 @@ public sealed class RandomArray<T> : PatchedObject<RandomArray<T>>, IDisposable
         if (state == null)
         {
             state = new Vector3SpreadState();
-            state.Vector3Values = ConstantArray<Vector3>.Create(context.CreateSubContext(DocumentId, "HQa3s4Ll1ioO7yTCvmMCwH"));
+            state.Vector3Values = ConstantArray_KSw5eycOff6NxXNz9WrmPq<Vector3>.Create(context.CreateSubContext(DocumentId, "HQa3s4Ll1ioO7yTCvmMCwH"));
             state.Vector3RandomSpread = Vector3RandomSpreadNode.Create(context.CreateSubContext(DocumentId, "RGTKzsJjgASMQDUGEkiKHK"));
         }
 
@@ -247,7 +247,7 @@ public sealed class RandomArray<T> : PatchedObject<RandomArray<T>>, IDisposable
         if (context.IsImmutable)
         {
             if (!(EqualityComparer<Vector3RandomSpreadNode>.Default.Equals(randomSpread, state.Vector3RandomSpread)
-                && EqualityComparer<ConstantArray<Vector3>>.Default.Equals(constantArray, state.Vector3Values)))
+                && EqualityComparer<ConstantArray_KSw5eycOff6NxXNz9WrmPq<Vector3>>.Default.Equals(constantArray, state.Vector3Values)))
             {
                 state = new Vector3SpreadState(state) { Vector3RandomSpread = randomSpread, Vector3Values = constantArray };
             }
@@ -266,7 +266,7 @@ public sealed class RandomArray<T> : PatchedObject<RandomArray<T>>, IDisposable
         if (state == null)
         {
             state = new Vector4SpreadState();
-            state.Vector4Values = ConstantArray<Vector4>.Create(context.CreateSubContext(DocumentId, "CEwemzcXKUhPtW0njb3g1N"));
+            state.Vector4Values = ConstantArray_KSw5eycOff6NxXNz9WrmPq<Vector4>.Create(context.CreateSubContext(DocumentId, "CEwemzcXKUhPtW0njb3g1N"));
             state.Vector4RandomSpread = Vector4RandomSpreadNode.Create(context.CreateSubContext(DocumentId, "DGLk1SNSlGGMF1nvUChLMO"));
         }
 
@@ -276,7 +276,7 @@ public sealed class RandomArray<T> : PatchedObject<RandomArray<T>>, IDisposable
         if (context.IsImmutable)
         {
             if (!(EqualityComparer<Vector4RandomSpreadNode>.Default.Equals(randomSpread, state.Vector4RandomSpread)
-                && EqualityComparer<ConstantArray<Vector4>>.Default.Equals(constantArray, state.Vector4Values)))
+                && EqualityComparer<ConstantArray_KSw5eycOff6NxXNz9WrmPq<Vector4>>.Default.Equals(constantArray, state.Vector4Values)))
             {
                 state = new Vector4SpreadState(state) { Vector4RandomSpread = randomSpread, Vector4Values = constantArray };
             }
@@ -449,7 +449,7 @@ public sealed class RandomArray<T> : PatchedObject<RandomArray<T>>, IDisposable
     [Serializable]
     private sealed class FloatSpreadState : IDisposable
     {
-        public ConstantArray<float> FloatValues;
+        public ConstantArray_KSw5eycOff6NxXNz9WrmPq<float> FloatValues;
         public FloatRandomSpreadNode FloatRandomSpread;
 
         public FloatSpreadState()
@@ -472,7 +472,7 @@ public sealed class RandomArray<T> : PatchedObject<RandomArray<T>>, IDisposable
     [Serializable]
     private sealed class Vector2SpreadState : IDisposable
     {
-        public ConstantArray<Vector2> Vector2Values;
+        public ConstantArray_KSw5eycOff6NxXNz9WrmPq<Vector2> Vector2Values;
         public Vector2RandomSpreadNode Vector2RandomSpread;
 
         public Vector2SpreadState()
@@ -495,7 +495,7 @@ public sealed class RandomArray<T> : PatchedObject<RandomArray<T>>, IDisposable
     [Serializable]
     private sealed class Vector3SpreadState : IDisposable
     {
-        public ConstantArray<Vector3> Vector3Values;
+        public ConstantArray_KSw5eycOff6NxXNz9WrmPq<Vector3> Vector3Values;
         public Vector3RandomSpreadNode Vector3RandomSpread;
 
         public Vector3SpreadState()
@@ -518,7 +518,7 @@ public sealed class RandomArray<T> : PatchedObject<RandomArray<T>>, IDisposable
     [Serializable]
     private sealed class Vector4SpreadState : IDisposable
     {
-        public ConstantArray<Vector4> Vector4Values;
+        public ConstantArray_KSw5eycOff6NxXNz9WrmPq<Vector4> Vector4Values;
         public Vector4RandomSpreadNode Vector4RandomSpread;
 
         public Vector4SpreadState()

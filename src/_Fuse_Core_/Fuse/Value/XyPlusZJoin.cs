@@ -14,7 +14,7 @@ namespace _Fuse_Core_.Fuse.Value
 namespace Join
 {
     using XySplitType = global::_Fuse_Core_.Fuse.Value.Split.xMy_split__int__CPU_RSxaMGO1lFDNAGOFrRftAW;
-    using XyzJoinType = global::_Fuse_Core_.Fuse.Value.Join.xPyPz_join__int__CPU_I6lw5AKlR64LomyDdJxpop;
+    using XyzJoinType = global::_Fuse_Core_.Fuse.Value.Join.IntTripleJoin;
     
     /// <summary>
     /// Joins an Int2 and an int into an Int3 through an inner split node and an inner join node. In

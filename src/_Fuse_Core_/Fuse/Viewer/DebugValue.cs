@@ -203,15 +203,15 @@ namespace _Fuse_Core_.Fuse.Viewer
                     state.MultiplyNodeA = createdMultiplyA;
 
                     var createdSwizzleY = state.SwizzleYNode;
-                    createdSwizzleY = _Fuse_Core_.Fuse.Value.Swizzle.y_Qc8FTaPpidSOq9e5rp0aiW<Stride.Core.Mathematics.Vector2>.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Bm6AOW1QSkTDeKXOfIUMxW"));
+                    createdSwizzleY = _Fuse_Core_.Fuse.Value.Swizzle.SwizzleYNode<Stride.Core.Mathematics.Vector2>.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Bm6AOW1QSkTDeKXOfIUMxW"));
                     state.SwizzleYNode = createdSwizzleY;
 
                     var createdTexCoord = state.TexCoordNodeState;
-                    createdTexCoord = _Fuse_Core_.Fuse.Variables.TexCoord_RJZGhDuaXQVPPp0LbbBPDX.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "EJvt0IYGoJIRysGvJhHt3R"));
+                    createdTexCoord = _Fuse_Core_.Fuse.Variables.TexCoord.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "EJvt0IYGoJIRysGvJhHt3R"));
                     state.TexCoordNodeState = createdTexCoord;
 
                     var createdSecondTexCoord = state.SecondTexCoordNodeState;
-                    createdSecondTexCoord = _Fuse_Core_.Fuse.Variables.TexCoord_RJZGhDuaXQVPPp0LbbBPDX.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "AvYfzdRXuhSN9zOUMB8G5M"));
+                    createdSecondTexCoord = _Fuse_Core_.Fuse.Variables.TexCoord.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "AvYfzdRXuhSN9zOUMB8G5M"));
                     state.SecondTexCoordNodeState = createdSecondTexCoord;
 
                     var createdJoin = state.JoinNode;
@@ -231,11 +231,11 @@ namespace _Fuse_Core_.Fuse.Viewer
                     state.SplitNodeState = createdSplit;
 
                     var createdThirdTexCoord = state.ThirdTexCoordNodeState;
-                    createdThirdTexCoord = _Fuse_Core_.Fuse.Variables.TexCoord_RJZGhDuaXQVPPp0LbbBPDX.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "B7ce93xpAWsHAtBpxIGa0B"));
+                    createdThirdTexCoord = _Fuse_Core_.Fuse.Variables.TexCoord.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "B7ce93xpAWsHAtBpxIGa0B"));
                     state.ThirdTexCoordNodeState = createdThirdTexCoord;
 
                     var createdToFloat = state.ToFloatNodeState;
-                    createdToFloat = _Fuse_Core_.Fuse.Value.Conversion.ToFloat_CXHk8XneIe8Nyg0zdZyHt1<int>.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "JUDOXuwLlEYMgsDfJhmtbU"));
+                    createdToFloat = _Fuse_Core_.Fuse.Value.Conversion.ToFloat<int>.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "JUDOXuwLlEYMgsDfJhmtbU"));
                     state.ToFloatNodeState = createdToFloat;
 
                     var createdOneMinus = state.OneMinusNodeState;
@@ -439,7 +439,7 @@ namespace _Fuse_Core_.Fuse.Viewer
                 // overwritten in place.
                 if (context.IsImmutable)
                 {
-                    if (!(EqualityComparer<_Fuse_Core_.Fuse.Variables.TexCoord_RJZGhDuaXQVPPp0LbbBPDX>.Default.Equals(texCoordNode, state.TexCoordNodeState) && EqualityComparer<_Fuse_Core_.Fuse.Value.Swizzle.y_Qc8FTaPpidSOq9e5rp0aiW<Stride.Core.Mathematics.Vector2>>.Default.Equals(swizzleY, state.SwizzleYNode) && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(multiplyInputsA, state.MultiplyInputsA) && EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(multiplyA, state.MultiplyNodeA) && EqualityComparer<_Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<float, int>>.Default.Equals(convertNode, state.ConvertNodeState) && EqualityComparer<_Fuse_Core_.Fuse.Variables.TexCoord_RJZGhDuaXQVPPp0LbbBPDX>.Default.Equals(secondTexCoordNode, state.SecondTexCoordNodeState) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(digitLoop, state.DigitLoop) && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<int>>>.Default.Equals(digitNodes, state.DigitNodes) && EqualityComparer<_Fuse_Core_.Fuse.Control.Switch_Spectral_UDLiUpshug4OIXq518Pz4m<int>>.Default.Equals(switchNode, state.SwitchNode) && EqualityComparer<_Fuse_Core_.Fuse.Variables.TexCoord_RJZGhDuaXQVPPp0LbbBPDX>.Default.Equals(thirdTexCoordNode, state.ThirdTexCoordNodeState) && EqualityComparer<_Fuse_Core_.Fuse.Value.Split.xMy_split_QO7LlOT4Y3lPSIw9w7OoRN>.Default.Equals(splitNode, state.SplitNodeState) && EqualityComparer<_Fuse_Core_.Fuse.Value.Conversion.ToFloat_CXHk8XneIe8Nyg0zdZyHt1<int>>.Default.Equals(toFloatNode, state.ToFloatNodeState) && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(multiplyInputsB, state.MultiplyInputsB) && EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(multiplyB, state.MultiplyNodeB) && EqualityComparer<_Fuse_Core_.Fuse.Math.Frac_M5db1d59eEKNEtH7MTzHzH<float>>.Default.Equals(fracNode, state.FracNodeState) && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(multiplyInputsC, state.MultiplyInputsC) && EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(multiplyC, state.MultiplyNodeC) && EqualityComparer<_Fuse_Core_.Fuse.Math.Frac_M5db1d59eEKNEtH7MTzHzH<float>>.Default.Equals(secondFracNode, state.SecondFracNodeState) && EqualityComparer<_Fuse_Core_.Fuse.Math.OneMinusNode<float>>.Default.Equals(oneMinusNode, state.OneMinusNodeState) && EqualityComparer<_Fuse_Core_.Fuse.Value.Join.XYJoinNode>.Default.Equals(joinNode, state.JoinNode) && EqualityComparer<_Fuse_Core_.Fuse.Texture.FlipBookUV_Oq3U3N7oqtuMWePHtAmWaX>.Default.Equals(flipBookNode, state.FlipBookNode) && EqualityComparer<_Fuse_Core_.Fuse.Texture.SamplerIn_Fuse_CDJi76c8iqzMWFKHjG0p9d>.Default.Equals(samplerInput, state.SamplerInputNodeState) && EqualityComparer<_Fuse_Core_.Fuse.Texture.SampleLevelNode<Stride.Core.Mathematics.Vector4, Stride.Core.Mathematics.Vector2>>.Default.Equals(sampleLevelNode, state.SampleLevelNodeState) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(samplerStateNode, state.SamplerStateNode)))
+                    if (!(EqualityComparer<_Fuse_Core_.Fuse.Variables.TexCoord>.Default.Equals(texCoordNode, state.TexCoordNodeState) && EqualityComparer<_Fuse_Core_.Fuse.Value.Swizzle.SwizzleYNode<Stride.Core.Mathematics.Vector2>>.Default.Equals(swizzleY, state.SwizzleYNode) && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(multiplyInputsA, state.MultiplyInputsA) && EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(multiplyA, state.MultiplyNodeA) && EqualityComparer<_Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<float, int>>.Default.Equals(convertNode, state.ConvertNodeState) && EqualityComparer<_Fuse_Core_.Fuse.Variables.TexCoord>.Default.Equals(secondTexCoordNode, state.SecondTexCoordNodeState) && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(digitLoop, state.DigitLoop) && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<int>>>.Default.Equals(digitNodes, state.DigitNodes) && EqualityComparer<_Fuse_Core_.Fuse.Control.Switch_Spectral_UDLiUpshug4OIXq518Pz4m<int>>.Default.Equals(switchNode, state.SwitchNode) && EqualityComparer<_Fuse_Core_.Fuse.Variables.TexCoord>.Default.Equals(thirdTexCoordNode, state.ThirdTexCoordNodeState) && EqualityComparer<_Fuse_Core_.Fuse.Value.Split.xMy_split_QO7LlOT4Y3lPSIw9w7OoRN>.Default.Equals(splitNode, state.SplitNodeState) && EqualityComparer<_Fuse_Core_.Fuse.Value.Conversion.ToFloat<int>>.Default.Equals(toFloatNode, state.ToFloatNodeState) && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(multiplyInputsB, state.MultiplyInputsB) && EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(multiplyB, state.MultiplyNodeB) && EqualityComparer<_Fuse_Core_.Fuse.Math.Frac_M5db1d59eEKNEtH7MTzHzH<float>>.Default.Equals(fracNode, state.FracNodeState) && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(multiplyInputsC, state.MultiplyInputsC) && EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(multiplyC, state.MultiplyNodeC) && EqualityComparer<_Fuse_Core_.Fuse.Math.Frac_M5db1d59eEKNEtH7MTzHzH<float>>.Default.Equals(secondFracNode, state.SecondFracNodeState) && EqualityComparer<_Fuse_Core_.Fuse.Math.OneMinusNode<float>>.Default.Equals(oneMinusNode, state.OneMinusNodeState) && EqualityComparer<_Fuse_Core_.Fuse.Value.Join.XYJoinNode>.Default.Equals(joinNode, state.JoinNode) && EqualityComparer<_Fuse_Core_.Fuse.Texture.FlipBookUV_Oq3U3N7oqtuMWePHtAmWaX>.Default.Equals(flipBookNode, state.FlipBookNode) && EqualityComparer<_Fuse_Core_.Fuse.Texture.SamplerIn_Fuse_CDJi76c8iqzMWFKHjG0p9d>.Default.Equals(samplerInput, state.SamplerInputNodeState) && EqualityComparer<_Fuse_Core_.Fuse.Texture.SampleLevelNode<Stride.Core.Mathematics.Vector4, Stride.Core.Mathematics.Vector2>>.Default.Equals(sampleLevelNode, state.SampleLevelNodeState) && EqualityComparer<VL.Core.IVLNode>.Default.Equals(samplerStateNode, state.SamplerStateNode)))
                     {
                         var updatedState = new ShaderChainState(state);
                         updatedState.TexCoordNodeState = texCoordNode;
@@ -753,13 +753,13 @@ namespace _Fuse_Core_.Fuse.Viewer
             public _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float> MultiplyNodeA;
             
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId=431962u, DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="Bm6AOW1QSkTDeKXOfIUMxW", Name="y", IsManaged=true, IsAutoGenerated=true)]
-            public _Fuse_Core_.Fuse.Value.Swizzle.y_Qc8FTaPpidSOq9e5rp0aiW<Stride.Core.Mathematics.Vector2> SwizzleYNode;
+            public _Fuse_Core_.Fuse.Value.Swizzle.SwizzleYNode<Stride.Core.Mathematics.Vector2> SwizzleYNode;
             
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId=431953u, DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="EJvt0IYGoJIRysGvJhHt3R", Name="TexCoord", IsManaged=true, IsAutoGenerated=true)]
-            public _Fuse_Core_.Fuse.Variables.TexCoord_RJZGhDuaXQVPPp0LbbBPDX TexCoordNodeState;
+            public _Fuse_Core_.Fuse.Variables.TexCoord TexCoordNodeState;
             
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId=431974u, DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="AvYfzdRXuhSN9zOUMB8G5M", Name="TexCoord", IsManaged=true, IsAutoGenerated=true)]
-            public _Fuse_Core_.Fuse.Variables.TexCoord_RJZGhDuaXQVPPp0LbbBPDX SecondTexCoordNodeState;
+            public _Fuse_Core_.Fuse.Variables.TexCoord SecondTexCoordNodeState;
             
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId=431890u, DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="QJXvoxTKtD0Eezxg6cVcEF", Name="x+y (join)", IsManaged=true, IsAutoGenerated=true)]
             public _Fuse_Core_.Fuse.Value.Join.XYJoinNode JoinNode;
@@ -774,10 +774,10 @@ namespace _Fuse_Core_.Fuse.Viewer
             public _Fuse_Core_.Fuse.Value.Split.xMy_split_QO7LlOT4Y3lPSIw9w7OoRN SplitNodeState;
             
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId=431877u, DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="B7ce93xpAWsHAtBpxIGa0B", Name="TexCoord", IsManaged=true, IsAutoGenerated=true)]
-            public _Fuse_Core_.Fuse.Variables.TexCoord_RJZGhDuaXQVPPp0LbbBPDX ThirdTexCoordNodeState;
+            public _Fuse_Core_.Fuse.Variables.TexCoord ThirdTexCoordNodeState;
             
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId=431899u, DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="JUDOXuwLlEYMgsDfJhmtbU", Name="ToFloat", IsManaged=true, IsAutoGenerated=true)]
-            public _Fuse_Core_.Fuse.Value.Conversion.ToFloat_CXHk8XneIe8Nyg0zdZyHt1<int> ToFloatNodeState;
+            public _Fuse_Core_.Fuse.Value.Conversion.ToFloat<int> ToFloatNodeState;
             
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId=431895u, DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="PkuwqZhiuhsNWJUiaLsieP", Name="OneMinus", IsManaged=true, IsAutoGenerated=true)]
             public _Fuse_Core_.Fuse.Math.OneMinusNode<float> OneMinusNodeState;

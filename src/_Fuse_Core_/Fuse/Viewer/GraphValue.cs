@@ -122,44 +122,44 @@ namespace _Fuse_Core_.Fuse.Viewer
                         EndValue = CompilationHelper.CreateMonadicValue<ShaderNode<int>, int>(region.Context.CreateSubContext(DocumentId, "Laj4UHurntjOClrlrW831o"))
                     };
                     state.InvokeFirst = Invoke_Fuse_1MG1_C<T, T>.Create(region.Context.CreateSubContext(DocumentId, "Jtj3VK1VZf4Po3Ux2ylibl"));
-                    state.ConvertFloatFirst = FromFloat<T>.Create(region.Context.CreateSubContext(DocumentId, "BdrZB1ST4PjNn3NNdiSW1O"));
+                    state.ConvertFloatFirst = _Fuse_Core_.Fuse.Value.Conversion.FromFloat<T>.Create(region.Context.CreateSubContext(DocumentId, "BdrZB1ST4PjNn3NNdiSW1O"));
                     state.SwizzleX = SwizzleX<Vector2>.Create(region.Context.CreateSubContext(DocumentId, "K5vOiMm4pUkP2nirPYWor1"));
-                    state.MapRange = Map<Vector2>.Create(region.Context.CreateSubContext(DocumentId, "P9zU0lYEc2ILvUbY4w0E6d"));
-                    state.UvSpace = UVSpace.Create(region.Context.CreateSubContext(DocumentId, "Bf6uGW3umtKNQN7fAZh8bF"));
-                    state.MinimumConstant = Constant<Vector2>.Create(region.Context.CreateSubContext(DocumentId, "AH5hKOrrZaELsiUhGO3W72"));
-                    state.MaximumConstant = Constant<Vector2>.Create(region.Context.CreateSubContext(DocumentId, "ApDxXaWXstJMK6oxNLHjTK"));
+                    state.MapRange = Map_RRGFdi4l2v4OjBQYp4Olnf<Vector2>.Create(region.Context.CreateSubContext(DocumentId, "P9zU0lYEc2ILvUbY4w0E6d"));
+                    state.UvSpace = UVSpace_TTfuBbKAgyvPaTVshEyQ40.Create(region.Context.CreateSubContext(DocumentId, "Bf6uGW3umtKNQN7fAZh8bF"));
+                    state.MinimumConstant = _Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<Vector2>.Create(region.Context.CreateSubContext(DocumentId, "AH5hKOrrZaELsiUhGO3W72"));
+                    state.MaximumConstant = _Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<Vector2>.Create(region.Context.CreateSubContext(DocumentId, "ApDxXaWXstJMK6oxNLHjTK"));
                     state.AbsoluteValue = Abs<T>.Create(region.Context.CreateSubContext(DocumentId, "AbzMY5xl6S3MpXtkeAMmIA"));
-                    state.SubtractValue = OperatorMinus<T>.Create(region.Context.CreateSubContext(DocumentId, "TS6rEFslbBnL4B1rtagnba"));
-                    state.ConvertFloatSecond = FromFloat<T>.Create(region.Context.CreateSubContext(DocumentId, "Pd4r1QWvx5JLaIfHDWKpfa"));
-                    state.SwizzleY = SwizzleY<Vector2>.Create(region.Context.CreateSubContext(DocumentId, "LFGdL0ApOfaMZvz0AqBH69"));
-                    state.SmoothStep = Smoothstep<T>.Create(region.Context.CreateSubContext(DocumentId, "PNrDWa12U8ULERTwUX2zeV"));
-                    state.DivideByDistance = OperatorDivide<T>.Create(region.Context.CreateSubContext(DocumentId, "F0T5XD5WOWAMf7DYqev949"));
+                    state.SubtractValue = OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T>.Create(region.Context.CreateSubContext(DocumentId, "TS6rEFslbBnL4B1rtagnba"));
+                    state.ConvertFloatSecond = _Fuse_Core_.Fuse.Value.Conversion.FromFloat<T>.Create(region.Context.CreateSubContext(DocumentId, "Pd4r1QWvx5JLaIfHDWKpfa"));
+                    state.SwizzleY = SwizzleYNode<Vector2>.Create(region.Context.CreateSubContext(DocumentId, "LFGdL0ApOfaMZvz0AqBH69"));
+                    state.SmoothStep = Smoothstep_AXQ1HuCuA6FOBALMOQFAP6<T>.Create(region.Context.CreateSubContext(DocumentId, "PNrDWa12U8ULERTwUX2zeV"));
+                    state.DivideByDistance = OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<T>.Create(region.Context.CreateSubContext(DocumentId, "F0T5XD5WOWAMf7DYqev949"));
                     state.SquareRoot = Sqrt<T>.Create(region.Context.CreateSubContext(DocumentId, "FQ0B5F0henCMjFHBy099kP"));
-                    state.AddBlend = OperatorPlus<T>.Create(region.Context.CreateSubContext(DocumentId, "AfwhxTVHSW2NR0EGWHq8fo"));
-                    state.MultiplyFirst = OperatorMultiply<T>.Create(region.Context.CreateSubContext(DocumentId, "H2TAFquW4h3OLFmCAhxTwQ"));
-                    state.DivideSecond = OperatorDivide<T>.Create(region.Context.CreateSubContext(DocumentId, "ReZm3kyek2tPoIuggSOAuc"));
-                    state.SubtractFirst = OperatorMinus<T>.Create(region.Context.CreateSubContext(DocumentId, "UqAYoeMbxy9OLV6otGwdOv"));
+                    state.AddBlend = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<T>.Create(region.Context.CreateSubContext(DocumentId, "AfwhxTVHSW2NR0EGWHq8fo"));
+                    state.MultiplyFirst = OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T>.Create(region.Context.CreateSubContext(DocumentId, "H2TAFquW4h3OLFmCAhxTwQ"));
+                    state.DivideSecond = OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<T>.Create(region.Context.CreateSubContext(DocumentId, "ReZm3kyek2tPoIuggSOAuc"));
+                    state.SubtractFirst = OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T>.Create(region.Context.CreateSubContext(DocumentId, "UqAYoeMbxy9OLV6otGwdOv"));
                     state.InvokeSecond = Invoke_Fuse_1MG1_C<T, T>.Create(region.Context.CreateSubContext(DocumentId, "M7Df31vBOCJP7taIAh5dXk"));
-                    state.AddFirst = OperatorPlus<T>.Create(region.Context.CreateSubContext(DocumentId, "CoXkOJdt5jdNosl4ZYyyXs"));
-                    state.ConstantFromFloat = ConstantFromFloat<T>.Create(region.Context.CreateSubContext(DocumentId, "StDQEJ1u9S8M07aVk8Nc1S"));
+                    state.AddFirst = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<T>.Create(region.Context.CreateSubContext(DocumentId, "CoXkOJdt5jdNosl4ZYyyXs"));
+                    state.ConstantFromFloat = ConstantFromFloat_JX0TxTGLCLqL3u3AbCs3pC<T>.Create(region.Context.CreateSubContext(DocumentId, "StDQEJ1u9S8M07aVk8Nc1S"));
                     state.InvokeThird = Invoke_Fuse_1MG1_C<T, T>.Create(region.Context.CreateSubContext(DocumentId, "P8jqbRORZL9M2FkBH6wKhm"));
-                    state.SubtractSecond = OperatorMinus<T>.Create(region.Context.CreateSubContext(DocumentId, "VmEyOcCU71BNGptEEoJ1Qg"));
-                    state.MultiplyThird = OperatorMultiply<T>.Create(region.Context.CreateSubContext(DocumentId, "QvbzkeEVkmuQDa0mW4DmCg"));
-                    state.Two = TwoValueNode<T>.Create(region.Context.CreateSubContext(DocumentId, "NQsWVvbKWRWP7mkIdrqE5G"));
+                    state.SubtractSecond = OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T>.Create(region.Context.CreateSubContext(DocumentId, "VmEyOcCU71BNGptEEoJ1Qg"));
+                    state.MultiplyThird = OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T>.Create(region.Context.CreateSubContext(DocumentId, "QvbzkeEVkmuQDa0mW4DmCg"));
+                    state.Two = TWO_QlSzzx8cARsPNa6N2aYIb2<T>.Create(region.Context.CreateSubContext(DocumentId, "NQsWVvbKWRWP7mkIdrqE5G"));
                     state.One = OneValueNode<T>.Create(region.Context.CreateSubContext(DocumentId, "Ql94eECMFvKM9R0ox5zkwv"));
-                    state.Zero = ZeroValueNode<T>.Create(region.Context.CreateSubContext(DocumentId, "AxIpPzXJibnO3OV4DhqaQc"));
+                    state.Zero = ZERO_QgIBbO9RK7SNg3m0uuyoc4<T>.Create(region.Context.CreateSubContext(DocumentId, "AxIpPzXJibnO3OV4DhqaQc"));
                     state.ToFloatConversion = ShaderConversion<float, T>.Create(region.Context.CreateSubContext(DocumentId, "BFzYAp1rUVONvBLaEvOnsV"));
-                    state.ScaleByFloat = OperatorMultiplyScalar<float>.Create(region.Context.CreateSubContext(DocumentId, "NeUEpLj2Ya4M3mzjJEgvZL"));
-                    state.CheckDefaultFloat = CheckDefaultFromFloat<float>.Create(region.Context.CreateSubContext(DocumentId, "NQcitxii6hyOnV3jMBOWu5"));
-                    state.FloatConstant = Constant<float>.Create(region.Context.CreateSubContext(DocumentId, "KcTdNXY1EGTQdF6tzZkK6O"));
+                    state.ScaleByFloat = OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<float>.Create(region.Context.CreateSubContext(DocumentId, "NeUEpLj2Ya4M3mzjJEgvZL"));
+                    state.CheckDefaultFloat = CheckDefault_FromFloat_PJcdzuhxANVPEETglGKVpG<float>.Create(region.Context.CreateSubContext(DocumentId, "NQcitxii6hyOnV3jMBOWu5"));
+                    state.FloatConstant = _Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<float>.Create(region.Context.CreateSubContext(DocumentId, "KcTdNXY1EGTQdF6tzZkK6O"));
                     state.OneMinus = OneMinusNode<T>.Create(region.Context.CreateSubContext(DocumentId, "P9zhHYDpVb9N6NkDIXTPv8"));
-                    state.ColorArray = ConstantArray<Vector4>.Create(region.Context.CreateSubContext(DocumentId, "OyYEI9GvkSQNnNt4lUDRgH"));
+                    state.ColorArray = ConstantArray_KSw5eycOff6NxXNz9WrmPq<Vector4>.Create(region.Context.CreateSubContext(DocumentId, "OyYEI9GvkSQNnNt4lUDRgH"));
                     state.ForLoop = For_Fuse_C.Create(region.Context.CreateSubContext(DocumentId, "NdnbYwTJp6uL4KVR7riQQK"));
                     state.SrgbToRgb = SrgbToRgb<Vector4>.Create(region.Context.CreateSubContext(DocumentId, "B7Qc1KZC6YIM3CJA9N3bIW"));
-                    state.LerpColor = LerpScalar<Vector4>.Create(region.Context.CreateSubContext(DocumentId, "L3gOIzYkA7FNIYFgKGQkbU"));
-                    state.GridNode = GraphGrid.Create(region.Context.CreateSubContext(DocumentId, "EC98hI2UNdJPPP8YWpccdP"));
-                    state.MultiplyUv = OperatorMultiply<Vector2>.Create(region.Context.CreateSubContext(DocumentId, "UYSbpKndPc7LlKYgnQmIPP"));
-                    state.ColorStyle = FuseColors.Create(region.Context.CreateSubContext(DocumentId, "TzY6bnsMJ1QP6dM2xFrogR"));
+                    state.LerpColor = _Fuse_Core_.Fuse.Math.Lerp_Scalar_K2rIQ7vzWg1MtlHRLaYKEP<Vector4>.Create(region.Context.CreateSubContext(DocumentId, "L3gOIzYkA7FNIYFgKGQkbU"));
+                    state.GridNode = GraphGrid_KgAdNc5hscJMS862H5YTRv.Create(region.Context.CreateSubContext(DocumentId, "EC98hI2UNdJPPP8YWpccdP"));
+                    state.MultiplyUv = OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<Vector2>.Create(region.Context.CreateSubContext(DocumentId, "UYSbpKndPc7LlKYgnQmIPP"));
+                    state.ColorStyle = FuseColors_Mq4GXJle0SVLlZunr5xNhl.Create(region.Context.CreateSubContext(DocumentId, "TzY6bnsMJ1QP6dM2xFrogR"));
                 }
 
                 var uvSpace = state.UvSpace.Update(false, out ShaderNode<Vector2> uv);
@@ -380,61 +380,61 @@ namespace _Fuse_Core_.Fuse.Viewer
                 // copied only if some node or value differs, so an unchanged frame keeps the same
                 // state instance and the cache can compare equal.
                 if (!isImmutable
-                    || !(EqualityComparer<UVSpace>.Default.Equals(uvSpace, state.UvSpace)
-                    && EqualityComparer<Constant<Vector2>>.Default.Equals(minimumConstant, state.MinimumConstant)
-                    && EqualityComparer<Constant<Vector2>>.Default.Equals(maximumConstant, state.MaximumConstant)
-                    && EqualityComparer<Map<Vector2>>.Default.Equals(mapRange, state.MapRange)
+                    || !(EqualityComparer<UVSpace_TTfuBbKAgyvPaTVshEyQ40>.Default.Equals(uvSpace, state.UvSpace)
+                    && EqualityComparer<_Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<Vector2>>.Default.Equals(minimumConstant, state.MinimumConstant)
+                    && EqualityComparer<_Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<Vector2>>.Default.Equals(maximumConstant, state.MaximumConstant)
+                    && EqualityComparer<Map_RRGFdi4l2v4OjBQYp4Olnf<Vector2>>.Default.Equals(mapRange, state.MapRange)
                     && EqualityComparer<ShaderNode<Vector2>>.Default.Equals(position, state.MinimumInput)
                     && EqualityComparer<SwizzleX<Vector2>>.Default.Equals(swizzleX, state.SwizzleX)
-                    && EqualityComparer<FromFloat<T>>.Default.Equals(convertFloatFirst, state.ConvertFloatFirst)
+                    && EqualityComparer<_Fuse_Core_.Fuse.Value.Conversion.FromFloat<T>>.Default.Equals(convertFloatFirst, state.ConvertFloatFirst)
                     && EqualityComparer<ShaderNode<T>>.Default.Equals(input, state.ValueInput)
                     && EqualityComparer<Invoke_Fuse_1MG1_C<T, T>>.Default.Equals(invokeFirst, state.InvokeFirst)
-                    && EqualityComparer<ConstantFromFloat<T>>.Default.Equals(constantFromFloat, state.ConstantFromFloat)
+                    && EqualityComparer<ConstantFromFloat_JX0TxTGLCLqL3u3AbCs3pC<T>>.Default.Equals(constantFromFloat, state.ConstantFromFloat)
                     && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(addFirstInputs, state.AddFirstInputs)
-                    && EqualityComparer<OperatorPlus<T>>.Default.Equals(addFirst, state.AddFirst)
+                    && EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<T>>.Default.Equals(addFirst, state.AddFirst)
                     && EqualityComparer<Invoke_Fuse_1MG1_C<T, T>>.Default.Equals(invokeSecond, state.InvokeSecond)
                     && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(subtractSecondInputs, state.SubtractSecondInputs)
-                    && EqualityComparer<OperatorMinus<T>>.Default.Equals(subtractSecond, state.SubtractSecond)
+                    && EqualityComparer<OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T>>.Default.Equals(subtractSecond, state.SubtractSecond)
                     && EqualityComparer<Invoke_Fuse_1MG1_C<T, T>>.Default.Equals(invokeThird, state.InvokeThird)
                     && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(subtractFirstInputs, state.SubtractFirstInputs)
-                    && EqualityComparer<OperatorMinus<T>>.Default.Equals(subtractFirst, state.SubtractFirst)
-                    && EqualityComparer<TwoValueNode<T>>.Default.Equals(two, state.Two)
+                    && EqualityComparer<OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T>>.Default.Equals(subtractFirst, state.SubtractFirst)
+                    && EqualityComparer<TWO_QlSzzx8cARsPNa6N2aYIb2<T>>.Default.Equals(two, state.Two)
                     && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(multiplyThirdInputs, state.MultiplyThirdInputs)
-                    && EqualityComparer<OperatorMultiply<T>>.Default.Equals(multiplyThird, state.MultiplyThird)
+                    && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T>>.Default.Equals(multiplyThird, state.MultiplyThird)
                     && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(divideSecondInputs, state.DivideSecondInputs)
-                    && EqualityComparer<OperatorDivide<T>>.Default.Equals(divideSecond, state.DivideSecond)
+                    && EqualityComparer<OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<T>>.Default.Equals(divideSecond, state.DivideSecond)
                     && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(multiplyFirstInputs, state.MultiplyFirstInputs)
-                    && EqualityComparer<OperatorMultiply<T>>.Default.Equals(multiplyFirst, state.MultiplyFirst)
+                    && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T>>.Default.Equals(multiplyFirst, state.MultiplyFirst)
                     && EqualityComparer<OneValueNode<T>>.Default.Equals(one, state.One)
                     && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(addBlendInputs, state.AddBlendInputs)
-                    && EqualityComparer<OperatorPlus<T>>.Default.Equals(addBlend, state.AddBlend)
+                    && EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<T>>.Default.Equals(addBlend, state.AddBlend)
                     && EqualityComparer<Sqrt<T>>.Default.Equals(squareRoot, state.SquareRoot)
-                    && EqualityComparer<SwizzleY<Vector2>>.Default.Equals(swizzleY, state.SwizzleY)
-                    && EqualityComparer<FromFloat<T>>.Default.Equals(convertFloatSecond, state.ConvertFloatSecond)
+                    && EqualityComparer<SwizzleYNode<Vector2>>.Default.Equals(swizzleY, state.SwizzleY)
+                    && EqualityComparer<_Fuse_Core_.Fuse.Value.Conversion.FromFloat<T>>.Default.Equals(convertFloatSecond, state.ConvertFloatSecond)
                     && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(subtractValueInputs, state.SubtractValueInputs)
-                    && EqualityComparer<OperatorMinus<T>>.Default.Equals(subtractValue, state.SubtractValue)
+                    && EqualityComparer<OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T>>.Default.Equals(subtractValue, state.SubtractValue)
                     && EqualityComparer<Abs<T>>.Default.Equals(absoluteValue, state.AbsoluteValue)
                     && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(divideByDistanceInputs, state.DivideByDistanceInputs)
-                    && EqualityComparer<OperatorDivide<T>>.Default.Equals(divideByDistance, state.DivideByDistance)
-                    && EqualityComparer<ZeroValueNode<T>>.Default.Equals(zero, state.Zero)
-                    && EqualityComparer<CheckDefaultFromFloat<float>>.Default.Equals(checkDefaultFloat, state.CheckDefaultFloat)
-                    && EqualityComparer<Constant<float>>.Default.Equals(floatConstant, state.FloatConstant)
-                    && EqualityComparer<OperatorMultiplyScalar<float>>.Default.Equals(scaleByFloat, state.ScaleByFloat)
+                    && EqualityComparer<OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<T>>.Default.Equals(divideByDistance, state.DivideByDistance)
+                    && EqualityComparer<ZERO_QgIBbO9RK7SNg3m0uuyoc4<T>>.Default.Equals(zero, state.Zero)
+                    && EqualityComparer<CheckDefault_FromFloat_PJcdzuhxANVPEETglGKVpG<float>>.Default.Equals(checkDefaultFloat, state.CheckDefaultFloat)
+                    && EqualityComparer<_Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<float>>.Default.Equals(floatConstant, state.FloatConstant)
+                    && EqualityComparer<OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<float>>.Default.Equals(scaleByFloat, state.ScaleByFloat)
                     && EqualityComparer<ShaderConversion<float, T>>.Default.Equals(toFloatConversion, state.ToFloatConversion)
-                    && EqualityComparer<Smoothstep<T>>.Default.Equals(smoothStep, state.SmoothStep)
+                    && EqualityComparer<Smoothstep_AXQ1HuCuA6FOBALMOQFAP6<T>>.Default.Equals(smoothStep, state.SmoothStep)
                     && EqualityComparer<Spread<ShaderNode<Vector2>>>.Default.Equals(multiplyUvInputs, state.MultiplyUvInputs)
-                    && EqualityComparer<OperatorMultiply<Vector2>>.Default.Equals(multiplyUv, state.MultiplyUv)
-                    && EqualityComparer<GraphGrid>.Default.Equals(gridNode, state.GridNode)
-                    && EqualityComparer<LerpScalar<Vector4>>.Default.Equals(lerpColor, state.LerpColor)
+                    && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<Vector2>>.Default.Equals(multiplyUv, state.MultiplyUv)
+                    && EqualityComparer<GraphGrid_KgAdNc5hscJMS862H5YTRv>.Default.Equals(gridNode, state.GridNode)
+                    && EqualityComparer<_Fuse_Core_.Fuse.Math.Lerp_Scalar_K2rIQ7vzWg1MtlHRLaYKEP<Vector4>>.Default.Equals(lerpColor, state.LerpColor)
                     && EqualityComparer<SrgbToRgb<Vector4>>.Default.Equals(srgbToRgb, state.SrgbToRgb)
                     && EqualityComparer<OneMinusNode<T>>.Default.Equals(oneMinus, state.OneMinus)
                     && EqualityComparer<ShaderNode<T>>.Default.Equals(graphDraw, state.GraphDraw)
                     && EqualityComparer<Spread<Vector4>>.Default.Equals(colorVectors, state.ColorPins)
-                    && EqualityComparer<ConstantArray<Vector4>>.Default.Equals(colorArray, state.ColorArray)
+                    && EqualityComparer<ConstantArray_KSw5eycOff6NxXNz9WrmPq<Vector4>>.Default.Equals(colorArray, state.ColorArray)
                     && dimension == state.Dimension
                     && EqualityComparer<CustomRegion>.Default.Equals(forRegion, state.ForRegion)
                     && EqualityComparer<For_Fuse_C>.Default.Equals(forLoop, state.ForLoop)
-                    && EqualityComparer<FuseColors>.Default.Equals(colorStyle, state.ColorStyle)))
+                    && EqualityComparer<FuseColors_Mq4GXJle0SVLlZunr5xNhl>.Default.Equals(colorStyle, state.ColorStyle)))
                 {
                     // Immutable contexts never change a stored state in place. A copy is made
                     // first, so earlier snapshots that point at the old state stay as they were.
@@ -671,81 +671,81 @@ namespace _Fuse_Core_.Fuse.Viewer
             [Element(TracingId = 431397u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Jtj3VK1VZf4Po3Ux2ylibl", Name = "Invoke (Fuse,1->1)", IsManaged = true, IsAutoGenerated = true)]
             public Invoke_Fuse_1MG1_C<T, T> InvokeFirst;
             [Element(TracingId = 431448u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "BdrZB1ST4PjNn3NNdiSW1O", Name = "FromFloat", IsManaged = true, IsAutoGenerated = true)]
-            public FromFloat<T> ConvertFloatFirst;
+            public _Fuse_Core_.Fuse.Value.Conversion.FromFloat<T> ConvertFloatFirst;
             [Element(TracingId = 431425u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "K5vOiMm4pUkP2nirPYWor1", Name = "x", IsManaged = true, IsAutoGenerated = true)]
             public SwizzleX<Vector2> SwizzleX;
             [Element(TracingId = 431620u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "P9zU0lYEc2ILvUbY4w0E6d", Name = "Map", IsManaged = true, IsAutoGenerated = true)]
-            public Map<Vector2> MapRange;
+            public Map_RRGFdi4l2v4OjBQYp4Olnf<Vector2> MapRange;
             [Element(TracingId = 431616u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Bf6uGW3umtKNQN7fAZh8bF", Name = "UVSpace", IsManaged = true, IsAutoGenerated = true)]
-            public UVSpace UvSpace;
+            public UVSpace_TTfuBbKAgyvPaTVshEyQ40 UvSpace;
             [Element(TracingId = 431629u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "AH5hKOrrZaELsiUhGO3W72", Name = "Constant", IsManaged = true, IsAutoGenerated = true)]
-            public Constant<Vector2> MinimumConstant;
+            public _Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<Vector2> MinimumConstant;
             [Element(TracingId = 431633u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "ApDxXaWXstJMK6oxNLHjTK", Name = "Constant", IsManaged = true, IsAutoGenerated = true)]
-            public Constant<Vector2> MaximumConstant;
+            public _Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<Vector2> MaximumConstant;
             [Element(TracingId = 431402u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "AbzMY5xl6S3MpXtkeAMmIA", Name = "Abs", IsManaged = true, IsAutoGenerated = true)]
             public Abs<T> AbsoluteValue;
             [Element(TracingId = 431410u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "TS6rEFslbBnL4B1rtagnba", Name = "-", IsManaged = true, IsAutoGenerated = true)]
-            public OperatorMinus<T> SubtractValue;
+            public OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T> SubtractValue;
             [Element(TracingId = 431444u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Pd4r1QWvx5JLaIfHDWKpfa", Name = "FromFloat", IsManaged = true, IsAutoGenerated = true)]
-            public FromFloat<T> ConvertFloatSecond;
+            public _Fuse_Core_.Fuse.Value.Conversion.FromFloat<T> ConvertFloatSecond;
             [Element(TracingId = 431406u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "LFGdL0ApOfaMZvz0AqBH69", Name = "y", IsManaged = true, IsAutoGenerated = true)]
-            public SwizzleY<Vector2> SwizzleY;
+            public SwizzleYNode<Vector2> SwizzleY;
             [Element(TracingId = 431415u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "PNrDWa12U8ULERTwUX2zeV", Name = "Smoothstep", IsManaged = true, IsAutoGenerated = true)]
-            public Smoothstep<T> SmoothStep;
+            public Smoothstep_AXQ1HuCuA6FOBALMOQFAP6<T> SmoothStep;
             [Element(TracingId = 431515u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "F0T5XD5WOWAMf7DYqev949", Name = "/", IsManaged = true, IsAutoGenerated = true)]
-            public OperatorDivide<T> DivideByDistance;
+            public OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<T> DivideByDistance;
             [Element(TracingId = 431520u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "FQ0B5F0henCMjFHBy099kP", Name = "Sqrt", IsManaged = true, IsAutoGenerated = true)]
             public Sqrt<T> SquareRoot;
             [Element(TracingId = 431527u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "AfwhxTVHSW2NR0EGWHq8fo", Name = "+", IsManaged = true, IsAutoGenerated = true)]
-            public OperatorPlus<T> AddBlend;
+            public _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<T> AddBlend;
             [Element(TracingId = 431532u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "H2TAFquW4h3OLFmCAhxTwQ", Name = "*", IsManaged = true, IsAutoGenerated = true)]
-            public OperatorMultiply<T> MultiplyFirst;
+            public OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T> MultiplyFirst;
             [Element(TracingId = 431563u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "ReZm3kyek2tPoIuggSOAuc", Name = "/", IsManaged = true, IsAutoGenerated = true)]
-            public OperatorDivide<T> DivideSecond;
+            public OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<T> DivideSecond;
             [Element(TracingId = 431558u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "UqAYoeMbxy9OLV6otGwdOv", Name = "-", IsManaged = true, IsAutoGenerated = true)]
-            public OperatorMinus<T> SubtractFirst;
+            public OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T> SubtractFirst;
             [Element(TracingId = 431537u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "M7Df31vBOCJP7taIAh5dXk", Name = "Invoke (Fuse,1->1)", IsManaged = true, IsAutoGenerated = true)]
             public Invoke_Fuse_1MG1_C<T, T> InvokeSecond;
             [Element(TracingId = 431542u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "CoXkOJdt5jdNosl4ZYyyXs", Name = "+", IsManaged = true, IsAutoGenerated = true)]
-            public OperatorPlus<T> AddFirst;
+            public _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<T> AddFirst;
             [Element(TracingId = 431576u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "StDQEJ1u9S8M07aVk8Nc1S", Name = "ConstantFromFloat", IsManaged = true, IsAutoGenerated = true)]
-            public ConstantFromFloat<T> ConstantFromFloat;
+            public ConstantFromFloat_JX0TxTGLCLqL3u3AbCs3pC<T> ConstantFromFloat;
             [Element(TracingId = 431553u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "P8jqbRORZL9M2FkBH6wKhm", Name = "Invoke (Fuse,1->1)", IsManaged = true, IsAutoGenerated = true)]
             public Invoke_Fuse_1MG1_C<T, T> InvokeThird;
             [Element(TracingId = 431548u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "VmEyOcCU71BNGptEEoJ1Qg", Name = "-", IsManaged = true, IsAutoGenerated = true)]
-            public OperatorMinus<T> SubtractSecond;
+            public OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T> SubtractSecond;
             [Element(TracingId = 431568u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "QvbzkeEVkmuQDa0mW4DmCg", Name = "*", IsManaged = true, IsAutoGenerated = true)]
-            public OperatorMultiply<T> MultiplyThird;
+            public OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T> MultiplyThird;
             [Element(TracingId = 431573u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "NQsWVvbKWRWP7mkIdrqE5G", Name = "TWO", IsManaged = true, IsAutoGenerated = true)]
-            public TwoValueNode<T> Two;
+            public TWO_QlSzzx8cARsPNa6N2aYIb2<T> Two;
             [Element(TracingId = 431524u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Ql94eECMFvKM9R0ox5zkwv", Name = "ONE", IsManaged = true, IsAutoGenerated = true)]
             public OneValueNode<T> One;
             [Element(TracingId = 431452u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "AxIpPzXJibnO3OV4DhqaQc", Name = "ZERO", IsManaged = true, IsAutoGenerated = true)]
-            public ZeroValueNode<T> Zero;
+            public ZERO_QgIBbO9RK7SNg3m0uuyoc4<T> Zero;
             [Element(TracingId = 431646u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "BFzYAp1rUVONvBLaEvOnsV", Name = "To", IsManaged = true, IsAutoGenerated = true)]
             public ShaderConversion<float, T> ToFloatConversion;
             [Element(TracingId = 431429u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "NeUEpLj2Ya4M3mzjJEgvZL", Name = "* (Scalar)", IsManaged = true, IsAutoGenerated = true)]
-            public OperatorMultiplyScalar<float> ScaleByFloat;
+            public OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<float> ScaleByFloat;
             [Element(TracingId = 431439u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "NQcitxii6hyOnV3jMBOWu5", Name = "CheckDefault (FromFloat)", IsManaged = true, IsAutoGenerated = true)]
-            public CheckDefaultFromFloat<float> CheckDefaultFloat;
+            public CheckDefault_FromFloat_PJcdzuhxANVPEETglGKVpG<float> CheckDefaultFloat;
             [Element(TracingId = 431434u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "KcTdNXY1EGTQdF6tzZkK6O", Name = "Constant", IsManaged = true, IsAutoGenerated = true)]
-            public Constant<float> FloatConstant;
+            public _Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<float> FloatConstant;
             [Element(TracingId = 431421u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "P9zhHYDpVb9N6NkDIXTPv8", Name = "OneMinus", IsManaged = true, IsAutoGenerated = true)]
             public OneMinusNode<T> OneMinus;
             [Element(TracingId = 431582u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "OyYEI9GvkSQNnNt4lUDRgH", Name = "ConstantArray", IsManaged = true, IsAutoGenerated = true)]
-            public ConstantArray<Vector4> ColorArray;
+            public ConstantArray_KSw5eycOff6NxXNz9WrmPq<Vector4> ColorArray;
             [Element(TracingId = 431456u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "NdnbYwTJp6uL4KVR7riQQK", Name = "For (Fuse)", IsManaged = true, IsAutoGenerated = true)]
             public For_Fuse_C ForLoop;
             [Element(TracingId = 431672u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "B7Qc1KZC6YIM3CJA9N3bIW", Name = "SRGBToRGB", IsManaged = true, IsAutoGenerated = true)]
             public SrgbToRgb<Vector4> SrgbToRgb;
             [Element(TracingId = 431651u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "L3gOIzYkA7FNIYFgKGQkbU", Name = "Lerp (Scalar)", IsManaged = true, IsAutoGenerated = true)]
-            public LerpScalar<Vector4> LerpColor;
+            public _Fuse_Core_.Fuse.Math.Lerp_Scalar_K2rIQ7vzWg1MtlHRLaYKEP<Vector4> LerpColor;
             [Element(TracingId = 431641u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "EC98hI2UNdJPPP8YWpccdP", Name = "GraphGrid", IsManaged = true, IsAutoGenerated = true)]
-            public GraphGrid GridNode;
+            public GraphGrid_KgAdNc5hscJMS862H5YTRv GridNode;
             [Element(TracingId = 431676u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "UYSbpKndPc7LlKYgnQmIPP", Name = "*", IsManaged = true, IsAutoGenerated = true)]
-            public OperatorMultiply<Vector2> MultiplyUv;
+            public OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<Vector2> MultiplyUv;
             [Element(TracingId = 431657u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "TzY6bnsMJ1QP6dM2xFrogR", Name = "FuseColors", IsManaged = true, IsAutoGenerated = true)]
-            public FuseColors ColorStyle;
+            public FuseColors_Mq4GXJle0SVLlZunr5xNhl ColorStyle;
             [Element(TracingId = 431613u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Kx6lcXBfEjHOhEB832jhgn", Name = "__slot_Kx6lcXBfEjHOhEB832jhgn", IsAutoGenerated = true)]
             public ShaderNode<Vector2> MinimumInput;
             [Element(TracingId = 431614u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "SGEHj46mcdnN26rIcjhGYb", Name = "__slot_SGEHj46mcdnN26rIcjhGYb", IsAutoGenerated = true)]
@@ -917,11 +917,11 @@ namespace _Fuse_Core_.Fuse.Viewer
             [Element(TracingId = 431490u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "V6juAR4vTMkOLtYZipZoBV", Name = "ToFloat", IsManaged = true, IsAutoGenerated = true)]
             public ToFloat<T> ToFloatNode;
             [Element(TracingId = 431466u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "ODIEGpg7sdEPFkvZSXOFsD", Name = "Index", IsManaged = true, IsAutoGenerated = true)]
-            public LoopIndex IndexNode;
+            public _Fuse_Core_.Fuse.Control.Index_MMYfg3KeuiLN0aILXy8btK IndexNode;
             [Element(TracingId = 431494u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "JgeMjGTIiwxM5d1QbofCNq", Name = "GetItem (Array)", IsManaged = true, IsAutoGenerated = true)]
-            public GetItemArray<Vector4> ArrayItem;
+            public GetItem_Array_VNv2zN4II86O8R1fJ8mEwG<Vector4> ArrayItem;
             [Element(TracingId = 431469u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Ao5VW1WPqmdNt76Rc8F7j9", Name = "Lerp (Scalar)", IsManaged = true, IsAutoGenerated = true)]
-            public LerpScalar<Vector4> LerpNode;
+            public _Fuse_Core_.Fuse.Math.Lerp_Scalar_K2rIQ7vzWg1MtlHRLaYKEP<Vector4> LerpNode;
             public
             LoopState()
             {
@@ -952,9 +952,9 @@ namespace _Fuse_Core_.Fuse.Viewer
         private sealed class IndexState : IDisposable
         {
             [Element(TracingId = 431482u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "JmLKmQYeNxiO2xHyxPa92o", Name = "Index", IsManaged = true, IsAutoGenerated = true)]
-            public LoopIndex IndexNode;
+            public _Fuse_Core_.Fuse.Control.Index_MMYfg3KeuiLN0aILXy8btK IndexNode;
             [Element(TracingId = 431485u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "E1ChzHdXR78Lwsgdz5WyAm", Name = "GetItem", IsManaged = true, IsAutoGenerated = true)]
-            public GetItem<T, T> GetItemNode;
+            public GetItem_AXMyocHSUKrNZH8Rrc3jdE<T, T> GetItemNode;
             public
             IndexState()
             {
@@ -1006,15 +1006,15 @@ namespace _Fuse_Core_.Fuse.Viewer
                         if (indexState == null)
                         {
                             indexState = new IndexState();
-                            indexState.IndexNode = LoopIndex.Create(Context.CreateSubContext(DocumentId, "JmLKmQYeNxiO2xHyxPa92o"));
-                            indexState.GetItemNode = GetItem<T, T>.Create(Context.CreateSubContext(DocumentId, "E1ChzHdXR78Lwsgdz5WyAm"));
+                            indexState.IndexNode = _Fuse_Core_.Fuse.Control.Index_MMYfg3KeuiLN0aILXy8btK.Create(Context.CreateSubContext(DocumentId, "JmLKmQYeNxiO2xHyxPa92o"));
+                            indexState.GetItemNode = GetItem_AXMyocHSUKrNZH8Rrc3jdE<T, T>.Create(Context.CreateSubContext(DocumentId, "E1ChzHdXR78Lwsgdz5WyAm"));
                         }
                         var componentIndexNode = indexState.IndexNode.Update(out ShaderNode<int> componentIndex);
                         var getItemNode = indexState.GetItemNode.Update(input, componentIndex, out component);
                         bool indexImmutable = Graph.__GetContext__().IsImmutable;
                         if (!indexImmutable
-                            || !(EqualityComparer<LoopIndex>.Default.Equals(componentIndexNode, indexState.IndexNode)
-                            && EqualityComparer<GetItem<T, T>>.Default.Equals(getItemNode, indexState.GetItemNode)))
+                            || !(EqualityComparer<_Fuse_Core_.Fuse.Control.Index_MMYfg3KeuiLN0aILXy8btK>.Default.Equals(componentIndexNode, indexState.IndexNode)
+                            && EqualityComparer<GetItem_AXMyocHSUKrNZH8Rrc3jdE<T, T>>.Default.Equals(getItemNode, indexState.GetItemNode)))
                         {
                             if (indexImmutable)
                                 indexState = new IndexState(indexState);
@@ -1042,9 +1042,9 @@ namespace _Fuse_Core_.Fuse.Viewer
                     if (!isImmutable
                         || !(EqualityComparer<object>.Default.Equals(indexState, state.Condition)
                         && EqualityComparer<ToFloat<T>>.Default.Equals(toFloatNode, state.ToFloatNode)
-                        && EqualityComparer<LoopIndex>.Default.Equals(indexNode, state.IndexNode)
-                        && EqualityComparer<GetItemArray<Vector4>>.Default.Equals(arrayItem, state.ArrayItem)
-                        && EqualityComparer<LerpScalar<Vector4>>.Default.Equals(lerpNode, state.LerpNode)))
+                        && EqualityComparer<_Fuse_Core_.Fuse.Control.Index_MMYfg3KeuiLN0aILXy8btK>.Default.Equals(indexNode, state.IndexNode)
+                        && EqualityComparer<GetItem_Array_VNv2zN4II86O8R1fJ8mEwG<Vector4>>.Default.Equals(arrayItem, state.ArrayItem)
+                        && EqualityComparer<_Fuse_Core_.Fuse.Math.Lerp_Scalar_K2rIQ7vzWg1MtlHRLaYKEP<Vector4>>.Default.Equals(lerpNode, state.LerpNode)))
                     {
                         if (isImmutable)
                             state = new LoopState(state);
@@ -1078,9 +1078,9 @@ namespace _Fuse_Core_.Fuse.Viewer
                 {
                     _ = (ShaderNode<Vector4>)initialInputs[0];
                     var state = new LoopState();
-                    state.IndexNode = LoopIndex.Create(Context.CreateSubContext(DocumentId, "ODIEGpg7sdEPFkvZSXOFsD"));
-                    state.LerpNode = LerpScalar<Vector4>.Create(Context.CreateSubContext(DocumentId, "Ao5VW1WPqmdNt76Rc8F7j9"));
-                    state.ArrayItem = GetItemArray<Vector4>.Create(Context.CreateSubContext(DocumentId, "JgeMjGTIiwxM5d1QbofCNq"));
+                    state.IndexNode = _Fuse_Core_.Fuse.Control.Index_MMYfg3KeuiLN0aILXy8btK.Create(Context.CreateSubContext(DocumentId, "ODIEGpg7sdEPFkvZSXOFsD"));
+                    state.LerpNode = _Fuse_Core_.Fuse.Math.Lerp_Scalar_K2rIQ7vzWg1MtlHRLaYKEP<Vector4>.Create(Context.CreateSubContext(DocumentId, "Ao5VW1WPqmdNt76Rc8F7j9"));
+                    state.ArrayItem = GetItem_Array_VNv2zN4II86O8R1fJ8mEwG<Vector4>.Create(Context.CreateSubContext(DocumentId, "JgeMjGTIiwxM5d1QbofCNq"));
                     state.ToFloatNode = ToFloat<T>.Create(Context.CreateSubContext(DocumentId, "V6juAR4vTMkOLtYZipZoBV"));
                     stateOutput = state;
                     initialOutputs = (Spread<object>)VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[] { ShaderNodeOperations.CreateDefault<Vector4>() });

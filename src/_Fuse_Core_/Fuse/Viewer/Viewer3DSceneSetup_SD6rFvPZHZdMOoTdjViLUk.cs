@@ -131,7 +131,7 @@ namespace _Fuse_Core_.Fuse.Viewer
 
         [VL.AppServices.CompilerServices.Element(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "VWyQmAJcBEWLfozmCpWFil", Name = "Update")]
         [VL.Core.CompilerServices.ShowCategory(true)]
-        public Viewer3DSceneSetup_SD6rFvPZHZdMOoTdjViLUk Update(Entity Scene_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("400, 400", false)] Int2 Size_In, out Texture Output_Out)
+        public Viewer3DSceneSetup_SD6rFvPZHZdMOoTdjViLUk Update(Entity Scene_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("400, 400", false)] Int2 Size_In, out Stride.Graphics.Texture Output_Out)
         {
             Vector3 cameraPosition = CameraPosition;
             Vector3 cameraTarget = CameraTarget;
@@ -231,7 +231,7 @@ namespace _Fuse_Core_.Fuse.Viewer
             // background colour, the linear-space camera entity, an 8-bit RGBA colour format and a
             // 24/8 depth-stencil format. A fresh default edit mode is created on every call. Only
             // the first texture output is returned; the second is discarded.
-            colorTexture = colorTexture.Update(sceneInstance, Size_In, cameraEntity, backgroundColor, true, postProcessing, false, colorFormat, DepthFormat, RenderMask, editMode, "VLEffectMain", AdditionalSceneRenderers, true, out Texture output, out Texture _);
+            colorTexture = colorTexture.Update(sceneInstance, Size_In, cameraEntity, backgroundColor, true, postProcessing, false, colorFormat, DepthFormat, RenderMask, editMode, "VLEffectMain", AdditionalSceneRenderers, true, out var output, out _);
             Output_Out = output;
 
             Viewer3DSceneSetup_SD6rFvPZHZdMOoTdjViLUk result = this;

@@ -58,7 +58,7 @@ namespace _Fuse_Draw_.Fuse.Draw
                     effectState.__p_R0Irtlc6sa6OJHM1QZedSo = _Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD.Create(__context__.CreateSubContext("BunTqve7xR8NyPwM5xC5wd", "R0Eukkn1yz9RMIG7JDfdVg"));
                     effectState.__p_RIKqC1cGiuyNH9bSZ0f1OR = _Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<Stride.Core.Mathematics.Vector4>.Create(__context__.CreateSubContext("BunTqve7xR8NyPwM5xC5wd", "RIIrL3aXetfDK2gZJ5f4AV"));
                     effectState.__p_T3YOfCXoLSNLmr10H39j6I = _Fuse_Core_.Fuse.Variables.ShadingPosition_RYmbATOpr1VNZQk1TEw6hK.Create(__context__.CreateSubContext("BunTqve7xR8NyPwM5xC5wd", "T3DDpQSsIWCQsm34S44x7Y"));
-                    effectState.__p_IsDQKtWjzJiL5nSn06YTLP = _Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<Stride.Core.Mathematics.Vector4>.Create(__context__.CreateSubContext("BunTqve7xR8NyPwM5xC5wd", "IsFTWnMonZaN3zHf71MCUY"));
+                    effectState.__p_IsDQKtWjzJiL5nSn06YTLP = _Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<Stride.Core.Mathematics.Vector4>.Create(__context__.CreateSubContext("BunTqve7xR8NyPwM5xC5wd", "IsFTWnMonZaN3zHf71MCUY"));
                     effectState.__p_NYYiZpvpyXtN3gLXvr3nJx = _Fuse_Core_.Fuse.Variables.WorldViewProjection_Iba9WyHYUSlOhvQsi24mAt.Create(__context__.CreateSubContext("BunTqve7xR8NyPwM5xC5wd", "NYHvFhybaWhU9lOCjw0zPe"));
                     effectState.__p_FKAY20v3iGaMrPSL6wjfZN = _Fuse_Core_.Fuse.Variables.PositionWS.Create(__context__.CreateSubContext("BunTqve7xR8NyPwM5xC5wd", "FKZM16p7hZbJwLSN1ukfEA"));
                     effectState.__p_ER1kum94sLfOLSi6nR6jgG = _Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<Stride.Core.Mathematics.Vector4>.Create(__context__.CreateSubContext("BunTqve7xR8NyPwM5xC5wd", "ER6qjk31nAbVDDc2yU5zaG"));
@@ -98,7 +98,7 @@ namespace _Fuse_Draw_.Fuse.Draw
                 {
                     bool unchanged = EqualityComparer<_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD>.Default.Equals(joinNode, effectState.__p_R0Irtlc6sa6OJHM1QZedSo)
                         && EqualityComparer<_Fuse_Core_.Fuse.Variables.WorldViewProjection_Iba9WyHYUSlOhvQsi24mAt>.Default.Equals(worldViewProjectionNode, effectState.__p_NYYiZpvpyXtN3gLXvr3nJx)
-                        && EqualityComparer<_Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<Stride.Core.Mathematics.Vector4>>.Default.Equals(mulNode, effectState.__p_IsDQKtWjzJiL5nSn06YTLP)
+                        && EqualityComparer<_Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<Stride.Core.Mathematics.Vector4>>.Default.Equals(mulNode, effectState.__p_IsDQKtWjzJiL5nSn06YTLP)
                         && EqualityComparer<_Fuse_Core_.Fuse.Variables.ShadingPosition_RYmbATOpr1VNZQk1TEw6hK>.Default.Equals(shadingPositionNode, effectState.__p_T3YOfCXoLSNLmr10H39j6I)
                         && EqualityComparer<_Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<Stride.Core.Mathematics.Vector4>>.Default.Equals(setShadingPositionNode, effectState.__p_RIKqC1cGiuyNH9bSZ0f1OR)
                         && EqualityComparer<_Fuse_Core_.Fuse.Variables.PositionWS>.Default.Equals(positionWSNode, effectState.__p_FKAY20v3iGaMrPSL6wjfZN)
@@ -167,7 +167,7 @@ namespace _Fuse_Draw_.Fuse.Draw
             {
                 __state__ = (EqualityComparer<_Fuse_Core_.Fuse.Geometry.PointToSolidLines_Geometry_OTca0vgJUhnMlRFvNtDPq0>.Default.Equals(pointToSolidLines, this.__p_FnFifmYRxOqLge8tdOTxeT)
                     && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>, System.ValueTuple<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>>>.Default.Equals(cache, this.__cache_EBPj1h9ve9NOcIg5EIivIi)
-                    && EqualityComparer<_Fuse_Core_.Fuse.Variables.ColorTarget_EvmYeUpmMTWPoLCg8eh4DR>.Default.Equals(colorTarget, this.__p_BuEYMKuBsUtOBLalmApQna)
+                    && EqualityComparer<_Fuse_Core_.Fuse.Variables.ColorTarget>.Default.Equals(colorTarget, this.__p_BuEYMKuBsUtOBLalmApQna)
                     && EqualityComparer<_Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<Stride.Core.Mathematics.Vector4>>.Default.Equals(setColor, this.__p_LRcu33PQTsAOzX0m0U6Okx)
                     && EqualityComparer<_Fuse_Core_.Fuse.Rendering.DrawShaderGraph_C>.Default.Equals(drawShaderGraph, this.__p_GN3PiGEjimrN1JS8hdhWsm))
                     ? this
@@ -192,7 +192,7 @@ namespace _Fuse_Draw_.Fuse.Draw
             // This guards against stack overflow when patches that contain one another are created
             // deeply nested.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var colorTarget = _Fuse_Core_.Fuse.Variables.ColorTarget_EvmYeUpmMTWPoLCg8eh4DR.Create(__context0__.CreateSubContext("BunTqve7xR8NyPwM5xC5wd", "BuEYMKuBsUtOBLalmApQna"));
+            var colorTarget = _Fuse_Core_.Fuse.Variables.ColorTarget.Create(__context0__.CreateSubContext("BunTqve7xR8NyPwM5xC5wd", "BuEYMKuBsUtOBLalmApQna"));
             var setColor = _Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<Stride.Core.Mathematics.Vector4>.Create(__context0__.CreateSubContext("BunTqve7xR8NyPwM5xC5wd", "LRwy55QGWvQTkC7t3X7Lpl"));
             var drawShaderGraph = _Fuse_Core_.Fuse.Rendering.DrawShaderGraph_C.Create(__context0__.CreateSubContext("BunTqve7xR8NyPwM5xC5wd", "GN2UvZAaufmB1RD4cdfTkh"));
             var pointToSolidLinesContext = __context0__.CreateSubContext("BunTqve7xR8NyPwM5xC5wd", "FnLnzcJZzMlLmy3myHEizI");
@@ -237,7 +237,7 @@ namespace _Fuse_Draw_.Fuse.Draw
             var __instance0__ = this;
             __p_FnFifmYRxOqLge8tdOTxeT = _Fuse_Core_.Fuse.Geometry.PointToSolidLines_Geometry_OTca0vgJUhnMlRFvNtDPq0.CreateDefault();
             __cache_EBPj1h9ve9NOcIg5EIivIi = null;
-            __p_BuEYMKuBsUtOBLalmApQna = _Fuse_Core_.Fuse.Variables.ColorTarget_EvmYeUpmMTWPoLCg8eh4DR.CreateDefault();
+            __p_BuEYMKuBsUtOBLalmApQna = _Fuse_Core_.Fuse.Variables.ColorTarget.CreateDefault();
             __p_LRcu33PQTsAOzX0m0U6Okx = _Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<Stride.Core.Mathematics.Vector4>.CreateDefault();
             __p_GN3PiGEjimrN1JS8hdhWsm = _Fuse_Core_.Fuse.Rendering.DrawShaderGraph_C.CreateDefault();
             return __instance0__;
@@ -291,16 +291,16 @@ namespace _Fuse_Draw_.Fuse.Draw
             // Each field takes the value from the dictionary when its key is present and keeps the
             // current one otherwise, then goes through the same immutable or mutable rule as
             // Update.
-            return this.__WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Geometry.PointToSolidLines_Geometry_OTca0vgJUhnMlRFvNtDPq0>(values, "__p_FnLnzcJZzMlLmy3myHEizI", ref __p_FnFifmYRxOqLge8tdOTxeT), VL.AppServices.CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>, System.ValueTuple<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>>>(values, "__cache_EBPj1h9ve9NOcIg5EIivIi", ref __cache_EBPj1h9ve9NOcIg5EIivIi), VL.AppServices.CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Variables.ColorTarget_EvmYeUpmMTWPoLCg8eh4DR>(values, "__p_BuEYMKuBsUtOBLalmApQna", ref __p_BuEYMKuBsUtOBLalmApQna), VL.AppServices.CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<Stride.Core.Mathematics.Vector4>>(values, "__p_LRwy55QGWvQTkC7t3X7Lpl", ref __p_LRcu33PQTsAOzX0m0U6Okx), VL.AppServices.CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Rendering.DrawShaderGraph_C>(values, "__p_GN2UvZAaufmB1RD4cdfTkh", ref __p_GN3PiGEjimrN1JS8hdhWsm));
+            return this.__WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Geometry.PointToSolidLines_Geometry_OTca0vgJUhnMlRFvNtDPq0>(values, "__p_FnLnzcJZzMlLmy3myHEizI", ref __p_FnFifmYRxOqLge8tdOTxeT), VL.AppServices.CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>, System.ValueTuple<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>>>(values, "__cache_EBPj1h9ve9NOcIg5EIivIi", ref __cache_EBPj1h9ve9NOcIg5EIivIi), VL.AppServices.CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Variables.ColorTarget>(values, "__p_BuEYMKuBsUtOBLalmApQna", ref __p_BuEYMKuBsUtOBLalmApQna), VL.AppServices.CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<Stride.Core.Mathematics.Vector4>>(values, "__p_LRwy55QGWvQTkC7t3X7Lpl", ref __p_LRcu33PQTsAOzX0m0U6Okx), VL.AppServices.CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Rendering.DrawShaderGraph_C>(values, "__p_GN2UvZAaufmB1RD4cdfTkh", ref __p_GN3PiGEjimrN1JS8hdhWsm));
         }
-        internal BoxSolidLine_Effect_G2Y2xCK83G9NsLfsoIzWqQ __WITH__(_Fuse_Core_.Fuse.Geometry.PointToSolidLines_Geometry_OTca0vgJUhnMlRFvNtDPq0 __p_FnFifmYRxOqLge8tdOTxeT, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>, System.ValueTuple<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>> __cache_EBPj1h9ve9NOcIg5EIivIi, _Fuse_Core_.Fuse.Variables.ColorTarget_EvmYeUpmMTWPoLCg8eh4DR __p_BuEYMKuBsUtOBLalmApQna, _Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<Stride.Core.Mathematics.Vector4> __p_LRcu33PQTsAOzX0m0U6Okx, _Fuse_Core_.Fuse.Rendering.DrawShaderGraph_C __p_GN3PiGEjimrN1JS8hdhWsm)
+        internal BoxSolidLine_Effect_G2Y2xCK83G9NsLfsoIzWqQ __WITH__(_Fuse_Core_.Fuse.Geometry.PointToSolidLines_Geometry_OTca0vgJUhnMlRFvNtDPq0 __p_FnFifmYRxOqLge8tdOTxeT, VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>, System.ValueTuple<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>> __cache_EBPj1h9ve9NOcIg5EIivIi, _Fuse_Core_.Fuse.Variables.ColorTarget __p_BuEYMKuBsUtOBLalmApQna, _Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<Stride.Core.Mathematics.Vector4> __p_LRcu33PQTsAOzX0m0U6Okx, _Fuse_Core_.Fuse.Rendering.DrawShaderGraph_C __p_GN3PiGEjimrN1JS8hdhWsm)
         {
             var __instance__ = this;
             if (__GetContext__().IsImmutable)
             {
                 __instance__ = (EqualityComparer<_Fuse_Core_.Fuse.Geometry.PointToSolidLines_Geometry_OTca0vgJUhnMlRFvNtDPq0>.Default.Equals(__p_FnFifmYRxOqLge8tdOTxeT, this.__p_FnFifmYRxOqLge8tdOTxeT)
                     && EqualityComparer<VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>, System.ValueTuple<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>>>.Default.Equals(__cache_EBPj1h9ve9NOcIg5EIivIi, this.__cache_EBPj1h9ve9NOcIg5EIivIi)
-                    && EqualityComparer<_Fuse_Core_.Fuse.Variables.ColorTarget_EvmYeUpmMTWPoLCg8eh4DR>.Default.Equals(__p_BuEYMKuBsUtOBLalmApQna, this.__p_BuEYMKuBsUtOBLalmApQna)
+                    && EqualityComparer<_Fuse_Core_.Fuse.Variables.ColorTarget>.Default.Equals(__p_BuEYMKuBsUtOBLalmApQna, this.__p_BuEYMKuBsUtOBLalmApQna)
                     && EqualityComparer<_Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<Stride.Core.Mathematics.Vector4>>.Default.Equals(__p_LRcu33PQTsAOzX0m0U6Okx, this.__p_LRcu33PQTsAOzX0m0U6Okx)
                     && EqualityComparer<_Fuse_Core_.Fuse.Rendering.DrawShaderGraph_C>.Default.Equals(__p_GN3PiGEjimrN1JS8hdhWsm, this.__p_GN3PiGEjimrN1JS8hdhWsm))
                     ? this
@@ -349,7 +349,7 @@ namespace _Fuse_Draw_.Fuse.Draw
         [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 358027u, DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "EBPj1h9ve9NOcIg5EIivIi", Name = "Cache", IsManaged = true, IsAutoGenerated = true)]
         public VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>, System.ValueTuple<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>> __cache_EBPj1h9ve9NOcIg5EIivIi;
         [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 358248u, DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "BuEYMKuBsUtOBLalmApQna", Name = "ColorTarget", IsManaged = true, IsAutoGenerated = true)]
-        public _Fuse_Core_.Fuse.Variables.ColorTarget_EvmYeUpmMTWPoLCg8eh4DR __p_BuEYMKuBsUtOBLalmApQna;
+        public _Fuse_Core_.Fuse.Variables.ColorTarget __p_BuEYMKuBsUtOBLalmApQna;
         [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 358267u, DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "LRwy55QGWvQTkC7t3X7Lpl", Name = "Set", IsManaged = true, IsAutoGenerated = true)]
         public _Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<Stride.Core.Mathematics.Vector4> __p_LRcu33PQTsAOzX0m0U6Okx;
         [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 358302u, DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "GN2UvZAaufmB1RD4cdfTkh", Name = "DrawShaderGraph", IsManaged = true, IsAutoGenerated = true)]
@@ -383,7 +383,7 @@ namespace _Fuse_Draw_.Fuse.Draw
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 358129u, DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "T3DDpQSsIWCQsm34S44x7Y", Name = "ShadingPosition", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Variables.ShadingPosition_RYmbATOpr1VNZQk1TEw6hK __p_T3YOfCXoLSNLmr10H39j6I;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 358173u, DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "IsFTWnMonZaN3zHf71MCUY", Name = "Mul (Vector, Matrix)", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<Stride.Core.Mathematics.Vector4> __p_IsDQKtWjzJiL5nSn06YTLP;
+            public _Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<Stride.Core.Mathematics.Vector4> __p_IsDQKtWjzJiL5nSn06YTLP;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 358203u, DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "NYHvFhybaWhU9lOCjw0zPe", Name = "WorldViewProjection", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Variables.WorldViewProjection_Iba9WyHYUSlOhvQsi24mAt __p_NYYiZpvpyXtN3gLXvr3nJx;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 358141u, DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "FKZM16p7hZbJwLSN1ukfEA", Name = "PositionWS", IsManaged = true, IsAutoGenerated = true)]

@@ -186,7 +186,7 @@ namespace _Fuse_Draw_.Fuse.Draw
             this.CreateCallback = _CoreLibBasics_.Primitive.Delegates.Delegate__0_MG_1._Operations_.CreateDefault<TState, AdM>();
             // AdM supplies the default for TState, so State has a value before the first frame
             // even when TState is a reference or value type with no usable default.
-            default(AdM).CreateDefault(out var state);
+            default(AdM).CreateDefault(out TState state);
             State = state;
             Renderer = default(Stride.Rendering.IGraphicsRendererBase);
             return this;
@@ -200,7 +200,7 @@ namespace _Fuse_Draw_.Fuse.Draw
             this.UpdateCallback = _CoreLibBasics_.Primitive.Delegates.Delegate__2_MG_1._Operations_.CreateDefault<TState, global::Fuse.ShaderNode<float>, Tuple<TState, Stride.Rendering.IGraphicsRendererBase>, AdM>();
             this.Depth = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
             this.CreateCallback = _CoreLibBasics_.Primitive.Delegates.Delegate__0_MG_1._Operations_.CreateDefault<TState, AdM>();
-            default(AdM).CreateDefault(out var state);
+            default(AdM).CreateDefault(out TState state);
             State = state;
             Renderer = default(Stride.Rendering.IGraphicsRendererBase);
             

@@ -20,7 +20,7 @@ namespace _Fuse_Draw_.Fuse.Draw
 
         [VL.Core.CompilerServices.CreateNewAttribute()]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "F3R0ht8SrkUPc2kqUGsix7", Name = "Create")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(showInPins: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static SimpleMaterial_Fuse_Effect_QU1GpPye3s2PFuFtAnye0d Create(global::VL.Core.NodeContext Node_Context)
         {
             // The definition id is attached before the instance is built, so the instance and the
@@ -32,7 +32,7 @@ namespace _Fuse_Draw_.Fuse.Draw
 
         [VL.Core.CompilerServices.CreateDefaultAttribute()]
         [VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(showInPins: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static SimpleMaterial_Fuse_Effect_QU1GpPye3s2PFuFtAnye0d CreateDefault()
         {
             // A non-null value means CreateDefault was re-entered on this thread while a default
@@ -60,7 +60,7 @@ namespace _Fuse_Draw_.Fuse.Draw
         }
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "BC4Y2JQTV2SLjZBUiu9oFs", Name = "Update")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(showInPins: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public SimpleMaterial_Fuse_Effect_QU1GpPye3s2PFuFtAnye0d Update(VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Light_C>> Lights_In, bool Type_Blinn_Phong_In, global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> Normal_In, global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> View_Direction_In, global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> Diffuse_Color_In, global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> Specular_Color_In, global::Fuse.ShaderNode<float> Roughness_In, global::Fuse.ShaderNode<float> Refraction_Index_In, bool Use_SubsurfaceScattering_In, bool Subsurface_Type_In, global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> Subsurface_Color_In, global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> Subsurface_Radius_In, out global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> Output_Out)
         {
             var spectralMaterial = this.spectralMaterial;
@@ -195,7 +195,7 @@ namespace _Fuse_Draw_.Fuse.Draw
     public static class _Operations_
     {
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "POxjRjmNn24NtpHNMo69II", Name = "FuseCommonDrawMixin")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(showInPins: false)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         public static void FuseCommonDrawMixin(out string Output_Out)
         {
             var value = __slot_EOCB277y9jfMpq2WBsp0Xn;
@@ -203,7 +203,7 @@ namespace _Fuse_Draw_.Fuse.Draw
         }
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "B78vekO4wDoOI076dJqDNc", Name = "LightDirectionID")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(showInPins: false)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         public static void LightDirectionID(out string Output_Out)
         {
             var value = __slot_RpV8piiFG6qOD300mnMejO;
@@ -211,7 +211,7 @@ namespace _Fuse_Draw_.Fuse.Draw
         }
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "T0a5nT7Ca3RPDmVDQ6dMJ1", Name = "LightColorID")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(showInPins: false)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         public static void LightColorID(out string Output_Out)
         {
             var value = __slot_BL6Y5zhnmUiOWzDhG06H0a;

@@ -1,7 +1,7 @@
 using subexpr0 = global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>;
-using subexpr1 = global::Fuse.ShaderNode<Light_C>;
-using subexpr2 = System.ValueTuple<global::Fuse.ShaderNode<Light_C>>;
-using subexpr3 = global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::Fuse.ShaderNode<Light_C>>, System.ValueTuple<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>>;
+using subexpr1 = global::Fuse.ShaderNode<global::_Fuse_Draw_.Fuse.Draw.Light_C>;
+using subexpr2 = System.ValueTuple<global::Fuse.ShaderNode<global::_Fuse_Draw_.Fuse.Draw.Light_C>>;
+using subexpr3 = global::VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::Fuse.ShaderNode<global::_Fuse_Draw_.Fuse.Draw.Light_C>>, System.ValueTuple<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>>;
 using subexpr4 = System.ValueTuple<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>;
 
 namespace _Fuse_Draw_.Fuse.Draw
@@ -52,7 +52,7 @@ namespace _Fuse_Draw_.Fuse.Draw
         
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "SIEkLiVj2oLNZVWdWVU4jy", Name = "Update")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
-        public SplitLight_GnACroB8UxsPKzhlCMlOaT Update(global::Fuse.ShaderNode<Light_C> Light_In, out global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> Direction_Out, out global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> Color_Out)
+        public SplitLight_GnACroB8UxsPKzhlCMlOaT Update(global::Fuse.ShaderNode<global::_Fuse_Draw_.Fuse.Draw.Light_C> Light_In, out global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> Direction_Out, out global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> Color_Out)
         {
             var nodeContext = this.__GetContext__();
             

@@ -36,7 +36,7 @@ namespace _Fuse_Noise_.Fuse.Noise
 			{
 				// Makes the fallback context current only when no context is active. Disposing it
 				// at the end of the method restores the previous one.
-				using var __context__ = __fallback___99.MakeCurrentIfNone();
+				using var __context__ = FallbackAppHost.MakeCurrentIfNone();
 				// The state is restored against this node's context before any operator is read
 				// from it.
 				var state_10 = CompilationHelper.Restore<GaborNoiseState>(stateInput_102, NodeContext);
@@ -69,7 +69,7 @@ namespace _Fuse_Noise_.Fuse.Noise
 					op_GetItem_1 = op_GetItem_1.Update(in_Value_27, _5, out value_FK9mCZhlN5hMHRS2Xmn8Mf);
 					var xVar__2c9668c03f8043f383682d86b58f08c9 = value_FK9mCZhlN5hMHRS2Xmn8Mf;
 					var op_Add_5 = state_10.PinValue03;
-					var collector_0 = state_10.__pin_group_Input_In_TxqNzCj6Q4dQPRxMus4xqI;
+					var collector_0 = state_10.InputPinGroup03;
 					// The builder is seeded with the spread committed last time. The equality test
 					// further down compares each new spread with that stored one.
 					var builder_0 = CollectionBuilders.GetBuilder<ShaderNode<T>>(collector_0, 2);
@@ -136,7 +136,7 @@ namespace _Fuse_Noise_.Fuse.Noise
 					op_Multiply_18 = op_Multiply_18.Update(pins_7, out var value_1_4iKUonJfG49bQiTNZ6NlfO);
 					var op_Sin_18 = state_10.PinValue14;
 					op_Sin_18 = op_Sin_18.Update(value_1_4iKUonJfG49bQiTNZ6NlfO, out var cos_e2b7489a7ee3426893e86c8b9b87c422);
-					var op_Cos_18 = state_10.__p_P4pSIRedThtNXZ3BRW6InM;
+					var op_Cos_18 = state_10.PinValue15;
 					op_Cos_18 = op_Cos_18.Update(value_1_4iKUonJfG49bQiTNZ6NlfO, out var sin_FmpdcdKd9fVMwk896VlaJN);
 					var op_xPy_join_4 = state_10.PinValue16;
 					// The x slot receives the Sin node's output and the y slot receives the Cos
@@ -203,9 +203,9 @@ namespace _Fuse_Noise_.Fuse.Noise
 					// The value sum gains window · cos(phase). For example, 0.61 · 0.54 ≈ 0.33 is
 					// added to Normal.
 					op_Add_12 = op_Add_12.Update(pins_12, out var value_1_9vGbT0kx5afPN9byyCRM2S);
-					var op_TWO_6 = state_10.__p_Nf6qyv4EoXXPALkQNyenGW;
+					var op_TWO_6 = state_10.PinValue27;
 					op_TWO_6 = op_TWO_6.Update(out var value_Zg9xbN46DBVOfgaeNnWgy);
-					var op_Negate_6 = state_10.__p_M9c4ez13tkqLEUzptasWHg;
+					var op_Negate_6 = state_10.PinValue28;
 					op_Negate_6 = op_Negate_6.Update(value_Zg9xbN46DBVOfgaeNnWgy, out var res_DNx2X9yFPC1NhOqsk1KLFt);
 					var op_Multiply_26 = state_10.PinValue29;
 					var collector_14 = state_10.__pin_group_Input_In_NnOnzLHiM5RLBei45HJ9IY;
@@ -296,7 +296,7 @@ namespace _Fuse_Noise_.Fuse.Noise
 						// This test must list every field that the branches below assign. A field
 						// left out here would let a changed value be dropped silently whenever all
 						// the other fields still match.
-						if (EqualityComparer<ControlIndex>.Default.Equals(op_Index_5, state_10.PinValue01) && EqualityComparer<GetItem_Array_VNv2zN4II86O8R1fJ8mEwG<T>>.Default.Equals(op_GetItem_1, state_10.PinValue02) && EqualityComparer<ShaderNode<T>>.Default.Equals(value_FK9mCZhlN5hMHRS2Xmn8Mf, state_10.SlotState01) && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(pins_0, state_10.__pin_group_Input_In_TxqNzCj6Q4dQPRxMus4xqI) && EqualityComparer<OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<T>>.Default.Equals(op_Add_5, state_10.PinValue03) && EqualityComparer<HashNode<T, T>>.Default.Equals(op_Hash_1, state_10.PinValue04) && EqualityComparer<ShaderNode<T>>.Default.Equals(seed_FP9HsTSUt4ULTxMDfX1EL5, state_10.__slot_FnDOeZvVLahLe3Hv0vCt0s) && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(pins_3, state_10.__pin_group_Input_In_LnKq19LLd9TPXJRMUB6UZA) && EqualityComparer<OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<T>>.Default.Equals(op_Add_1, state_10.PinValue05) && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(pins_4, state_10.__pin_group_Input_In_NaZz5Ogy91HOZz9eE8dNAx) && EqualityComparer<OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T>>.Default.Equals(op_Subtract_1, state_10.PinValue06) && EqualityComparer<ShaderNode<T>>.Default.Equals(value_1_L6yDbTSyiQbNAsat3fGg7o, state_10.SlotState03) && EqualityComparer<Constant_GRsRdO1NEJpMyNwuSDpNpl<T>>.Default.Equals(op_Constant_1, state_10.PinValue07) && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(pins_5, state_10.__pin_group_Input_In_Ib5r1v4UexvOKJgGt5zetv) && EqualityComparer<OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<T>>.Default.Equals(op_Add_3, state_10.PinValue08) && EqualityComparer<HashNode<T, T>>.Default.Equals(op_Hash_3, state_10.PinValue09) && EqualityComparer<ZeroOneToMinusOneOne_KrDmd5gnuCrL0Ps9UFsv7o<T>>.Default.Equals(op_ZeroOneToMinusOneOne_1, state_10.PinValue10) && EqualityComparer<Normalize_OVFNkQ4kocDMbNzj9tRVBA<T>>.Default.Equals(op_Normalize_2, state_10.PinValue11) && EqualityComparer<TWO_PI_FNomvK7wsL7PQ16bjvPdR8<float>>.Default.Equals(op_TWO_PI_5, state_10.PinValue12) && EqualityComparer<Spread<ShaderNode<float>>>.Default.Equals(pins_7, state_10.__pin_group_Input_In_KSj616xyfNpMTlI0DJpb6A) && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(op_Multiply_18, state_10.PinValue13) && EqualityComparer<Sin_CZRy1mE8fUYLORjRC0pFuM<float>>.Default.Equals(op_Sin_18, state_10.PinValue14) && EqualityComparer<Cos_IeRvFfhMB4jNkL34AF1Cus<float>>.Default.Equals(op_Cos_18, state_10.__p_P4pSIRedThtNXZ3BRW6InM) && EqualityComparer<XYJoinNode>.Default.Equals(op_xPy_join_4, state_10.PinValue16) && EqualityComparer<ShaderConversion<Vector2, T>>.Default.Equals(op_To_13, state_10.PinValue17) && EqualityComparer<Lerp_Scalar_K2rIQ7vzWg1MtlHRLaYKEP<T>>.Default.Equals(op_Lerp_4, state_10.PinValue18) && EqualityComparer<ShaderNode<T>>.Default.Equals(value_KCS3Hu4alkrvAF7F91b0, state_10.SlotState04) && EqualityComparer<DotProductNode<T>>.Default.Equals(op_Dot_7, state_10.PinValue19) && EqualityComparer<ShaderNode<float>>.Default.Equals(res_5, state_10.SlotState05) && EqualityComparer<DotProductNode<T>>.Default.Equals(op_Dot_2, state_10.PinValue20) && EqualityComparer<ShaderNode<float>>.Default.Equals(res_VRnvHrLXoirLkcZ6rTLH9, state_10.__slot_I6091aDTqa5Pgh9x6bYxfC) && EqualityComparer<Spread<ShaderNode<float>>>.Default.Equals(pins_9, state_10.__pin_group_Input_In_MRs2fWE5XzaPLGkFz3r6Dh) && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(op_Multiply_24, state_10.PinValue21) && EqualityComparer<Exp_Mrw7H9ZKroOMqxpPa4Cq7X<float>>.Default.Equals(op_Exp_5, state_10.PinValue22) && EqualityComparer<ShaderNode<float>>.Default.Equals(res_ynNdJXBnL45OAWN22LzsS, state_10.__slot_M139jOllx1CN9YJkdCNou2) && EqualityComparer<Spread<ShaderNode<float>>>.Default.Equals(pins_10, state_10.__pin_group_Input_In_DydIZyaLseJMQUIaJ0uVPd) && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(op_Multiply_23, state_10.PinValue23) && EqualityComparer<Cos_IeRvFfhMB4jNkL34AF1Cus<float>>.Default.Equals(op_Cos_17, state_10.PinValue24) && EqualityComparer<Spread<ShaderNode<float>>>.Default.Equals(pins_11, state_10.__pin_group_Input_In_VsUpjqWkCEKPxworFsdDD2) && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(op_Multiply_25, state_10.PinValue25) && EqualityComparer<Spread<ShaderNode<float>>>.Default.Equals(pins_12, state_10.__pin_group_Input_In_J6XBNHKhu6ILU9W86MYt6s) && EqualityComparer<OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<float>>.Default.Equals(op_Add_12, state_10.PinValue26) && EqualityComparer<TWO_QlSzzx8cARsPNa6N2aYIb2<float>>.Default.Equals(op_TWO_6, state_10.__p_Nf6qyv4EoXXPALkQNyenGW) && EqualityComparer<OperatorMinus_Negate_EBnemwEG5YLPo3iGX5NnXc<float>>.Default.Equals(op_Negate_6, state_10.__p_M9c4ez13tkqLEUzptasWHg) && EqualityComparer<Spread<ShaderNode<float>>>.Default.Equals(pins_14, state_10.__pin_group_Input_In_NnOnzLHiM5RLBei45HJ9IY) && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(op_Multiply_26, state_10.PinValue29) && EqualityComparer<OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T>>.Default.Equals(op_Multiply_19, state_10.PinValue30) && EqualityComparer<Sin_CZRy1mE8fUYLORjRC0pFuM<float>>.Default.Equals(op_Sin_19, state_10.PinValue31) && EqualityComparer<Spread<ShaderNode<float>>>.Default.Equals(pins_17, state_10.__pin_group_Input_In_IfcWWGGcQ0sQNZg1IWewZ1) && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(op_Multiply_21, state_10.PinValue32) && EqualityComparer<OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T>>.Default.Equals(op_Multiply_20, state_10.PinValue33) && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(pins_19, state_10.__pin_group_Input_In_QO79nGT4tK6K9dIjqOMy83) && EqualityComparer<OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T>>.Default.Equals(op_Subtract_5, state_10.PinValue34) && EqualityComparer<OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T>>.Default.Equals(op_Multiply_27, state_10.PinValue35) && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(pins_22, state_10.__pin_group_Input_In_B5qErlqmdqUMapKJauhojO) && EqualityComparer<OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<T>>.Default.Equals(op_Add_2, state_10.PinValue36) && EqualityComparer<Spread<ShaderNode<float>>>.Default.Equals(pins_23, state_10.__pin_group_Input_In_SkeLhuXdQnOOneMuwpgp2Z) && EqualityComparer<OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<float>>.Default.Equals(op_Add_6, state_10.PinValue37) && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(pins_24, state_10.__pin_group_Input_In_UjsvtBDY6y0QGF9OMttDy1) && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T>>.Default.Equals(op_Multiply_30, state_10.PinValue38) && EqualityComparer<OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T>>.Default.Equals(op_Multiply_28, state_10.PinValue39) && EqualityComparer<OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T>>.Default.Equals(op_Multiply_29, state_10.PinValue40) && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(pins_26, state_10.__pin_group_Input_In_U3b3Y4VVHQjMAAYJNvc6Gh) && EqualityComparer<OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<T>>.Default.Equals(op_Add_10, state_10.PinValue41)) state_4 = state_10;
+						if (EqualityComparer<ControlIndex>.Default.Equals(op_Index_5, state_10.PinValue01) && EqualityComparer<GetItem_Array_VNv2zN4II86O8R1fJ8mEwG<T>>.Default.Equals(op_GetItem_1, state_10.PinValue02) && EqualityComparer<ShaderNode<T>>.Default.Equals(value_FK9mCZhlN5hMHRS2Xmn8Mf, state_10.SlotState01) && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(pins_0, state_10.InputPinGroup03) && EqualityComparer<OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<T>>.Default.Equals(op_Add_5, state_10.PinValue03) && EqualityComparer<HashNode<T, T>>.Default.Equals(op_Hash_1, state_10.PinValue04) && EqualityComparer<ShaderNode<T>>.Default.Equals(seed_FP9HsTSUt4ULTxMDfX1EL5, state_10.SlotState02) && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(pins_3, state_10.__pin_group_Input_In_LnKq19LLd9TPXJRMUB6UZA) && EqualityComparer<OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<T>>.Default.Equals(op_Add_1, state_10.PinValue05) && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(pins_4, state_10.__pin_group_Input_In_NaZz5Ogy91HOZz9eE8dNAx) && EqualityComparer<OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T>>.Default.Equals(op_Subtract_1, state_10.PinValue06) && EqualityComparer<ShaderNode<T>>.Default.Equals(value_1_L6yDbTSyiQbNAsat3fGg7o, state_10.SlotState03) && EqualityComparer<Constant_GRsRdO1NEJpMyNwuSDpNpl<T>>.Default.Equals(op_Constant_1, state_10.PinValue07) && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(pins_5, state_10.__pin_group_Input_In_Ib5r1v4UexvOKJgGt5zetv) && EqualityComparer<OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<T>>.Default.Equals(op_Add_3, state_10.PinValue08) && EqualityComparer<HashNode<T, T>>.Default.Equals(op_Hash_3, state_10.PinValue09) && EqualityComparer<ZeroOneToMinusOneOne_KrDmd5gnuCrL0Ps9UFsv7o<T>>.Default.Equals(op_ZeroOneToMinusOneOne_1, state_10.PinValue10) && EqualityComparer<Normalize_OVFNkQ4kocDMbNzj9tRVBA<T>>.Default.Equals(op_Normalize_2, state_10.PinValue11) && EqualityComparer<TWO_PI_FNomvK7wsL7PQ16bjvPdR8<float>>.Default.Equals(op_TWO_PI_5, state_10.PinValue12) && EqualityComparer<Spread<ShaderNode<float>>>.Default.Equals(pins_7, state_10.__pin_group_Input_In_KSj616xyfNpMTlI0DJpb6A) && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(op_Multiply_18, state_10.PinValue13) && EqualityComparer<SinNode<float>>.Default.Equals(op_Sin_18, state_10.PinValue14) && EqualityComparer<Cos_IeRvFfhMB4jNkL34AF1Cus<float>>.Default.Equals(op_Cos_18, state_10.PinValue15) && EqualityComparer<XYJoinNode>.Default.Equals(op_xPy_join_4, state_10.PinValue16) && EqualityComparer<ShaderConversion<Vector2, T>>.Default.Equals(op_To_13, state_10.PinValue17) && EqualityComparer<Lerp_Scalar_K2rIQ7vzWg1MtlHRLaYKEP<T>>.Default.Equals(op_Lerp_4, state_10.PinValue18) && EqualityComparer<ShaderNode<T>>.Default.Equals(value_KCS3Hu4alkrvAF7F91b0, state_10.SlotState04) && EqualityComparer<DotProductNode<T>>.Default.Equals(op_Dot_7, state_10.PinValue19) && EqualityComparer<ShaderNode<float>>.Default.Equals(res_5, state_10.SlotState05) && EqualityComparer<DotProductNode<T>>.Default.Equals(op_Dot_2, state_10.PinValue20) && EqualityComparer<ShaderNode<float>>.Default.Equals(res_VRnvHrLXoirLkcZ6rTLH9, state_10.SlotState06) && EqualityComparer<Spread<ShaderNode<float>>>.Default.Equals(pins_9, state_10.__pin_group_Input_In_MRs2fWE5XzaPLGkFz3r6Dh) && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(op_Multiply_24, state_10.PinValue21) && EqualityComparer<Exp_Mrw7H9ZKroOMqxpPa4Cq7X<float>>.Default.Equals(op_Exp_5, state_10.PinValue22) && EqualityComparer<ShaderNode<float>>.Default.Equals(res_ynNdJXBnL45OAWN22LzsS, state_10.SlotState07) && EqualityComparer<Spread<ShaderNode<float>>>.Default.Equals(pins_10, state_10.__pin_group_Input_In_DydIZyaLseJMQUIaJ0uVPd) && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(op_Multiply_23, state_10.PinValue23) && EqualityComparer<Cos_IeRvFfhMB4jNkL34AF1Cus<float>>.Default.Equals(op_Cos_17, state_10.PinValue24) && EqualityComparer<Spread<ShaderNode<float>>>.Default.Equals(pins_11, state_10.__pin_group_Input_In_VsUpjqWkCEKPxworFsdDD2) && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(op_Multiply_25, state_10.PinValue25) && EqualityComparer<Spread<ShaderNode<float>>>.Default.Equals(pins_12, state_10.__pin_group_Input_In_J6XBNHKhu6ILU9W86MYt6s) && EqualityComparer<OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<float>>.Default.Equals(op_Add_12, state_10.PinValue26) && EqualityComparer<TWO_QlSzzx8cARsPNa6N2aYIb2<float>>.Default.Equals(op_TWO_6, state_10.PinValue27) && EqualityComparer<OperatorMinus_Negate_EBnemwEG5YLPo3iGX5NnXc<float>>.Default.Equals(op_Negate_6, state_10.PinValue28) && EqualityComparer<Spread<ShaderNode<float>>>.Default.Equals(pins_14, state_10.__pin_group_Input_In_NnOnzLHiM5RLBei45HJ9IY) && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(op_Multiply_26, state_10.PinValue29) && EqualityComparer<OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T>>.Default.Equals(op_Multiply_19, state_10.PinValue30) && EqualityComparer<SinNode<float>>.Default.Equals(op_Sin_19, state_10.PinValue31) && EqualityComparer<Spread<ShaderNode<float>>>.Default.Equals(pins_17, state_10.__pin_group_Input_In_IfcWWGGcQ0sQNZg1IWewZ1) && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(op_Multiply_21, state_10.PinValue32) && EqualityComparer<OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T>>.Default.Equals(op_Multiply_20, state_10.PinValue33) && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(pins_19, state_10.__pin_group_Input_In_QO79nGT4tK6K9dIjqOMy83) && EqualityComparer<OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T>>.Default.Equals(op_Subtract_5, state_10.PinValue34) && EqualityComparer<OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T>>.Default.Equals(op_Multiply_27, state_10.PinValue35) && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(pins_22, state_10.__pin_group_Input_In_B5qErlqmdqUMapKJauhojO) && EqualityComparer<OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<T>>.Default.Equals(op_Add_2, state_10.PinValue36) && EqualityComparer<Spread<ShaderNode<float>>>.Default.Equals(pins_23, state_10.__pin_group_Input_In_SkeLhuXdQnOOneMuwpgp2Z) && EqualityComparer<OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<float>>.Default.Equals(op_Add_6, state_10.PinValue37) && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(pins_24, state_10.__pin_group_Input_In_UjsvtBDY6y0QGF9OMttDy1) && EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T>>.Default.Equals(op_Multiply_30, state_10.PinValue38) && EqualityComparer<OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T>>.Default.Equals(op_Multiply_28, state_10.PinValue39) && EqualityComparer<OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T>>.Default.Equals(op_Multiply_29, state_10.PinValue40) && EqualityComparer<Spread<ShaderNode<T>>>.Default.Equals(pins_26, state_10.__pin_group_Input_In_U3b3Y4VVHQjMAAYJNvc6Gh) && EqualityComparer<OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<T>>.Default.Equals(op_Add_10, state_10.PinValue41)) state_4 = state_10;
 						else
 						{
 							// The copy constructor starts from the previous state. Fields not
@@ -305,10 +305,10 @@ namespace _Fuse_Noise_.Fuse.Noise
 							state_4.PinValue01 = op_Index_5;
 							state_4.PinValue02 = op_GetItem_1;
 							state_4.SlotState01 = value_FK9mCZhlN5hMHRS2Xmn8Mf;
-							state_4.__pin_group_Input_In_TxqNzCj6Q4dQPRxMus4xqI = pins_0;
+							state_4.InputPinGroup03 = pins_0;
 							state_4.PinValue03 = op_Add_5;
 							state_4.PinValue04 = op_Hash_1;
-							state_4.__slot_FnDOeZvVLahLe3Hv0vCt0s = seed_FP9HsTSUt4ULTxMDfX1EL5;
+							state_4.SlotState02 = seed_FP9HsTSUt4ULTxMDfX1EL5;
 							state_4.__pin_group_Input_In_LnKq19LLd9TPXJRMUB6UZA = pins_3;
 							state_4.PinValue05 = op_Add_1;
 							state_4.__pin_group_Input_In_NaZz5Ogy91HOZz9eE8dNAx = pins_4;
@@ -324,7 +324,7 @@ namespace _Fuse_Noise_.Fuse.Noise
 							state_4.__pin_group_Input_In_KSj616xyfNpMTlI0DJpb6A = pins_7;
 							state_4.PinValue13 = op_Multiply_18;
 							state_4.PinValue14 = op_Sin_18;
-							state_4.__p_P4pSIRedThtNXZ3BRW6InM = op_Cos_18;
+							state_4.PinValue15 = op_Cos_18;
 							state_4.PinValue16 = op_xPy_join_4;
 							state_4.PinValue17 = op_To_13;
 							state_4.PinValue18 = op_Lerp_4;
@@ -332,11 +332,11 @@ namespace _Fuse_Noise_.Fuse.Noise
 							state_4.PinValue19 = op_Dot_7;
 							state_4.SlotState05 = res_5;
 							state_4.PinValue20 = op_Dot_2;
-							state_4.__slot_I6091aDTqa5Pgh9x6bYxfC = res_VRnvHrLXoirLkcZ6rTLH9;
+							state_4.SlotState06 = res_VRnvHrLXoirLkcZ6rTLH9;
 							state_4.__pin_group_Input_In_MRs2fWE5XzaPLGkFz3r6Dh = pins_9;
 							state_4.PinValue21 = op_Multiply_24;
 							state_4.PinValue22 = op_Exp_5;
-							state_4.__slot_M139jOllx1CN9YJkdCNou2 = res_ynNdJXBnL45OAWN22LzsS;
+							state_4.SlotState07 = res_ynNdJXBnL45OAWN22LzsS;
 							state_4.__pin_group_Input_In_DydIZyaLseJMQUIaJ0uVPd = pins_10;
 							state_4.PinValue23 = op_Multiply_23;
 							state_4.PinValue24 = op_Cos_17;
@@ -344,8 +344,8 @@ namespace _Fuse_Noise_.Fuse.Noise
 							state_4.PinValue25 = op_Multiply_25;
 							state_4.__pin_group_Input_In_J6XBNHKhu6ILU9W86MYt6s = pins_12;
 							state_4.PinValue26 = op_Add_12;
-							state_4.__p_Nf6qyv4EoXXPALkQNyenGW = op_TWO_6;
-							state_4.__p_M9c4ez13tkqLEUzptasWHg = op_Negate_6;
+							state_4.PinValue27 = op_TWO_6;
+							state_4.PinValue28 = op_Negate_6;
 							state_4.__pin_group_Input_In_NnOnzLHiM5RLBei45HJ9IY = pins_14;
 							state_4.PinValue29 = op_Multiply_26;
 							state_4.PinValue30 = op_Multiply_19;
@@ -376,10 +376,10 @@ namespace _Fuse_Noise_.Fuse.Noise
 						state_10.PinValue01 = op_Index_5;
 						state_10.PinValue02 = op_GetItem_1;
 						state_10.SlotState01 = value_FK9mCZhlN5hMHRS2Xmn8Mf;
-						state_10.__pin_group_Input_In_TxqNzCj6Q4dQPRxMus4xqI = pins_0;
+						state_10.InputPinGroup03 = pins_0;
 						state_10.PinValue03 = op_Add_5;
 						state_10.PinValue04 = op_Hash_1;
-						state_10.__slot_FnDOeZvVLahLe3Hv0vCt0s = seed_FP9HsTSUt4ULTxMDfX1EL5;
+						state_10.SlotState02 = seed_FP9HsTSUt4ULTxMDfX1EL5;
 						state_10.__pin_group_Input_In_LnKq19LLd9TPXJRMUB6UZA = pins_3;
 						state_10.PinValue05 = op_Add_1;
 						state_10.__pin_group_Input_In_NaZz5Ogy91HOZz9eE8dNAx = pins_4;
@@ -395,7 +395,7 @@ namespace _Fuse_Noise_.Fuse.Noise
 						state_10.__pin_group_Input_In_KSj616xyfNpMTlI0DJpb6A = pins_7;
 						state_10.PinValue13 = op_Multiply_18;
 						state_10.PinValue14 = op_Sin_18;
-						state_10.__p_P4pSIRedThtNXZ3BRW6InM = op_Cos_18;
+						state_10.PinValue15 = op_Cos_18;
 						state_10.PinValue16 = op_xPy_join_4;
 						state_10.PinValue17 = op_To_13;
 						state_10.PinValue18 = op_Lerp_4;
@@ -403,11 +403,11 @@ namespace _Fuse_Noise_.Fuse.Noise
 						state_10.PinValue19 = op_Dot_7;
 						state_10.SlotState05 = res_5;
 						state_10.PinValue20 = op_Dot_2;
-						state_10.__slot_I6091aDTqa5Pgh9x6bYxfC = res_VRnvHrLXoirLkcZ6rTLH9;
+						state_10.SlotState06 = res_VRnvHrLXoirLkcZ6rTLH9;
 						state_10.__pin_group_Input_In_MRs2fWE5XzaPLGkFz3r6Dh = pins_9;
 						state_10.PinValue21 = op_Multiply_24;
 						state_10.PinValue22 = op_Exp_5;
-						state_10.__slot_M139jOllx1CN9YJkdCNou2 = res_ynNdJXBnL45OAWN22LzsS;
+						state_10.SlotState07 = res_ynNdJXBnL45OAWN22LzsS;
 						state_10.__pin_group_Input_In_DydIZyaLseJMQUIaJ0uVPd = pins_10;
 						state_10.PinValue23 = op_Multiply_23;
 						state_10.PinValue24 = op_Cos_17;
@@ -415,8 +415,8 @@ namespace _Fuse_Noise_.Fuse.Noise
 						state_10.PinValue25 = op_Multiply_25;
 						state_10.__pin_group_Input_In_J6XBNHKhu6ILU9W86MYt6s = pins_12;
 						state_10.PinValue26 = op_Add_12;
-						state_10.__p_Nf6qyv4EoXXPALkQNyenGW = op_TWO_6;
-						state_10.__p_M9c4ez13tkqLEUzptasWHg = op_Negate_6;
+						state_10.PinValue27 = op_TWO_6;
+						state_10.PinValue28 = op_Negate_6;
 						state_10.__pin_group_Input_In_NnOnzLHiM5RLBei45HJ9IY = pins_14;
 						state_10.PinValue29 = op_Multiply_26;
 						state_10.PinValue30 = op_Multiply_19;

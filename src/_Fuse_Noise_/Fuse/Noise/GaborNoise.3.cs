@@ -23,7 +23,7 @@ namespace _Fuse_Noise_.Fuse.Noise
                 // A fallback frame is made current only when none is active, so restoring also
                 // works when it is called outside a running frame. The using block disposes the
                 // frame on exit.
-                using (VL.Core.AppHost.Frame frame_250 = __fallback___99.MakeCurrentIfNone())
+                using (VL.Core.AppHost.Frame frame_250 = FallbackAppHost.MakeCurrentIfNone())
                 {
                     //__Deserialize__
                     VL.AppServices.CompilationHelper.Restore<GaborNoiseState>(stateInput_248, NodeContext);
@@ -43,7 +43,7 @@ namespace _Fuse_Noise_.Fuse.Noise
             /// </summary>
             internal void CreateInitialState(System.Collections.Generic.IReadOnlyList<object> initialInputs_255, out object stateOutput_260, out VL.Lib.Collections.Spread<object> initialOutputs_261)
             {
-                using (VL.Core.AppHost.Frame frame_262 = __fallback___99.MakeCurrentIfNone())
+                using (VL.Core.AppHost.Frame frame_262 = FallbackAppHost.MakeCurrentIfNone())
                 {
                     // The inputs are cast only to check their types and order here. None of them
                     // is wired into the state or the outputs.
@@ -57,8 +57,8 @@ namespace _Fuse_Noise_.Fuse.Noise
                     var b_263 = new GaborNoiseState()
                     {
                         SlotState01 = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>(),
-                        __pin_group_Input_In_TxqNzCj6Q4dQPRxMus4xqI = null,
-                        __slot_FnDOeZvVLahLe3Hv0vCt0s = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>(),
+                        InputPinGroup03 = null,
+                        SlotState02 = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>(),
                         __pin_group_Input_In_LnKq19LLd9TPXJRMUB6UZA = null,
                         __pin_group_Input_In_NaZz5Ogy91HOZz9eE8dNAx = null,
                         SlotState03 = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>(),
@@ -66,9 +66,9 @@ namespace _Fuse_Noise_.Fuse.Noise
                         __pin_group_Input_In_KSj616xyfNpMTlI0DJpb6A = null,
                         SlotState04 = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>(),
                         SlotState05 = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>(),
-                        __slot_I6091aDTqa5Pgh9x6bYxfC = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>(),
+                        SlotState06 = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>(),
                         __pin_group_Input_In_MRs2fWE5XzaPLGkFz3r6Dh = null,
-                        __slot_M139jOllx1CN9YJkdCNou2 = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>(),
+                        SlotState07 = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>(),
                         __pin_group_Input_In_DydIZyaLseJMQUIaJ0uVPd = null,
                         __pin_group_Input_In_VsUpjqWkCEKPxworFsdDD2 = null,
                         __pin_group_Input_In_J6XBNHKhu6ILU9W86MYt6s = null,
@@ -105,12 +105,12 @@ namespace _Fuse_Noise_.Fuse.Noise
                     // enter the T-typed half of the graph.
                     b_263.PinValue17 = _Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<Stride.Core.Mathematics.Vector2, T>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "H1T0uBzg436ZlpjMxf0ZeK"));
                     b_263.PinValue16 = _Fuse_Core_.Fuse.Value.Join.XYJoinNode.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "VlQfswde6d4L9maUkK9r6Q"));
-                    b_263.PinValue14 = _Fuse_Core_.Fuse.Math.Sin_CZRy1mE8fUYLORjRC0pFuM<float>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "NuYlo2aCcbEAADlQpjJSaR"));
+                    b_263.PinValue14 = _Fuse_Core_.Fuse.Math.SinNode<float>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "NuYlo2aCcbEAADlQpjJSaR"));
                     b_263.PinValue13 = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "KSb684qofBxYUmV4LFkd3J"));
                     // The two-pi constant node is float-typed, matching the float sin and cos
                     // nodes it feeds. Changing its type would break that link.
                     b_263.PinValue12 = _Fuse_Core_.Fuse.Math.TWO_PI_FNomvK7wsL7PQ16bjvPdR8<float>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "Fpiq1ltS9vSDAG2vaq8qIx"));
-                    b_263.__p_P4pSIRedThtNXZ3BRW6InM = _Fuse_Core_.Fuse.Math.Cos_IeRvFfhMB4jNkL34AF1Cus<float>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "P4lJQWdjSntSJF8DUS9BmH"));
+                    b_263.PinValue15 = _Fuse_Core_.Fuse.Math.Cos_IeRvFfhMB4jNkL34AF1Cus<float>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "P4lJQWdjSntSJF8DUS9BmH"));
                     b_263.PinValue22 = _Fuse_Core_.Fuse.Math.Exp_Mrw7H9ZKroOMqxpPa4Cq7X<float>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "AemYFz4DR7vJFFTrV4aq1C"));
                     b_263.PinValue21 = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "MRu8tXG4TzpNDPiNw7d8Zm"));
                     b_263.PinValue24 = _Fuse_Core_.Fuse.Math.Cos_IeRvFfhMB4jNkL34AF1Cus<float>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "Ng0ra4atdfBHtHUzXVNU0d"));
@@ -118,9 +118,9 @@ namespace _Fuse_Noise_.Fuse.Noise
                     b_263.PinValue26 = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<float>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "J6OKBYTex5EYY5Q41LKl8r"));
                     b_263.PinValue25 = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "VsUpjqWkCEKPxworFsdDD2"));
                     b_263.PinValue37 = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<float>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "SkiLipZmEiCSugEuyjhi4Q"));
-                    b_263.PinValue31 = _Fuse_Core_.Fuse.Math.Sin_CZRy1mE8fUYLORjRC0pFuM<float>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "PXGrQE1HdyKB7voXYdh4eE"));
-                    b_263.__p_Nf6qyv4EoXXPALkQNyenGW = _Fuse_Core_.Fuse.Math.TWO_QlSzzx8cARsPNa6N2aYIb2<float>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "Nf4alz9KlKVVOVlKJouqZR"));
-                    b_263.__p_M9c4ez13tkqLEUzptasWHg = _Fuse_Core_.Fuse.Math.OperatorMinus_Negate_EBnemwEG5YLPo3iGX5NnXc<float>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "M9x4ay02akcUOUjvmhjQXr"));
+                    b_263.PinValue31 = _Fuse_Core_.Fuse.Math.SinNode<float>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "PXGrQE1HdyKB7voXYdh4eE"));
+                    b_263.PinValue27 = _Fuse_Core_.Fuse.Math.TWO_QlSzzx8cARsPNa6N2aYIb2<float>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "Nf4alz9KlKVVOVlKJouqZR"));
+                    b_263.PinValue28 = _Fuse_Core_.Fuse.Math.OperatorMinus_Negate_EBnemwEG5YLPo3iGX5NnXc<float>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "M9x4ay02akcUOUjvmhjQXr"));
                     b_263.PinValue36 = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<T>.Create(NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "B5qErlqmdqUMapKJauhojO"));
                     // Scalar-times-vector multiplies take a T operand together with a float
                     // factor. Replacing them with plain OperatorMultiply nodes would change the

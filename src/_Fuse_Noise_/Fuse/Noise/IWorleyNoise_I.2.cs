@@ -10,7 +10,7 @@ namespace _Fuse_Noise_.Fuse.Noise
     /// </summary>
     [ElementAttribute(TracingId=338254u, DocumentId="BD5SkdCtTw9Of2E3NBk27x", PersistentId="BSuAmg9aQSoPUFZYl69P2p", Name="IWorleyNoise")]
     [NameAttribute("IWorleyNoise")]
-    public interface IWorleyNoise_I<T> : IVLObject
+    public partial interface IWorleyNoise_I<T> : IVLObject
     {
         /// <summary>
         /// F1 and F2 are the two distance outputs; each has a matching ID and position output of

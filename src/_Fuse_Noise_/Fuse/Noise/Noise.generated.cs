@@ -62,26 +62,26 @@ namespace _Fuse_Noise_.Fuse.Noise
                         AmplitudeDivideInputs = null,
                         DerivativeSumInputs = null
                     };
-                    state.NeighborhoodNode = _Fuse_Core_.Fuse.Value.Neighborhood.NeighborHood<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "GejXS5mHgBDQDQimrearXC"));
-                    state.FloorNode = _Fuse_Core_.Fuse.Math.Floor<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "CiPYVHRkv61LGPSlmdhvbQ"));
-                    state.FrequencyMultiplyNode = _Fuse_Core_.Fuse.Math.OperatorMultiply<float>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "FoFOnStqWZKOhM81D2R9TB"));
+                    state.NeighborhoodNode = _Fuse_Core_.Fuse.Value.Neighborhood.NeighborHood_P4fl9nqbkphOLG5bLpPDel<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "GejXS5mHgBDQDQimrearXC"));
+                    state.FloorNode = _Fuse_Core_.Fuse.Math.Floor_L2Crrkn4tyGMxKKkg9NAiQ<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "CiPYVHRkv61LGPSlmdhvbQ"));
+                    state.FrequencyMultiplyNode = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "FoFOnStqWZKOhM81D2R9TB"));
                     state.BandwidthCheck = _Fuse_Core_.Fuse.Value.Util.CheckDefault<float>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "S48W0lFjiNnM1nnSVsbJDO"));
-                    state.TwoPiNode = _Fuse_Core_.Fuse.Math.TWO_PI<float>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "NHvHTVZlPdiFWfyk90BoI6"));
-                    state.NegateNode = _Fuse_Core_.Fuse.Math.OperatorMinus_Negate<float>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "K9NaRpAqXOrKp9Z07w2Abi"));
+                    state.TwoPiNode = _Fuse_Core_.Fuse.Math.TWO_PI_FNomvK7wsL7PQ16bjvPdR8<float>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "NHvHTVZlPdiFWfyk90BoI6"));
+                    state.NegateNode = _Fuse_Core_.Fuse.Math.OperatorMinus_Negate_EBnemwEG5YLPo3iGX5NnXc<float>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "K9NaRpAqXOrKp9Z07w2Abi"));
                     state.AmplitudeCheck = _Fuse_Core_.Fuse.Value.Util.CheckDefault<float>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "SKYFENMEkhaAY29r6mSf4i"));
-                    state.DerivativeMinusNode = _Fuse_Core_.Fuse.Math.OperatorMinus<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "R0JEHfA3LeKAoESpDQhYhV"));
+                    state.DerivativeMinusNode = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "R0JEHfA3LeKAoESpDQhYhV"));
                     state.LoopNode = _Fuse_Core_.Fuse.Control.For_Fuse_C.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "AOsTaNro6ubHBfVeM9ykMR"));
-                    state.ZeroFloatA = _Fuse_Core_.Fuse.Math.ZERO<float>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "MqcZRjblvp3S8PzxPRgmxP"));
-                    state.ZeroFloatB = _Fuse_Core_.Fuse.Math.ZERO<float>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "P9mPm7vnHroMoZp9MIQZ0H"));
-                    state.ZeroTermA = _Fuse_Core_.Fuse.Math.ZERO<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "N7ts4JNCV28YLzqTXQhztp"));
-                    state.ZeroTermB = _Fuse_Core_.Fuse.Math.ZERO<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "T17eqy1xIKHLw0lcykVJrC"));
-                    state.AmplitudeDivideNode = _Fuse_Core_.Fuse.Math.OperatorDivide<float>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "HVZ8wrHtzcnUbGEurDNTGC"));
-                    state.DerivativeSumNode = _Fuse_Core_.Fuse.Math.OperatorMinus<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "JmW5bMID4kqPc5f6Ceow3G"));
-                    state.ScalarDivideNodeA = _Fuse_Core_.Fuse.Math.OperatorDivide_Scalar<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "JZVQVbtHv3jC2o2AtXRvfq"));
-                    state.ScalarMultiplyNode = _Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "VVeMLfdAq6UIRe8puPNE2l"));
-                    state.ScalarDivideNodeB = _Fuse_Core_.Fuse.Math.OperatorDivide_Scalar<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "TMKbpyhGu2jQAYirbvSPGO"));
+                    state.ZeroFloatA = _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "MqcZRjblvp3S8PzxPRgmxP"));
+                    state.ZeroFloatB = _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "P9mPm7vnHroMoZp9MIQZ0H"));
+                    state.ZeroTermA = _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "N7ts4JNCV28YLzqTXQhztp"));
+                    state.ZeroTermB = _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "T17eqy1xIKHLw0lcykVJrC"));
+                    state.AmplitudeDivideNode = _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<float>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "HVZ8wrHtzcnUbGEurDNTGC"));
+                    state.DerivativeSumNode = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "JmW5bMID4kqPc5f6Ceow3G"));
+                    state.ScalarDivideNodeA = _Fuse_Core_.Fuse.Math.OperatorDivide_Scalar_Clnl4pIDCB0OqgLZU2mfHN<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "JZVQVbtHv3jC2o2AtXRvfq"));
+                    state.ScalarMultiplyNode = _Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "VVeMLfdAq6UIRe8puPNE2l"));
+                    state.ScalarDivideNodeB = _Fuse_Core_.Fuse.Math.OperatorDivide_Scalar_Clnl4pIDCB0OqgLZU2mfHN<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "TMKbpyhGu2jQAYirbvSPGO"));
                     state.ValueViewerNode = _Fuse_Core_.Fuse.Viewer.AddViewerIdNode.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "AA8AdMzvH6IBOJu0TYsrbv"));
-                    state.ViewerNode = _Fuse_Domain_.Fuse.Domain.Viewer.SpatialFunctionViewerID<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "EZVFsVnWBRKQaSlU9ck6mG"));
+                    state.ViewerNode = _Fuse_Domain_.Fuse.Domain.Viewer.SpatialFunctionViewerID_NOkFATQB8ypLIwoyM5hGyl<T>.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "EZVFsVnWBRKQaSlU9ck6mG"));
                     state.OutputViewerNode = _Fuse_Core_.Fuse.Viewer.AddViewerIdNode.Create(context.NodeContext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "PtiOD9Ua18jLZ65sEeFtvW"));
                 }
 
@@ -171,7 +171,7 @@ namespace _Fuse_Noise_.Fuse.Noise
                 // patch.
                 region.SetIncomingLinkValues(new object[] { grid, cell, angularFrequency, negatedAmplitude, cell, localPosition, angularFrequency, amplitude, amplitude, Anisotropy_In, Orientation_In });
                 region.EndChanges();
-                context.AppHost = VL.Core.AppHost.Current;
+                context.FallbackAppHost = VL.Core.AppHost.Current;
                 // These delegates let the loop node create, evaluate and dispose the inner patch
                 // through this evaluation context.
                 region.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(context.Evaluate);

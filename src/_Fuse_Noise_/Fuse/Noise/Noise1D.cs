@@ -93,7 +93,7 @@ namespace _Fuse_Noise_.Fuse.Noise
             // node, built once from the default Vector2 shader node.
             var TextureCoordinate = Noise1D.__slot_Ob41Ey1FiaMO1I3djchEia;
             var NoiseBase_In = __p_E5J8ArrGVw0PleFS16eayL;
-            NoiseBase_In = NoiseBase_In.Update<__AdaptiveImplementations__BD5SkdCtTw9Of2E3NBk27x>(TDomain_In: TDomain_In, Time_In: Time_In, Frequency_In: Frequency_In, Amplitude_In: Amplitude_In, Offset_In: Offset_In, Center_In: Center_In, Bias_In: Bias_In, Inflection_In: Inflection_In, Noise_Type_In: Noise_Type_In, TextureCoordinate_In: TextureCoordinate, Override_Remap_In: Override_Remap_In, Output_Out: out var Output);
+            NoiseBase_In = NoiseBase_In.Update<__AdaptiveImplementations__BD5SkdCtTw9Of2E3NBk27x>(TDomain_In: TDomain_In, Time_In: Time_In, Frequency_In: Frequency_In, Amplitude_In: Amplitude_In, Offset_In: Offset_In, Center_In: Center_In, Bias_In: Bias_In, Inflection_In: Inflection_In, Noise_Type_In: Noise_Type_In, TextureCoordinate, Override_Remap_In: Override_Remap_In, Output_Out: out var Output);
             // The viewer id is requested on every update and attached to the output, so the
             // matching 1D spatial-function viewer can recognise it.
             _Fuse_Domain_.Fuse.Domain.Viewer._Operations_.SpatialFunction1DViewerID(out global::Fuse.ViewerID RecordID);
@@ -140,9 +140,9 @@ namespace _Fuse_Noise_.Fuse.Noise
             var NoiseBase_In = __p_E5J8ArrGVw0PleFS16eayL;
             // Each child gets its own sub-context keyed by its persistent id, giving it a stable
             // identity under this node.
-            NoiseBase_In = NoiseBase_DMmTEYMiJUZLOp48FEhkIV<float, Stride.Core.Mathematics.Vector2, float>.Create(__context__.CreateSubContext(documentId: "BD5SkdCtTw9Of2E3NBk27x", persistentId: "E5J8ArrGVw0PleFS16eayL"));
+            NoiseBase_In = NoiseBase_DMmTEYMiJUZLOp48FEhkIV<float, Stride.Core.Mathematics.Vector2, float>.Create(__context__.CreateSubContext(documentId: "BD5SkdCtTw9Of2E3NBk27x", "E5J8ArrGVw0PleFS16eayL"));
             var AddViewer_In = AddViewer;
-            AddViewer_In = _Fuse_Core_.Fuse.Viewer.AddViewerIdNode.Create(__context__.CreateSubContext(documentId: "BD5SkdCtTw9Of2E3NBk27x", persistentId: "JJsU4IeZurQOXaZ1CUpOkk"));
+            AddViewer_In = _Fuse_Core_.Fuse.Viewer.AddViewerIdNode.Create(__context__.CreateSubContext(documentId: "BD5SkdCtTw9Of2E3NBk27x", "JJsU4IeZurQOXaZ1CUpOkk"));
             __p_E5J8ArrGVw0PleFS16eayL = NoiseBase_In;
             AddViewer = AddViewer_In;
             return this;
@@ -164,8 +164,8 @@ namespace _Fuse_Noise_.Fuse.Noise
             {
                 // Disposal runs in finally and is shielded per field, so one child failing to
                 // dispose does not stop the other from being disposed.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(fieldOrProperty: AddViewer);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(fieldOrProperty: __p_E5J8ArrGVw0PleFS16eayL);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(AddViewer);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_E5J8ArrGVw0PleFS16eayL);
             }
         }
 

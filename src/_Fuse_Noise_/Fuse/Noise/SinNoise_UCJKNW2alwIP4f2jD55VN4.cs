@@ -116,7 +116,7 @@ namespace _Fuse_Noise_.Fuse.Noise
                         ProductInputs = default,
                     };
                     var _newSinWave = _state.SinWave;
-                    _newSinWave = global::_Fuse_Core_.Fuse.Math.Sin_CZRy1mE8fUYLORjRC0pFuM<T>.Create(_ctx.CreateSubContext(@"BD5SkdCtTw9Of2E3NBk27x", @"Ilo8UP4CTvOLnY1DMx6gRX"));
+                    _newSinWave = global::_Fuse_Core_.Fuse.Math.SinNode<T>.Create(_ctx.CreateSubContext(@"BD5SkdCtTw9Of2E3NBk27x", @"Ilo8UP4CTvOLnY1DMx6gRX"));
                     _state.SinWave = _newSinWave;
                     var _newScaleByTwoPi = _state.ScaleByTwoPi;
                     _newScaleByTwoPi = global::_Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T>.Create(_ctx.CreateSubContext(@"BD5SkdCtTw9Of2E3NBk27x", @"MppfuLisAL6L1N93vefjHO"));
@@ -125,13 +125,13 @@ namespace _Fuse_Noise_.Fuse.Noise
                     _newTwoPiFactor = global::_Fuse_Core_.Fuse.Math.TWO_PI_FNomvK7wsL7PQ16bjvPdR8<float>.Create(_ctx.CreateSubContext(@"BD5SkdCtTw9Of2E3NBk27x", @"KwdtcErAcM8OmF4JtrpNIV"));
                     _state.TwoPiFactor = _newTwoPiFactor;
                     var _newSumComponents = _state.SumComponents;
-                    _newSumComponents = global::_Fuse_Core_.Fuse.Math.SumComponent_CyO3axGyrL6Lwrueu60n6D<T>.Create(_ctx.CreateSubContext(@"BD5SkdCtTw9Of2E3NBk27x", @"MH2mD9sdgT1Ni85BnciDwT"));
+                    _newSumComponents = global::_Fuse_Core_.Fuse.Math.SumComponent<T>.Create(_ctx.CreateSubContext(@"BD5SkdCtTw9Of2E3NBk27x", @"MH2mD9sdgT1Ni85BnciDwT"));
                     _state.SumComponents = _newSumComponents;
                     var _newProductOfSpread = _state.ProductOfSpread;
                     _newProductOfSpread = global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(_ctx.CreateSubContext(@"BD5SkdCtTw9Of2E3NBk27x", @"LjuFuvGHHgnPgxKT847QZH"));
                     _state.ProductOfSpread = _newProductOfSpread;
                     var _newHalfFactor = _state.HalfFactor;
-                    _newHalfFactor = global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<float>.Create(_ctx.CreateSubContext(@"BD5SkdCtTw9Of2E3NBk27x", @"R5YB6GCKgLLLJFzURlshmm"));
+                    _newHalfFactor = global::_Fuse_Core_.Fuse.Math.HalfNode<float>.Create(_ctx.CreateSubContext(@"BD5SkdCtTw9Of2E3NBk27x", @"R5YB6GCKgLLLJFzURlshmm"));
                     _state.HalfFactor = _newHalfFactor;
                     var _newCosWave = _state.CosWave;
                     _newCosWave = global::_Fuse_Core_.Fuse.Math.Cos_IeRvFfhMB4jNkL34AF1Cus<T>.Create(_ctx.CreateSubContext(@"BD5SkdCtTw9Of2E3NBk27x", @"EbEe5H8bHMCO9sUrNTlwRK"));
@@ -163,17 +163,17 @@ namespace _Fuse_Noise_.Fuse.Noise
                 _twoPiFactor = _twoPiFactor.Update(out var _twoPi);
                 global::_Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T> _scaleByTwoPi = _state.ScaleByTwoPi;
                 _scaleByTwoPi = _scaleByTwoPi.Update(Position_In, _twoPi, out var _scaledPosition);
-                global::_Fuse_Core_.Fuse.Math.Sin_CZRy1mE8fUYLORjRC0pFuM<T> _sinWave = _state.SinWave;
+                global::_Fuse_Core_.Fuse.Math.SinNode<T> _sinWave = _state.SinWave;
                 _sinWave = _sinWave.Update(_scaledPosition, out var _sin);
                 global::_Fuse_Domain_.Fuse.Domain.Viewer.SpatialFunctionViewerID_NOkFATQB8ypLIwoyM5hGyl<T> _spatialFunctionViewer = _state.SpatialFunctionViewer;
                 // The viewer id comes from the raw position, not the scaled one. Both viewer
                 // registrations below attach to this id.
                 _spatialFunctionViewer = _spatialFunctionViewer.Update(Position_In, out var _viewerId);
-                global::_Fuse_Core_.Fuse.Math.SumComponent_CyO3axGyrL6Lwrueu60n6D<T> _sumComponents = _state.SumComponents;
+                global::_Fuse_Core_.Fuse.Math.SumComponent<T> _sumComponents = _state.SumComponents;
                 // For a vector position the sine is taken per component and then summed into one
                 // float. With n components, the sum ranges over -n..n before halving.
                 _sumComponents = _sumComponents.Update(_sin, out var _sum);
-                global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<float> _halfFactor = _state.HalfFactor;
+                global::_Fuse_Core_.Fuse.Math.HalfNode<float> _halfFactor = _state.HalfFactor;
                 _halfFactor = _halfFactor.Update(out var _half);
                 global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float> _productOfSpread = _state.ProductOfSpread;
                 // The builder reuses the spread stored in the state from the last run, so Commit
@@ -212,10 +212,10 @@ namespace _Fuse_Noise_.Fuse.Noise
                     // Immutable update: Copy the state only when one of its nodes has changed.
                     if (!System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.TWO_PI_FNomvK7wsL7PQ16bjvPdR8<float>>.Default.Equals(_twoPiFactor, _state.TwoPiFactor)
                      || !System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T>>.Default.Equals(_scaleByTwoPi, _state.ScaleByTwoPi)
-                     || !System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Sin_CZRy1mE8fUYLORjRC0pFuM<T>>.Default.Equals(_sinWave, _state.SinWave)
+                     || !System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.SinNode<T>>.Default.Equals(_sinWave, _state.SinWave)
                      || !System.Collections.Generic.EqualityComparer<global::_Fuse_Domain_.Fuse.Domain.Viewer.SpatialFunctionViewerID_NOkFATQB8ypLIwoyM5hGyl<T>>.Default.Equals(_spatialFunctionViewer, _state.SpatialFunctionViewer)
-                     || !System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.SumComponent_CyO3axGyrL6Lwrueu60n6D<T>>.Default.Equals(_sumComponents, _state.SumComponents)
-                     || !System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<float>>.Default.Equals(_halfFactor, _state.HalfFactor)
+                     || !System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.SumComponent<T>>.Default.Equals(_sumComponents, _state.SumComponents)
+                     || !System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.HalfNode<float>>.Default.Equals(_halfFactor, _state.HalfFactor)
                      || !System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(_productInputs, _state.ProductInputs)
                      || !System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(_productOfSpread, _state.ProductOfSpread)
                      || !System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Viewer.AddViewerIdNode>.Default.Equals(_addViewerFromWave, _state.AddViewerFromWave)
@@ -406,17 +406,17 @@ namespace _Fuse_Noise_.Fuse.Noise
         private sealed class SinNoiseState : System.IDisposable
         {
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 311881u, DocumentId = @"BD5SkdCtTw9Of2E3NBk27x", PersistentId = @"Ilo8UP4CTvOLnY1DMx6gRX", Name = @"Sin", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Math.Sin_CZRy1mE8fUYLORjRC0pFuM<T> SinWave;
+            public _Fuse_Core_.Fuse.Math.SinNode<T> SinWave;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 311929u, DocumentId = @"BD5SkdCtTw9Of2E3NBk27x", PersistentId = @"MppfuLisAL6L1N93vefjHO", Name = @"* (Scalar)", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<T> ScaleByTwoPi;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 311973u, DocumentId = @"BD5SkdCtTw9Of2E3NBk27x", PersistentId = @"KwdtcErAcM8OmF4JtrpNIV", Name = @"TWO_PI", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Math.TWO_PI_FNomvK7wsL7PQ16bjvPdR8<float> TwoPiFactor;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 312000u, DocumentId = @"BD5SkdCtTw9Of2E3NBk27x", PersistentId = @"MH2mD9sdgT1Ni85BnciDwT", Name = @"SumComponent", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Math.SumComponent_CyO3axGyrL6Lwrueu60n6D<T> SumComponents;
+            public _Fuse_Core_.Fuse.Math.SumComponent<T> SumComponents;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 312027u, DocumentId = @"BD5SkdCtTw9Of2E3NBk27x", PersistentId = @"LjuFuvGHHgnPgxKT847QZH", Name = @"*", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float> ProductOfSpread;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 312053u, DocumentId = @"BD5SkdCtTw9Of2E3NBk27x", PersistentId = @"R5YB6GCKgLLLJFzURlshmm", Name = @"HALF", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<float> HalfFactor;
+            public _Fuse_Core_.Fuse.Math.HalfNode<float> HalfFactor;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 312078u, DocumentId = @"BD5SkdCtTw9Of2E3NBk27x", PersistentId = @"EbEe5H8bHMCO9sUrNTlwRK", Name = @"Cos", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Math.Cos_IeRvFfhMB4jNkL34AF1Cus<T> CosWave;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 312115u, DocumentId = @"BD5SkdCtTw9Of2E3NBk27x", PersistentId = @"Ttg3TTxCN2YMApMoYIpSEr", Name = @"* (Scalar)", IsManaged = true, IsAutoGenerated = true)]

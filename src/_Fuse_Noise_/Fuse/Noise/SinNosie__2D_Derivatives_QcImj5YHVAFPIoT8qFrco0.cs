@@ -95,7 +95,7 @@ namespace _Fuse_Noise_.Fuse.Noise
                     // and the two "TWO" nodes stay distinct even though they share a type.
                     cachedState = new SinNoiseState() { MultiplyInputs = default(Spread<ShaderNode<float>>) };
                     var sinInput = cachedState.SinInput;
-                    sinInput = Sin_CZRy1mE8fUYLORjRC0pFuM<Vector2>.Create(mycontext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "EtJeqkQOnNcPmTSoN7L3hx"));
+                    sinInput = SinNode<Vector2>.Create(mycontext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "EtJeqkQOnNcPmTSoN7L3hx"));
                     cachedState.SinInput = sinInput;
                     var scaleInput = cachedState.ScaleInput;
                     scaleInput = OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Vector2>.Create(mycontext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "DILg1kgbZS7AJkJLupQeq5"));
@@ -104,13 +104,13 @@ namespace _Fuse_Noise_.Fuse.Noise
                     twoFirst = TWO_QlSzzx8cARsPNa6N2aYIb2<float>.Create(mycontext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "GnmSXdaphFVLrykbhgp3t3"));
                     cachedState.TwoFirst = twoFirst;
                     var sumComponentsNode = cachedState.SumComponentsNode;
-                    sumComponentsNode = SumComponent_CyO3axGyrL6Lwrueu60n6D<Vector2>.Create(mycontext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "A3JITidN6fwFYIV1vohhO4"));
+                    sumComponentsNode = SumComponent<Vector2>.Create(mycontext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "A3JITidN6fwFYIV1vohhO4"));
                     cachedState.SumComponentsNode = sumComponentsNode;
                     var multiplyFloat = cachedState.MultiplyFloat;
                     multiplyFloat = OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(mycontext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "VeLiv9KMmYQLu7igrPl5vl"));
                     cachedState.MultiplyFloat = multiplyFloat;
                     var halfFloat = cachedState.HalfFloat;
-                    halfFloat = HALF_FnClWx8zNtlO5VbKgy5ciX<float>.Create(mycontext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "JdYbJkxg8ePTdKpMqMblQZ"));
+                    halfFloat = HalfNode<float>.Create(mycontext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "JdYbJkxg8ePTdKpMqMblQZ"));
                     cachedState.HalfFloat = halfFloat;
                     var cosInput = cachedState.CosInput;
                     cosInput = Cos_IeRvFfhMB4jNkL34AF1Cus<Vector2>.Create(mycontext.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "P3cXYYQ11ijXXaqoQ8udRv"));
@@ -181,7 +181,7 @@ namespace _Fuse_Noise_.Fuse.Noise
                         // versions, so it is copied before any field changes, and only when some
                         // sub-node or the input spread actually differs; otherwise the same state
                         // instance is kept.
-                        if (!EqualityComparer<TWO_QlSzzx8cARsPNa6N2aYIb2<float>>.Default.Equals(twoFirst, cachedState.TwoFirst) || !EqualityComparer<OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Vector2>>.Default.Equals(scaleInput, cachedState.ScaleInput) || !EqualityComparer<Sin_CZRy1mE8fUYLORjRC0pFuM<Vector2>>.Default.Equals(sinInput, cachedState.SinInput) || !EqualityComparer<Cos_IeRvFfhMB4jNkL34AF1Cus<Vector2>>.Default.Equals(cosInput, cachedState.CosInput) || !EqualityComparer<TWO_QlSzzx8cARsPNa6N2aYIb2<float>>.Default.Equals(twoSecond, cachedState.TwoSecond) || !EqualityComparer<OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Vector2>>.Default.Equals(scaleOutput, cachedState.ScaleOutput) || !EqualityComparer<SumComponent_CyO3axGyrL6Lwrueu60n6D<Vector2>>.Default.Equals(sumComponentsNode, cachedState.SumComponentsNode) || !EqualityComparer<HALF_FnClWx8zNtlO5VbKgy5ciX<float>>.Default.Equals(halfFloat, cachedState.HalfFloat) || !EqualityComparer<Spread<ShaderNode<float>>>.Default.Equals(multiplyInputs, cachedState.MultiplyInputs) || !EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(multiplyFloat, cachedState.MultiplyFloat))
+                        if (!EqualityComparer<TWO_QlSzzx8cARsPNa6N2aYIb2<float>>.Default.Equals(twoFirst, cachedState.TwoFirst) || !EqualityComparer<OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Vector2>>.Default.Equals(scaleInput, cachedState.ScaleInput) || !EqualityComparer<SinNode<Vector2>>.Default.Equals(sinInput, cachedState.SinInput) || !EqualityComparer<Cos_IeRvFfhMB4jNkL34AF1Cus<Vector2>>.Default.Equals(cosInput, cachedState.CosInput) || !EqualityComparer<TWO_QlSzzx8cARsPNa6N2aYIb2<float>>.Default.Equals(twoSecond, cachedState.TwoSecond) || !EqualityComparer<OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Vector2>>.Default.Equals(scaleOutput, cachedState.ScaleOutput) || !EqualityComparer<SumComponent<Vector2>>.Default.Equals(sumComponentsNode, cachedState.SumComponentsNode) || !EqualityComparer<HalfNode<float>>.Default.Equals(halfFloat, cachedState.HalfFloat) || !EqualityComparer<Spread<ShaderNode<float>>>.Default.Equals(multiplyInputs, cachedState.MultiplyInputs) || !EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(multiplyFloat, cachedState.MultiplyFloat))
                         {
                             cachedState = new SinNoiseState(cachedState);
                             cachedState.TwoFirst = twoFirst;
@@ -338,7 +338,7 @@ namespace _Fuse_Noise_.Fuse.Noise
         {
 
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 352979u, DocumentId = "BD5SkdCtTw9Of2E3NBk27x", PersistentId = "EtJeqkQOnNcPmTSoN7L3hx", Name = "Sin", IsManaged = true, IsAutoGenerated = true)]
-            public Sin_CZRy1mE8fUYLORjRC0pFuM<Vector2> SinInput = default(Sin_CZRy1mE8fUYLORjRC0pFuM<Vector2>);
+            public SinNode<Vector2> SinInput = default(SinNode<Vector2>);
 
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 352999u, DocumentId = "BD5SkdCtTw9Of2E3NBk27x", PersistentId = "DILg1kgbZS7AJkJLupQeq5", Name = "* (Scalar)", IsManaged = true, IsAutoGenerated = true)]
             public OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Vector2> ScaleInput = default(OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Vector2>);
@@ -347,13 +347,13 @@ namespace _Fuse_Noise_.Fuse.Noise
             public TWO_QlSzzx8cARsPNa6N2aYIb2<float> TwoFirst = default(TWO_QlSzzx8cARsPNa6N2aYIb2<float>);
 
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 353030u, DocumentId = "BD5SkdCtTw9Of2E3NBk27x", PersistentId = "A3JITidN6fwFYIV1vohhO4", Name = "SumComponent", IsManaged = true, IsAutoGenerated = true)]
-            public SumComponent_CyO3axGyrL6Lwrueu60n6D<Vector2> SumComponentsNode = default(SumComponent_CyO3axGyrL6Lwrueu60n6D<Vector2>);
+            public SumComponent<Vector2> SumComponentsNode = default(SumComponent<Vector2>);
 
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 353045u, DocumentId = "BD5SkdCtTw9Of2E3NBk27x", PersistentId = "VeLiv9KMmYQLu7igrPl5vl", Name = "*", IsManaged = true, IsAutoGenerated = true)]
             public OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float> MultiplyFloat = default(OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>);
 
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 353069u, DocumentId = "BD5SkdCtTw9Of2E3NBk27x", PersistentId = "JdYbJkxg8ePTdKpMqMblQZ", Name = "HALF", IsManaged = true, IsAutoGenerated = true)]
-            public HALF_FnClWx8zNtlO5VbKgy5ciX<float> HalfFloat = default(HALF_FnClWx8zNtlO5VbKgy5ciX<float>);
+            public HalfNode<float> HalfFloat = default(HalfNode<float>);
 
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 353097u, DocumentId = "BD5SkdCtTw9Of2E3NBk27x", PersistentId = "P3cXYYQ11ijXXaqoQ8udRv", Name = "Cos", IsManaged = true, IsAutoGenerated = true)]
             public Cos_IeRvFfhMB4jNkL34AF1Cus<Vector2> CosInput = default(Cos_IeRvFfhMB4jNkL34AF1Cus<Vector2>);

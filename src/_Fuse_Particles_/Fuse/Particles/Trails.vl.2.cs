@@ -44,7 +44,7 @@ namespace _Fuse_Particles_.Fuse.Particles
             // built the same way.
             this.__p_G7RkFUfEvcvQXST1isrs1c = EmissionStage_CEaMpWmo9LQMlYcw2mejAJ.Create(_node_context_.CreateSubContext(@"UPgW3XLsuJsOj3StsM4whT", @"G7RkFUfEvcvQXST1isrs1c"), null);
             this.__p_DEQfoTbLL0KPlWnFL5xdwz = global::_Fuse_Compute_.Fuse.Compute.Emission.ConditionalEmitter_C.Create(_node_context_.CreateSubContext(@"UPgW3XLsuJsOj3StsM4whT", @"DEQfoTbLL0KPlWnFL5xdwz"));
-            this.__p_IeawsQMxFxcLtkWGTyeXaK = global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<System.Boolean>.Create(_node_context_.CreateSubContext(@"UPgW3XLsuJsOj3StsM4whT", @"IeawsQMxFxcLtkWGTyeXaK"));
+            this.__p_IeawsQMxFxcLtkWGTyeXaK = global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<System.Boolean>.Create(_node_context_.CreateSubContext(@"UPgW3XLsuJsOj3StsM4whT", @"IeawsQMxFxcLtkWGTyeXaK"));
             this.__p_AAhMR5hotn0Nk7zgYd6C4U = global::_Fuse_Compute_.Fuse.Compute.Attribute.Buffer.GetObject.Create(_node_context_.CreateSubContext(@"UPgW3XLsuJsOj3StsM4whT", @"AAhMR5hotn0Nk7zgYd6C4U"));
             this.__p_IWDyFTZU635LCZGRvbgUAt = global::_Fuse_Particles_.Fuse.Particles.Operation.IsAlive_KGqvrs1TtEfPDsR8MtWdww.Create(_node_context_.CreateSubContext(@"UPgW3XLsuJsOj3StsM4whT", @"IWDyFTZU635LCZGRvbgUAt"));
             this.__p_HpXmqvsQlYBMSy89l140ff = global::_Fuse_Core_.Fuse.Compute.Group_GpuVoid_UB8zgoFRtRqP99PZ3ohiED.Create(_node_context_.CreateSubContext(@"UPgW3XLsuJsOj3StsM4whT", @"HpXmqvsQlYBMSy89l140ff"));

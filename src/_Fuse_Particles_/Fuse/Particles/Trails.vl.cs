@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 namespace _Fuse_Particles_.Fuse.Particles
 {
-	public sealed unsafe partial class Trails_C : VL.Core.PatchedObject<Trails_C>, _Fuse_Compute_.Fuse.Compute.IComputeStageProvider_I, VL.Core.IVLObject, _Fuse_Compute_.Fuse.Compute.Buffer.IIndicesProvider_I, System.IDisposable
+	public sealed partial class Trails_C : VL.Core.PatchedObject<Trails_C>, _Fuse_Compute_.Fuse.Compute.IComputeStageProvider_I, VL.Core.IVLObject, _Fuse_Compute_.Fuse.Compute.Buffer.IIndicesProvider_I, System.IDisposable
 	{
 		[VL.Core.CompilerServices.CreateNewAttribute]
 		[VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "UPgW3XLsuJsOj3StsM4whT", PersistentId = "CdQwxkB8BaFPyl0xaS7I7a", Name = "Create")]
@@ -62,25 +62,25 @@ namespace _Fuse_Particles_.Fuse.Particles
 			// buffer is sized from the previous call's count. A change in the lead resource's
 			// element count reaches the buffer one Update later.
 			var leadCount = Lead_Count;
-			var leadBufferParam = __slot_DxrLK8PU9KXMdGryJwn1d3;
-			var trailBufferParam = __slot_P1Ngt71OJSIPYNSowc9hPW;
+			var leadBufferParam = SlotFourB;
+			var trailBufferParam = SlotFourA;
 			// The same one-call lag applies to Trail_Count, which drives the trail buffer size
 			// below.
 			var trailCount = Trail_Count;
-			var trailBufferFactor = __slot_QbwssOd6y6uNonf1BKjkTn;
+			var trailBufferFactor = SlotTwo;
 			var trailResource = Trail_Resource;
 			var leadResource = Lead_Resource;
 			var emitterLeadCount = Lead_Count;
-			var leadItemValue = __slot_J4c1byBMAvzLzfk05STSsk;
+			var leadItemValue = SlotMinusOne;
 			var leadCountResource = Lead_Resource;
-			var defaultLeadCount = __slot_TsJ5pnpoqWbN0RoB745raR;
+			var defaultLeadCount = SlotOneA;
 			var trailCountResource = Trail_Resource;
-			var defaultTrailCount = __slot_DQfpMOF65IuNkKa7AmERU1;
+			var defaultTrailCount = SlotOneB;
 			
 			var leadComputeBuffer = __p_OyyLJeFAivGMSG8kdXVQqj;
 			VL.Stride.Graphics.IGraphicsDataProvider leadData = null;
 			var leadFlag1 = true;
-			var leadBufferType = __v_N3lfxaKNmcpMLisu4Eu2pa;
+			var leadBufferType = InputBufferType;
 			var leadFlag2 = false;
 			var leadFlag3 = false;
 			var leadFlag4 = false;

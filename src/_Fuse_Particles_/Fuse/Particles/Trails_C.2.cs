@@ -17,7 +17,7 @@ namespace _Fuse_Particles_.Fuse.Particles
         public Trails_C SetTangents(global::_Fuse_Compute_.Fuse.Compute.IComputeResourceProvider_I Resource_In, global::Fuse.compute.IBufferInput<int> Trail_Buffer_In, out global::_Fuse_Compute_.Fuse.Compute.ComputeStage_C tangent_Out)
         {
             var ___ctx = this.__GetContext__();
-            var ___nodeHasChanged = __slot_CIitfMpHjPFMKXGkgn0fbq;
+            var ___nodeHasChanged = SlotTrue;
             var ___adaptiveness_input_pins = false;
             var ___caching = cacheFboz;
             // The cache starts with a default GpuVoid shader node as its output, so callers get a
@@ -58,7 +58,7 @@ namespace _Fuse_Particles_.Fuse.Particles
                 }
                 // The trail index value is read from a slot and, further down, wrapped into a
                 // shader node through the monadic value.
-                var ___trailIndexValue = __slot_U1Bs4WYaXYvPeUYNjjPOae;
+                var ___trailIndexValue = SlotOneC;
                 var ___dynamicIndexNode = ___node.DynamicIndexNode;
                 ___dynamicIndexNode = ___dynamicIndexNode.Update(out global::Fuse.ShaderNode<int> ___dynamicIndex);
                 var ___twoNode = ___node.TwoConstantNode;

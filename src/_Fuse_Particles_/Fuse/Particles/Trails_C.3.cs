@@ -77,7 +77,7 @@ namespace _Fuse_Particles_.Fuse.Particles {
 			__p_O39ejykBjUlNxKkZPAginH = _VL_Stride_Rendering_.Stride.Buffers.ReadBackBuffer_LDYyNy9GNrCPqD5w3TYk8x<int>.CreateDefault();
 			__p_AAhMR5hotn0Nk7zgYd6C4U = _Fuse_Compute_.Fuse.Compute.Attribute.Buffer.GetObject.CreateDefault();
 			__p_IWDyFTZU635LCZGRvbgUAt = _Fuse_Particles_.Fuse.Particles.Operation.IsAlive_KGqvrs1TtEfPDsR8MtWdww.CreateDefault();
-			__p_IeawsQMxFxcLtkWGTyeXaK = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<bool>.CreateDefault();
+			__p_IeawsQMxFxcLtkWGTyeXaK = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<bool>.CreateDefault();
 			__p_HpXmqvsQlYBMSy89l140ff = _Fuse_Core_.Fuse.Compute.Group_GpuVoid_UB8zgoFRtRqP99PZ3ohiED.CreateDefault();
 			__p_DEQfoTbLL0KPlWnFL5xdwz = _Fuse_Compute_.Fuse.Compute.Emission.ConditionalEmitter_C.CreateDefault();
 			__p_G7RkFUfEvcvQXST1isrs1c = EmissionStage_CEaMpWmo9LQMlYcw2mejAJ.CreateDefault();

@@ -172,7 +172,7 @@ namespace _Fuse_Particles_.Fuse.Particles
                     // The product is the particle's dynamic index times two, so particle 3 writes
                     // at slot 6 and particle 4 at slot 8. Each particle owns two consecutive
                     // slots, which keeps neighbouring particles from overwriting one another.
-                    var  spreadBuilder___33 = VL.Core.Utils.CollectionBuilders.GetBuilder(state_46.__pin_group_Input_In_QO2tlHQ2NQGO0JyWn5dY9w, 2);
+                    var  spreadBuilder___33 = VL.Core.Utils.CollectionBuilders.GetBuilder(state_46.MultiplyInputs, 2);
                     spreadBuilder___33.Add(id___541);
                     spreadBuilder___33.Add(_tw___25);
                     var  spread___148 = spreadBuilder___33.Commit();
@@ -194,13 +194,13 @@ namespace _Fuse_Particles_.Fuse.Particles
                     // Adding one to the doubled index gives the odd slot of the same pair, for
                     // example 6 + 1 = 7 for particle 3. Both writes share one product, so they
                     // always land in the same two-slot pair.
-                    var  spreadBuilder___34 = VL.Core.Utils.CollectionBuilders.GetBuilder(state_46.__pin_group_Input_In_VPS8CwT0p8HPiOXPGm2OpY, 2);
+                    var  spreadBuilder___34 = VL.Core.Utils.CollectionBuilders.GetBuilder(state_46.AddInputs, 2);
                     spreadBuilder___34.Add(output___442);
                     spreadBuilder___34.Add(_one___32);
                     var  spread___149 = spreadBuilder___34.Commit();
                     builder___135 = builder___135.Update(spread___149, out var  output___443);
                     // Update SetItem (Buffer)
-                    var  builder___136 = state_46.__p_CJ4jWG4keAuMahyHoat5JL;
+                    var  builder___136 = state_46.SetBufferB;
                     // The second buffer is written at the odd slot with the same minus-one value.
                     // It reuses the doubled index from the multiply step, so that step has to run
                     // before this one.
@@ -210,7 +210,7 @@ namespace _Fuse_Particles_.Fuse.Particles
                     // Both buffer writes are grouped so that one GPU statement performs them
                     // together. The first buffer's write is added before the second's, which fixes
                     // their order inside the group.
-                    var  spreadBuilder___35 = VL.Core.Utils.CollectionBuilders.GetBuilder(state_46.__pin_group_Input_In_EYSTRZuidOBQX88OYQyHQy, 2);
+                    var  spreadBuilder___35 = VL.Core.Utils.CollectionBuilders.GetBuilder(state_46.GroupWriteInputs, 2);
                     spreadBuilder___35.Add(group___346);
                     spreadBuilder___35.Add(output___444);
                     var  spread___150 = spreadBuilder___35.Commit();
@@ -226,15 +226,15 @@ namespace _Fuse_Particles_.Fuse.Particles
                     // The committed spreads are kept as well. The next call's collection builder
                     // starts from them, which lets it reuse an unchanged spread instead of
                     // building a new one.
-                    state_46.__pin_group_Input_In_QO2tlHQ2NQGO0JyWn5dY9w = spread___148;
+                    state_46.MultiplyInputs = spread___148;
                     state_46.Multiply = builder___131;
                     state_46.MinusOne = builder___132;
                     state_46.SetBufferA = builder___133;
                     state_46.One = builder___134;
-                    state_46.__pin_group_Input_In_VPS8CwT0p8HPiOXPGm2OpY = spread___149;
+                    state_46.AddInputs = spread___149;
                     state_46.Add = builder___135;
-                    state_46.__p_CJ4jWG4keAuMahyHoat5JL = builder___136;
-                    state_46.__pin_group_Input_In_EYSTRZuidOBQX88OYQyHQy = spread___150;
+                    state_46.SetBufferB = builder___136;
+                    state_46.GroupWriteInputs = spread___150;
                     state_46.GroupWrite = builder___137;
                     stateOutput_42 = state_46;
                     outputs_43 = global::VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(_tr4ue___25);
@@ -274,8 +274,8 @@ namespace _Fuse_Particles_.Fuse.Particles
                     state_78.TwoValue = global::_Fuse_Core_.Fuse.Math.TWO_QlSzzx8cARsPNa6N2aYIb2<int>.Create(NodeContext.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "R5rBqs7C3MlPNCK1kZugk2"));
                     state_78.MinusOne = default(global::_Fuse_Core_.Fuse.Math.MINUS_ONE_TcKSW8QGE7gPP84WXKzYB1<int>);
                     state_78.MinusOne = global::_Fuse_Core_.Fuse.Math.MINUS_ONE_TcKSW8QGE7gPP84WXKzYB1<int>.Create(NodeContext.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "SnoSLwoBpcEVSL9id1Lyj3"));
-                    state_78.__p_CJ4jWG4keAuMahyHoat5JL = default(global::_Fuse_Core_.Fuse.Buffer.SetItem_Buffer_A8l3s7pcNJaNDVbquSdPiP<global::Fuse.compute.IBufferInput<int>, int>);
-                    state_78.__p_CJ4jWG4keAuMahyHoat5JL = global::_Fuse_Core_.Fuse.Buffer.SetItem_Buffer_A8l3s7pcNJaNDVbquSdPiP<global::Fuse.compute.IBufferInput<int>, int>.Create(NodeContext.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "CJ2yHC3utGsGduvUaqh1JE"));
+                    state_78.SetBufferB = default(global::_Fuse_Core_.Fuse.Buffer.SetItem_Buffer_A8l3s7pcNJaNDVbquSdPiP<global::Fuse.compute.IBufferInput<int>, int>);
+                    state_78.SetBufferB = global::_Fuse_Core_.Fuse.Buffer.SetItem_Buffer_A8l3s7pcNJaNDVbquSdPiP<global::Fuse.compute.IBufferInput<int>, int>.Create(NodeContext.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "CJ2yHC3utGsGduvUaqh1JE"));
                     state_78.Add = default(global::_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<int>);
                     state_78.Add = global::_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<int>.Create(NodeContext.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "VPM1IeY6z8MKlGPJZv3MuE"));
                     state_78.One = default(global::_Fuse_Core_.Fuse.Math.OneValueNode<int>);

@@ -7,6 +7,6 @@ namespace _Fuse_Particles_.Fuse.Particles {
     /// <summary>
     /// Empty marker type passed as the type argument to the buffer set calls in ClearIndicesTrails.
     /// </summary>
-    public sealed class __AdaptiveImplementations__UPgW3XLsuJsOj3StsM4whT {
+    public partial struct __AdaptiveImplementations__UPgW3XLsuJsOj3StsM4whT {
     }
 }

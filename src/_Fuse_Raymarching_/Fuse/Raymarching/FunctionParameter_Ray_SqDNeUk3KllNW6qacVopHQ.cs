@@ -146,7 +146,7 @@ namespace _Fuse_Raymarching_.Fuse.Raymarching
         protected override VL.Core.IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             // Keys absent from the dictionary keep the current inner node.
-            return this.__WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_AhkrUF0n5ZxETF7CrKn014", this.__p_AhrbFA7s2BcNNZ5VqOp885));
+            return this.__WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_AhkrUF0n5ZxETF7CrKn014", ref this.__p_AhrbFA7s2BcNNZ5VqOp885));
         }
         
         internal FunctionParameter_Ray_SqDNeUk3KllNW6qacVopHQ __WITH__(_Fuse_Core_.Fuse.Function.FunctionParameter__1_Parameter_BKYpOVWFh6lPPLdwjxQxfs<_Fuse_Raymarching_.Fuse.Raymarching.MarchRay_C> __p_AhrbFA7s2BcNNZ5VqOp885)

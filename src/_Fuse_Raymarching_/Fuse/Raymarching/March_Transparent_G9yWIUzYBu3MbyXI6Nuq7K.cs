@@ -20,6 +20,7 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Utils;
 using VL.Lib.Collections;
+using ShaderNode = _Fuse_Core_.Fuse.ShaderNode;
 
 namespace _Fuse_Raymarching_.Fuse.Raymarching
 {

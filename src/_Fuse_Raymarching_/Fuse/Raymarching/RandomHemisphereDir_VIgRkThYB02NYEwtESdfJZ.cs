@@ -76,7 +76,7 @@ namespace _Fuse_Raymarching_.Fuse.Raymarching
 			var slotId = default(string);
 			// The slot id comes from the raymarch mixin, which ties the generated function to that
 			// shader code.
-			global::_Operations_.FuseRaymarchMixin(out slotId);
+			_Operations_.FuseRaymarchMixin(out slotId);
 			
 			var mixin = Mixin;
 			bool isVariadic = false;

@@ -164,7 +164,7 @@ namespace _Fuse_Raymarching_.Fuse.Raymarching
                 }
                 // Position is taken as the box centre, not a corner. With centre (0,0,0) and size
                 // (10,10,10) the box runs from (-5,-5,-5) to (5,5,5).
-                Spatial3D.AlignedBox._Operations_.AlignedBox_Join_Center_Size(Bounding_Box_Position_In, Bounding_Box_Size_In, out BoundingBox bb9W9rSB7XMeLV06iNRD1fp);
+                _CoreLibBasics_.Spatial3D.AlignedBox._Operations_.AlignedBox_Join_Center_Size(Bounding_Box_Position_In, Bounding_Box_Size_In, out BoundingBox bb9W9rSB7XMeLV06iNRD1fp);
                 __v_CiqF7JOfLFNPLuDynmNJCB1 = ValueTuple.Create(bb9W9rSB7XMeLV06iNRD1fp);
                 __v_BhMPaZpjMnBQ8QERSeojlK = __v_BhMPaZpjMnBQ8QERSeojlK.Update(__v_CiqF7JOfLFNPLuDynmNJCB, Node_Context.IsImmutable, __v_D68QXkX8geTBTqbC5QkPCM, null, __v_CiqF7JOfLFNPLuDynmNJCB1);
             }

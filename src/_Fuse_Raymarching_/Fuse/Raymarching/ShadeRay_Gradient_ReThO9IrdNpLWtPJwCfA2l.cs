@@ -13,6 +13,7 @@ using VL.AppServices.CompilerServices;
 using VL.AppServices.CompilerServices.Intrinsics;
 using VL.Core;
 using VL.Core.CompilerServices;
+using ShaderNode = _Fuse_Core_.Fuse.ShaderNode;
 
 #pragma warning disable CS0108 // Member hides inherited member; missing new keyword
 #pragma warning disable CS0162 // Unreachable code detected

@@ -1,3 +1,4 @@
+using Spatial3D = _CoreLibBasics_.Spatial3D;
 namespace _Fuse_Raymarching_.Fuse.Raymarching
 {
 	[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 291146u, DocumentId = "UpcO9LrNkCUP70s4izHsBD", PersistentId = "VuZVUcHmKCWVLYia55k3rw", Name = "RayMarch (Material)")]

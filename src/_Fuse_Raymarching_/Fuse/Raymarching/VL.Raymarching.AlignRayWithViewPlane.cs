@@ -75,7 +75,7 @@ namespace _Fuse_Raymarching_.Fuse.Raymarching
 
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "UpcO9LrNkCUP70s4izHsBD", PersistentId = "F7B8qb7f0jnOJtHkjUwivP", Name = "Update")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
-        public AlignRayWithViewPlane_IgMEOcduUW9NwpQB8eY2FP Update(global::Fuse.ShaderNode<global::Fuse.Raymarching.MarchRay_C> Ray_In, object ObjectPosition_In, out global::Fuse.ShaderNode<global::Fuse.Raymarching.MarchRay_C> Output_Out)
+        public AlignRayWithViewPlane_IgMEOcduUW9NwpQB8eY2FP Update(global::Fuse.ShaderNode<global::_Fuse_Raymarching_.Fuse.Raymarching.MarchRay_C> Ray_In, object ObjectPosition_In, out global::Fuse.ShaderNode<global::_Fuse_Raymarching_.Fuse.Raymarching.MarchRay_C> Output_Out)
         {
             // Reading the shader snippet keeps the static slot referenced in this method, but its
             // text takes no part in this update's outputs.

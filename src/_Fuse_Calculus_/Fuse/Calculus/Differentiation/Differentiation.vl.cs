@@ -38,7 +38,7 @@ namespace _Fuse_Calculus_.Fuse.Calculus.Differentiation
 
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = @"GCoT4g1mzooN4tUD00FwmT", PersistentId = @"TcAXfLHsHqOMHkBZ9g2oFm", Name = @"Create")]
         [global::VL.Core.CompilerServices.CreateNewAttribute]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(show: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static CentralDifference_Float_K9qj6VY3gK3PNQ9HObdTqz Create(global::VL.Core.NodeContext Node_Context)
         {
             Node_Context = Node_Context.WithDefinitionId("GCoT4g1mzooN4tUD00FwmT", "K9xm5CG3cV7ZIX6AImvMik");
@@ -48,7 +48,7 @@ namespace _Fuse_Calculus_.Fuse.Calculus.Differentiation
         
         [global::VL.Core.CompilerServices.CreateDefaultAttribute]
         [global::VL.AppServices.CompilerServices.ElementAttribute(Name = @"CreateDefault")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(show: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static CentralDifference_Float_K9qj6VY3gK3PNQ9HObdTqz CreateDefault()
         {
             // Guards against a node that, directly or indirectly, default-constructs itself on the
@@ -73,7 +73,7 @@ namespace _Fuse_Calculus_.Fuse.Calculus.Differentiation
         /// yields a new node instance and this one is left untouched.
         /// </summary>
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = @"GCoT4g1mzooN4tUD00FwmT", PersistentId = @"DmAHE0VYytMLtj1yZGmS7X", Name = @"Update")]
-        [global::VL.Core.CompilerServices.ShowCategoryAttribute(show: true)]
+        [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public CentralDifference_Float_K9qj6VY3gK3PNQ9HObdTqz Update(global::Fuse.function.Delegate1In1Out<float, float> TFunction_In, global::Fuse.ShaderNode<float> Position_In, global::Fuse.ShaderNode<float> Epsilon_In, out global::Fuse.ShaderNode<float> Output_Out)
         {
             var  context = __GetContext__();

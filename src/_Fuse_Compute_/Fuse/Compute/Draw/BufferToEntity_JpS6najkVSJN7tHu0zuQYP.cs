@@ -55,8 +55,8 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
         public static BufferToEntity_JpS6najkVSJN7tHu0zuQYP Create(VL.Core.NodeContext Node_Context)
         {
             Node_Context = Node_Context.WithDefinitionId(
-                definitionDocumentId: "MmjJmOJpSi5MQ4PE76v2SF",
-                definitionNodeId: "JpS6najkVSJN7tHu0zuQYP");
+                "MmjJmOJpSi5MQ4PE76v2SF",
+                "JpS6najkVSJN7tHu0zuQYP");
             var instance = new BufferToEntity_JpS6najkVSJN7tHu0zuQYP(Node_Context, VL.Core.PatchedObject.NewIdentity());
             return instance.__Create__(Node_Context);
         }
@@ -75,8 +75,8 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
             try
             {
                 var NodeContext = VL.Core.NodeContext.CurrentRoot.WithDefinitionId(
-                    definitionDocumentId: "MmjJmOJpSi5MQ4PE76v2SF",
-                    definitionNodeId: "JpS6najkVSJN7tHu0zuQYP");
+                    "MmjJmOJpSi5MQ4PE76v2SF",
+                    "JpS6najkVSJN7tHu0zuQYP");
                 // The instance is published before __CreateDefault__ runs so nested default
                 // creation can see it.
                 return (BufferToEntity_JpS6najkVSJN7tHu0zuQYP.__instanceBeingConstructed__ = new BufferToEntity_JpS6najkVSJN7tHu0zuQYP(
@@ -131,8 +131,8 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                     midState_6V18uvtekBHMpXKqVppRoS = new BufferToEntityState();
                     var node_6h6YRXuDO6RQu7dsqazSKE = midState_6V18uvtekBHMpXKqVppRoS.__p_Q40p50INnJoLrdueU3McrR;
                     node_6h6YRXuDO6RQu7dsqazSKE = BufferToMesh_L6ofE10EKRFPXyM183gjGT.Create(NodeContext.CreateSubContext(
-                        definitionDocumentId: "MmjJmOJpSi5MQ4PE76v2SF",
-                        definitionNodeId: "Q40p50INnJoLrdueU3McrR"));
+                        "MmjJmOJpSi5MQ4PE76v2SF",
+                        "Q40p50INnJoLrdueU3McrR"));
                     midState_6V18uvtekBHMpXKqVppRoS.__p_Q40p50INnJoLrdueU3McrR = node_6h6YRXuDO6RQu7dsqazSKE;
                 }
                 result_7McF8K3aMI9NvXjPJRrP5u = midState_6V18uvtekBHMpXKqVppRoS.__p_Q40p50INnJoLrdueU3McrR;
@@ -207,8 +207,8 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
             // The MeshEntity node gets a sub-context tied to its own definition id, separate from
             // the BufferToMesh node's sub-context.
             node_5TK6TIaLei1Q7ajGcHNG9g = _VL_Stride_Engine_.Stride.Models.MeshEntity_C.Create(NodeContext.CreateSubContext(
-                definitionDocumentId: "MmjJmOJpSi5MQ4PE76v2SF",
-                definitionNodeId: "IJBoiayTYltNKk2wx3S6Y4"));
+                "MmjJmOJpSi5MQ4PE76v2SF",
+                "IJBoiayTYltNKk2wx3S6Y4"));
             var resultInstance = this;
             __p_IJBoiayTYltNKk2wx3S6Y4 = node_5TK6TIaLei1Q7ajGcHNG9g;
             return resultInstance;

@@ -2,9 +2,6 @@
 
 namespace _Fuse_Compute_.Fuse.Compute.Draw
 {
-    [System.Serializable]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 347005u, DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", PersistentId = "FogVCSJj6hwM24QCp7tbwN", Name = "TextureRenderer")]
-    [VL.Core.CompilerServices.NameAttribute("TextureRenderer")]
     public sealed partial class TextureRenderer_C : VL.Core.PatchedObject<TextureRenderer_C>, IComputeStageProvider_I, VL.Core.IVLObject, System.IDisposable
     {
         /// <summary>
@@ -54,8 +51,8 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.FloorVector2);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.GreaterThanFloat);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.OneVector2);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.CheckDefaultVector2);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.SubtractVector2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.ZeroVector2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.WithinRange);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.NotOperator);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.CheckDefaultBool);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.AndOperator);
@@ -97,19 +94,19 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.IfState);
                 // The monadic value holders come last, once every node that reads them has been
                 // released.
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.MonadicValue1);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.MonadicValue2);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.MonadicValue3);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.MonadicValue4);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.MonadicValue5);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.MonadicValue6);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.MonadicValue7);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.MonadicValue8);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.MonadicValue9);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.MonadicValue10);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.MonadicValue11);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.MonadicValue12);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.MonadicValue13);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.ElementCount1);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.AlphaValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.SubtractInput);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.MultiplyInput2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.ElementCount2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.YValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.ElementCount3);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.ElementCount4);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.ElementCount5);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.ElementCount6);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.AddInput2A);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.AddInput2B);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object) this.AddInput2C);
             }
         }
 
@@ -162,29 +159,29 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
         /// </summary>
         public TextureRenderer_C(TextureRenderer_C other) : base(other)
         {
-            // Slot1 and Slot2 are taken over as they are; they do not appear in the Dispose list.
-            this.Slot1 =other.Slot1;
-            this.Slot2 =other.Slot2;
+            // __slot_JoR1Xzi1XS7MQzIOeMCKuy and ColorSlot are taken over as they are; they do not appear in the Dispose list.
+            this.__slot_JoR1Xzi1XS7MQzIOeMCKuy =other.__slot_JoR1Xzi1XS7MQzIOeMCKuy;
+            this.ColorSlot =other.ColorSlot;
             this.ComputeTexture =other.ComputeTexture;
             this.InputTexture =other.InputTexture;
             this.ThreadIdNode =other.ThreadIdNode;
             this.XyInt =other.XyInt;
             this.OutputBuffer =other.OutputBuffer;
             this.InputBuffer =other.InputBuffer;
-            this.MonadicValue1 =other.MonadicValue1;
+            this.ElementCount1 =other.ElementCount1;
             this.CellToId2D =other.CellToId2D;
             this.GetItemBuffer =other.GetItemBuffer;
             this.ToVector4 =other.ToVector4;
             this.Constant255 =other.Constant255;
             this.DivideScalarVector4A =other.DivideScalarVector4A;
-            this.MonadicValue2 =other.MonadicValue2;
+            this.AlphaValue =other.AlphaValue;
             this.SetAlpha =other.SetAlpha;
             this.TextureSet =other.TextureSet;
-            this.MonadicValue3 =other.MonadicValue3;
+            this.SubtractInput =other.SubtractInput;
             this.SubtractInt2 =other.SubtractInt2;
             // Input fields such as this one are assigned next to their node but are not in the
             // Dispose list. Only the node field itself is released there.
-            this.SubtractInt2Input =other.SubtractInt2Input;
+            this.SubtractInt2Inputs =other.SubtractInt2Inputs;
             this.DispatchThreadIdX =other.DispatchThreadIdX;
             this.ZeroInt4 =other.ZeroInt4;
             this.SetBufferItem =other.SetBufferItem;
@@ -200,28 +197,28 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
             // after the regions.
             this.IfState =other.IfState;
             this.XyzToScreenSpaceUv =other.XyzToScreenSpaceUv;
-            this.MonadicValue4 =other.MonadicValue4;
+            this.MultiplyInput2 =other.MultiplyInput2;
             this.MultiplyVector2 =other.MultiplyVector2;
-            this.MultiplyVector2Input =other.MultiplyVector2Input;
+            this.MultiplyVector2Inputs =other.MultiplyVector2Inputs;
             this.RoundVector2 =other.RoundVector2;
-            this.MonadicValue5 =other.MonadicValue5;
+            this.ElementCount2 =other.ElementCount2;
             this.ParticleColor =other.ParticleColor;
             this.CheckDefaultVector4 =other.CheckDefaultVector4;
             this.OneFloat =other.OneFloat;
             this.MultiplyScalarFloat =other.MultiplyScalarFloat;
             this.AddFloat =other.AddFloat;
-            this.AddFloatInput =other.AddFloatInput;
+            this.AddFloatInputs =other.AddFloatInputs;
             this.DivideFloat =other.DivideFloat;
-            this.DivideFloatInput =other.DivideFloatInput;
+            this.DivideFloatInputs =other.DivideFloatInputs;
             this.MultiplyScalarVector4A =other.MultiplyScalarVector4A;
             this.CheckDefaultFloat =other.CheckDefaultFloat;
             this.DivideScalarVector4B =other.DivideScalarVector4B;
             this.NotOperator =other.NotOperator;
             this.CheckDefaultBool =other.CheckDefaultBool;
-            this.CheckDefaultVector2 =other.CheckDefaultVector2;
+            this.ZeroVector2 =other.ZeroVector2;
             this.OneVector2 =other.OneVector2;
-            this.SubtractVector2 =other.SubtractVector2;
-            this.MonadicValue6 =other.MonadicValue6;
+            this.WithinRange =other.WithinRange;
+            this.YValue =other.YValue;
             this.GreaterThanFloat =other.GreaterThanFloat;
             this.AndOperator =other.AndOperator;
             // The value list feeding AndOperator is taken over with the operator.
@@ -231,34 +228,34 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
             // clone.
             this.IfFuse1Region =other.IfFuse1Region;
             this.FloorVector2 =other.FloorVector2;
-            this.MonadicValue7 =other.MonadicValue7;
-            this.MonadicValue8 =other.MonadicValue8;
-            this.MonadicValue9 =other.MonadicValue9;
-            this.MonadicValue10 =other.MonadicValue10;
-            this.MonadicValue11 =other.MonadicValue11;
+            this.ElementCount3 =other.ElementCount3;
+            this.ElementCount4 =other.ElementCount4;
+            this.ElementCount5 =other.ElementCount5;
+            this.ElementCount6 =other.ElementCount6;
+            this.AddInput2A =other.AddInput2A;
             this.AddVector2A =other.AddVector2A;
-            this.AddVector2AInput =other.AddVector2AInput;
-            this.MonadicValue12 =other.MonadicValue12;
+            this.AddVector2AInputs =other.AddVector2AInputs;
+            this.AddInput2B =other.AddInput2B;
             this.AddVector2B =other.AddVector2B;
-            this.AddVector2BInput =other.AddVector2BInput;
-            this.MonadicValue13 =other.MonadicValue13;
+            this.AddVector2BInputs =other.AddVector2BInputs;
+            this.AddInput2C =other.AddInput2C;
             this.AddVector2C =other.AddVector2C;
-            this.AddVector2CInput =other.AddVector2CInput;
+            this.AddVector2CInputs =other.AddVector2CInputs;
             this.FracVector2 =other.FracVector2;
             this.XMinusYSplit =other.XMinusYSplit;
             this.OneMinus1 =other.OneMinus1;
             this.OneMinus2 =other.OneMinus2;
             this.MultiplyFloatA =other.MultiplyFloatA;
-            this.MultiplyFloatAInput =other.MultiplyFloatAInput;
+            this.MultiplyFloatAInputs =other.MultiplyFloatAInputs;
             this.MultiplyScalarVector4B =other.MultiplyScalarVector4B;
             this.MultiplyFloatB =other.MultiplyFloatB;
-            this.MultiplyFloatBInput =other.MultiplyFloatBInput;
+            this.MultiplyFloatBInputs =other.MultiplyFloatBInputs;
             this.MultiplyScalarVector4C =other.MultiplyScalarVector4C;
             this.MultiplyFloatC =other.MultiplyFloatC;
-            this.MultiplyFloatCInput =other.MultiplyFloatCInput;
+            this.MultiplyFloatCInputs =other.MultiplyFloatCInputs;
             this.MultiplyScalarVector4D =other.MultiplyScalarVector4D;
             this.MultiplyFloatD =other.MultiplyFloatD;
-            this.MultiplyFloatDInput =other.MultiplyFloatDInput;
+            this.MultiplyFloatDInputs =other.MultiplyFloatDInputs;
             this.MultiplyScalarVector4E =other.MultiplyScalarVector4E;
             this.IfFuse2 =other.IfFuse2;
             this.IfFuse2Region =other.IfFuse2Region;
@@ -269,9 +266,9 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
             // out through GetComputeStage.
             this.ComputeStage =other.ComputeStage;
             this.StageGroup =other.StageGroup;
-            // StageGroupComputeStage is assigned here but is not in the Dispose list; only
+            // StageGroupInputs is assigned here but is not in the Dispose list; only
             // StageGroup itself is released.
-            this.StageGroupComputeStage =other.StageGroupComputeStage;
+            this.StageGroupInputs =other.StageGroupInputs;
         }
     }
 

@@ -5,7 +5,6 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
 using VL.Core.Reactive;
-using VL.Fuse;
 using VL.Lib.Animations;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Collections;
@@ -26,7 +25,6 @@ using VL.Stride.Rendering.Materials.ComputeEffects;
 using VL.Stride.Rendering.Materials.StrideNodes;
 
 using Fuse;
-using Fuse.Compute;
 
 #pragma warning disable 169, 219, 414, 649, 693, 1591
 
@@ -56,7 +54,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
         {
             // Always created in a mutable context, whatever the caller's context is, so copies are
             // never made on update.
-            Node_Context = Node_Context.WithDefinitionId(id: "MmjJmOJpSi5MQ4PE76v2SF", persistentId: "AJmq3xrSl1iOqMhR6ymXeK").WithIsImmutable(false);
+            Node_Context = Node_Context.WithDefinitionId("MmjJmOJpSi5MQ4PE76v2SF", "AJmq3xrSl1iOqMhR6ymXeK").WithIsImmutable(false);
             var myInstance = new InstanceTransform_C(Node_Context, VL.Core.PatchedObject.NewIdentity());
             return myInstance.__Create__(Node_Context);
         }
@@ -74,7 +72,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
             {
                 // Uses the current root context because no context is passed in. Like Create, this
                 // forces mutability.
-                return (__instanceBeingConstructed__ = new InstanceTransform_C(NodeContext.CurrentRoot.WithDefinitionId(id: "MmjJmOJpSi5MQ4PE76v2SF", persistentId: "AJmq3xrSl1iOqMhR6ymXeK").WithIsImmutable(false), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new InstanceTransform_C(NodeContext.CurrentRoot.WithDefinitionId("MmjJmOJpSi5MQ4PE76v2SF", "AJmq3xrSl1iOqMhR6ymXeK").WithIsImmutable(false), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
             }
             finally
             {

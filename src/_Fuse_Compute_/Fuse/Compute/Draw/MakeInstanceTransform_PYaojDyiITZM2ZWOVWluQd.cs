@@ -5,7 +5,6 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Diagnostics;
 using VL.Core.Reactive;
-using VL.Fuse;
 using VL.Lib.Animations;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Collections;
@@ -26,7 +25,6 @@ using VL.Stride.Rendering.Materials.ComputeEffects;
 using VL.Stride.Rendering.Materials.StrideNodes;
 
 using Fuse;
-using Fuse.Compute;
 
 using _Fuse_Core_.Fuse.Value;
 using _Fuse_Transform_.Fuse.Math;
@@ -66,7 +64,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", PersistentId = "LGH2iPKZPngPvNEoSJlU4h", Name = "Create")]
         public static MakeInstanceTransform_PYaojDyiITZM2ZWOVWluQd Create(VL.Core.NodeContext Node_Context)
         {
-            Node_Context = Node_Context.WithDefinitionId(id: "MmjJmOJpSi5MQ4PE76v2SF", persistentId: "PYaojDyiITZM2ZWOVWluQd");
+            Node_Context = Node_Context.WithDefinitionId("MmjJmOJpSi5MQ4PE76v2SF", "PYaojDyiITZM2ZWOVWluQd");
             var myInstance = new MakeInstanceTransform_PYaojDyiITZM2ZWOVWluQd(Node_Context, VL.Core.PatchedObject.NewIdentity());
             return myInstance.__Create__(Node_Context);
         }
@@ -84,7 +82,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
             }
             try
             {
-                return (__instanceBeingConstructed__ = new MakeInstanceTransform_PYaojDyiITZM2ZWOVWluQd(NodeContext.CurrentRoot.WithDefinitionId(id: "MmjJmOJpSi5MQ4PE76v2SF", persistentId: "PYaojDyiITZM2ZWOVWluQd"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new MakeInstanceTransform_PYaojDyiITZM2ZWOVWluQd(NodeContext.CurrentRoot.WithDefinitionId("MmjJmOJpSi5MQ4PE76v2SF", "PYaojDyiITZM2ZWOVWluQd"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
             }
             finally
             {
@@ -128,9 +126,9 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 if (__intrinsicsState__ is null)
                 {
                     __intrinsicsState__ = new UpdateState();
-                    __intrinsicsState__.ShaderNodeCheck = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Stride.Core.Mathematics.Matrix>.Create(nodeContext.CreateSubContext(definitionId: "MmjJmOJpSi5MQ4PE76v2SF", persistentId: "KYb6DFNSHDSQGBUtRGHrCe"));
-                    __intrinsicsState__.TransformIdentity = _Fuse_Transform_.Fuse.Math.Transform.Identity_FhlXHlGS0xpNi934LJ63uk.Create(nodeContext.CreateSubContext(definitionId: "MmjJmOJpSi5MQ4PE76v2SF", persistentId: "B6BLgBvrgHhOHP01yDPuDJ"));
-                    __intrinsicsState__.DynamicStructDict = _Fuse_Core_.Fuse.Value.DynamicStruct_Dictionary_Spectral_CY1NlDN3LGwOI1dhj2Zi26<global::_Fuse_Compute_.Fuse.Compute.Draw.InstanceTransform_C>.Create(nodeContext.CreateSubContext(definitionId: "MmjJmOJpSi5MQ4PE76v2SF", persistentId: "RUsqc0a9mm9PYv9voIW5qi"));
+                    __intrinsicsState__.ShaderNodeCheck = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Matrix>.Create(nodeContext.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "KYb6DFNSHDSQGBUtRGHrCe"));
+                    __intrinsicsState__.TransformIdentity = _Fuse_Transform_.Fuse.Math.Transform.Identity_FhlXHlGS0xpNi934LJ63uk.Create(nodeContext.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "B6BLgBvrgHhOHP01yDPuDJ"));
+                    __intrinsicsState__.DynamicStructDict = _Fuse_Core_.Fuse.Value.DynamicStruct_Dictionary_Spectral_CY1NlDN3LGwOI1dhj2Zi26<global::_Fuse_Compute_.Fuse.Compute.Draw.InstanceTransform_C>.Create(nodeContext.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "RUsqc0a9mm9PYv9voIW5qi"));
                 }
                 var transformIdentity = __intrinsicsState__.TransformIdentity;
                 var updatedTransformIdentity = transformIdentity.Update(out var Identity);
@@ -153,7 +151,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 // in place.
                 if (__GetContext__().IsImmutable)
                 {
-                    __intrinsicsState__ = System.Collections.Generic.EqualityComparer<_Fuse_Transform_.Fuse.Math.Transform.Identity_FhlXHlGS0xpNi934LJ63uk>.Default.Equals(updatedTransformIdentity, __intrinsicsState__.TransformIdentity) && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Stride.Core.Mathematics.Matrix>>.Default.Equals(updatedShaderNodeCheck, __intrinsicsState__.ShaderNodeCheck) && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.DynamicStruct_Dictionary_Spectral_CY1NlDN3LGwOI1dhj2Zi26<global::_Fuse_Compute_.Fuse.Compute.Draw.InstanceTransform_C>>.Default.Equals(updatedDynamicStructDict, __intrinsicsState__.DynamicStructDict) ? __intrinsicsState__ : new UpdateState(__intrinsicsState__);
+                    __intrinsicsState__ = System.Collections.Generic.EqualityComparer<_Fuse_Transform_.Fuse.Math.Transform.Identity_FhlXHlGS0xpNi934LJ63uk>.Default.Equals(updatedTransformIdentity, __intrinsicsState__.TransformIdentity) && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Matrix>>.Default.Equals(updatedShaderNodeCheck, __intrinsicsState__.ShaderNodeCheck) && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.DynamicStruct_Dictionary_Spectral_CY1NlDN3LGwOI1dhj2Zi26<global::_Fuse_Compute_.Fuse.Compute.Draw.InstanceTransform_C>>.Default.Equals(updatedDynamicStructDict, __intrinsicsState__.DynamicStructDict) ? __intrinsicsState__ : new UpdateState(__intrinsicsState__);
                     __intrinsicsState__.TransformIdentity = updatedTransformIdentity;
                     __intrinsicsState__.ShaderNodeCheck = updatedShaderNodeCheck;
                     __intrinsicsState__.DynamicStructDict = updatedDynamicStructDict;
@@ -296,7 +294,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
         private sealed class UpdateState : System.IDisposable
         {
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 342577U, DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", PersistentId = "KYb6DFNSHDSQGBUtRGHrCe", Name = "CheckDefault (ShaderNode)", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<global::Stride.Core.Mathematics.Matrix> ShaderNodeCheck;
+            public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<global::Stride.Core.Mathematics.Matrix> ShaderNodeCheck;
             
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 342642U, DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", PersistentId = "B6BLgBvrgHhOHP01yDPuDJ", Name = "Identity", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Transform_.Fuse.Math.Transform.Identity_FhlXHlGS0xpNi934LJ63uk TransformIdentity;

@@ -30,13 +30,13 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
             // Properties are read once at the start, so every stage in this update sees the same
             // values even if they change mid-call.
             Stride.Graphics.PixelFormat pixelFormat = OutputFormat;
-            System.Int32 bufferStride = BufferStride;
+            System.Int32 bufferStride = DefaultCount;
             System.Single strength = Strength;
             System.Single opacity = Opacity;
-            System.Single defaultDepthAdjustment = DefaultDepthAdjustment;
+            System.Single defaultDepthAdjustment = HalfValue;
             Stride.Core.Mathematics.Vector2 xAxis = XAxis;
             Stride.Core.Mathematics.Vector2 yAxis = YAxis;
-            Stride.Core.Mathematics.Vector2 xyAxis = XYAxis;
+            Stride.Core.Mathematics.Vector2 xyAxis = UnitScale;
             System.Boolean isEnabled = IsEnabled;
             
             // The output texture follows resolution_In and uses OutputFormat. asTexture is both
@@ -64,7 +64,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
             
             // The grid width turns a 2D cell into a linear buffer index. With width 4, cell (1,2)
             // maps to 2*4+1 = 9. This must stay equal to the texture width, or rows will shear.
-            global::Fuse.ShaderNode<System.Int32> cellWidth = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<System.Int32>, System.Int32>(CellWidthValue, width);
+            global::Fuse.ShaderNode<System.Int32> cellWidth = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<System.Int32>, System.Int32>(ElementCount1, width);
             
             CellToId2D = CellToId2D.Update(cellId, cellWidth, false, out global::Fuse.ShaderNode<System.Int32> cellIndex);
             
@@ -80,7 +80,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
             // example, 510 in a channel gives 2.0, and 255 gives 1.0.
             DivideScalarVector4A = DivideScalarVector4A.Update(ShaderNode3, ShaderNode2, out global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> ShaderNode4);
             
-            global::Fuse.ShaderNode<System.Single> strengthNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<System.Single>, System.Single>(StrengthValue, strength);
+            global::Fuse.ShaderNode<System.Single> strengthNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<System.Single>, System.Single>(AlphaValue, strength);
             
             // The alpha channel is not taken from the buffer. It is replaced by Strength, so every
             // written pixel gets the same alpha.
@@ -88,7 +88,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
             
             TextureSet = TextureSet.Update(input, cellId, vec, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Output);
             
-            global::Fuse.ShaderNode<Stride.Core.Mathematics.Int2> resolutionNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Int2>, Stride.Core.Mathematics.Int2>(ResolutionValue, resolution_In);
+            global::Fuse.ShaderNode<Stride.Core.Mathematics.Int2> resolutionNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Int2>, Stride.Core.Mathematics.Int2>(SubtractInput, resolution_In);
             
             SubtractInt2Inputs = BuildSpread(SubtractInt2Inputs, resolutionNode, cellId);
             
@@ -100,7 +100,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
             
             _Fuse_Core_.Fuse.Value.Conversion._Operations_.TypeInt4(@default, out global::Fuse.ShaderNode<Stride.Core.Mathematics.Int4> vec_4);
             
-            SetBufferItem = SetBufferItem.Update<AdaptiveImplementations>(indexInput, dispatchThreadIdX, vec_4, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> void1);
+            SetBufferItem = SetBufferItem.Update<__AdaptiveImplementations__MmjJmOJpSi5MQ4PE76v2SF>(indexInput, dispatchThreadIdX, vec_4, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> void1);
             
             // Clear pass: one thread per pixel (groups of 64) writes a zero Int4 into the index
             // buffer at its dispatch index. This wipes what the previous frame accumulated before
@@ -123,30 +123,30 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
             
             ViewFirst = ViewFirst.Update(out global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix> view);
             
-            CheckDefaultMatrixA = CheckDefaultMatrixA.Update<AdaptiveImplementations>(View_Matrix_In, view, out global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix> vec_7);
+            CheckDefaultMatrixA = CheckDefaultMatrixA.Update<__AdaptiveImplementations__MmjJmOJpSi5MQ4PE76v2SF>(View_Matrix_In, view, out global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix> vec_7);
             
             ViewSecond = ViewSecond.Update(out global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix> projection);
             
-            CheckDefaultMatrixB = CheckDefaultMatrixB.Update<AdaptiveImplementations>(Projection_Matrix_In, projection, out global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix> vec_9);
+            CheckDefaultMatrixB = CheckDefaultMatrixB.Update<__AdaptiveImplementations__MmjJmOJpSi5MQ4PE76v2SF>(Projection_Matrix_In, projection, out global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix> vec_9);
             
             global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix> vec_5;
             
             global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix> vec_8;
             // The per-camera matrix values are restored from saved state. They are created only
             // the first time a camera is present, so they persist across frames.
-            CameraMatrixState cameraState = VL.AppServices.CompilationHelper.Restore<CameraMatrixState>(IfState, nodeCallbacks.NodeContext);
+            MatrixValues cameraState = VL.AppServices.CompilationHelper.Restore<MatrixValues>(IfState, nodeCallbacks.NodeContext);
             // When a camera is connected, its view and projection always override the
             // View_Matrix_In and Projection_Matrix_In inputs.
             if (isAssigned)
             {
                 if (cameraState == null)
                 {
-                    cameraState = new CameraMatrixState() { ViewMatrixValue = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix>, Stride.Core.Mathematics.Matrix>(nodeCallbacks.NodeContext.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "FhenYujbtzkLugDAU1hAG3")), ProjectionMatrixValue = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix>, Stride.Core.Mathematics.Matrix>(nodeCallbacks.NodeContext.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "ODMdXzzRroJWR19r1WiS2j")) };
+                    cameraState = new MatrixValues() { FirstMatrix = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix>, Stride.Core.Mathematics.Matrix>(nodeCallbacks.NodeContext.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "FhenYujbtzkLugDAU1hAG3")), SecondMatrix = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix>, Stride.Core.Mathematics.Matrix>(nodeCallbacks.NodeContext.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "ODMdXzzRroJWR19r1WiS2j")) };
                 }
                 Stride.Core.Mathematics.Matrix cameraViewMatrix = CameraComponent_In.ViewMatrix;
                 Stride.Core.Mathematics.Matrix cameraProjectionMatrix = CameraComponent_In.ProjectionMatrix;
-                vec_5 = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix>, Stride.Core.Mathematics.Matrix>(cameraState.ViewMatrixValue, cameraViewMatrix);
-                vec_8 = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix>, Stride.Core.Mathematics.Matrix>(cameraState.ProjectionMatrixValue, cameraProjectionMatrix);
+                vec_5 = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix>, Stride.Core.Mathematics.Matrix>(cameraState.FirstMatrix, cameraViewMatrix);
+                vec_8 = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix>, Stride.Core.Mathematics.Matrix>(cameraState.SecondMatrix, cameraProjectionMatrix);
             }
             else
             {
@@ -160,7 +160,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
             
             Stride.Core.Mathematics.Vector2 resolutionVector = (Stride.Core.Mathematics.Vector2)resolution_In;
             
-            global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> resolutionVectorNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(ResolutionVectorValue, resolutionVector);
+            global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> resolutionVectorNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(MultiplyInput2, resolutionVector);
             
             MultiplyVector2Inputs = BuildSpread(MultiplyVector2Inputs, result, resolutionVectorNode);
             
@@ -172,25 +172,25 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
             // example, (10.6, 3.2) goes to (11, 3).
             RoundVector2 = RoundVector2.Update(value_1, out global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> rounded);
             
-            global::Fuse.ShaderNode<System.Int32> regionWidth = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<System.Int32>, System.Int32>(RegionWidthValue, width);
+            global::Fuse.ShaderNode<System.Int32> regionWidth = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<System.Int32>, System.Int32>(ElementCount2, width);
             
             ParticleColor = ParticleColor.Update(_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Fuse.GpuStruct>(), out global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> vec_6);
             
             // A connected Color_In replaces the default particle color.
             CheckDefaultVector4 = CheckDefaultVector4.Update(Color_In, vec_6, out global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> vec__0);
             
-            OneFloat = OneFloat.Update(out global::Fuse.ShaderNode<System.Single> _);
+            OneFloat = OneFloat.Update(out global::Fuse.ShaderNode<System.Single> one);
             
             // Depth weighting: mix = 1 / (1 + d * adj), where d is the first scalar output of
             // XyzToScreenSpaceUv and adj is Depth_Adjustment_In. For d = 2 and adj = 0.5, mix = 1
             // / (1 + 1) = 0.5.
             MultiplyScalarFloat = MultiplyScalarFloat.Update(XYZToScreenSpaceUV_X, Depth_Adjustment_In, out global::Fuse.ShaderNode<System.Single> result0);
             
-            AddFloatInputs = BuildSpread(AddFloatInputs, _, result0);
+            AddFloatInputs = BuildSpread(AddFloatInputs, one, result0);
             
             AddFloat = AddFloat.Update(AddFloatInputs, out global::Fuse.ShaderNode<System.Single> a);
             
-            DivideFloatInputs = BuildSpread(DivideFloatInputs, _, a);
+            DivideFloatInputs = BuildSpread(DivideFloatInputs, one, a);
             
             DivideFloat = DivideFloat.Update(DivideFloatInputs, out global::Fuse.ShaderNode<System.Single> mix);
             
@@ -205,7 +205,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
             
             NotOperator = NotOperator.Update(Skip_In, out global::Fuse.Not notSkip);
             
-            CheckDefaultBool = CheckDefaultBool.Update(notSkip, DefaultEnabledNode, out global::Fuse.ShaderNode<System.Boolean> vec_3);
+            CheckDefaultBool = CheckDefaultBool.Update(notSkip, DefaultBoolNode, out global::Fuse.ShaderNode<System.Boolean> vec_3);
             
             ZeroVector2 = ZeroVector2.Update(out global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> _0);
             
@@ -213,9 +213,9 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
             
             // The uv test uses the unscaled projection result, so it checks against [0,1] before
             // the resolution is applied.
-            WithinRangeVector2 = WithinRangeVector2.Update(result, _0, _1, out global::Fuse.ShaderNode<System.Boolean> vec3);
+            WithinRange = WithinRange.Update(result, _0, _1, out global::Fuse.ShaderNode<System.Boolean> vec3);
             
-            global::Fuse.ShaderNode<System.Single> opacityNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<System.Single>, System.Single>(OpacityValue, opacity);
+            global::Fuse.ShaderNode<System.Single> opacityNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<System.Single>, System.Single>(YValue, opacity);
             
             // A particle is kept only when that same scalar is strictly greater than Opacity.
             // Values equal to Opacity are dropped.
@@ -265,33 +265,33 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
             
             // Each corner gets its own width value holder so the region's four writes have
             // separate inputs. All of them carry the same width.
-            global::Fuse.ShaderNode<System.Int32> cornerWidthA = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<System.Int32>, System.Int32>(CornerWidthValueA, width);
+            global::Fuse.ShaderNode<System.Int32> cornerWidthA = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<System.Int32>, System.Int32>(ElementCount3, width);
             
-            global::Fuse.ShaderNode<System.Int32> cornerWidthB = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<System.Int32>, System.Int32>(CornerWidthValueB, width);
+            global::Fuse.ShaderNode<System.Int32> cornerWidthB = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<System.Int32>, System.Int32>(ElementCount4, width);
             
-            global::Fuse.ShaderNode<System.Int32> cornerWidthC = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<System.Int32>, System.Int32>(CornerWidthValueC, width);
+            global::Fuse.ShaderNode<System.Int32> cornerWidthC = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<System.Int32>, System.Int32>(ElementCount5, width);
             
-            global::Fuse.ShaderNode<System.Int32> cornerWidthD = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<System.Int32>, System.Int32>(CornerWidthValueD, width);
+            global::Fuse.ShaderNode<System.Int32> cornerWidthD = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<System.Int32>, System.Int32>(ElementCount6, width);
             
-            global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> xAxisNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(XAxisValue, xAxis);
+            global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> xAxisNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(AddInput2A, xAxis);
             
             AddVector2AInputs = BuildSpread(AddVector2AInputs, Floor, xAxisNode);
             
             AddVector2A = AddVector2A.Update(AddVector2AInputs, out global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> value_De);
             
-            global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> yAxisNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(YAxisValue, yAxis);
+            global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> yAxisNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(AddInput2B, yAxis);
             
             AddVector2BInputs = BuildSpread(AddVector2BInputs, Floor, yAxisNode);
             
             AddVector2B = AddVector2B.Update(AddVector2BInputs, out global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> value_De_UV_Moved);
             
-            global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> xyAxisNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(XYAxisValue, xyAxis);
+            global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> xyAxisNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(AddInput2C, xyAxis);
             
             AddVector2CInputs = BuildSpread(AddVector2CInputs, Floor, xyAxisNode);
             
             AddVector2C = AddVector2C.Update(AddVector2CInputs, out global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> value_De_UV_Moved_0);
             
-            AdjustedColor = mix1;
+            ColorSlot = mix1;
             
             global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> frag___2 = mix1;
             
@@ -398,7 +398,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
             
             StageGroup = StageGroup.Update(StageGroupInputs, out Group_ComputeStage_Spectral_C Group);
             
-            ComputeStages = Group;
+            __slot_JoR1Xzi1XS7MQzIOeMCKuy = Group;
             
             Output_Out = asTexture;
             

@@ -24,34 +24,34 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
 			// Every sub-context below uses the same first id and a distinct second id. The pair
 			// identifies the sub-node within this patch, so changing an id string gives that node
 			// a different identity.
-			__monadicValue_AT2JFEMqi12P4tQFMqT8S2 = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>, int>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "AT2YNPVnp62T2rJEIsS0X4"));
-			__monadicValue_AJYhJi5DeLyLPo8cGW9r8V = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "AJGvAn5AzTxWMc0pRQ7x7L"));
-			__monadicValue_HLvoGA4r6brP6zJ2Lpc4F0 = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Int2>, Stride.Core.Mathematics.Int2>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "HLlbKJ1s5jfC7uA1Aeg4J3"));
+			ElementCount1 = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>, int>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "AT2YNPVnp62T2rJEIsS0X4"));
+			AlphaValue = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "AJGvAn5AzTxWMc0pRQ7x7L"));
+			SubtractInput = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Int2>, Stride.Core.Mathematics.Int2>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "HLlbKJ1s5jfC7uA1Aeg4J3"));
 			// Pin groups start empty (default) and are filled later. Each one shares its id with
 			// the sub-node that reads it, as this one does with SubtractInt2.
-			__pin_group_Input_In_UgGv52TAaTQMOuQVWChK8w = default;
-			__monadicValue_EGDVNgamCtsPZx398QUi8t = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "EGHUBkjmVyrIRj682IDq8t"));
-			__pin_group_Input_In_Ub4iG5uES5LOBa7Z7xqhIZ = default;
-			__monadicValue_Tx0UssEeGODLtv1MMSLgn5 = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>, int>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Tx4LpiCjKGIYsd4KFUKas0"));
-			__pin_group_Input_In_ExCPA9n7fqpOYWo0w5OzxL = default;
-			__pin_group_Input_In_J2hjLmeQMZwMTcaBYJDPiT = default;
-			__monadicValue_DP5GhkCs6sxPBbqship96q = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "DP3GeiTi7ukGMtpfcsq81x"));
-			__pin_group_Values_In_LsCKb6gtRciLmpWVt6Gmtl = default;
-			__monadicValue_QWQUOV5vR11O4Nuh4w0mQa = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>, int>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "QWOINW6mR74S9Uek6l9qAu"));
-			__monadicValue_EXFVeHwRFnuNHItfhqcrtr = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>, int>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "EXFVeHwRFnuNHItfhqcrtr"));
-			__monadicValue_Bn3UiaWwVskM0nKtoBv3Wt = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>, int>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Bn3MdjSdWrlX6zAmkUc1Yq"));
-			__monadicValue_QMwZNIqc7cZMFstINaVqvw = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>, int>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "QMfRCLgs5yKCEkmHOoNlbz"));
-			__monadicValue_PNqoe7BRNB1OSMlBAgyTgW = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "PNuac2XNRZ5IRPfONagZdF"));
-			__pin_group_Input_In_DaV0iaMDYxnMSVII9vmUiZ = default;
-			__monadicValue_Imqd9N4gYBELlx8X2JXqzM = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Imlt2S9vPAVCss3A3OWgdS"));
-			__pin_group_Input_In_OlYhyZcGsyKORE1X5Ly7Jm = default;
-			__monadicValue_BP8abwIC7uDP6cW6oexqHD = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "BP0nncJS5mOX5aX7yzsvSK"));
-			__pin_group_Input_In_GC7eFrX6eFYMmG7PJxyOLs = default;
-			__pin_group_Input_In_LzCs2Hrrb9WLCzLaIfZN4V = default;
-			__pin_group_Input_In_ExtTedwxsX1LzsR4AM4Rd3 = default;
-			__pin_group_Input_In_I7RMTzIAywHNwrhh9snWpZ = default;
-			__pin_group_Input_In_HDEmSc0AWTPNYvGW8tP6EI = default;
-			__pin_group_Compute_Stage_In_TwDv7YUvujKPtY2Ntpyfwi = default;
+			SubtractInt2Inputs = default;
+			MultiplyInput2 = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "EGHUBkjmVyrIRj682IDq8t"));
+			MultiplyVector2Inputs = default;
+			ElementCount2 = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>, int>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Tx4LpiCjKGIYsd4KFUKas0"));
+			AddFloatInputs = default;
+			DivideFloatInputs = default;
+			YValue = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "DP3GeiTi7ukGMtpfcsq81x"));
+			AndOperatorValues = default;
+			ElementCount3 = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>, int>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "QWOINW6mR74S9Uek6l9qAu"));
+			ElementCount4 = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>, int>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "EXFVeHwRFnuNHItfhqcrtr"));
+			ElementCount5 = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>, int>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Bn3MdjSdWrlX6zAmkUc1Yq"));
+			ElementCount6 = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>, int>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "QMfRCLgs5yKCEkmHOoNlbz"));
+			AddInput2A = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "PNuac2XNRZ5IRPfONagZdF"));
+			AddVector2AInputs = default;
+			AddInput2B = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Imlt2S9vPAVCss3A3OWgdS"));
+			AddVector2BInputs = default;
+			AddInput2C = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2>, Stride.Core.Mathematics.Vector2>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "BP0nncJS5mOX5aX7yzsvSK"));
+			AddVector2CInputs = default;
+			MultiplyFloatAInputs = default;
+			MultiplyFloatBInputs = default;
+			MultiplyFloatCInputs = default;
+			MultiplyFloatDInputs = default;
+			StageGroupInputs = default;
 			// The compute stage group is the only sub-node given the resource provider passed in
 			// at creation.
 			StageGroup = Group_ComputeStage_TN2ZhYLVq1DPEe1uBPz52U.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "TwDv7YUvujKPtY2Ntpyfwi"), Resource_In);
@@ -72,18 +72,18 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
 			RoundVector2 = _Fuse_Core_.Fuse.Math.Round_IgZKTLHR0JJMdxPqU1GK39<Stride.Core.Mathematics.Vector2>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "PZPt3L0qMpAFmX87Z2aTOl"));
 			MultiplyVector2 = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<Stride.Core.Mathematics.Vector2>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Ub1gX7iES5KKDy2Q5maaWL"));
 			XyzToScreenSpaceUv = _Fuse_Transform_.Fuse.Math.Transform.XYZToScreenSpaceUV.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Rfw0dJihkyqVDT1eEIJdN1"));
-			CheckDefaultVector3 = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Stride.Core.Mathematics.Vector3>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Bf89InnV7wyDIfjOxDok5q"));
-			__p_Dwioovm7ZZsOouAdA75cjD = _Fuse_Particles_.Fuse.Particles.Attribute.Position_Particle_CEiOnDJHusvPHFCuGCMJpG.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Dwqbqel1JVnObnNxJ16ftM"));
+			CheckDefaultVector3 = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Vector3>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Bf89InnV7wyDIfjOxDok5q"));
+			ParticlePosition = _Fuse_Particles_.Fuse.Particles.Attribute.Position_Particle_CEiOnDJHusvPHFCuGCMJpG.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Dwqbqel1JVnObnNxJ16ftM"));
 			// CheckDefaultMatrixA and CheckDefaultMatrixB are both created with the adaptive
 			// implementations for this patch's id, paired with the two view nodes below. Each one
 			// handles a matrix input that may be left at its default.
 			CheckDefaultMatrixA = _Fuse_Core_.Fuse.Util.CheckDefault_Lwi3fdiuezsP3ddLvrOZng<global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix>>.Create<__AdaptiveImplementations__MmjJmOJpSi5MQ4PE76v2SF>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "VCZaZdNrJg0YDMIrblF3Sl"));
-			__p_NA3RqpSIugTMHoucorw2FI = _Fuse_Core_.Fuse.Variables.ViewNode.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "NA4OtjDQtiJGWtxubru8PF"));
+			ViewFirst = _Fuse_Core_.Fuse.Variables.ViewNode.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "NA4OtjDQtiJGWtxubru8PF"));
 			CheckDefaultMatrixB = _Fuse_Core_.Fuse.Util.CheckDefault_Lwi3fdiuezsP3ddLvrOZng<global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix>>.Create<__AdaptiveImplementations__MmjJmOJpSi5MQ4PE76v2SF>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "HUDILiuyw7kCPzIumT1N8h"));
 			ViewSecond = _Fuse_Core_.Fuse.Variables.ViewNode.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "MyB82EEpdYYHgjIVg0XK6o"));
 			DivideScalarVector4B = _Fuse_Core_.Fuse.Math.OperatorDivide_Scalar_Clnl4pIDCB0OqgLZU2mfHN<Stride.Core.Mathematics.Vector4>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "E3T9fFVXqbVOOOPrcsdy5F"));
 			MultiplyScalarVector4A = _Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Stride.Core.Mathematics.Vector4>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "QJ9m0FTKYQbXb0JO8ayFQs"));
-			CheckDefaultVector4 = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Stride.Core.Mathematics.Vector4>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Dcr8PP3q75lEJV0r7prgsY"));
+			CheckDefaultVector4 = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Vector4>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Dcr8PP3q75lEJV0r7prgsY"));
 			ParticleColor = _Fuse_Particles_.Fuse.Particles.Attribute.Color_Particle_LlPANDKLszZP94y29eyOob.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "NKYeAcHzKIvKFdOOe4tiGw"));
 			DivideFloat = _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<float>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "J2vxAfsQABsRRagAKISYyF"));
 			OneFloat = _Fuse_Core_.Fuse.Math.OneValueNode<float>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Ih6MzZGQ7TYGlftokl4YZw"));
@@ -92,18 +92,18 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
 			CheckDefaultFloat = _Fuse_Core_.Fuse.Value.Util.CheckDefault<float>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "V6cDVfHSeACY9fGCWZpA3B"));
 			IfFuse1 = _Fuse_Core_.Fuse.Control.If_Fuse_C.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "HLRTBljqUrfEIGyA49hWLX"));
 			AndOperator = _Fuse_Core_.Fuse.Control.AND_DlmzATiGc40M3QyAytjTd8.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "LsEMn4uwAgoTlcLMj4Escm"));
-			CheckDefaultBool = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<bool>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "R7ZVE4NTFPhSIiamWID6jo"));
+			CheckDefaultBool = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<bool>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "R7ZVE4NTFPhSIiamWID6jo"));
 			NotOperator = _Fuse_Core_.Fuse.Control.OperatorNot_Not_BNsPLIjptq6OKteFozTiww.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "K6sUEQEfzuFDm7gCv3nbFV"));
 			// Uses the inclusive within-range check on a Vector2, together with the zero and one
 			// Vector2 nodes. Screen UVs of exactly 0 or 1 count as inside the image.
-			__p_MgroerSQ6CcNm5TykA9jzt = _Fuse_Core_.Fuse.Control.WithinRange_Inclusive_Q7BEAoHm7EhOa0PmsjbzS3<Stride.Core.Mathematics.Vector2>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "MgwlczLE8HaLm2FcuL3xjb"));
-			__p_VWsam0NZ0eyPmP7ljoqHlA = _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<Stride.Core.Mathematics.Vector2>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "VWpet8KD6ueWuA3mituTlM"));
+			WithinRange = _Fuse_Core_.Fuse.Control.WithinRange_Inclusive_Q7BEAoHm7EhOa0PmsjbzS3<Stride.Core.Mathematics.Vector2>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "MgwlczLE8HaLm2FcuL3xjb"));
+			ZeroVector2 = _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<Stride.Core.Mathematics.Vector2>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "VWpet8KD6ueWuA3mituTlM"));
 			OneVector2 = _Fuse_Core_.Fuse.Math.OneValueNode<Stride.Core.Mathematics.Vector2>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "EzpZ0jfYFs0Lm6rAWm3bqF"));
 			GreaterThanFloat = _Fuse_Core_.Fuse.Control.OperatorGreater_T9ebvJS8pNaPO6D5r5PVVL<float>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "HM4iMj1r3sBAS7WK9u2rAk"));
 			// FloorVector2 and FracVector2 split a projected position into an integer pixel and an
 			// offset inside it. For example, 12.3 gives 12 and 0.3.
 			FloorVector2 = _Fuse_Core_.Fuse.Math.Floor_L2Crrkn4tyGMxKKkg9NAiQ<Stride.Core.Mathematics.Vector2>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "C4fjVy6edaTHLmCQtAS4JC"));
-			__p_LoOUIJVE7BKQEuZns2WrUe = _Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Stride.Core.Mathematics.Vector4>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "LoCZMSFW4ASTEwLda9QvVf"));
+			MultiplyScalarVector4B = _Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Stride.Core.Mathematics.Vector4>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "LoCZMSFW4ASTEwLda9QvVf"));
 			MultiplyFloatA = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "LzEb7Lbdq1QXNbVqAqQM9V"));
 			// OneMinus1 and OneMinus2 take the complement of each fractional part, 0.3 becoming
 			// 0.7. The multiplies, scales and adds that follow work with these values and the
@@ -114,8 +114,8 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
 			OneMinus2 = _Fuse_Core_.Fuse.Math.OneMinusNode<float>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "LhaAPhlrPSeA8c2Etp5rEE"));
 			AddVector2A = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<Stride.Core.Mathematics.Vector2>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "DaB3wvXESclAWSQO9juUrW"));
 			MultiplyScalarVector4C = _Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Stride.Core.Mathematics.Vector4>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "RFFCWQTxjCQMLc95uKDeYP"));
-			__p_ExtTedwxsX1LzsR4AM4Rd3 = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "ExfYmdfwaE9VloB4UK1Sl1"));
-			__p_OlYhyZcGsyKORE1X5Ly7Jm = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<Stride.Core.Mathematics.Vector2>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "OlAdvCwOsdOUZZ5G2Es7Tz"));
+			MultiplyFloatB = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "ExfYmdfwaE9VloB4UK1Sl1"));
+			AddVector2B = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<Stride.Core.Mathematics.Vector2>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "OlAdvCwOsdOUZZ5G2Es7Tz"));
 			MultiplyScalarVector4D = _Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Stride.Core.Mathematics.Vector4>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "LiT7BI8nWnhMPJqk5s5AEP"));
 			MultiplyFloatC = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "I7AMWcECnvWMnlqi7heNkY"));
 			AddVector2C = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<Stride.Core.Mathematics.Vector2>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "GC0zFuO1gFALjH0OQiqQWh"));
@@ -133,7 +133,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
 			XyInt = _Fuse_Core_.Fuse.Value.Swizzle.SwizzleXY2<Stride.Core.Mathematics.Int3>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "PfC2bZZvhV8GYjNZH8f3Jk"));
 			ThreadIdNode = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "PBbL71NFCvgOjJM5aLj0uP"));
 			SetAlpha = _Fuse_Core_.Fuse.Color.SetAlpha_ObSFeQHnlKQMl55SomIgX2.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "EhGRyJxnNaDM6ryB63Eyxt"));
-			__p_TPNIdvYhitHNTl2H1UxavM = _Fuse_Core_.Fuse.Math.OperatorDivide_Scalar_Clnl4pIDCB0OqgLZU2mfHN<Stride.Core.Mathematics.Vector4>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "TPAKicGmvqAPLf1P6FpwrL"));
+			DivideScalarVector4A = _Fuse_Core_.Fuse.Math.OperatorDivide_Scalar_Clnl4pIDCB0OqgLZU2mfHN<Stride.Core.Mathematics.Vector4>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "TPAKicGmvqAPLf1P6FpwrL"));
 			// Converts the summed Int4 to Vector4 before dividing. Dividing in integers would
 			// truncate the result.
 			ToVector4 = _Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<Stride.Core.Mathematics.Int4, Stride.Core.Mathematics.Vector4>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "OY1DN6sl2AQUru732EIXwP"));
@@ -147,11 +147,11 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
 			SubtractInt2 = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<Stride.Core.Mathematics.Int2>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "UgPq44JSzSRDOoLIHRwE5l"));
 			// Slots start as default operations and are replaced once the graph is evaluated.
 			__slot_JoR1Xzi1XS7MQzIOeMCKuy = Group_ComputeStage_Spectral_C.CreateDefault();
-			__slot_MTRzZcRfezfNPuaskFTg6t = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Stride.Core.Mathematics.Vector4>();
+			ColorSlot = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Stride.Core.Mathematics.Vector4>();
 			// Both If regions start empty, matching IfFuse1 and IfFuse2 by id. They stay empty
 			// until the branches are built.
-			__customRegion_HLLRPwcrNitQWXkD99iGZJ = default;
-			__customRegion_RNfS48hB4caMgNWlx97ypx = default;
+			IfFuse1Region = default;
+			IfFuse2Region = default;
 			return this;
 		}
 	}

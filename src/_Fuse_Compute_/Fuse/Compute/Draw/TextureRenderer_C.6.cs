@@ -25,7 +25,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 return __slot_JoR1Xzi1XS7MQzIOeMCKuy;
             }
             if (key == "__slot_MTRzZcRfezfNPuaskFTg6t") {
-                return __slot_MTRzZcRfezfNPuaskFTg6t;
+                return ColorSlot;
             }
             if (key == "__p_JSpvlBGrihgOdRFmyZ2OuB") {
                 return ComputeTexture;
@@ -46,7 +46,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 return InputBuffer;
             }
             if (key == "__monadicValue_AT2JFEMqi12P4tQFMqT8S2") {
-                return __monadicValue_AT2JFEMqi12P4tQFMqT8S2;
+                return ElementCount1;
             }
             if (key == "__p_StCU4kkjT3FNd0ar81K1l9") {
                 return CellToId2D;
@@ -61,10 +61,10 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 return Constant255;
             }
             if (key == "__p_TPNIdvYhitHNTl2H1UxavM") {
-                return __p_TPNIdvYhitHNTl2H1UxavM;
+                return DivideScalarVector4A;
             }
             if (key == "__monadicValue_AJYhJi5DeLyLPo8cGW9r8V") {
-                return __monadicValue_AJYhJi5DeLyLPo8cGW9r8V;
+                return AlphaValue;
             }
             if (key == "__p_EhCYjItcAfUN5acF39Vrjm") {
                 return SetAlpha;
@@ -73,13 +73,13 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 return TextureSet;
             }
             if (key == "__monadicValue_HLvoGA4r6brP6zJ2Lpc4F0") {
-                return __monadicValue_HLvoGA4r6brP6zJ2Lpc4F0;
+                return SubtractInput;
             }
             if (key == "__p_UgGv52TAaTQMOuQVWChK8w") {
                 return SubtractInt2;
             }
             if (key == "__pin_group_Input_In_UgGv52TAaTQMOuQVWChK8w") {
-                return __pin_group_Input_In_UgGv52TAaTQMOuQVWChK8w;
+                return SubtractInt2Inputs;
             }
             if (key == "__p_U1a2R6wCGd1NMGnpnLAxiH") {
                 return DispatchThreadIdX;
@@ -97,13 +97,13 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 return ToRendererStage1;
             }
             if (key == "__p_Dwioovm7ZZsOouAdA75cjD") {
-                return __p_Dwioovm7ZZsOouAdA75cjD;
+                return ParticlePosition;
             }
             if (key == "__p_Bf56CfjY6unPDvcFmSif8y") {
                 return CheckDefaultVector3;
             }
             if (key == "__p_NA3RqpSIugTMHoucorw2FI") {
-                return __p_NA3RqpSIugTMHoucorw2FI;
+                return ViewFirst;
             }
             if (key == "__p_VCQbClJlXp6MCIOwtxJ1Va") {
                 return CheckDefaultMatrixA;
@@ -121,19 +121,19 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 return XyzToScreenSpaceUv;
             }
             if (key == "__monadicValue_EGDVNgamCtsPZx398QUi8t") {
-                return __monadicValue_EGDVNgamCtsPZx398QUi8t;
+                return MultiplyInput2;
             }
             if (key == "__p_Ub4iG5uES5LOBa7Z7xqhIZ") {
                 return MultiplyVector2;
             }
             if (key == "__pin_group_Input_In_Ub4iG5uES5LOBa7Z7xqhIZ") {
-                return __pin_group_Input_In_Ub4iG5uES5LOBa7Z7xqhIZ;
+                return MultiplyVector2Inputs;
             }
             if (key == "__p_PZMv3Y4lQrJMkS84Q1cDCa") {
                 return RoundVector2;
             }
             if (key == "__monadicValue_Tx0UssEeGODLtv1MMSLgn5") {
-                return __monadicValue_Tx0UssEeGODLtv1MMSLgn5;
+                return ElementCount2;
             }
             if (key == "__p_NKZoLwDgHNbPHiXKw3toBn") {
                 return ParticleColor;
@@ -151,13 +151,13 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 return AddFloat;
             }
             if (key == "__pin_group_Input_In_ExCPA9n7fqpOYWo0w5OzxL") {
-                return __pin_group_Input_In_ExCPA9n7fqpOYWo0w5OzxL;
+                return AddFloatInputs;
             }
             if (key == "__p_J2hjLmeQMZwMTcaBYJDPiT") {
                 return DivideFloat;
             }
             if (key == "__pin_group_Input_In_J2hjLmeQMZwMTcaBYJDPiT") {
-                return __pin_group_Input_In_J2hjLmeQMZwMTcaBYJDPiT;
+                return DivideFloatInputs;
             }
             if (key == "__p_QJ1h1QUKQJvQc0BB2svFCv") {
                 return MultiplyScalarVector4A;
@@ -175,16 +175,16 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 return CheckDefaultBool;
             }
             if (key == "__p_VWsam0NZ0eyPmP7ljoqHlA") {
-                return __p_VWsam0NZ0eyPmP7ljoqHlA;
+                return ZeroVector2;
             }
             if (key == "__p_EzjB4wiVGh3Lq4vYUd3djX") {
                 return OneVector2;
             }
             if (key == "__p_MgroerSQ6CcNm5TykA9jzt") {
-                return __p_MgroerSQ6CcNm5TykA9jzt;
+                return WithinRange;
             }
             if (key == "__monadicValue_DP5GhkCs6sxPBbqship96q") {
-                return __monadicValue_DP5GhkCs6sxPBbqship96q;
+                return YValue;
             }
             if (key == "__p_HM2sMq6k1yTMZ5UW4n2pZx") {
                 return GreaterThanFloat;
@@ -193,55 +193,55 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 return AndOperator;
             }
             if (key == "__pin_group_Values_In_LsCKb6gtRciLmpWVt6Gmtl") {
-                return __pin_group_Values_In_LsCKb6gtRciLmpWVt6Gmtl;
+                return AndOperatorValues;
             }
             if (key == "__p_HLLRPwcrNitQWXkD99iGZJ") {
                 return IfFuse1;
             }
             if (key == "__customRegion_HLLRPwcrNitQWXkD99iGZJ") {
-                return __customRegion_HLLRPwcrNitQWXkD99iGZJ;
+                return IfFuse1Region;
             }
             if (key == "__p_C4itAw5rayRQXmOFxFC5QI") {
                 return FloorVector2;
             }
             if (key == "__monadicValue_QWQUOV5vR11O4Nuh4w0mQa") {
-                return __monadicValue_QWQUOV5vR11O4Nuh4w0mQa;
+                return ElementCount3;
             }
             if (key == "__monadicValue_EXFVeHwRFnuNHItfhqcrtr") {
-                return __monadicValue_EXFVeHwRFnuNHItfhqcrtr;
+                return ElementCount4;
             }
             if (key == "__monadicValue_Bn3UiaWwVskM0nKtoBv3Wt") {
-                return __monadicValue_Bn3UiaWwVskM0nKtoBv3Wt;
+                return ElementCount5;
             }
             if (key == "__monadicValue_QMwZNIqc7cZMFstINaVqvw") {
-                return __monadicValue_QMwZNIqc7cZMFstINaVqvw;
+                return ElementCount6;
             }
             if (key == "__monadicValue_PNqoe7BRNB1OSMlBAgyTgW") {
-                return __monadicValue_PNqoe7BRNB1OSMlBAgyTgW;
+                return AddInput2A;
             }
             if (key == "__p_DaV0iaMDYxnMSVII9vmUiZ") {
                 return AddVector2A;
             }
             if (key == "__pin_group_Input_In_DaV0iaMDYxnMSVII9vmUiZ") {
-                return __pin_group_Input_In_DaV0iaMDYxnMSVII9vmUiZ;
+                return AddVector2AInputs;
             }
             if (key == "__monadicValue_Imqd9N4gYBELlx8X2JXqzM") {
-                return __monadicValue_Imqd9N4gYBELlx8X2JXqzM;
+                return AddInput2B;
             }
             if (key == "__p_OlYhyZcGsyKORE1X5Ly7Jm") {
-                return __p_OlYhyZcGsyKORE1X5Ly7Jm;
+                return AddVector2B;
             }
             if (key == "__pin_group_Input_In_OlYhyZcGsyKORE1X5Ly7Jm") {
-                return __pin_group_Input_In_OlYhyZcGsyKORE1X5Ly7Jm;
+                return AddVector2BInputs;
             }
             if (key == "__monadicValue_BP8abwIC7uDP6cW6oexqHD") {
-                return __monadicValue_BP8abwIC7uDP6cW6oexqHD;
+                return AddInput2C;
             }
             if (key == "__p_GC7eFrX6eFYMmG7PJxyOLs") {
                 return AddVector2C;
             }
             if (key == "__pin_group_Input_In_GC7eFrX6eFYMmG7PJxyOLs") {
-                return __pin_group_Input_In_GC7eFrX6eFYMmG7PJxyOLs;
+                return AddVector2CInputs;
             }
             if (key == "__p_MX3HPzvVdwFNghi2PE5csL") {
                 return FracVector2;
@@ -259,16 +259,16 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 return MultiplyFloatA;
             }
             if (key == "__pin_group_Input_In_LzCs2Hrrb9WLCzLaIfZN4V") {
-                return __pin_group_Input_In_LzCs2Hrrb9WLCzLaIfZN4V;
+                return MultiplyFloatAInputs;
             }
             if (key == "__p_LoOUIJVE7BKQEuZns2WrUe") {
-                return __p_LoOUIJVE7BKQEuZns2WrUe;
+                return MultiplyScalarVector4B;
             }
             if (key == "__p_ExtTedwxsX1LzsR4AM4Rd3") {
-                return __p_ExtTedwxsX1LzsR4AM4Rd3;
+                return MultiplyFloatB;
             }
             if (key == "__pin_group_Input_In_ExtTedwxsX1LzsR4AM4Rd3") {
-                return __pin_group_Input_In_ExtTedwxsX1LzsR4AM4Rd3;
+                return MultiplyFloatBInputs;
             }
             if (key == "__p_RFFCWQTxjCQMLc95uKDeYP") {
                 return MultiplyScalarVector4C;
@@ -277,7 +277,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 return MultiplyFloatC;
             }
             if (key == "__pin_group_Input_In_I7RMTzIAywHNwrhh9snWpZ") {
-                return __pin_group_Input_In_I7RMTzIAywHNwrhh9snWpZ;
+                return MultiplyFloatCInputs;
             }
             if (key == "__p_LiL7KW3nKjvPMLjs7y4CWT") {
                 return MultiplyScalarVector4D;
@@ -286,7 +286,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 return MultiplyFloatD;
             }
             if (key == "__pin_group_Input_In_HDEmSc0AWTPNYvGW8tP6EI") {
-                return __pin_group_Input_In_HDEmSc0AWTPNYvGW8tP6EI;
+                return MultiplyFloatDInputs;
             }
             if (key == "__p_UruAKl5IuOCMcGld5hHWkd") {
                 return MultiplyScalarVector4E;
@@ -295,7 +295,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 return IfFuse2;
             }
             if (key == "__customRegion_RNfS48hB4caMgNWlx97ypx") {
-                return __customRegion_RNfS48hB4caMgNWlx97ypx;
+                return IfFuse2Region;
             }
             if (key == "__p_NsXQbMWtW4vQDqNsYEHGk5") {
                 return ComputeGraph2D;
@@ -310,7 +310,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 return StageGroup;
             }
             if (key == "__pin_group_Compute_Stage_In_TwDv7YUvujKPtY2Ntpyfwi") {
-                return __pin_group_Compute_Stage_In_TwDv7YUvujKPtY2Ntpyfwi;
+                return StageGroupInputs;
             }
             // A null here means the key is not owned by this patch. It is not a stored null value,
             // though some of the fields above may also hold null.

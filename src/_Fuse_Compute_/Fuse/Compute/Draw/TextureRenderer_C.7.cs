@@ -176,7 +176,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                     // The builder reuses the spread committed last frame, so if all four outputs
                     // are unchanged it can return that same instance and the group node sees no
                     // change.
-                    var groupBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>(state.__pin_group_Input_In_S1DYPoWWELYMjAQuztmhBw, 4);
+                    var groupBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>(state.ColorGroupInput, 4);
                     // The order one to four fixes the order of the group's inputs.
                     groupBuilder.Add(outputOne);
                     groupBuilder.Add(outputTwo);
@@ -193,7 +193,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                     state.ColorAddFour = colorAddFour;
                     // Storing the committed spread is what lets the next frame's builder compare
                     // against it; skipping this makes the group rebuild its input every frame.
-                    state.__pin_group_Input_In_S1DYPoWWELYMjAQuztmhBw = groupInputs;
+                    state.ColorGroupInput = groupInputs;
                     state.ColorGroup = colorGroup;
                     
                     stateOutput = state;
@@ -231,7 +231,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                     
                     // No spread exists yet, so the first update's builder always commits a new
                     // one.
-                    var state = new TextureRenderer_C.ComputeGroupNodes() { __pin_group_Input_In_S1DYPoWWELYMjAQuztmhBw = null };
+                    var state = new TextureRenderer_C.ComputeGroupNodes() { ColorGroupInput = null };
                     
                     var colorGroup = state.ColorGroup;
                     // The group is created before the color steps, but it reads their outputs only

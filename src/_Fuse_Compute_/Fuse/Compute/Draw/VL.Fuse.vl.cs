@@ -83,7 +83,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
 			}
 			else
 			{
-				indices = Indices._Operations_.CreateDefault();
+				indices = _Fuse_Compute_.Fuse.Compute.Buffer.Indices._Operations_.CreateDefault();
 			}
 			Surface_In = indices;
 			var bufferToEntity = this.BufferToEntity.Update(Resource_In, Transformation_In, Material_Out, Is_Shadow_Caster_In, Name_In, Surface_In, primitiveType, Bounding_Box_In, Mesh_In, Enabled_In, out var entity);
@@ -314,7 +314,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
 			}
 			else
 			{
-				indices = Indices._Operations_.CreateDefault();
+				indices = _Fuse_Compute_.Fuse.Compute.Buffer.Indices._Operations_.CreateDefault();
 			}
 			var bufferToRenderEntity = this.BufferToRenderEntity.Update(Resource_In, Mesh_In, Transformation_In, Effect_In, Render_Stage_In, Blend_State_In, Rasterizer_State_In, Depth_Stencil_State_In, indices, primitiveType, Bounding_Box_In, Enabled_In, out var entity, out var Renderer_Out);
 			Entity_Out = entity;

@@ -129,7 +129,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Emission
             // Each sub-node gets its own sub-context keyed by the same persistent id that its
             // field carries, keeping identity stable across recompiles. The stage is created with
             // no dispatcher provider, no resource provider and an empty string.
-            ComputeStage_1 = global::_Fuse_Compute_.Fuse.Compute.ComputeStage_C.Create(outerContext.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "GvIiUTXw9KiD4y92kW3WMT"), default(global::IDispatcherProvider_I), default(global::IComputeResourceProvider_I), "");
+            ComputeStage_1 = global::_Fuse_Compute_.Fuse.Compute.ComputeStage_C.Create(outerContext.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "GvIiUTXw9KiD4y92kW3WMT"), default(global::_Fuse_Compute_.Fuse.Compute.IDispatcherProvider_I), default(global::_Fuse_Compute_.Fuse.Compute.IComputeResourceProvider_I), "");
 
 
             _Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<float> __p_2 = SetValue;

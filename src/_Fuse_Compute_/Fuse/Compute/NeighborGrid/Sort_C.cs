@@ -965,7 +965,7 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
                     var __pinValue_Context_3230 = _context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Dz1qmuuB8PXJWsPNImhQLs");
                     var __pinValue_Register_3230 = RegionRegisterContext;
 
-                    __pinValue_anon_region_3225.InvokeRegion = _Fuse_Core_.Fuse.Control.InvokeRegion__0MG1_C<global::Fuse.ShaderNode<float>>.Create(__pinValue_Context_3230, __pinValue_Register_3230);
+                    __pinValue_anon_region_3225.InvokeRegion = _Fuse_Core_.Fuse.Control.InvokeRegion__0MG1_C<global::Fuse.ShaderNode<float>>.Create(__pinValue_Context_3230);
                 }
 
                 var __pinValue__Reg_3230 = __pinValue_anon_region_3225.InvokeRegion;

@@ -1,7 +1,7 @@
 namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
 {
     #region Enclosing Subpatch
-    public sealed partial class SpatialHash_C : global::VL.Core.PatchedObject<SpatialHash_C>, global::Fuse.IComputeStageProvider_I, global::VL.Core.IVLObject, global::System.IDisposable
+    public sealed partial class SpatialHash_C : global::VL.Core.PatchedObject<SpatialHash_C>, global::_Fuse_Compute_.Fuse.Compute.IComputeStageProvider_I, global::VL.Core.IVLObject, global::System.IDisposable
     {
         #region Patch State
 
@@ -13,14 +13,14 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
         /// </summary>
         protected override object __ReadProperty__(string key)
         {
-            if (key == "__slot_Ke5FBL2shFzQF6vZyf3J4K") return __slot_Ke5FBL2shFzQF6vZyf3J4K;
+            if (key == "__slot_Ke5FBL2shFzQF6vZyf3J4K") return StringSlot;
 
             // The key is the persistent slot name, while the value comes from a field with a
             // readable name. Renaming the field is harmless, but changing the key string breaks
             // the lookup of state saved under the old key.
             if (key == "__slot_Eh82jqy3YtbOIZp9wmCCj0") return CachedMatrixWidth;
 
-            if (key == "__slot_K5DyoZIxMugLOQbBlpYq1N") return __slot_K5DyoZIxMugLOQbBlpYq1N;
+            if (key == "__slot_K5DyoZIxMugLOQbBlpYq1N") return VectorSlot;
 
             if (key == "__slot_KDDFOqhKjBBL14JJk67TkA") return ExtraLimit;
 
@@ -76,7 +76,7 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
 
             if (key == "__p_NxOZsjc3S5FOd8s0RIBhOR") return SpectralGroup;
 
-            if (key == "__p_EATIN5k6FbaP3pNTyvcLw2") return __p_EATIN5k6FbaP3pNTyvcLw2;
+            if (key == "__p_EATIN5k6FbaP3pNTyvcLw2") return DirectDispatcherA;
 
             if (key == "__p_G42M7DKCXpNL0fzLGivjao") return DirectDispatcherB;
 
@@ -92,25 +92,25 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
 
             if (key == "__p_LKvSwRO9UAaMScGqidzqwb") return RenderGroup;
 
-            if (key == "__pin_group_Input_In_LKvSwRO9UAaMScGqidzqwb") return __pin_group_Input_In_LKvSwRO9UAaMScGqidzqwb;
+            if (key == "__pin_group_Input_In_LKvSwRO9UAaMScGqidzqwb") return RenderGroupInputs;
 
-            if (key == "__monadicValue_UhCtra9DiQrPI27jDZYBf9") return __monadicValue_UhCtra9DiQrPI27jDZYBf9;
+            if (key == "__monadicValue_UhCtra9DiQrPI27jDZYBf9") return SubtractInput2;
 
             if (key == "__p_PjvR4yGyxKGQEv4rW70ARe") return SubtractOperator;
 
-            if (key == "__pin_group_Input_In_PjvR4yGyxKGQEv4rW70ARe") return __pin_group_Input_In_PjvR4yGyxKGQEv4rW70ARe;
+            if (key == "__pin_group_Input_In_PjvR4yGyxKGQEv4rW70ARe") return SubtractInputs;
 
-            if (key == "__monadicValue_DCttfyClOQ3MJTqbLEb1LJ") return __monadicValue_DCttfyClOQ3MJTqbLEb1LJ;
+            if (key == "__monadicValue_DCttfyClOQ3MJTqbLEb1LJ") return DivideInput2;
 
             if (key == "__p_Cbx8fFrdRRAQbfOj4ZCg7i") return DivideOperator;
 
-            if (key == "__pin_group_Input_In_Cbx8fFrdRRAQbfOj4ZCg7i") return __pin_group_Input_In_Cbx8fFrdRRAQbfOj4ZCg7i;
+            if (key == "__pin_group_Input_In_Cbx8fFrdRRAQbfOj4ZCg7i") return DivideInputs;
 
-            if (key == "__monadicValue_Vv8zCyDjCvFOqx9Bq8wTsT") return __monadicValue_Vv8zCyDjCvFOqx9Bq8wTsT;
+            if (key == "__monadicValue_Vv8zCyDjCvFOqx9Bq8wTsT") return MultiplyInput2;
 
             if (key == "__p_DHRBztoQXiKP4qDvgo00Gm") return MultiplyOperator;
 
-            if (key == "__pin_group_Input_In_DHRBztoQXiKP4qDvgo00Gm") return __pin_group_Input_In_DHRBztoQXiKP4qDvgo00Gm;
+            if (key == "__pin_group_Input_In_DHRBztoQXiKP4qDvgo00Gm") return MultiplyInputs;
 
             if (key == "__monadicValue_FSq7XqHqojKP6GxuxxDWyw") return ValueInput;
 
@@ -122,7 +122,7 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
 
             if (key == "__p_JGtVxwZD06xPkQXvcSitix") return MultiplyIntOperator;
 
-            if (key == "__pin_group_Input_In_JGtVxwZD06xPkQXvcSitix") return __pin_group_Input_In_JGtVxwZD06xPkQXvcSitix;
+            if (key == "__pin_group_Input_In_JGtVxwZD06xPkQXvcSitix") return MultiplyIntInputs;
 
             if (key == "__p_Syu1k6c6lKYLsPYrERJ2IS") return GridCellNode;
 
@@ -134,11 +134,11 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
 
             if (key == "__p_RAyu8JUWf3QOEzkZfNnOac") return MultiplyIndexOperator;
 
-            if (key == "__pin_group_Input_In_RAyu8JUWf3QOEzkZfNnOac") return __pin_group_Input_In_RAyu8JUWf3QOEzkZfNnOac;
+            if (key == "__pin_group_Input_In_RAyu8JUWf3QOEzkZfNnOac") return MultiplyIndexInputs;
 
             if (key == "__p_PY7GJq7vZXYOqKJP9yoHjA") return AddOperator;
 
-            if (key == "__pin_group_Input_In_PY7GJq7vZXYOqKJP9yoHjA") return __pin_group_Input_In_PY7GJq7vZXYOqKJP9yoHjA;
+            if (key == "__pin_group_Input_In_PY7GJq7vZXYOqKJP9yoHjA") return AddInputs;
 
             if (key == "__p_QkRmbGH6aJMLk23uq2l6wn") return JoinXyOperator;
 
@@ -146,37 +146,37 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
 
             if (key == "__p_BpkVSsmOuM3PXVpxvPfPpN") return GpuVoidGroupOperator;
 
-            if (key == "__pin_group_Input_In_BpkVSsmOuM3PXVpxvPfPpN") return __pin_group_Input_In_BpkVSsmOuM3PXVpxvPfPpN;
+            if (key == "__pin_group_Input_In_BpkVSsmOuM3PXVpxvPfPpN") return GpuVoidGroupInputs;
 
             if (key == "__p_Q7u0wozHM6ROMqvZOhA4aE") return DirectDispatcherE;
 
             if (key == "__p_QgAOKi1vs3xPscx3ZglkFA") return ClearGridShader;
 
-            if (key == "__p_G0pabn2dU4KOHzDlQGAwe2") return __p_G0pabn2dU4KOHzDlQGAwe2;
+            if (key == "__p_G0pabn2dU4KOHzDlQGAwe2") return BuildGridShader;
 
             if (key == "__p_VsNKewEOwuQMIYDmQb9GAX") return RenderGroupB;
 
-            if (key == "__pin_group_Input_In_VsNKewEOwuQMIYDmQb9GAX") return __pin_group_Input_In_VsNKewEOwuQMIYDmQb9GAX;
+            if (key == "__pin_group_Input_In_VsNKewEOwuQMIYDmQb9GAX") return RenderGroupBInputs;
 
             if (key == "__p_BGv80qiMFPPNbyRtywUUxg") return ParentOwnerC;
 
-            if (key == "__cache_HhpmvKGJox5PiS4Vc7FaBn") return __cache_HhpmvKGJox5PiS4Vc7FaBn;
+            if (key == "__cache_HhpmvKGJox5PiS4Vc7FaBn") return GridLinesCache;
 
             if (key == "__p_S327PaEwpLyMKzr0o1yOsE") return Pos4Declaration;
 
-            if (key == "__p_MSTV9TSAG8oN9gYQ8eBJQJ") return __p_MSTV9TSAG8oN9gYQ8eBJQJ;
+            if (key == "__p_MSTV9TSAG8oN9gYQ8eBJQJ") return DynamicMeshNode;
 
-            if (key == "__pin_group_Input_In_E0t61XjkxU4NvAknyuff1H") return __pin_group_Input_In_E0t61XjkxU4NvAknyuff1H;
+            if (key == "__pin_group_Input_In_E0t61XjkxU4NvAknyuff1H") return MeshInputs;
 
             if (key == "__p_AbvCIX47qw0Nwjb9EpVRrM") return MeshesEntityHolderNode;
 
-            if (key == "__monadicValue_QFUr3XfDM1EO7ALyZGJo1j") return __monadicValue_QFUr3XfDM1EO7ALyZGJo1j;
+            if (key == "__monadicValue_QFUr3XfDM1EO7ALyZGJo1j") return ColorInput;
 
             if (key == "__p_OenZIOJQtsYPXRZAjdnAVx") return ColorMaterialHolder;
 
             if (key == "__p_SoZQ44q8083PiqEciFCqJJ") return AdditiveBlend;
 
-            if (key == "__pin_group_Input_In_GryMeoaleYAOP3P6HTjjxm") return __pin_group_Input_In_GryMeoaleYAOP3P6HTjjxm;
+            if (key == "__pin_group_Input_In_GryMeoaleYAOP3P6HTjjxm") return MaterialInputs;
 
             if (key == "__p_A1qlTUPr1dRPNkpZYTxooR") return GridSpreadA;
 

@@ -87,8 +87,8 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             // size of (10,10,10) over (5,5,5) gives cells of (2,2,2). An axis with a zero line
             // count gives a non-finite component.
             _CoreLibBasics_.Spatial3D.Vector3._Operations_.OperatorDivide(gridSize, (global::Stride.Core.Mathematics.Vector3)gridLineCount, out var cellSize);
-            __slot_K5DyoZIxMugLOQbBlpYq1N = cellSize;
-            __slot_Ke5FBL2shFzQF6vZyf3J4K = ErrorDescription_out;
+            VectorSlot = cellSize;
+            StringSlot = ErrorDescription_out;
             // The comparison is strictly greater. A count equal to the threshold skips sorting and
             // the per-cell index ranges.
             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorGreater(compareCount, sortThreshold, out var Greater_out);

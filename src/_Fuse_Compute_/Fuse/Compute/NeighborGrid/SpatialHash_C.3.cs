@@ -133,12 +133,12 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid {
             // The transpose dispatch covers Matrix_Width × Matrix_Height in Transpose_Block_Size
             // tiles.
             _VL_Stride_Rendering_.Stride.Rendering.Utils._Operations_.CalcDispatchArgs2D(int2_9ccGqsmogzCpTRvXTtEpii, int2_4foSIIkAwISASCNkmJCvMt, out var int3_KH1mA3TwtUCQP9HSZwHbzx_1, out var int3_5iSAeBvRLqSNMirUmYKbTC_1);
-            IVLNode node_T1SlXoW17VAQvuqEHL6ZeC_Interface_DispatchDirectComputeNode = __p_EATIN5k6FbaP3pNTyvcLw2;
+            IVLNode node_T1SlXoW17VAQvuqEHL6ZeC_Interface_DispatchDirectComputeNode = DirectDispatcherA;
             CompilationHelper.WritePin<Stride.Core.Mathematics.Int3>(node_T1SlXoW17VAQvuqEHL6ZeC_Interface_DispatchDirectComputeNode.Inputs[0], ref int3_KH1mA3TwtUCQP9HSZwHbzx_1);
-            __p_EATIN5k6FbaP3pNTyvcLw2 = node_T1SlXoW17VAQvuqEHL6ZeC_Interface_DispatchDirectComputeNode;
+            DirectDispatcherA = node_T1SlXoW17VAQvuqEHL6ZeC_Interface_DispatchDirectComputeNode;
             VL.Stride.Rendering.ComputeEffect.IComputeEffectDispatcher iComputeEffectDispatcher_CD1S8o9UPSQNkH5DaiKmud_1;
             CompilationHelper.ReadPin<VL.Stride.Rendering.ComputeEffect.IComputeEffectDispatcher>(node_T1SlXoW17VAQvuqEHL6ZeC_Interface_DispatchDirectComputeNode.Outputs[0], out iComputeEffectDispatcher_CD1S8o9UPSQNkH5DaiKmud_1);
-            __p_EATIN5k6FbaP3pNTyvcLw2 = node_T1SlXoW17VAQvuqEHL6ZeC_Interface_DispatchDirectComputeNode;
+            DirectDispatcherA = node_T1SlXoW17VAQvuqEHL6ZeC_Interface_DispatchDirectComputeNode;
             uint uInt32_LqEsGTXSFtVuMykd47ws4z_1;
             // These uint dimensions feed the Grid_Buffer→Grid_Temp_Buffer transpose. A negative
             // int would wrap here.
@@ -202,7 +202,7 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid {
                         // The group-input spread starts as null. Line 250 then builds a fresh
                         // spread on the first use, and a later call reuses the one stored at line
                         // 262.
-                        nodeInstanceBag__loopIterator_Ip3tQ5uSaCUQxCwvqpiZde.Add(nodeInstance_QyXOkmZQb9bOVvAZTBhWRz = new SpatialHash_C.PinnedNodeState() { __pin_group_Input_In_DGaeMP9I74ZL3HmN7x6hUQ = null });
+                        nodeInstanceBag__loopIterator_Ip3tQ5uSaCUQxCwvqpiZde.Add(nodeInstance_QyXOkmZQb9bOVvAZTBhWRz = new SpatialHash_C.PinnedNodeState() { GroupInputPin = null });
                         VL.Core.IVLNode node_VHdZTy446P5ObpQnzCfpVm_Interface_ShaderComputeNode = nodeInstance_QyXOkmZQb9bOVvAZTBhWRz.MatrixTransposeNode;
                         node_VHdZTy446P5ObpQnzCfpVm_Interface_ShaderComputeNode = CompilationHelper.CreateNodeById(nodeContext_IU84I5H8AAlO7mA8qNOIEK, "SpatialHashShader (MatrixTranspose)", "Stride.Rendering.ComputeShaders");
                         nodeInstance_QyXOkmZQb9bOVvAZTBhWRz.MatrixTransposeNode = node_VHdZTy446P5ObpQnzCfpVm_Interface_ShaderComputeNode;
@@ -306,7 +306,7 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid {
                     _VL_Stride_Rendering_.Stride.Rendering.Group_JjpUJ7D6yd9L6tZwkMXdAR var_FkjTqbznkmsPuJxvKzQhQg_Renderer = nodeInstance_QyXOkmZQb9bOVvAZTBhWRz.GroupNode;
                     // The order matters because each pass reads what the previous one wrote. It
                     // runs transpose, sort the temp buffer, transpose back, then sort the grid.
-                    VL.Core.Utils.CollectionBuilders.SpreadBuilder<Stride.Rendering.IGraphicsRendererBase> builder_Input_Input_Input = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Rendering.IGraphicsRendererBase>(nodeInstance_QyXOkmZQb9bOVvAZTBhWRz.__pin_group_Input_In_DGaeMP9I74ZL3HmN7x6hUQ, 4);
+                    VL.Core.Utils.CollectionBuilders.SpreadBuilder<Stride.Rendering.IGraphicsRendererBase> builder_Input_Input_Input = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Rendering.IGraphicsRendererBase>(nodeInstance_QyXOkmZQb9bOVvAZTBhWRz.GroupInputPin, 4);
                     builder_Input_Input_Input.Add(rendererExpression_MatrixTranspose);
                     builder_Input_Input_Input.Add(rendererExpression_QgeNgPxUU2zJMfgKH4369F);
                     builder_Input_Input_Input.Add(rendererExpression_FMdQ7i1ANnRMZw1Bp4fnmX);
@@ -320,7 +320,7 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid {
                     nodeInstance_QyXOkmZQb9bOVvAZTBhWRz.MatrixTransposeNodeCopy = node_WjOCZznY4YSPBEvKyKYDpw_Interface_ShaderComputeNode_1;
                     // The committed spread is kept so that the builder on the next call can reuse
                     // it.
-                    nodeInstance_QyXOkmZQb9bOVvAZTBhWRz.__pin_group_Input_In_DGaeMP9I74ZL3HmN7x6hUQ = graphicsRendererExpressionSpread;
+                    nodeInstance_QyXOkmZQb9bOVvAZTBhWRz.GroupInputPin = graphicsRendererExpressionSpread;
                     nodeInstance_QyXOkmZQb9bOVvAZTBhWRz.GroupNode = var_FkjTqbznkmsPuJxvKzQhQg_Renderer;
                     nodeInstanceBag__loopIterator_Ip3tQ5uSaCUQxCwvqpiZde.Update(nodeInstance_QyXOkmZQb9bOVvAZTBhWRz);
                     var_Ji2XDfN9wBJMp3VqBo0MsQ_builder.Add(var_DsmRTFJOpVzMWUn0hLvZue_Renderer);
@@ -340,11 +340,11 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid {
             _VL_Stride_Rendering_.Stride.Rendering.Group_JjpUJ7D6yd9L6tZwkMXdAR var_F1l5iV6aeEVQhKX8Ytrgot_Renderer = RenderGroup;
             // The output runs the first-loop group, then the second-loop group. Swapping them
             // would run the transpose passes before the earlier sort passes.
-            VL.Core.Utils.CollectionBuilders.SpreadBuilder<Stride.Rendering.IGraphicsRendererBase> builder_Input_Input_Input_1 = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Rendering.IGraphicsRendererBase>(__pin_group_Input_In_LKvSwRO9UAaMScGqidzqwb, 2);
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<Stride.Rendering.IGraphicsRendererBase> builder_Input_Input_Input_1 = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Rendering.IGraphicsRendererBase>(RenderGroupInputs, 2);
             builder_Input_Input_Input_1.Add(var_YfL5BMiUBgBOeYtCILnfIA_Renderer);
             builder_Input_Input_Input_1.Add(var_RWqbJ9LIq9jQjhN7kjWlav_Renderer);
             VL.Lib.Collections.Spread<Stride.Rendering.IGraphicsRendererBase> graphicsRendererExpressionSpread_1 = builder_Input_Input_Input_1.Commit();
-            __pin_group_Input_In_LKvSwRO9UAaMScGqidzqwb = graphicsRendererExpressionSpread_1;
+            RenderGroupInputs = graphicsRendererExpressionSpread_1;
             var_F1l5iV6aeEVQhKX8Ytrgot_Renderer = var_F1l5iV6aeEVQhKX8Ytrgot_Renderer.Update(graphicsRendererExpressionSpread_1, out var var_F1l5iV6aeEVQhKX8Ytrgot_Renderer_output);
             RenderGroup = var_F1l5iV6aeEVQhKX8Ytrgot_Renderer;
             Output_Out = var_F1l5iV6aeEVQhKX8Ytrgot_Renderer_output;

@@ -25,7 +25,7 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             #region EvaluateAndSort
             // Grid min is pushed into a shader input node, so a change reaches the GPU without
             // rebuilding the graph.
-            var gridMinNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Vector3>, Vector3>(GridMinInput, Grid_Min_In);
+            var gridMinNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Vector3>, Vector3>(SubtractInput2, Grid_Min_In);
             global::Fuse.ShaderNode<Vector3> localPosition;
             {
                 var subtract = SubtractOperator;
@@ -42,8 +42,8 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             // divide below has a zero divisor on that axis, so the bounds must differ on every
             // axis.
             Vector3 gridSize;
-            Spatial3D.Vector3._Operations_.OperatorMinus(Grid_Max_In, Grid_Min_In, out gridSize);
-            var gridSizeNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Vector3>, Vector3>(GridSizeInput, gridSize);
+            _CoreLibBasics_.Spatial3D.Vector3._Operations_.OperatorMinus(Grid_Max_In, Grid_Min_In, out gridSize);
+            var gridSizeNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Vector3>, Vector3>(DivideInput2, gridSize);
             // Normalisation maps a position inside the bounds to 0..1 on each axis. Positions
             // outside the bounds give values below 0 or above 1, and so give cell coordinates
             // outside 0..resolution-1.
@@ -62,7 +62,7 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             // The resolution is needed twice: as a float vector to scale positions, and as
             // separate ints for the address arithmetic. That is why it feeds two nodes.
             var resolutionVector = (Vector3)Grid_Resolution_In;
-            var resolutionVectorNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Vector3>, Vector3>(GridResolutionVectorInput, resolutionVector);
+            var resolutionVectorNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Vector3>, Vector3>(MultiplyInput2, resolutionVector);
             // Scaling by the resolution turns the 0..1 range into cell units. Example: normalised
             // (0.4, 0.6, 0.2) at resolution (5,5,5) gives (2, 3, 1).
             global::Fuse.ShaderNode<Vector3> cellPosition;
@@ -124,7 +124,7 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             setCell = setCell.Update(Grid_Cell_Indices, cellIndex, out setCellResult, out Position);
             SetValueOperator = setCell;
             var bufferIn = BufferInOperator;
-            global::Fuse.ShaderNode<Int2> Idx = DefaultIndexNode;
+            global::Fuse.ShaderNode<Int2> Idx = __v_E5gOdobWzZ0OoKrGIKK5kc;
             global::Fuse.BufferInput<Int2> gridBufferInput;
             bufferIn = bufferIn.Update(gridBuffer, Idx, out gridBufferInput);
             BufferInOperator = bufferIn;
@@ -252,32 +252,32 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             Stride.Rendering.IGraphicsRendererBase clearRenderer;
             VL.AppServices.CompilationHelper.ReadPin<Stride.Rendering.IGraphicsRendererBase>(clearNode.Outputs[0], out clearRenderer);
             ClearGridShader = clearNode;
-            VL.Core.IVLNode buildNode = BuildIndicesShader;
+            VL.Core.IVLNode buildNode = BuildGridShader;
             VL.AppServices.CompilationHelper.WritePin<VL.Stride.Rendering.ComputeEffect.IComputeEffectDispatcher>(buildNode.Inputs[0], ref dispatcher);
-            BuildIndicesShader = buildNode;
+            BuildGridShader = buildNode;
             VL.AppServices.CompilationHelper.WritePin<Int3>(buildNode.Inputs[1], ref threadNumbers);
-            BuildIndicesShader = buildNode;
+            BuildGridShader = buildNode;
             // The build shader reads the per-element cell entries from the grid buffer and writes
             // into the grid-indices buffer. Grid_Buffer must be filled by the BuildGrid stage
             // before this group runs.
             VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Buffer>(buildNode.Inputs[2], ref gridBuffer);
-            BuildIndicesShader = buildNode;
+            BuildGridShader = buildNode;
             VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Buffer>(buildNode.Inputs[3], ref gridIndicesBuffer);
-            BuildIndicesShader = buildNode;
+            BuildGridShader = buildNode;
             Stride.Rendering.IGraphicsRendererBase buildRenderer;
             VL.AppServices.CompilationHelper.ReadPin<Stride.Rendering.IGraphicsRendererBase>(buildNode.Outputs[0], out buildRenderer);
-            BuildIndicesShader = buildNode;
+            BuildGridShader = buildNode;
             // Order in the group matters. The clear renderer is added before the build renderer so
             // the index buffer is reset before it is rebuilt each frame; swapping them would leave
             // stale or cleared data.
             VL.Stride.Rendering.GraphicsRendererGroup group;
             {
                 var groupNode = RenderGroupB;
-                VL.Core.Utils.CollectionBuilders.SpreadBuilder<Stride.Rendering.IGraphicsRendererBase> builder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Rendering.IGraphicsRendererBase>(RenderGroupInputs, 2);
+                VL.Core.Utils.CollectionBuilders.SpreadBuilder<Stride.Rendering.IGraphicsRendererBase> builder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Rendering.IGraphicsRendererBase>(RenderGroupBInputs, 2);
                 builder.Add(clearRenderer);
                 builder.Add(buildRenderer);
                 VL.Lib.Collections.Spread<Stride.Rendering.IGraphicsRendererBase> spread = builder.Commit();
-                RenderGroupInputs = spread;
+                RenderGroupBInputs = spread;
                 groupNode = groupNode.Update(spread, out group);
                 RenderGroupB = groupNode;
             }
@@ -303,7 +303,7 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             #endregion
 
             #region Observables
-            Stride.Graphics.PrimitiveType primitiveType = LinePrimitiveType;
+            Stride.Graphics.PrimitiveType primitiveType = __slot_F9XHLJfS0pNOfMCOpPv73A;
             Color4 gridColor = GridColor;
             var gridCenter = Grid_Center;
             var gridSize = Grid_Size;
@@ -419,8 +419,8 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
         #endregion
         {
             #region Observables
-            var centerDivisor = CenterDivisor;
-            var lineCountOffset = LineCountOffset;
+            var centerDivisor = __slot_QBMANykxOmlNQub3mmmIX0;
+            var lineCountOffset = __slot_HWFpaJdFBPWM5K9prY3OfD;
             #endregion
 
             #region EvaluateAndSort
@@ -429,18 +429,18 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             Grid_Min = Grid_Min_In;
             var gridMin = Grid_Min_In;
             Vector3 gridSize;
-            Spatial3D.Vector3._Operations_.OperatorMinus(Grid_Max_In, Grid_Min_In, out gridSize);
+            _CoreLibBasics_.Spatial3D.Vector3._Operations_.OperatorMinus(Grid_Max_In, Grid_Min_In, out gridSize);
             Grid_Max = Grid_Max_In;
             var gridMax = Grid_Max_In;
             Grid_Size = gridSize;
             Grid_Res = Grid_Resolution_In;
             var resolution = Grid_Resolution_In;
             Vector3 boundsSum;
-            Spatial3D.Vector3._Operations_.OperatorPlus(gridMax, gridMin, out boundsSum);
+            _CoreLibBasics_.Spatial3D.Vector3._Operations_.OperatorPlus(gridMax, gridMin, out boundsSum);
             Vector3 gridCenter;
             // The centre comes from min plus max and a configured divisor. It is the visual centre
             // only when that divisor halves the sum.
-            Spatial3D.Vector3._Operations_.OperatorDivide(boundsSum, centerDivisor, out gridCenter);
+            _CoreLibBasics_.Spatial3D.Vector3._Operations_.OperatorDivide(boundsSum, centerDivisor, out gridCenter);
             Grid_Center = gridCenter;
             // Line count is the resolution plus a configured offset, because drawing n cells along
             // an axis needs one more boundary than there are cells.

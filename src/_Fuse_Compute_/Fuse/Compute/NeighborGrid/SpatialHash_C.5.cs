@@ -3,10 +3,7 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
     using global::System;
     using VL.Core;
     
-    [VL.Core.CompilerServices.NameAttribute("SpatialHash")]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId=396878U, DocumentId="MmjJmOJpSi5MQ4PE76v2SF", PersistentId="MvLDgXmYZTLLUOKMjuereK", Name="SpatialHash")]
-    [global::System.SerializableAttribute()]
-    public sealed class SpatialHash_C : VL.Core.PatchedObject<SpatialHash_C>, IComputeStageProvider_I, VL.Core.IVLObject, System.IDisposable
+    public sealed partial class SpatialHash_C : VL.Core.PatchedObject<SpatialHash_C>, IComputeStageProvider_I, VL.Core.IVLObject, System.IDisposable
     {
         
         /// <summary>
@@ -21,26 +18,26 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             // identity across restarts.
             VL.Core.NodeContext nodeContextˈ1 = VL.Core.NodeContext.CurrentRoot;
             this.RenderGroupInputs = default;
-            this.VectorValueA = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(nodeContextˈ1.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "UhAmhq5QyCrKP35kGAWHx4"));
-            this.SubtractOperatorInputs = default;
-            this.VectorValueB = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(nodeContextˈ1.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "DCpttpSvEV8ANMbhRAs6XC"));
-            this.DivideOperatorInputs = default;
-            this.VectorValueC = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(nodeContextˈ1.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Vv9mYvFzJiROha7Oj5fGeP"));
-            this.MultiplyOperatorInputs = default;
+            this.SubtractInput2 = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(nodeContextˈ1.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "UhAmhq5QyCrKP35kGAWHx4"));
+            this.SubtractInputs = default;
+            this.DivideInput2 = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(nodeContextˈ1.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "DCpttpSvEV8ANMbhRAs6XC"));
+            this.DivideInputs = default;
+            this.MultiplyInput2 = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(nodeContextˈ1.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Vv9mYvFzJiROha7Oj5fGeP"));
+            this.MultiplyInputs = default;
             this.ValueInput = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>, Stride.Core.Mathematics.Int3>(nodeContextˈ1.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "FSq7XqHqojKP6GxuxxDWyw"));
-            this.MultiplyIntOperatorInputs = default;
-            this.MultiplyIndexOperatorInputs = default;
-            this.AddOperatorInputs = default;
-            this.GpuVoidGroupOperatorInputs = default;
+            this.MultiplyIntInputs = default;
+            this.MultiplyIndexInputs = default;
+            this.AddInputs = default;
+            this.GpuVoidGroupInputs = default;
             this.RenderGroupBInputs = default;
-            this.MeshesEntityInputs = default;
-            this.ColorValue = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(nodeContextˈ1.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "QFZq5MjOM2CI7DHaOHAp8i"));
-            this.BlendInputs = default;
+            this.MeshInputs = default;
+            this.ColorInput = VL.AppServices.CompilationHelper.CreateMonadicValue<VL.Stride.Shaders.ShaderFX.SetVar<Stride.Core.Mathematics.Color4>, Stride.Core.Mathematics.Color4>(nodeContextˈ1.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "QFZq5MjOM2CI7DHaOHAp8i"));
+            this.MaterialInputs = default;
             // Cached values start empty or zero, so the first comparison against real input always
             // counts as a change.
-            this.CachedLabel = "";
+            this.StringSlot = "";
             this.CachedMatrixWidth = 0;
-            this.CachedVector = _CoreLibBasics_.Spatial3D.Vector3._Operations_.CreateDefault();
+            this.VectorSlot = _CoreLibBasics_.Spatial3D.Vector3._Operations_.CreateDefault();
             // Zero block sizes, element count and matrix dimensions mean no sort work has been
             // configured yet. Any dispatch size derived from them stays zero until they are set.
             this.ExtraLimit = 0;
@@ -67,7 +64,7 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             this.Output = _Fuse_Compute_.Fuse.Compute.ComputeStage._Operations_.CreateDefault();
             this.ComputeBufferInput = _VL_Stride_Graphics_.Stride.Buffers.ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM.CreateDefault();
             this.ComputeBufferOutput = _VL_Stride_Graphics_.Stride.Buffers.ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM.CreateDefault();
-            this.ComputeBufferTemp = _VL_Stride_Graphics_.Stride.Buffers.ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM.CreateDefault();
+            this.__p_RHs4Wdg1LHqPAipl1XhUzd = _VL_Stride_Graphics_.Stride.Buffers.ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM.CreateDefault();
             this.ComputeStageNode = _Fuse_Compute_.Fuse.Compute.ComputeStage._Operations_.CreateDefault();
             this.LoopLifetime = default;
             this.RendererSpreadA = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Rendering.IGraphicsRendererBase>();
@@ -83,9 +80,9 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             this.SubtractOperator = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<Stride.Core.Mathematics.Vector3>.CreateDefault();
             this.DivideOperator = _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<Stride.Core.Mathematics.Vector3>.CreateDefault();
             this.MultiplyOperator = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<Stride.Core.Mathematics.Vector3>.CreateDefault();
-            this.SplitXyzOperator = _Fuse_Core_.Fuse.Value.Split.xMyMz_split__int_RMq4cNGGhyTL5QsWFs6xkm.CreateDefault();
+            this.SplitXyzOperator = _Fuse_Core_.Fuse.Value.Split.XYZSplitInt.CreateDefault();
             this.ConvertOperator = _Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<Stride.Core.Mathematics.Vector3, Stride.Core.Mathematics.Int3>.CreateDefault();
-            this.SplitXyzOperatorB = _Fuse_Core_.Fuse.Value.Split.xMyMz_split__int_RMq4cNGGhyTL5QsWFs6xkm.CreateDefault();
+            this.SplitXyzOperatorB = _Fuse_Core_.Fuse.Value.Split.XYZSplitInt.CreateDefault();
             this.MultiplyIntOperator = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<int>.CreateDefault();
             this.GridCellNode = _Fuse_Compute_.Fuse.Compute.NeighborGrid.GridCell_FMJWdPaaULhNauaaadFONw.CreateDefault();
             this.SetValueOperator = _Fuse_Core_.Fuse.Value.Set_FaPTmF8IufrNBUiPOyGoVa<Stride.Core.Mathematics.Int3>.CreateDefault();
@@ -93,16 +90,16 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             this.DispatchThreadIdXOperator = _Fuse_Core_.Fuse.Compute.DispatchThreadIdX_FwYREobOxgANBrVhNiVCNK.CreateDefault();
             this.MultiplyIndexOperator = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<int>.CreateDefault();
             this.AddOperator = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<int>.CreateDefault();
-            this.JoinXyOperator = _Fuse_Core_.Fuse.Value.Join.xPy_join__int_GlwPbFCh1HGOdswSRbKIzK.CreateDefault();
+            this.JoinXyOperator = _Fuse_Core_.Fuse.Value.Join.XYInt2Join.CreateDefault();
             this.SetBufferItemOperator = _Fuse_Core_.Fuse.Buffer.SetItem_Buffer_A8l3s7pcNJaNDVbquSdPiP<global::Fuse.BufferInput<Stride.Core.Mathematics.Int2>, Stride.Core.Mathematics.Int2>.CreateDefault();
             this.GpuVoidGroupOperator = _Fuse_Core_.Fuse.Compute.Group_GpuVoid_UB8zgoFRtRqP99PZ3ohiED.CreateDefault();
             // The dispatchers, the clear shader, the mesh cache and the blend state start as
             // default and are never created in this method.
             this.DirectDispatcherE = default;
             this.ClearGridShader = default;
-            this.DirectDispatcherF = default;
+            this.BuildGridShader = default;
             this.RenderGroupB = _VL_Stride_Rendering_.Stride.Rendering.Group_JjpUJ7D6yd9L6tZwkMXdAR.CreateDefault();
-            this.MeshCache = default;
+            this.GridLinesCache = default;
             this.Pos4Declaration = _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.VertexDeclaration.Pos4VertexDeclaration.CreateDefault();
             this.DynamicMeshNode = _VL_Stride_Rendering_.Stride.Models.Meshes.DynamicMesh_Fd66B6dyBAKPRQRsZleAEU<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector4>>.CreateDefault();
             this.MeshesEntityHolderNode = _VL_Stride_Engine_.Stride.Models.MeshesEntity_C.CreateDefault();
@@ -140,7 +137,7 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Pos4Declaration);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DynamicMeshNode);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(RenderGroupB);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DirectDispatcherF);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(BuildGridShader);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DirectDispatcherE);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ClearGridShader);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(RenderGroup);
@@ -166,10 +163,10 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
                 // The three compute buffers are released here, but Grid_Buffer, Grid_Temp_Buffer
                 // and Grid_Indices_Buffer are not.
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ComputeBufferInput);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ComputeBufferTemp);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_RHs4Wdg1LHqPAipl1XhUzd);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ComputeBufferOutput);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ComputeStageNode);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(MeshCache);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(GridLinesCache);
                 // ParentOwnerC, ParentOwnerB, IfBranchState and ContextOwner are released here,
                 // but __CreateDefault__ never sets them. They only get a value from the copy
                 // constructor or from elsewhere.
@@ -179,11 +176,11 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(IfBranchState);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ParentOwnerB);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ContextOwner);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VectorValueA);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VectorValueB);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VectorValueC);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(SubtractInput2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DivideInput2);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(MultiplyInput2);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ValueInput);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ColorValue);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ColorInput);
             }
         }
         
@@ -192,7 +189,7 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
         /// current, then forwards to GetComputeStage_. This lets callers outside a VL frame still
         /// reach the stage.
         /// </summary>
-        IComputeStageProvider_I _Fuse_Compute_.Fuse.Compute.NeighborGrid.IComputeStageProvider_I.GetComputeStage(out IComputeStage_I Output_Out)
+        IComputeStageProvider_I _Fuse_Compute_.Fuse.Compute.IComputeStageProvider_I.GetComputeStage(out IComputeStage_I Output_Out)
         {
             // The using block ends the frame it opened once the call returns, including on an
             // exception. A frame that was already current is left as it was.
@@ -240,9 +237,9 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
         public SpatialHash_C(SpatialHash_C other) : 
                 base(other)
         {
-            this.CachedLabel = other.CachedLabel;
+            this.StringSlot = other.StringSlot;
             this.CachedMatrixWidth = other.CachedMatrixWidth;
-            this.CachedVector = other.CachedVector;
+            this.VectorSlot = other.VectorSlot;
             this.ExtraLimit = other.ExtraLimit;
             this.Bitonic_Block_Size = other.Bitonic_Block_Size;
             this.Transpose_Block_Size = other.Transpose_Block_Size;
@@ -267,7 +264,7 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             this.ContextOwner = other.ContextOwner;
             this.ComputeBufferInput = other.ComputeBufferInput;
             this.ComputeBufferOutput = other.ComputeBufferOutput;
-            this.ComputeBufferTemp = other.ComputeBufferTemp;
+            this.__p_RHs4Wdg1LHqPAipl1XhUzd = other.__p_RHs4Wdg1LHqPAipl1XhUzd;
             this.ComputeStageNode = other.ComputeStageNode;
             this.ParentOwnerB = other.ParentOwnerB;
             this.IfBranchState = other.IfBranchState;
@@ -285,48 +282,48 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             // The *Inputs fields are copied along with the nodes they belong to, so the copy
             // starts from the same input state as the source.
             this.RenderGroupInputs = other.RenderGroupInputs;
-            this.VectorValueA = other.VectorValueA;
+            this.SubtractInput2 = other.SubtractInput2;
             this.SubtractOperator = other.SubtractOperator;
-            this.SubtractOperatorInputs = other.SubtractOperatorInputs;
-            this.VectorValueB = other.VectorValueB;
+            this.SubtractInputs = other.SubtractInputs;
+            this.DivideInput2 = other.DivideInput2;
             this.DivideOperator = other.DivideOperator;
-            this.DivideOperatorInputs = other.DivideOperatorInputs;
-            this.VectorValueC = other.VectorValueC;
+            this.DivideInputs = other.DivideInputs;
+            this.MultiplyInput2 = other.MultiplyInput2;
             this.MultiplyOperator = other.MultiplyOperator;
-            this.MultiplyOperatorInputs = other.MultiplyOperatorInputs;
+            this.MultiplyInputs = other.MultiplyInputs;
             this.ValueInput = other.ValueInput;
             this.SplitXyzOperator = other.SplitXyzOperator;
             this.ConvertOperator = other.ConvertOperator;
             this.SplitXyzOperatorB = other.SplitXyzOperatorB;
             this.MultiplyIntOperator = other.MultiplyIntOperator;
-            this.MultiplyIntOperatorInputs = other.MultiplyIntOperatorInputs;
+            this.MultiplyIntInputs = other.MultiplyIntInputs;
             this.GridCellNode = other.GridCellNode;
             this.SetValueOperator = other.SetValueOperator;
             this.BufferInOperator = other.BufferInOperator;
             this.DispatchThreadIdXOperator = other.DispatchThreadIdXOperator;
             this.MultiplyIndexOperator = other.MultiplyIndexOperator;
-            this.MultiplyIndexOperatorInputs = other.MultiplyIndexOperatorInputs;
+            this.MultiplyIndexInputs = other.MultiplyIndexInputs;
             this.AddOperator = other.AddOperator;
-            this.AddOperatorInputs = other.AddOperatorInputs;
+            this.AddInputs = other.AddInputs;
             this.JoinXyOperator = other.JoinXyOperator;
             this.SetBufferItemOperator = other.SetBufferItemOperator;
             this.GpuVoidGroupOperator = other.GpuVoidGroupOperator;
-            this.GpuVoidGroupOperatorInputs = other.GpuVoidGroupOperatorInputs;
+            this.GpuVoidGroupInputs = other.GpuVoidGroupInputs;
             this.DirectDispatcherE = other.DirectDispatcherE;
             this.ClearGridShader = other.ClearGridShader;
-            this.DirectDispatcherF = other.DirectDispatcherF;
+            this.BuildGridShader = other.BuildGridShader;
             this.RenderGroupB = other.RenderGroupB;
             this.RenderGroupBInputs = other.RenderGroupBInputs;
             this.ParentOwnerC = other.ParentOwnerC;
-            this.MeshCache = other.MeshCache;
+            this.GridLinesCache = other.GridLinesCache;
             this.Pos4Declaration = other.Pos4Declaration;
             this.DynamicMeshNode = other.DynamicMeshNode;
-            this.MeshesEntityInputs = other.MeshesEntityInputs;
+            this.MeshInputs = other.MeshInputs;
             this.MeshesEntityHolderNode = other.MeshesEntityHolderNode;
-            this.ColorValue = other.ColorValue;
+            this.ColorInput = other.ColorInput;
             this.ColorMaterialHolder = other.ColorMaterialHolder;
             this.AdditiveBlend = other.AdditiveBlend;
-            this.BlendInputs = other.BlendInputs;
+            this.MaterialInputs = other.MaterialInputs;
             this.GridSpreadA = other.GridSpreadA;
             this.GridSpreadB = other.GridSpreadB;
             this.GridSpreadC = other.GridSpreadC;

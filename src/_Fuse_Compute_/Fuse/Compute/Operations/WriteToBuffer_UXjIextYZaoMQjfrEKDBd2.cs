@@ -141,13 +141,13 @@ namespace _Fuse_Compute_.Fuse.Compute.Operations {
                         if (bufferState is null) {
                             bufferState = new BufferState();
                             var createdSetItem = bufferState.SetItem;
-                            createdSetItem = _Fuse_Core_.Fuse.Buffer.SetItem_Buffer_A8l3s7pcNJaNDVbquSdPiP<BufferInput<T>, T>.Create(__node_context__.CreateSubContext(documentId: "MmjJmOJpSi5MQ4PE76v2SF", persistentId: "RzGC1xP6BpYPLLBfb36Zxe"));
+                            createdSetItem = _Fuse_Core_.Fuse.Buffer.SetItem_Buffer_A8l3s7pcNJaNDVbquSdPiP<BufferInput<T>, T>.Create(__node_context__.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "RzGC1xP6BpYPLLBfb36Zxe"));
                             bufferState.SetItem = createdSetItem;
                             var createdBufferIn = bufferState.BufferIn;
-                            createdBufferIn = _Fuse_Core_.Fuse.Buffer.BufferIn_NEUE8YxaDc2N6fFEXeeGN0<T>.Create(__node_context__.CreateSubContext(documentId: "MmjJmOJpSi5MQ4PE76v2SF", persistentId: "RrBZEUtUBIfMMDVIlNyM6a"));
+                            createdBufferIn = _Fuse_Core_.Fuse.Buffer.BufferIn_NEUE8YxaDc2N6fFEXeeGN0<T>.Create(__node_context__.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "RrBZEUtUBIfMMDVIlNyM6a"));
                             bufferState.BufferIn = createdBufferIn;
                             var createdDispatchThreadId = bufferState.DispatchThreadId;
-                            createdDispatchThreadId = _Fuse_Core_.Fuse.Compute.DispatchThreadIdX_FwYREobOxgANBrVhNiVCNK.Create(__node_context__.CreateSubContext(documentId: "MmjJmOJpSi5MQ4PE76v2SF", persistentId: "QP4Z2HTcGoLO8aq5PUI4Qk"));
+                            createdDispatchThreadId = _Fuse_Core_.Fuse.Compute.DispatchThreadIdX_FwYREobOxgANBrVhNiVCNK.Create(__node_context__.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "QP4Z2HTcGoLO8aq5PUI4Qk"));
                             bufferState.DispatchThreadId = createdDispatchThreadId;
                         }
                         // The default value is passed to BufferIn as its fallback value.

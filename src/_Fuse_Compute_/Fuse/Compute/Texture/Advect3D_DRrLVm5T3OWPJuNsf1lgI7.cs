@@ -171,7 +171,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Texture
             TracingId = 361292u,
             DocumentId = "MmjJmOJpSi5MQ4PE76v2SF",
             PersistentId = "F3ZgdBt0Z30G21jvqXP3Zg")]
-        public global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3> HalfOffset;
+        public global::_Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3> HalfOffset;
 
         [global::VL.AppServices.CompilerServices.Element(
             Name = "+",
@@ -552,7 +552,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Texture
 
             var sumTotal = global::_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<global::Stride.Core.Mathematics.Vector3>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "LxTqVZTHjU0Z500pMuxjGv"));
 
-            var halfOffset = global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "F3ZgdBt0Z30G21jvqXP3Zg"));
+            var halfOffset = global::_Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "F3ZgdBt0Z30G21jvqXP3Zg"));
 
             var secondSizeConversion = global::_Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<global::Stride.Core.Mathematics.Int3, global::Stride.Core.Mathematics.Vector3>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "DvBhrr9JvTvSCPLXqmmBzM"));
 
@@ -618,7 +618,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Texture
             SecondDifference = global::_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             ZeroConstant = global::_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             ClampedValue = global::_Fuse_Core_.Fuse.Math.Clamp_NngZz99uUcoLalRiomxoaL<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
-            HalfOffset = global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
+            HalfOffset = global::_Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             SumTotal = global::_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<global::Stride.Core.Mathematics.Vector3>.CreateDefault();
             SecondTargetResolution = Resolution_Attribute_RvQiSfC5Hl8QQERnIB6rFc<global::Fuse.compute.ITextureAttributeNode<T>>.CreateDefault();
             SecondSizeConversion = global::_Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<global::Stride.Core.Mathematics.Int3, global::Stride.Core.Mathematics.Vector3>.CreateDefault();
@@ -653,7 +653,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Texture
         , Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>> secondDifferenceInputs
         , global::_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<global::Stride.Core.Mathematics.Vector3> zeroConstant
         , global::_Fuse_Core_.Fuse.Math.Clamp_NngZz99uUcoLalRiomxoaL<global::Stride.Core.Mathematics.Vector3> clampedValue
-        , global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3> halfOffset
+        , global::_Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3> halfOffset
         , global::_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<global::Stride.Core.Mathematics.Vector3> sumTotal
         , Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>> sumTotalInputs
         , Resolution_Attribute_RvQiSfC5Hl8QQERnIB6rFc<global::Fuse.compute.ITextureAttributeNode<T>> secondTargetResolution
@@ -687,7 +687,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Texture
                     && EqualityComparer<Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(secondDifferenceInputs, this.SecondDifferenceInputs)
                     && EqualityComparer<global::_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(zeroConstant, this.ZeroConstant)
                     && EqualityComparer<global::_Fuse_Core_.Fuse.Math.Clamp_NngZz99uUcoLalRiomxoaL<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(clampedValue, this.ClampedValue)
-                    && EqualityComparer<global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(halfOffset, this.HalfOffset)
+                    && EqualityComparer<global::_Fuse_Core_.Fuse.Math.HalfNode<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(halfOffset, this.HalfOffset)
                     && EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(sumTotal, this.SumTotal)
                     && EqualityComparer<Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(sumTotalInputs, this.SumTotalInputs)
                     && EqualityComparer<Resolution_Attribute_RvQiSfC5Hl8QQERnIB6rFc<global::Fuse.compute.ITextureAttributeNode<T>>>.Default.Equals(secondTargetResolution, this.SecondTargetResolution)

@@ -23,7 +23,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Texture
 	using OperatorMultiply_0 = global::_Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<global::Stride.Core.Mathematics.Vector2>;
 	using Gradient2D_0 = Gradient2D_HfKBazaLgDtQB9ENMV7dQR<global::Fuse.compute.ITextureAttributeNode<float>, float>;
 	using TWO = global::_Fuse_Core_.Fuse.Math.TWO_QlSzzx8cARsPNa6N2aYIb2<float>;
-	using Split = global::_Fuse_Core_.Fuse.Value.Split.xyMz_split_Iplg6QwdJa7ODpEOno1vnX;
+	using Split = global::_Fuse_Core_.Fuse.Value.Split.XyZSplit;
 	using ResourceScale_0 = global::_Fuse_Compute_.Fuse.Compute.Attribute.ResourceScale_Global_TuThfUXzB0QPgfAuUEVv9L;
 
 	[global::System.Serializable]

@@ -8,7 +8,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Texture {
     [System.Serializable]
     [VL.AppServices.CompilerServices.Element(TracingId = 357428u, DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", PersistentId = "Bf7NlXzD8jKEICZCrAkJ4W", Name = "Neighborhood2D (Sample,4 Neumann)")]
     [VL.Core.CompilerServices.NameAttribute("Neighborhood2D (Sample,4 Neumann)")]
-    public sealed partial class Neighborhood2D_Sample_4_Neumann_Bf0VnOyK7lYQYVUUoYqW8S<T> : VL.Core.PatchedObject<Neighborhood2D_Sample_4_Neumann_Bf0VnOyK7lYQYVUUoYqW8S<T>>
+    public sealed partial class Neighborhood2D_Sample_4_Neumann_Bf0VnOyK7lYQYVUUoYqW8S<T> : VL.Core.PatchedObject<Neighborhood2D_Sample_4_Neumann_Bf0VnOyK7lYQYVUUoYqW8S<T>> where T : struct
     {
         /// <summary>
         /// Constant node that turns LeftStep into a shader value.

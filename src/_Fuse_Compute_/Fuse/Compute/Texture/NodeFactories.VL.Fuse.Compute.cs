@@ -180,10 +180,10 @@ namespace _Fuse_Compute_.Fuse.Compute.Texture
                     __state__.MinusY = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::System.Single>.Create(__context__.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Q9Dfs6vN7SiQQtEaKgiNYR"));
                     __state__.SwizzleNeighbor4X = _Fuse_Core_.Fuse.Value.Swizzle.SwizzleX<T>.Create(__context__.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "OLwReEbvtqzWUIBNl9SmDL"));
                     __state__.SwizzleNeighbor3X = _Fuse_Core_.Fuse.Value.Swizzle.SwizzleX<T>.Create(__context__.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "CRz1UNDejd7JAUjXJLX2Vc"));
-                    __state__.JoinNode = _Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.Create(__context__.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Ty8PyiP0d5VE6HRg0FYUDt"));
+                    __state__.JoinNode = _Fuse_Core_.Fuse.Value.Join.XYZJoinNode.Create(__context__.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Ty8PyiP0d5VE6HRg0FYUDt"));
                     __state__.DivideX = _Fuse_Core_.Fuse.Math.OperatorDivide_Scalar_Clnl4pIDCB0OqgLZU2mfHN<global::System.Single>.Create(__context__.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "RrOi6nglbcNAp3tPAGspcP"));
                     __state__.SplitPartial = _Fuse_Core_.Fuse.Value.Split.xMyMz_split_EnUyU0RnSGsOfuvKdjDL7r.Create(__context__.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "HjzQrw74CocFzQ9yjqPAD2"));
-                    __state__.CheckDefaultPartial = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<global::Stride.Core.Mathematics.Vector3>.Create(__context__.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "AMJE41oS4jOJxklFuTOT7n"));
+                    __state__.CheckDefaultPartial = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<global::Stride.Core.Mathematics.Vector3>.Create(__context__.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "AMJE41oS4jOJxklFuTOT7n"));
                     __state__.OneNode = _Fuse_Core_.Fuse.Math.OneValueNode<global::Stride.Core.Mathematics.Vector3>.Create(__context__.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "EhSEVh06v9RPMTWNNw3Hs4"));
                     __state__.DivideY = _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<global::System.Single>.Create(__context__.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "KXtPDKeYZhnNO0dJ0eaNka"));
                     __state__.DivideZ = _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<global::System.Single>.Create(__context__.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "LBBvhW3KYqMGKe6icmhT3Q"));
@@ -298,7 +298,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Texture
                         && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::System.Single>>>.Default.Equals(minusXInputs, __state__.MinusXInputs)
                         && global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::System.Single>>.Default.Equals(minusX, __state__.MinusX)
                         && global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.OneValueNode<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(one, __state__.OneNode)
-                        && global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(checkDefault, __state__.CheckDefaultPartial)
+                        && global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(checkDefault, __state__.CheckDefaultPartial)
                         && global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Split.xMyMz_split_EnUyU0RnSGsOfuvKdjDL7r>.Default.Equals(split, __state__.SplitPartial)
                         && global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorDivide_Scalar_Clnl4pIDCB0OqgLZU2mfHN<global::System.Single>>.Default.Equals(divideX, __state__.DivideX)
                         && global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Swizzle.SwizzleX<T>>.Default.Equals(swizzleNeighbor4X, __state__.SwizzleNeighbor4X)
@@ -313,7 +313,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Texture
                         && global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<global::System.Single>>.Default.Equals(minusZ, __state__.MinusZ)
                         && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::System.Single>>>.Default.Equals(divideZInputs, __state__.DivideZInputs)
                         && global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<global::System.Single>>.Default.Equals(divideZ, __state__.DivideZ)
-                        && global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>.Default.Equals(join, __state__.JoinNode))
+                        && global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Join.XYZJoinNode>.Default.Equals(join, __state__.JoinNode))
                     {
                         newState = __state__;
                     }
@@ -633,7 +633,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Texture
                 Name = "x+y+z (join)",
                 IsManaged = true,
                 IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm JoinNode;
+            public _Fuse_Core_.Fuse.Value.Join.XYZJoinNode JoinNode;
 
             [global::VL.AppServices.CompilerServices.ElementAttribute(
                 TracingId = 360494,
@@ -660,7 +660,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Texture
                 Name = "CheckDefault (ShaderNode)",
                 IsManaged = true,
                 IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<global::Stride.Core.Mathematics.Vector3> CheckDefaultPartial;
+            public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<global::Stride.Core.Mathematics.Vector3> CheckDefaultPartial;
 
             [global::VL.AppServices.CompilerServices.ElementAttribute(
                 TracingId = 360571,

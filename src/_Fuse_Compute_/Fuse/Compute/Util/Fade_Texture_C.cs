@@ -191,7 +191,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
             if (hasGridSpace)
                 gridSpaceProvider.GetGridSpace(out gridSpace);
             else
-                gridSpace = GridSpace__3D._Operations_.CreateDefault();
+                gridSpace = _Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D._Operations_.CreateDefault();
             // Domain is what GetGridSpace returns, so downstream nodes get the input's grid space
             // and not one of their own.
             Domain = gridSpace;
@@ -373,7 +373,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
             IComputeResourceProvider_I resourceProvider = null;
             StageGroup = Group_ComputeStage_TN2ZhYLVq1DPEe1uBPz52U.Create(Node_Context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "RBVI0SV8ExtCdUlDemooMY"), resourceProvider);
             Stage = Group_ComputeStage_Spectral_C.CreateDefault();
-            Domain = GridSpace__3D._Operations_.CreateDefault();
+            Domain = _Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D._Operations_.CreateDefault();
             Difference = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>();
             Texture = null;
             return this;
@@ -390,7 +390,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
             RendererGroupInputs = null;
             StageGroupInputs = null;
             Stage = Group_ComputeStage_Spectral_C.CreateDefault();
-            Domain = GridSpace__3D._Operations_.CreateDefault();
+            Domain = _Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D._Operations_.CreateDefault();
             Difference = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>();
             Texture = null;
             SourceThreadId = DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.CreateDefault();

@@ -124,7 +124,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
 
             CellToId = _Fuse_Domain_.Fuse.Domain.GridSpace.CellToID__3D_LActDItIzn9OFuwtqOi6NW.Create(nodeContext.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "BiLiOzDzSA1YoVhbkQnpp4"));
 
-            CheckDefault = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>.Create(nodeContext.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "IXTQ2E00b6QGbgOJsUlsqj"));
+            CheckDefault = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>.Create(nodeContext.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "IXTQ2E00b6QGbgOJsUlsqj"));
 
             ToFloatSecond = _Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<int, float>.Create(nodeContext.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "MqKtaPDOjsENRdczz3JZ4r"));
 
@@ -188,7 +188,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
             Zero = _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<int>.CreateDefault();
             GetItemSecond = _Fuse_Core_.Fuse.Buffer.GetItem_Buffer_G3FiT4EqKrAPD8qb94HwxM<int>.CreateDefault();
             ToFloatSecond = _Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<int, float>.CreateDefault();
-            CheckDefault = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>.CreateDefault();
+            CheckDefault = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>.CreateDefault();
             Divide = _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<float>.CreateDefault();
             TextureSet = _Fuse_Core_.Fuse.Texture.TextureSet_NDim_NYlSUyVHGFiOST231ZoWk9<global::Fuse.TextureInput, float>.CreateDefault();
             ComputeGraph = _Fuse_Core_.Fuse.Compute.ComputeGraph3D_Dbm8CrdzdrXLE2Pk1JmmaW.CreateDefault();
@@ -508,7 +508,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
                 VL.AppServices.CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<int>>(values, "__p_OZtXF0mL7FMJLAJCPSA61A", ref Zero),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Buffer.GetItem_Buffer_G3FiT4EqKrAPD8qb94HwxM<int>>(values, "__p_Ngt5c4IbTEAWQr47DguQsB", ref GetItemSecond),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<int, float>>(values, "__p_MqKtaPDOjsENRdczz3JZ4r", ref ToFloatSecond),
-                VL.AppServices.CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>>(values, "__p_IXTQ2E00b6QGbgOJsUlsqj", ref CheckDefault),
+                VL.AppServices.CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>>(values, "__p_IXTQ2E00b6QGbgOJsUlsqj", ref CheckDefault),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<float>>(values, "__p_I0SNVMzKGGGOMgu2JrkgEE", ref Divide),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>(values, "__pin_group_Input_In_I0SNVMzKGGGOMgu2JrkgEE", ref DivideInputs),
                 VL.AppServices.CompilationHelper.GetValueOrExisting<_Fuse_Core_.Fuse.Texture.TextureSet_NDim_NYlSUyVHGFiOST231ZoWk9<global::Fuse.TextureInput, float>>(values, "__p_Jo65Ruot5qGYq2laOrq90u", ref TextureSet),
@@ -523,7 +523,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
         /// <summary>
         /// Overwrites every field of this instance in place and returns it; no copy is made.
         /// </summary>
-        internal PresenceTexture_C __WITH__(Group_ComputeStage_Spectral_C computeStage, global::Fuse.TextureInput textureInput, _Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R gridSpace, _Fuse_Domain_.Fuse.Domain.GridSpace.GridResolution__3D_FPThqg1hZO3NRXFS0SsOVq gridResolution, _Fuse_Core_.Fuse.Texture.ComputeTexture_NDim_C computeTexture, _Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C textureIn, _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3 dispatchThreadId, BufferToVolume_C bufferToVolume, _Fuse_Core_.Fuse.Buffer.BufferIn_NEUE8YxaDc2N6fFEXeeGN0<int> bufferIn, _Fuse_Domain_.Fuse.Domain.GridSpace.CellToID__3D_LActDItIzn9OFuwtqOi6NW cellToId, _Fuse_Core_.Fuse.Buffer.GetItem_Buffer_G3FiT4EqKrAPD8qb94HwxM<int> getItemBuffer, _Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<int, float> toFloat, _Fuse_Core_.Fuse.Buffer.BufferIn_NEUE8YxaDc2N6fFEXeeGN0<int> bufferInCounts, _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<int> zero, _Fuse_Core_.Fuse.Buffer.GetItem_Buffer_G3FiT4EqKrAPD8qb94HwxM<int> getItemSecond, _Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<int, float> toFloatSecond, _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float> checkDefault, _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<float> divide, VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>> divideInputs, _Fuse_Core_.Fuse.Texture.TextureSet_NDim_NYlSUyVHGFiOST231ZoWk9<global::Fuse.TextureInput, float> textureSet, _Fuse_Core_.Fuse.Compute.ComputeGraph3D_Dbm8CrdzdrXLE2Pk1JmmaW computeGraph, _VL_Stride_Rendering_.Stride.Rendering.Group_JjpUJ7D6yd9L6tZwkMXdAR rendererGroup, VL.Lib.Collections.Spread<Stride.Rendering.IGraphicsRendererBase> rendererGroupInputs, ToComputeStage_IRenderer_C toComputeStage, Group_ComputeStage_TN2ZhYLVq1DPEe1uBPz52U computeStageGroupNode, VL.Lib.Collections.Spread<IComputeStageProvider_I> computeStageGroupInputs)
+        internal PresenceTexture_C __WITH__(Group_ComputeStage_Spectral_C computeStage, global::Fuse.TextureInput textureInput, _Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R gridSpace, _Fuse_Domain_.Fuse.Domain.GridSpace.GridResolution__3D_FPThqg1hZO3NRXFS0SsOVq gridResolution, _Fuse_Core_.Fuse.Texture.ComputeTexture_NDim_C computeTexture, _Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C textureIn, _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3 dispatchThreadId, BufferToVolume_C bufferToVolume, _Fuse_Core_.Fuse.Buffer.BufferIn_NEUE8YxaDc2N6fFEXeeGN0<int> bufferIn, _Fuse_Domain_.Fuse.Domain.GridSpace.CellToID__3D_LActDItIzn9OFuwtqOi6NW cellToId, _Fuse_Core_.Fuse.Buffer.GetItem_Buffer_G3FiT4EqKrAPD8qb94HwxM<int> getItemBuffer, _Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<int, float> toFloat, _Fuse_Core_.Fuse.Buffer.BufferIn_NEUE8YxaDc2N6fFEXeeGN0<int> bufferInCounts, _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<int> zero, _Fuse_Core_.Fuse.Buffer.GetItem_Buffer_G3FiT4EqKrAPD8qb94HwxM<int> getItemSecond, _Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<int, float> toFloatSecond, _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float> checkDefault, _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<float> divide, VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>> divideInputs, _Fuse_Core_.Fuse.Texture.TextureSet_NDim_NYlSUyVHGFiOST231ZoWk9<global::Fuse.TextureInput, float> textureSet, _Fuse_Core_.Fuse.Compute.ComputeGraph3D_Dbm8CrdzdrXLE2Pk1JmmaW computeGraph, _VL_Stride_Rendering_.Stride.Rendering.Group_JjpUJ7D6yd9L6tZwkMXdAR rendererGroup, VL.Lib.Collections.Spread<Stride.Rendering.IGraphicsRendererBase> rendererGroupInputs, ToComputeStage_IRenderer_C toComputeStage, Group_ComputeStage_TN2ZhYLVq1DPEe1uBPz52U computeStageGroupNode, VL.Lib.Collections.Spread<IComputeStageProvider_I> computeStageGroupInputs)
         {
             this.ComputeStage = computeStage;
             this.TextureInput = textureInput;
@@ -665,7 +665,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
         public _Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<int, float> ToFloatSecond;
 
         [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 374734u, DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", PersistentId = "IXTQ2E00b6QGbgOJsUlsqj", Name = "CheckDefault (ShaderNode)", IsManaged = true, IsAutoGenerated = true)]
-        public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float> CheckDefault;
+        public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float> CheckDefault;
 
         [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 374724u, DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", PersistentId = "I0SNVMzKGGGOMgu2JrkgEE", Name = "/", IsManaged = true, IsAutoGenerated = true)]
         public _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<float> Divide;

@@ -5,8 +5,6 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
     using VL.Lib.Basics.Imaging;
     using VL.Lib.Basics.Resources;
     using VL.Lib.Basics.Video;
-    using VL.Fuse.Basics;
-    using VL.Fuse;
     
     
     

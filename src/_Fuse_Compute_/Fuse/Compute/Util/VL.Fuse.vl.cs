@@ -46,10 +46,10 @@ namespace _Fuse_Compute_.Fuse.Compute.Util.ObjectPool
         [VL.Core.CompilerServices.CreateDefaultAttribute()]
         [VL.Core.CompilerServices.ShowCategoryAttribute(false)]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId="MmjJmOJpSi5MQ4PE76v2SF", PersistentId="N3FfHXKY6M8Mhicv0q4yFz", Name="CreateDefault")]
-        public static global::_Fuse_Compute_.Fuse.Compute.Util.ObjectPool.ObjectPool_C CreateDefault()
+        public static global::_Fuse_Compute_.Fuse.Compute.Util.ObjectPool_C CreateDefault()
         {
-            global::_Fuse_Compute_.Fuse.Compute.Util.ObjectPool.ObjectPool_C @item;
-            _CoreLibBasics_.Primitive.Object._Operations_.NULL<global::_Fuse_Compute_.Fuse.Compute.Util.ObjectPool.ObjectPool_C>(out @item);
+            global::_Fuse_Compute_.Fuse.Compute.Util.ObjectPool_C @item;
+            _CoreLibBasics_.Primitive.Object._Operations_.NULL<global::_Fuse_Compute_.Fuse.Compute.Util.ObjectPool_C>(out @item);
             return  @item;
         }
     }

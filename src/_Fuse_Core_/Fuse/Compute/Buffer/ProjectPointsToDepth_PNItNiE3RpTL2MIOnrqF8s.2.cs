@@ -41,9 +41,9 @@ namespace _Fuse_Core_.Fuse.Compute.Buffer
             // JoinNodeA, JoinNodeB and JoinNodeC are separate instances of one join type, each
             // with its own sub-context. Keeping them apart gives each its own state, so they must
             // not be merged into one field.
-            joinA = _Fuse_Core_.Fuse.Value.Join.xPy_join__int_GlwPbFCh1HGOdswSRbKIzK.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "FwBinDAvtGnQKOH55CMrqd"));
+            joinA = _Fuse_Core_.Fuse.Value.Join.XYInt2Join.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "FwBinDAvtGnQKOH55CMrqd"));
             var split = XMyMzSplitNode;
-            split = _Fuse_Core_.Fuse.Value.Split.xMyMz_split__int_RMq4cNGGhyTL5QsWFs6xkm.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "DyZfdJR8F30ZJBHBai3bp8"));
+            split = _Fuse_Core_.Fuse.Value.Split.XYZSplitInt.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "DyZfdJR8F30ZJBHBai3bp8"));
             var positionToCell = PositionToCell3DNode;
             positionToCell = _Fuse_Domain_.Fuse.Domain.GridSpace.PositionToCell__3D_AKGHHr0cH9nL6wR8D2c0Tk.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "TNJAL2uYOUhZ7OKkuUrNYR"));
             var getItemBuffer = GetItemBufferNode;
@@ -57,9 +57,9 @@ namespace _Fuse_Core_.Fuse.Compute.Buffer
             // join path. They are separate instances, so each keeps its own inputs.
             splitMinus = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<int>.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "NWC1uqtE4KIG6oJVagYy9E"));
             var joinB = JoinNodeB;
-            joinB = _Fuse_Core_.Fuse.Value.Join.xPy_join__int_GlwPbFCh1HGOdswSRbKIzK.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "FanBuP2NFbrEIeNN8wd281"));
+            joinB = _Fuse_Core_.Fuse.Value.Join.XYInt2Join.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "FanBuP2NFbrEIeNN8wd281"));
             var joinC = JoinNodeC;
-            joinC = _Fuse_Core_.Fuse.Value.Join.xPy_join__int_GlwPbFCh1HGOdswSRbKIzK.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "G8FR0hTM3wlEqmTdm5hMHH"));
+            joinC = _Fuse_Core_.Fuse.Value.Join.XYInt2Join.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "G8FR0hTM3wlEqmTdm5hMHH"));
             var joinMinus = JoinMinusNode;
             joinMinus = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<int>.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Hw6HmlLiBcCDGOqzSw3a2f"));
             var ifNode = IfNode;
@@ -85,7 +85,7 @@ namespace _Fuse_Core_.Fuse.Compute.Buffer
             var norm = NormNode;
             norm = _Fuse_Core_.Fuse.Math.Norm_P3aPnDIFgnfQVyrmCHJ3zD<global::System.Single>.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "SJSnGgKGUWpIEjR5KioRZJ"));
             var toFloat = ToFloatNode;
-            toFloat = _Fuse_Core_.Fuse.Value.Conversion.ToFloat_CXHk8XneIe8Nyg0zdZyHt1<int>.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "TmqXPNhAtYVNCBKwUvhLbQ"));
+            toFloat = _Fuse_Core_.Fuse.Value.Conversion.ToFloat<int>.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "TmqXPNhAtYVNCBKwUvhLbQ"));
             var textureGet = TextureGetNode;
             textureGet = _Fuse_Core_.Fuse.Texture.TextureGet_SmnkFTd4rXhMSxmyl5W28B<global::Fuse.TextureInput, global::Stride.Core.Mathematics.Int2, global::System.Int32>.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "C69dhr0rOFPBh40vnUwxpl"));
             var textureInC = TextureInNodeC;

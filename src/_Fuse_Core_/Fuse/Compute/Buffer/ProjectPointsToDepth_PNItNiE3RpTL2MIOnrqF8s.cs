@@ -26,20 +26,20 @@ namespace _Fuse_Core_.Fuse.Compute.Buffer
     public ProjectPointsToDepth_PNItNiE3RpTL2MIOnrqF8s Update(_Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R Grid_Space_In, Stride.Graphics.Buffer Buffer_In, int Count_In, global::Fuse.Core.Base.PickTwoXYZ Orientation_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("1", false)] float Min_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("1", false)] float Max_In, out Stride.Graphics.Texture Output_Out)
     {
       var state = new DepthProjectionState();
-      state.gj = this;
-      state.nc_108 = base.__GetContext__();
+      state.Owner = this;
+      state.NodeContext = base.__GetContext__();
 
       // values of the previous frame
       Stride.Graphics.Texture previousCountTexture = Count_Texture;
       // The clear pass writes this slot value into every pixel of the count texture, so the splat
       // pass starts each frame from a known value.
-      int countClearValue = __slot_QxdiDHX5IXPNcu8QWinqO4;
+      int countClearValue = ZeroValue;
       // The clear, normalize and output-texture steps use last frame's resolution, because the
       // count texture they touch was sized by last frame's Update. The resolution for this frame
       // takes effect one frame later, when that texture is rebuilt.
       Stride.Core.Mathematics.Int2 previousResolution = resolution;
-      bool splatPassFlag = __slot_To7t4JDoNoaN0IWdevAteR;
-      Stride.Graphics.PixelFormat outputPixelFormat = __slot_KHac120lbA9PcEYXtxbFcJ;
+      bool splatPassFlag = EnabledDefault;
+      Stride.Graphics.PixelFormat outputPixelFormat = FloatPixelFormat;
       Stride.Graphics.PixelFormat countPixelFormat = UintPixelFormat;
 
       // grid resolution
@@ -69,7 +69,7 @@ namespace _Fuse_Core_.Fuse.Compute.Buffer
       var bufferIn = BufferInNode;
       // One GPU thread reads one point. The thread index below doubles as the element index into
       // this buffer.
-      bufferIn = bufferIn.Update(Buffer_In, __v_O5NuLt5yGY5NuMoicWuLFU, out global::Fuse.BufferInput<Stride.Core.Mathematics.Vector3> bufferInput);
+      bufferIn = bufferIn.Update(Buffer_In, VectorTypeNode, out global::Fuse.BufferInput<Stride.Core.Mathematics.Vector3> bufferInput);
       global::Fuse.compute.IBufferInput<Stride.Core.Mathematics.Vector3> points = bufferInput;
 
       var threadIdX = DispatchThreadIdXNode;
@@ -180,10 +180,10 @@ namespace _Fuse_Core_.Fuse.Compute.Buffer
       ifRegion.SetIncomingLinkValues(new object[] { countTextureInput, depthCell, pixel });
       ifRegion.EndChanges();
       // The patch callbacks run later, inside the region, and need the app host captured here.
-      state.__fallback___104 = VL.Core.AppHost.Current;
-      ifRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(state.gk);
-      ifRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(state.gl);
-      ifRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(state.gm);
+      state.FallbackAppHost = VL.Core.AppHost.Current;
+      ifRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(state.Update);
+      ifRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(state.Release);
+      ifRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(state.Create);
       ifNode = ifNode.Update(ifRegion, isInRange, false);
       // The region's single output is the guarded write shader, which drives the splat pass.
       var splatShader = (global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>)((IReadOnlyList<object>)ifRegion.OutputValues)[0];

@@ -57,17 +57,17 @@ namespace _Fuse_Core_.Fuse.Compute.Buffer
             this.Count_Texture = default;
             __p_IfPifcJ44FfOBpqZNK9iNr = _Fuse_Domain_.Fuse.Domain.GridSpace.GridResolution__3D_FPThqg1hZO3NRXFS0SsOVq.CreateDefault();
             BufferInNode = _Fuse_Core_.Fuse.Buffer.BufferIn_NEUE8YxaDc2N6fFEXeeGN0<Stride.Core.Mathematics.Vector3>.CreateDefault();
-            DispatchThreadIdXNode = global::_Fuse_Core_.Fuse.Compute.Buffer.DispatchThreadIdX_FwYREobOxgANBrVhNiVCNK.CreateDefault();
+            DispatchThreadIdXNode = global::_Fuse_Core_.Fuse.Compute.DispatchThreadIdX_FwYREobOxgANBrVhNiVCNK.CreateDefault();
             GetItemBufferNode = _Fuse_Core_.Fuse.Buffer.GetItem_Buffer_G3FiT4EqKrAPD8qb94HwxM<Stride.Core.Mathematics.Vector3>.CreateDefault();
             PositionToCell3DNode = _Fuse_Domain_.Fuse.Domain.GridSpace.PositionToCell__3D_AKGHHr0cH9nL6wR8D2c0Tk.CreateDefault();
-            XMyMzSplitNode = _Fuse_Core_.Fuse.Value.Split.xMyMz_split__int_RMq4cNGGhyTL5QsWFs6xkm.CreateDefault();
+            XMyMzSplitNode = _Fuse_Core_.Fuse.Value.Split.XYZSplitInt.CreateDefault();
             SplitMinusNode = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<int>.CreateDefault();
             // JoinNodeA, JoinNodeB and JoinNodeC are separate instances of the same join type, one
             // for each place it is used. Sharing one instance would merge their state.
-            JoinNodeA = _Fuse_Core_.Fuse.Value.Join.xPy_join__int_GlwPbFCh1HGOdswSRbKIzK.CreateDefault();
-            JoinNodeB = _Fuse_Core_.Fuse.Value.Join.xPy_join__int_GlwPbFCh1HGOdswSRbKIzK.CreateDefault();
+            JoinNodeA = _Fuse_Core_.Fuse.Value.Join.XYInt2Join.CreateDefault();
+            JoinNodeB = _Fuse_Core_.Fuse.Value.Join.XYInt2Join.CreateDefault();
             JoinMinusNode = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<int>.CreateDefault();
-            JoinNodeC = _Fuse_Core_.Fuse.Value.Join.xPy_join__int_GlwPbFCh1HGOdswSRbKIzK.CreateDefault();
+            JoinNodeC = _Fuse_Core_.Fuse.Value.Join.XYInt2Join.CreateDefault();
             __p_B0lbZVTYDfsPoce5i5NwDe = _Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C.CreateDefault();
             WithinRangeNode = _Fuse_Core_.Fuse.Control.WithinRange_Inclusive_Q7BEAoHm7EhOa0PmsjbzS3<int>.CreateDefault();
             IfNode = _Fuse_Core_.Fuse.Control.If_Fuse_C.CreateDefault();
@@ -87,7 +87,7 @@ namespace _Fuse_Core_.Fuse.Compute.Buffer
             __p_GHysEZP9dgpPp6FA1stiaj = _Fuse_Core_.Fuse.Value.Swizzle.SwizzleXY2<Stride.Core.Mathematics.Int3>.CreateDefault();
             TextureInNodeC = _Fuse_Core_.Fuse.Texture.TextureIn_Fuse_C.CreateDefault();
             TextureGetNode = _Fuse_Core_.Fuse.Texture.TextureGet_SmnkFTd4rXhMSxmyl5W28B<global::Fuse.TextureInput, Stride.Core.Mathematics.Int2, int>.CreateDefault();
-            ToFloatNode = _Fuse_Core_.Fuse.Value.Conversion.ToFloat_CXHk8XneIe8Nyg0zdZyHt1<int>.CreateDefault();
+            ToFloatNode = _Fuse_Core_.Fuse.Value.Conversion.ToFloat<int>.CreateDefault();
             ConvertNodeA = _Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<int, float>.CreateDefault();
             ConvertNodeB = _Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<int, float>.CreateDefault();
             NormNode = _Fuse_Core_.Fuse.Math.Norm_P3aPnDIFgnfQVyrmCHJ3zD<float>.CreateDefault();

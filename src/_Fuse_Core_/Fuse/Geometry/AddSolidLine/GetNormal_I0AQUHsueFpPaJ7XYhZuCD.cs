@@ -88,7 +88,7 @@ namespace _Fuse_Core_.Fuse.Geometry.AddSolidLine
                     @__p_K29KVdGYs3JNG0cXdeQP2N = _Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Stride.Core.Mathematics.Vector3>.Create(@___context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "K24LSrVXh9HLQ3yQxwGW4N"));
                     @___state.__p_K29KVdGYs3JNG0cXdeQP2N = @__p_K29KVdGYs3JNG0cXdeQP2N;
                     var @__p_MuDgLcOzSexQMnVhUtOzSb = @___state.__p_MuDgLcOzSexQMnVhUtOzSb;
-                    @__p_MuDgLcOzSexQMnVhUtOzSb = _Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<System.Single>.Create(@___context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "MuDgLcOzSexQMnVhUtOzSb"));
+                    @__p_MuDgLcOzSexQMnVhUtOzSb = _Fuse_Core_.Fuse.Math.HalfNode<System.Single>.Create(@___context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "MuDgLcOzSexQMnVhUtOzSb"));
                     @___state.__p_MuDgLcOzSexQMnVhUtOzSb = @__p_MuDgLcOzSexQMnVhUtOzSb;
                     var @__p_MXZK0pAPGb8LPYoYTzw3iO = @___state.__p_MXZK0pAPGb8LPYoYTzw3iO;
                     @__p_MXZK0pAPGb8LPYoYTzw3iO = _Fuse_Core_.Fuse.Math.Normalize_OVFNkQ4kocDMbNzj9tRVBA<Stride.Core.Mathematics.Vector3>.Create(@___context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "MXQS8nOZEy2AYHbJGic3eB"));
@@ -100,7 +100,7 @@ namespace _Fuse_Core_.Fuse.Geometry.AddSolidLine
                 VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>> _g_IhPAkSF5LoiLUSGrBG2yRp_000;
                 global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> Result_0_IhPAkSF5LoiLUSGrBG2yRp;
                 global::_Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<global::Stride.Core.Mathematics.Vector3> _p_K29KVdGYs3JNG0cXdeQP2N0_0;
-                global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<System.Single> _p_MuDgLcOzSexQMnVhUtOzSb0_0;
+                global::_Fuse_Core_.Fuse.Math.HalfNode<System.Single> _p_MuDgLcOzSexQMnVhUtOzSb0_0;
                 global::Fuse.ShaderNode<System.Single> Result_0_MuDgLcOzSexQMnVhUtOzSb;
                 global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> Result_0_K29KVdGYs3JNG0cXdeQP2N;
                 global::_Fuse_Core_.Fuse.Math.Normalize_OVFNkQ4kocDMbNzj9tRVBA<global::Stride.Core.Mathematics.Vector3> _p_MXZK0pAPGb8LPYoYTzw3iO0_0;
@@ -136,7 +136,7 @@ namespace _Fuse_Core_.Fuse.Geometry.AddSolidLine
                 // the same state object is kept.
                 if (this.__GetContext__().IsImmutable)
                 {
-                    if ((EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(_g_IhPAkSF5LoiLUSGrBG2yRp_000, @___state.__pin_group_Input_In_IhPAkSF5LoiLUSGrBG2yRp)) && (EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(_p_IhPAkSF5LoiLUSGrBG2yRp0_0, @___state.__p_IhPAkSF5LoiLUSGrBG2yRp)) && (EqualityComparer<global::_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<System.Single>>.Default.Equals(_p_MuDgLcOzSexQMnVhUtOzSb0_0, @___state.__p_MuDgLcOzSexQMnVhUtOzSb)) && (EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(_p_K29KVdGYs3JNG0cXdeQP2N0_0, @___state.__p_K29KVdGYs3JNG0cXdeQP2N)) && (EqualityComparer<global::_Fuse_Core_.Fuse.Math.Normalize_OVFNkQ4kocDMbNzj9tRVBA<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(_p_MXZK0pAPGb8LPYoYTzw3iO0_0, @___state.__p_MXZK0pAPGb8LPYoYTzw3iO)))
+                    if ((EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(_g_IhPAkSF5LoiLUSGrBG2yRp_000, @___state.__pin_group_Input_In_IhPAkSF5LoiLUSGrBG2yRp)) && (EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(_p_IhPAkSF5LoiLUSGrBG2yRp0_0, @___state.__p_IhPAkSF5LoiLUSGrBG2yRp)) && (EqualityComparer<global::_Fuse_Core_.Fuse.Math.HalfNode<System.Single>>.Default.Equals(_p_MuDgLcOzSexQMnVhUtOzSb0_0, @___state.__p_MuDgLcOzSexQMnVhUtOzSb)) && (EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(_p_K29KVdGYs3JNG0cXdeQP2N0_0, @___state.__p_K29KVdGYs3JNG0cXdeQP2N)) && (EqualityComparer<global::_Fuse_Core_.Fuse.Math.Normalize_OVFNkQ4kocDMbNzj9tRVBA<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(_p_MXZK0pAPGb8LPYoYTzw3iO0_0, @___state.__p_MXZK0pAPGb8LPYoYTzw3iO)))
                     {
                         var @__T6ARDdYdRX7MKVr0Af7fde = @___state;
                         @___state = @__T6ARDdYdRX7MKVr0Af7fde;
@@ -310,7 +310,7 @@ namespace _Fuse_Core_.Fuse.Geometry.AddSolidLine
             [VL.AppServices.CompilerServices.Element(TracingId = 429986u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "K24LSrVXh9HLQ3yQxwGW4N", Name = "* (Scalar)", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Stride.Core.Mathematics.Vector3> __p_K29KVdGYs3JNG0cXdeQP2N;
             [VL.AppServices.CompilerServices.Element(TracingId = 429991u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "MuDgLcOzSexQMnVhUtOzSb", Name = "HALF", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<System.Single> __p_MuDgLcOzSexQMnVhUtOzSb;
+            public _Fuse_Core_.Fuse.Math.HalfNode<System.Single> __p_MuDgLcOzSexQMnVhUtOzSb;
             [VL.AppServices.CompilerServices.Element(TracingId = 429994u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "MXQS8nOZEy2AYHbJGic3eB", Name = "Normalize", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Math.Normalize_OVFNkQ4kocDMbNzj9tRVBA<Stride.Core.Mathematics.Vector3> __p_MXZK0pAPGb8LPYoYTzw3iO;
             [VL.AppServices.CompilerServices.Element(IsAutoGenerated = true)]

@@ -137,10 +137,10 @@ namespace _Fuse_Core_.Fuse.Geometry.AddSolidLine
                     temp_6 = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(context__.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "RgVX5rdrZUySeHWoFmtrY3"));
                     state__.MultiplyOffsets = temp_6;
                     var temp_7 = state__.SwizzleYValue;
-                    temp_7 = _Fuse_Core_.Fuse.Value.Swizzle.y_Qc8FTaPpidSOq9e5rp0aiW<Stride.Core.Mathematics.Vector4>.Create(context__.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "H5odO36M0iRIPmEB0DzovH"));
+                    temp_7 = _Fuse_Core_.Fuse.Value.Swizzle.SwizzleYNode<Stride.Core.Mathematics.Vector4>.Create(context__.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "H5odO36M0iRIPmEB0DzovH"));
                     state__.SwizzleYValue = temp_7;
                     var temp_8 = state__.VectorMatrixProduct;
-                    temp_8 = _Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<Stride.Core.Mathematics.Vector4>.Create(context__.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Doq0RqnUawIOitNKi3IdQL"));
+                    temp_8 = _Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<Stride.Core.Mathematics.Vector4>.Create(context__.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Doq0RqnUawIOitNKi3IdQL"));
                     state__.VectorMatrixProduct = temp_8;
                     var temp_9 = state__.JoinedVector;
                     temp_9 = _Fuse_Core_.Fuse.Value.Join.Float4JoinNode.Create(context__.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Q5QghnLodc1PTDs8Gf2tk9"));
@@ -149,7 +149,7 @@ namespace _Fuse_Core_.Fuse.Geometry.AddSolidLine
                     temp_10 = _Fuse_Core_.Fuse.Math.DotProductNode<Stride.Core.Mathematics.Vector3>.Create(context__.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "VRrUjLEg2bLLVu7HYar6kL"));
                     state__.DotProduct = temp_10;
                     var temp_11 = state__.InverseProjection;
-                    temp_11 = _Fuse_Core_.Fuse.Variables.ProjectionInverse_HsHA0CBapCtMVq4HcJ0FBy.Create(context__.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "LwH1wYSa9jLGShnZuMlXrf"));
+                    temp_11 = _Fuse_Core_.Fuse.Variables.ProjectionInverse.Create(context__.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "LwH1wYSa9jLGShnZuMlXrf"));
                     state__.InverseProjection = temp_11;
                     var temp_12 = state__.ConstantOffset;
                     temp_12 = _Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<float>.Create(context__.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "TnMgXWI1kgsCxlCZl6YCMv"));
@@ -227,9 +227,9 @@ namespace _Fuse_Core_.Fuse.Geometry.AddSolidLine
                         && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.OneValueNode<float>>.Default.Equals(oneValue, state__.OneValue)
                         && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.DotProductNode<Stride.Core.Mathematics.Vector3>>.Default.Equals(dotProduct, state__.DotProduct)
                         && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Join.Float4JoinNode>.Default.Equals(joinedVector, state__.JoinedVector)
-                        && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Variables.ProjectionInverse_HsHA0CBapCtMVq4HcJ0FBy>.Default.Equals(inverseProjection, state__.InverseProjection)
-                        && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<Stride.Core.Mathematics.Vector4>>.Default.Equals(vectorMatrixProduct, state__.VectorMatrixProduct)
-                        && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Swizzle.y_Qc8FTaPpidSOq9e5rp0aiW<Stride.Core.Mathematics.Vector4>>.Default.Equals(swizzleYValue, state__.SwizzleYValue)
+                        && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Variables.ProjectionInverse>.Default.Equals(inverseProjection, state__.InverseProjection)
+                        && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<Stride.Core.Mathematics.Vector4>>.Default.Equals(vectorMatrixProduct, state__.VectorMatrixProduct)
+                        && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Swizzle.SwizzleYNode<Stride.Core.Mathematics.Vector4>>.Default.Equals(swizzleYValue, state__.SwizzleYValue)
                         && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<float>>.Default.Equals(constantOffset, state__.ConstantOffset)
                         && System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(offsetInputs, state__.__pin_group_Input_In_RgLI9zssQLeOoETpJiwrU5)
                         && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(multiplyOffsets, state__.MultiplyOffsets)
@@ -418,15 +418,15 @@ namespace _Fuse_Core_.Fuse.Geometry.AddSolidLine
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 429849u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "RgVX5rdrZUySeHWoFmtrY3", Name = "*", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float> MultiplyOffsets;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 429845u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "H5odO36M0iRIPmEB0DzovH", Name = "y", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Value.Swizzle.y_Qc8FTaPpidSOq9e5rp0aiW<Stride.Core.Mathematics.Vector4> SwizzleYValue;
+            public _Fuse_Core_.Fuse.Value.Swizzle.SwizzleYNode<Stride.Core.Mathematics.Vector4> SwizzleYValue;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 429837u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Doq0RqnUawIOitNKi3IdQL", Name = "Mul (Vector, Matrix)", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<Stride.Core.Mathematics.Vector4> VectorMatrixProduct;
+            public _Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<Stride.Core.Mathematics.Vector4> VectorMatrixProduct;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 429830u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Q5QghnLodc1PTDs8Gf2tk9", Name = "x+y+z+w (join)", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Value.Join.Float4JoinNode JoinedVector;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 429825u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "VRrUjLEg2bLLVu7HYar6kL", Name = "Dot", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Math.DotProductNode<Stride.Core.Mathematics.Vector3> DotProduct;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 429842u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "LwH1wYSa9jLGShnZuMlXrf", Name = "ProjectionInverse", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Variables.ProjectionInverse_HsHA0CBapCtMVq4HcJ0FBy InverseProjection;
+            public _Fuse_Core_.Fuse.Variables.ProjectionInverse InverseProjection;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 429859u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "TnMgXWI1kgsCxlCZl6YCMv", Name = "Constant", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<float> ConstantOffset;
             [VL.AppServices.CompilerServices.ElementAttribute(IsAutoGenerated = true)]

@@ -88,22 +88,22 @@ namespace _Fuse_Core_.Fuse.Geometry.LineStripWeights
                     // Each sub-context id matches the PersistentId on the PinnedState field it
                     // fills. These ids must stay unique and unchanged, or restored state and
                     // tracing no longer line up with the right node.
-                    state.StripStartVertex = _Fuse_Core_.Fuse.Geometry.LineStripWeights.AddVertex_SfWptcbNeNgNKBEqulXRrI.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "GxgDcJUgvSCLV2RU9fdVcO"));
+                    state.StripStartVertex = _Fuse_Core_.Fuse.Geometry.AddVertex_SfWptcbNeNgNKBEqulXRrI.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "GxgDcJUgvSCLV2RU9fdVcO"));
                     state.StartOffsetPlus = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<Stride.Core.Mathematics.Vector3>.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "KTPidGBsjCSOoCLIfADwMm"));
                     state.StartSwizzleXyz = _Fuse_Core_.Fuse.Value.Swizzle.XyzSwizzleNode.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Anu2xhXF5v4RsbsaLgZGSK"));
                     state.StartPositionWs = _Fuse_Core_.Fuse.Variables.PositionWS.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "M0KKF2sYdCtZg8rm4xRcCR"));
                     state.LineExtension = _Fuse_Core_.Fuse.Geometry.AddSolidLine.LineExtension_QrlMCuuDKfcO0A83BZpGah.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "EvLEctodsClPoolhiuJ1eE"));
                     state.StartViewFront = _Fuse_Core_.Fuse.Geometry.AddSolidLine.ViewFront_LhBR00Ef913NgmbUovV1XJ.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "KFpZgit9GsnICYSrCu965S"));
                     state.EndSwizzleXyz = _Fuse_Core_.Fuse.Value.Swizzle.XyzSwizzleNode.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "EGvm6n9queNNQqgsv2Sx5L"));
-                    state.StartTangent = _Fuse_Core_.Fuse.Variables.Tangent_MlxY1qqiCLJNVik7NSsedb.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "BSpfULY8zxBC7JX6WkVKoB"));
+                    state.StartTangent = _Fuse_Core_.Fuse.Variables.Tangent.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "BSpfULY8zxBC7JX6WkVKoB"));
                     state.StartOffsetMinus = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<Stride.Core.Mathematics.Vector3>.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "QrcLozSco39ZzplNyYtw0L"));
                     state.StartEye = _Fuse_Core_.Fuse.Variables.Eye.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Ti0WU6T19XwMxmVqbsY2Kn"));
                     state.StartJoinXy = _Fuse_Core_.Fuse.Value.Join.XYJoinNode.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "VxZHdwh6UBwYGc2Nf4KW5w"));
                     state.StartSplitXy = _Fuse_Core_.Fuse.Value.Split.xMy_split_QO7LlOT4Y3lPSIw9w7OoRN.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "D09C1tR9oh9CGVv0pVSS4c"));
-                    state.StartTexCoord = _Fuse_Core_.Fuse.Variables.TexCoord_RJZGhDuaXQVPPp0LbbBPDX.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "CasEAffWbKNOmlZbTiklGj"));
+                    state.StartTexCoord = _Fuse_Core_.Fuse.Variables.TexCoord.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "CasEAffWbKNOmlZbTiklGj"));
                     state.StartOne = _Fuse_Core_.Fuse.Math.OneValueNode<System.Single>.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Oqs8B3NrdxbXU6iBcJ41xv"));
                     state.StartNormal = _Fuse_Core_.Fuse.Geometry.AddSolidLine.GetNormal_I0AQUHsueFpPaJ7XYhZuCD.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "H1w577ZPlJRLajJcMQVa4o"));
-                    state.EndStripVertex = _Fuse_Core_.Fuse.Geometry.LineStripWeights.AddVertex_SfWptcbNeNgNKBEqulXRrI.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "I0suUhU3WAFUedDooWO2pl"));
+                    state.EndStripVertex = _Fuse_Core_.Fuse.Geometry.AddVertex_SfWptcbNeNgNKBEqulXRrI.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "I0suUhU3WAFUedDooWO2pl"));
                     state.EndOffsetMinus = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<Stride.Core.Mathematics.Vector3>.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "KZPY2yn9fEDRTSpNXNmAi7"));
                     state.EndJoinXy = _Fuse_Core_.Fuse.Value.Join.XYJoinNode.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "DqqWA2roYoPH9dvjTRjx7N"));
                     state.EndZero = _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<System.Single>.Create(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "PyPDDnqlwJlBpNIIdQ1wgJ"));
@@ -192,7 +192,7 @@ namespace _Fuse_Core_.Fuse.Geometry.LineStripWeights
                     if (EqualityComparer<_Fuse_Core_.Fuse.Variables.PositionWS>.Default.Equals(startPositionWs, state.StartPositionWs)
                         && EqualityComparer<_Fuse_Core_.Fuse.Value.Swizzle.XyzSwizzleNode>.Default.Equals(startSwizzleXyz, state.StartSwizzleXyz)
                         && EqualityComparer<_Fuse_Core_.Fuse.Geometry.AddSolidLine.ViewFront_LhBR00Ef913NgmbUovV1XJ>.Default.Equals(startViewFront, state.StartViewFront)
-                        && EqualityComparer<_Fuse_Core_.Fuse.Variables.Tangent_MlxY1qqiCLJNVik7NSsedb>.Default.Equals(startTangent, state.StartTangent)
+                        && EqualityComparer<_Fuse_Core_.Fuse.Variables.Tangent>.Default.Equals(startTangent, state.StartTangent)
                         && EqualityComparer<_Fuse_Core_.Fuse.Value.Swizzle.XyzSwizzleNode>.Default.Equals(endSwizzleXyz, state.EndSwizzleXyz)
                         && EqualityComparer<_Fuse_Core_.Fuse.Variables.Eye>.Default.Equals(startEye, state.StartEye)
                         && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>>.Default.Equals(startOffsetMinusInputs, state.StartOffsetMinusInputs)
@@ -200,19 +200,19 @@ namespace _Fuse_Core_.Fuse.Geometry.LineStripWeights
                         && EqualityComparer<_Fuse_Core_.Fuse.Geometry.AddSolidLine.LineExtension_QrlMCuuDKfcO0A83BZpGah>.Default.Equals(lineExtension, state.LineExtension)
                         && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>>.Default.Equals(startOffsetPlusInputs, state.StartOffsetPlusInputs)
                         && EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<Stride.Core.Mathematics.Vector3>>.Default.Equals(startOffsetPlus, state.StartOffsetPlus)
-                        && EqualityComparer<_Fuse_Core_.Fuse.Variables.TexCoord_RJZGhDuaXQVPPp0LbbBPDX>.Default.Equals(startTexCoord, state.StartTexCoord)
+                        && EqualityComparer<_Fuse_Core_.Fuse.Variables.TexCoord>.Default.Equals(startTexCoord, state.StartTexCoord)
                         && EqualityComparer<_Fuse_Core_.Fuse.Value.Split.xMy_split_QO7LlOT4Y3lPSIw9w7OoRN>.Default.Equals(startSplitXy, state.StartSplitXy)
                         && EqualityComparer<_Fuse_Core_.Fuse.Math.OneValueNode<System.Single>>.Default.Equals(startOne, state.StartOne)
                         && EqualityComparer<_Fuse_Core_.Fuse.Value.Join.XYJoinNode>.Default.Equals(startJoinXy, state.StartJoinXy)
                         && EqualityComparer<_Fuse_Core_.Fuse.Geometry.AddSolidLine.GetNormal_I0AQUHsueFpPaJ7XYhZuCD>.Default.Equals(startNormal, state.StartNormal)
-                        && EqualityComparer<_Fuse_Core_.Fuse.Geometry.LineStripWeights.AddVertex_SfWptcbNeNgNKBEqulXRrI>.Default.Equals(stripStartVertex, state.StripStartVertex)
+                        && EqualityComparer<_Fuse_Core_.Fuse.Geometry.AddVertex_SfWptcbNeNgNKBEqulXRrI>.Default.Equals(stripStartVertex, state.StripStartVertex)
                         && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>>.Default.Equals(endOffsetMinusInputs, state.EndOffsetMinusInputs)
                         && EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<Stride.Core.Mathematics.Vector3>>.Default.Equals(endOffsetMinus, state.EndOffsetMinus)
                         && EqualityComparer<_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<System.Single>>.Default.Equals(endZero, state.EndZero)
                         && EqualityComparer<_Fuse_Core_.Fuse.Value.Join.XYJoinNode>.Default.Equals(endJoinXy, state.EndJoinXy)
                         && EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMinus_Negate_EBnemwEG5YLPo3iGX5NnXc<Stride.Core.Mathematics.Vector3>>.Default.Equals(endNegatedOffset, state.EndNegatedOffset)
                         && EqualityComparer<_Fuse_Core_.Fuse.Geometry.AddSolidLine.GetNormal_I0AQUHsueFpPaJ7XYhZuCD>.Default.Equals(endNormal, state.EndNormal)
-                        && EqualityComparer<_Fuse_Core_.Fuse.Geometry.LineStripWeights.AddVertex_SfWptcbNeNgNKBEqulXRrI>.Default.Equals(endStripVertex, state.EndStripVertex)
+                        && EqualityComparer<_Fuse_Core_.Fuse.Geometry.AddVertex_SfWptcbNeNgNKBEqulXRrI>.Default.Equals(endStripVertex, state.EndStripVertex)
                         && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>>.Default.Equals(groupGpuVoidInputs, state.GroupGpuVoidInputs)
                         && EqualityComparer<_Fuse_Core_.Fuse.Compute.Group_GpuVoid_UB8zgoFRtRqP99PZ3ohiED>.Default.Equals(groupGpuVoid, state.GroupGpuVoid))
                         updatedState = state;
@@ -415,7 +415,7 @@ namespace _Fuse_Core_.Fuse.Geometry.LineStripWeights
         private sealed class PinnedState : System.IDisposable
         {
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 427621u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "GxgDcJUgvSCLV2RU9fdVcO", Name = "AddVertex", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Geometry.LineStripWeights.AddVertex_SfWptcbNeNgNKBEqulXRrI StripStartVertex;
+            public _Fuse_Core_.Fuse.Geometry.AddVertex_SfWptcbNeNgNKBEqulXRrI StripStartVertex;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 427643u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "KTPidGBsjCSOoCLIfADwMm", Name = "+", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<Stride.Core.Mathematics.Vector3> StartOffsetPlus;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 427639u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Anu2xhXF5v4RsbsaLgZGSK", Name = "xyz", IsManaged = true, IsAutoGenerated = true)]
@@ -429,7 +429,7 @@ namespace _Fuse_Core_.Fuse.Geometry.LineStripWeights
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 427688u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "EGvm6n9queNNQqgsv2Sx5L", Name = "xyz", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Value.Swizzle.XyzSwizzleNode EndSwizzleXyz;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 427684u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "BSpfULY8zxBC7JX6WkVKoB", Name = "Tangent", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Variables.Tangent_MlxY1qqiCLJNVik7NSsedb StartTangent;
+            public _Fuse_Core_.Fuse.Variables.Tangent StartTangent;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 427735u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "QrcLozSco39ZzplNyYtw0L", Name = "-", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<Stride.Core.Mathematics.Vector3> StartOffsetMinus;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 427731u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Ti0WU6T19XwMxmVqbsY2Kn", Name = "Eye", IsManaged = true, IsAutoGenerated = true)]
@@ -439,13 +439,13 @@ namespace _Fuse_Core_.Fuse.Geometry.LineStripWeights
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 427697u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "D09C1tR9oh9CGVv0pVSS4c", Name = "x-y (split)", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Value.Split.xMy_split_QO7LlOT4Y3lPSIw9w7OoRN StartSplitXy;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 427693u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "CasEAffWbKNOmlZbTiklGj", Name = "TexCoord", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Variables.TexCoord_RJZGhDuaXQVPPp0LbbBPDX StartTexCoord;
+            public _Fuse_Core_.Fuse.Variables.TexCoord StartTexCoord;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 427707u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Oqs8B3NrdxbXU6iBcJ41xv", Name = "ONE", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Math.OneValueNode<System.Single> StartOne;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 427668u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "H1w577ZPlJRLajJcMQVa4o", Name = "GetNormal", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Geometry.AddSolidLine.GetNormal_I0AQUHsueFpPaJ7XYhZuCD StartNormal;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 427628u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "I0suUhU3WAFUedDooWO2pl", Name = "AddVertex", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Geometry.LineStripWeights.AddVertex_SfWptcbNeNgNKBEqulXRrI EndStripVertex;
+            public _Fuse_Core_.Fuse.Geometry.AddVertex_SfWptcbNeNgNKBEqulXRrI EndStripVertex;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 427648u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "KZPY2yn9fEDRTSpNXNmAi7", Name = "-", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<Stride.Core.Mathematics.Vector3> EndOffsetMinus;
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 427710u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "DqqWA2roYoPH9dvjTRjx7N", Name = "x+y (join)", IsManaged = true, IsAutoGenerated = true)]

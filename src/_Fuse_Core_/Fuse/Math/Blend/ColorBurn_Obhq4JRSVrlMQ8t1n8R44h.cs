@@ -71,7 +71,7 @@ namespace _Fuse_Core_.Fuse.Math.Blend
                     CacheFor_KMIlsM0omfsQQwW7vQJbUm.DisposeOutputs();
                 // Restore yields null when there is no usable stored state, for example on the
                 // first run. In that case all four sub-nodes are created fresh.
-                var State__ = global::VL.AppServices.CompilationHelper.Restore(CacheFor_KMIlsM0omfsQQwW7vQJbUm.State, ContextNode__);
+                var State__ = global::VL.AppServices.CompilationHelper.Restore<ColorBurnState>(CacheFor_KMIlsM0omfsQQwW7vQJbUm.State, ContextNode__);
                 if (State__ == null)
                 {
                     // DivideInputPins starts as default, so the first committed spread never

@@ -136,8 +136,8 @@ namespace _Fuse_Core_.Fuse.Math.Blend
 					// longer lines up with its field.
 					newNormal = global::_Fuse_Core_.Fuse.Math.Blend.NormalBlend<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "KW0k6g3SQ0nRS745ciqZHq"));
 					__state__.NormalNode = newNormal;
-					global::_Fuse_Core_.Fuse.Math.Blend.Min_QhY0tCbEIOuPkEhhI6DWTh<T>  newMin = __state__.MinNode;
-					newMin = global::_Fuse_Core_.Fuse.Math.Blend.Min_QhY0tCbEIOuPkEhhI6DWTh<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "PiLz1A3QCJKNFDh8G3kfhu"));
+					global::_Fuse_Core_.Fuse.Math.Blend.Min<T>  newMin = __state__.MinNode;
+					newMin = global::_Fuse_Core_.Fuse.Math.Blend.Min<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "PiLz1A3QCJKNFDh8G3kfhu"));
 					__state__.MinNode = newMin;
 					global::_Fuse_Core_.Fuse.Math.Blend.Multipy_A79vejRQ9p8N4jNRuteBFZ<T>  newMultiply = __state__.MultiplyNode;
 					newMultiply = global::_Fuse_Core_.Fuse.Math.Blend.Multipy_A79vejRQ9p8N4jNRuteBFZ<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "EMO6Gt9AWJLVwRv4ExZ3xC"));
@@ -145,8 +145,8 @@ namespace _Fuse_Core_.Fuse.Math.Blend
 					global::_Fuse_Core_.Fuse.Math.Blend.ColorBurn_Obhq4JRSVrlMQ8t1n8R44h<T>  newColorBurn = __state__.ColorBurnNode;
 					newColorBurn = global::_Fuse_Core_.Fuse.Math.Blend.ColorBurn_Obhq4JRSVrlMQ8t1n8R44h<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "ADtEe0h7wnMRSLeIab5si9"));
 					__state__.ColorBurnNode = newColorBurn;
-					global::_Fuse_Core_.Fuse.Math.Blend.LinearBurn_TfdAJpAC2msNBr0BmDegoW<T>  newLinearBurn = __state__.LinearBurnNode;
-					newLinearBurn = global::_Fuse_Core_.Fuse.Math.Blend.LinearBurn_TfdAJpAC2msNBr0BmDegoW<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Han6KkYStPnMQOfw0X9s5i"));
+					global::_Fuse_Core_.Fuse.Math.Blend.LinearBurnNode<T>  newLinearBurn = __state__.LinearBurnNode;
+					newLinearBurn = global::_Fuse_Core_.Fuse.Math.Blend.LinearBurnNode<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Han6KkYStPnMQOfw0X9s5i"));
 					__state__.LinearBurnNode = newLinearBurn;
 					global::_Fuse_Core_.Fuse.Math.Blend.BlendMaxNode<T>  newMax = __state__.MaxNode;
 					newMax = global::_Fuse_Core_.Fuse.Math.Blend.BlendMaxNode<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "AfXbOroWjoGXHJlAyo9aRB"));
@@ -166,23 +166,23 @@ namespace _Fuse_Core_.Fuse.Math.Blend
 					global::_Fuse_Core_.Fuse.Math.Blend.SoftLight_H7aNuEbdovCMgzc9h7QWV5<T>  newSoftLight = __state__.SoftLightNode;
 					newSoftLight = global::_Fuse_Core_.Fuse.Math.Blend.SoftLight_H7aNuEbdovCMgzc9h7QWV5<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "VbaoatWua1lFmk1vT6B06M"));
 					__state__.SoftLightNode = newSoftLight;
-					global::_Fuse_Core_.Fuse.Math.Blend.HardLight_AJmkmW7NBmNL52ducV680v<T>  newHardLight = __state__.HardLightNode;
-					newHardLight = global::_Fuse_Core_.Fuse.Math.Blend.HardLight_AJmkmW7NBmNL52ducV680v<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "N7R0SH8Ig4gQdU3NsmsMqL"));
+					global::_Fuse_Core_.Fuse.Math.Blend.HardLight<T>  newHardLight = __state__.HardLightNode;
+					newHardLight = global::_Fuse_Core_.Fuse.Math.Blend.HardLight<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "N7R0SH8Ig4gQdU3NsmsMqL"));
 					__state__.HardLightNode = newHardLight;
-					global::_Fuse_Core_.Fuse.Math.Blend.SelbeZo_L5ujfYqj3wLLffmKiAyAzD<T>  newSelbeZo = __state__.SelbeZoNode;
-					newSelbeZo = global::_Fuse_Core_.Fuse.Math.Blend.SelbeZo_L5ujfYqj3wLLffmKiAyAzD<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "MLHoYW7fIohE6BCPa1cFXu"));
+					global::_Fuse_Core_.Fuse.Math.Blend.SelbeZo<T>  newSelbeZo = __state__.SelbeZoNode;
+					newSelbeZo = global::_Fuse_Core_.Fuse.Math.Blend.SelbeZo<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "MLHoYW7fIohE6BCPa1cFXu"));
 					__state__.SelbeZoNode = newSelbeZo;
 					global::_Fuse_Core_.Fuse.Math.Blend.LinearLight_BlizZlOELuXLoQoP6VArwl<T>  newLinearLight = __state__.LinearLightNode;
 					newLinearLight = global::_Fuse_Core_.Fuse.Math.Blend.LinearLight_BlizZlOELuXLoQoP6VArwl<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "VxK28VKMG55JAHtKmngeij"));
 					__state__.LinearLightNode = newLinearLight;
-					global::_Fuse_Core_.Fuse.Math.Blend.PinLight_PZo34R2Uf0bP2tPUO9SZiq<T>  newPinLight = __state__.PinLightNode;
-					newPinLight = global::_Fuse_Core_.Fuse.Math.Blend.PinLight_PZo34R2Uf0bP2tPUO9SZiq<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "KKybOTuceVTMFUAE8gegDp"));
+					global::_Fuse_Core_.Fuse.Math.Blend.PinLight<T>  newPinLight = __state__.PinLightNode;
+					newPinLight = global::_Fuse_Core_.Fuse.Math.Blend.PinLight<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "KKybOTuceVTMFUAE8gegDp"));
 					__state__.PinLightNode = newPinLight;
 					global::_Fuse_Core_.Fuse.Math.Blend.HardMix_P24itgjikuvPRnO2utRrOc<T>  newHardMix = __state__.HardMixNode;
 					newHardMix = global::_Fuse_Core_.Fuse.Math.Blend.HardMix_P24itgjikuvPRnO2utRrOc<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Ivsl1fPNJ8eJYXzOxsvg0c"));
 					__state__.HardMixNode = newHardMix;
-					global::_Fuse_Core_.Fuse.Math.Blend.Difference_MrlSIqc6088QVNsaBll6DI<T>  newDifference = __state__.DifferenceNode;
-					newDifference = global::_Fuse_Core_.Fuse.Math.Blend.Difference_MrlSIqc6088QVNsaBll6DI<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "OzWU6SZ1g30GA1T9MIsUqL"));
+					global::_Fuse_Core_.Fuse.Math.Blend.Difference<T>  newDifference = __state__.DifferenceNode;
+					newDifference = global::_Fuse_Core_.Fuse.Math.Blend.Difference<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "OzWU6SZ1g30GA1T9MIsUqL"));
 					__state__.DifferenceNode = newDifference;
 					global::_Fuse_Core_.Fuse.Math.Blend.Exclusion_AvrPmixTDQlM2QGWk4paeO<T>  newExclusion = __state__.ExclusionNode;
 					newExclusion = global::_Fuse_Core_.Fuse.Math.Blend.Exclusion_AvrPmixTDQlM2QGWk4paeO<T> .Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "O0XjUS7DvY8JX5cnG1l8Q2"));
@@ -291,20 +291,20 @@ namespace _Fuse_Core_.Fuse.Math.Blend
 					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.Subtract_EQo375JeCOdOp4pwYAEByc<T>>.Default.Equals(subtract, __state__.SubtractNode)
 					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.Multipy_A79vejRQ9p8N4jNRuteBFZ<T>>.Default.Equals(multiply, __state__.MultiplyNode)
 					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.DivideBlendNode<T>>.Default.Equals(divide, __state__.DivideNode)
-					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.Min_QhY0tCbEIOuPkEhhI6DWTh<T>>.Default.Equals(min, __state__.MinNode)
+					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.Min<T>>.Default.Equals(min, __state__.MinNode)
 					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.BlendMaxNode<T>>.Default.Equals(max, __state__.MaxNode)
-					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.Difference_MrlSIqc6088QVNsaBll6DI<T>>.Default.Equals(difference, __state__.DifferenceNode)
+					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.Difference<T>>.Default.Equals(difference, __state__.DifferenceNode)
 					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.ColorBurn_Obhq4JRSVrlMQ8t1n8R44h<T>>.Default.Equals(colorBurn, __state__.ColorBurnNode)
-					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.LinearBurn_TfdAJpAC2msNBr0BmDegoW<T>>.Default.Equals(linearBurn, __state__.LinearBurnNode)
+					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.LinearBurnNode<T>>.Default.Equals(linearBurn, __state__.LinearBurnNode)
 					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.Screen<T>>.Default.Equals(screen, __state__.ScreenNode)
 					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.Dodge<T>>.Default.Equals(dodge, __state__.DodgeNode)
 					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.LinearDodge_HfMzJZYXgFoN4ZPEZhi4y3<T>>.Default.Equals(linearDodge, __state__.LinearDodgeNode)
 					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.Overlay_Cu5299GFf1fQbOoGeoHAFy<T>>.Default.Equals(overlay, __state__.OverlayNode)
 					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.SoftLight_H7aNuEbdovCMgzc9h7QWV5<T>>.Default.Equals(softLight, __state__.SoftLightNode)
-					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.HardLight_AJmkmW7NBmNL52ducV680v<T>>.Default.Equals(hardLight, __state__.HardLightNode)
-					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.SelbeZo_L5ujfYqj3wLLffmKiAyAzD<T>>.Default.Equals(selbeZo, __state__.SelbeZoNode)
+					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.HardLight<T>>.Default.Equals(hardLight, __state__.HardLightNode)
+					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.SelbeZo<T>>.Default.Equals(selbeZo, __state__.SelbeZoNode)
 					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.LinearLight_BlizZlOELuXLoQoP6VArwl<T>>.Default.Equals(linearLight, __state__.LinearLightNode)
-					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.PinLight_PZo34R2Uf0bP2tPUO9SZiq<T>>.Default.Equals(pinLight, __state__.PinLightNode)
+					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.PinLight<T>>.Default.Equals(pinLight, __state__.PinLightNode)
 					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.HardMix_P24itgjikuvPRnO2utRrOc<T>>.Default.Equals(hardMix, __state__.HardMixNode)
 					&& System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Blend.Exclusion_AvrPmixTDQlM2QGWk4paeO<T>>.Default.Equals(exclusion, __state__.ExclusionNode)
 					&& System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<T>>>.Default.Equals(inputSpread, __state__.InputPinGroup)))
@@ -640,7 +640,7 @@ namespace _Fuse_Core_.Fuse.Math.Blend
 			public global::_Fuse_Core_.Fuse.Math.Blend.NormalBlend<T>  NormalNode;
 			
 			[global::VL.AppServices.CompilerServices.ElementAttribute(Name="Min", IsManaged=true, IsAutoGenerated=true, TracingId=385441, DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="PiLz1A3QCJKNFDh8G3kfhu")]
-			public global::_Fuse_Core_.Fuse.Math.Blend.Min_QhY0tCbEIOuPkEhhI6DWTh<T>  MinNode;
+			public global::_Fuse_Core_.Fuse.Math.Blend.Min<T>  MinNode;
 			
 			[global::VL.AppServices.CompilerServices.ElementAttribute(Name="Multipy", IsManaged=true, IsAutoGenerated=true, TracingId=385453, DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="EMO6Gt9AWJLVwRv4ExZ3xC")]
 			public global::_Fuse_Core_.Fuse.Math.Blend.Multipy_A79vejRQ9p8N4jNRuteBFZ<T>  MultiplyNode;
@@ -649,7 +649,7 @@ namespace _Fuse_Core_.Fuse.Math.Blend
 			public global::_Fuse_Core_.Fuse.Math.Blend.ColorBurn_Obhq4JRSVrlMQ8t1n8R44h<T>  ColorBurnNode;
 			
 			[global::VL.AppServices.CompilerServices.ElementAttribute(Name="LinearBurn", IsManaged=true, IsAutoGenerated=true, TracingId=385478, DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="Han6KkYStPnMQOfw0X9s5i")]
-			public global::_Fuse_Core_.Fuse.Math.Blend.LinearBurn_TfdAJpAC2msNBr0BmDegoW<T>  LinearBurnNode;
+			public global::_Fuse_Core_.Fuse.Math.Blend.LinearBurnNode<T>  LinearBurnNode;
 			
 			[global::VL.AppServices.CompilerServices.ElementAttribute(Name="Max", IsManaged=true, IsAutoGenerated=true, TracingId=385489, DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="AfXbOroWjoGXHJlAyo9aRB")]
 			public global::_Fuse_Core_.Fuse.Math.Blend.BlendMaxNode<T>  MaxNode;
@@ -670,22 +670,22 @@ namespace _Fuse_Core_.Fuse.Math.Blend
 			public global::_Fuse_Core_.Fuse.Math.Blend.SoftLight_H7aNuEbdovCMgzc9h7QWV5<T>  SoftLightNode;
 			
 			[global::VL.AppServices.CompilerServices.ElementAttribute(Name="HardLight", IsManaged=true, IsAutoGenerated=true, TracingId=385558, DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="N7R0SH8Ig4gQdU3NsmsMqL")]
-			public global::_Fuse_Core_.Fuse.Math.Blend.HardLight_AJmkmW7NBmNL52ducV680v<T>  HardLightNode;
+			public global::_Fuse_Core_.Fuse.Math.Blend.HardLight<T>  HardLightNode;
 			
 			[global::VL.AppServices.CompilerServices.ElementAttribute(Name="SelbeZo", IsManaged=true, IsAutoGenerated=true, TracingId=385569, DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="MLHoYW7fIohE6BCPa1cFXu")]
-			public global::_Fuse_Core_.Fuse.Math.Blend.SelbeZo_L5ujfYqj3wLLffmKiAyAzD<T>  SelbeZoNode;
+			public global::_Fuse_Core_.Fuse.Math.Blend.SelbeZo<T>  SelbeZoNode;
 			
 			[global::VL.AppServices.CompilerServices.ElementAttribute(Name="LinearLight", IsManaged=true, IsAutoGenerated=true, TracingId=385581, DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="VxK28VKMG55JAHtKmngeij")]
 			public global::_Fuse_Core_.Fuse.Math.Blend.LinearLight_BlizZlOELuXLoQoP6VArwl<T>  LinearLightNode;
 			
 			[global::VL.AppServices.CompilerServices.ElementAttribute(Name="PinLight", IsManaged=true, IsAutoGenerated=true, TracingId=385592, DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="KKybOTuceVTMFUAE8gegDp")]
-			public global::_Fuse_Core_.Fuse.Math.Blend.PinLight_PZo34R2Uf0bP2tPUO9SZiq<T>  PinLightNode;
+			public global::_Fuse_Core_.Fuse.Math.Blend.PinLight<T>  PinLightNode;
 			
 			[global::VL.AppServices.CompilerServices.ElementAttribute(Name="HardMix", IsManaged=true, IsAutoGenerated=true, TracingId=385603, DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="Ivsl1fPNJ8eJYXzOxsvg0c")]
 			public global::_Fuse_Core_.Fuse.Math.Blend.HardMix_P24itgjikuvPRnO2utRrOc<T>  HardMixNode;
 			
 			[global::VL.AppServices.CompilerServices.ElementAttribute(Name="Difference", IsManaged=true, IsAutoGenerated=true, TracingId=385615, DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="OzWU6SZ1g30GA1T9MIsUqL")]
-			public global::_Fuse_Core_.Fuse.Math.Blend.Difference_MrlSIqc6088QVNsaBll6DI<T>  DifferenceNode;
+			public global::_Fuse_Core_.Fuse.Math.Blend.Difference<T>  DifferenceNode;
 			
 			[global::VL.AppServices.CompilerServices.ElementAttribute(Name="Exclusion", IsManaged=true, IsAutoGenerated=true, TracingId=385627, DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="O0XjUS7DvY8JX5cnG1l8Q2")]
 			public global::_Fuse_Core_.Fuse.Math.Blend.Exclusion_AvrPmixTDQlM2QGWk4paeO<T>  ExclusionNode;

@@ -98,15 +98,15 @@ namespace _Fuse_Core_.Fuse.Math.Blend
                 #region Vars
                 
                 #region Pins
-                OneMinus<T> backgroundOneMinus; // OneMinus@RUBOBhqDzofL33h405ASTK
+                OneMinusNode<T> backgroundOneMinus; // OneMinus@RUBOBhqDzofL33h405ASTK
                 global::Fuse.ShaderNode<T> invertedBackground; // OneMinus@RUBOBhqDzofL33h405ASTK
-                OneMinus<T> foregroundOneMinus; // OneMinus@Axey1zWyrk3Pd2YDYr3T5m
+                OneMinusNode<T> foregroundOneMinus; // OneMinus@Axey1zWyrk3Pd2YDYr3T5m
                 global::Fuse.ShaderNode<T> invertedForeground; // OneMinus@Axey1zWyrk3Pd2YDYr3T5m
-                OperatorMultiply<T> multiply; // *@RuNNixAhgcnPjW0Si9FzV3
+                OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T> multiply; // *@RuNNixAhgcnPjW0Si9FzV3
                 global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Fuse.ShaderNode<T>> multiplyInputsBuilder; // *@RuNNixAhgcnPjW0Si9FzV3
                 Spread<global::Fuse.ShaderNode<T>> multiplyInputs; // *@RuNNixAhgcnPjW0Si9FzV3
                 global::Fuse.ShaderNode<T> product; // *@RuNNixAhgcnPjW0Si9FzV3
-                OneMinus<T> resultOneMinus; // OneMinus@RHwwV6ZUNI0LcidZrtVXmG
+                OneMinusNode<T> resultOneMinus; // OneMinus@RHwwV6ZUNI0LcidZrtVXmG
                 global::Fuse.ShaderNode<T> screened; // OneMinus@RHwwV6ZUNI0LcidZrtVXmG
                 LerpNode<T> lerp; // Lerp@CKLIT9wmEyqQZYSvY5bCpe
                 global::Fuse.ShaderNode<T> output; // Lerp@CKLIT9wmEyqQZYSvY5bCpe
@@ -119,10 +119,10 @@ namespace _Fuse_Core_.Fuse.Math.Blend
                 if (__state == null)
                 {
                     __state = new ScreenState() { MultiplyInputs = null };
-                    __state.BackgroundOneMinus = OneMinus<T>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "RUBOBhqDzofL33h405ASTK"));
-                    __state.ForegroundOneMinus = OneMinus<T>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Axht5wOaso5Ey5MIIk5H4m"));
-                    __state.BlendMultiply = OperatorMultiply<T>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "RuDUipIssvpCoC4Hu0LhH3"));
-                    __state.ResultOneMinus = OneMinus<T>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "RHkiO9ENLJ9HsdpCaeHQvW"));
+                    __state.BackgroundOneMinus = OneMinusNode<T>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "RUBOBhqDzofL33h405ASTK"));
+                    __state.ForegroundOneMinus = OneMinusNode<T>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Axht5wOaso5Ey5MIIk5H4m"));
+                    __state.BlendMultiply = OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "RuDUipIssvpCoC4Hu0LhH3"));
+                    __state.ResultOneMinus = OneMinusNode<T>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "RHkiO9ENLJ9HsdpCaeHQvW"));
                     __state.OpacityLerp = LerpNode<T>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "CKVOY9rjQvgDGFKyJ1xJyj"));
                 }
                 
@@ -195,11 +195,11 @@ namespace _Fuse_Core_.Fuse.Math.Blend
                     // copies of this node, so it is reused only when every sub-node and the
                     // multiply input spread came back equal; otherwise a copy is made so older
                     // snapshots keep their own state.
-                    __state = EqualityComparer<OneMinus<T>>.Default.Equals(backgroundOneMinus, __state.BackgroundOneMinus) &&
-                        EqualityComparer<OneMinus<T>>.Default.Equals(foregroundOneMinus, __state.ForegroundOneMinus) &&
+                    __state = EqualityComparer<OneMinusNode<T>>.Default.Equals(backgroundOneMinus, __state.BackgroundOneMinus) &&
+                        EqualityComparer<OneMinusNode<T>>.Default.Equals(foregroundOneMinus, __state.ForegroundOneMinus) &&
                         EqualityComparer<Spread<global::Fuse.ShaderNode<T>>>.Default.Equals(multiplyInputs, __state.MultiplyInputs) &&
-                        EqualityComparer<OperatorMultiply<T>>.Default.Equals(multiply, __state.BlendMultiply) &&
-                        EqualityComparer<OneMinus<T>>.Default.Equals(resultOneMinus, __state.ResultOneMinus) &&
+                        EqualityComparer<OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T>>.Default.Equals(multiply, __state.BlendMultiply) &&
+                        EqualityComparer<OneMinusNode<T>>.Default.Equals(resultOneMinus, __state.ResultOneMinus) &&
                         EqualityComparer<LerpNode<T>>.Default.Equals(lerp, __state.OpacityLerp) ? __state : new ScreenState(__state)
                     {
                         BackgroundOneMinus = backgroundOneMinus,
@@ -374,13 +374,13 @@ namespace _Fuse_Core_.Fuse.Math.Blend
         private sealed class ScreenState : System.IDisposable
         {
             [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 384902u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "RUBOBhqDzofL33h405ASTK", Name = "OneMinus", IsManaged = true, IsAutoGenerated = true)]
-            public OneMinus<T> BackgroundOneMinus;
+            public OneMinusNode<T> BackgroundOneMinus;
             [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 384909u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Axht5wOaso5Ey5MIIk5H4m", Name = "OneMinus", IsManaged = true, IsAutoGenerated = true)]
-            public OneMinus<T> ForegroundOneMinus;
+            public OneMinusNode<T> ForegroundOneMinus;
             [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 384919u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "RuDUipIssvpCoC4Hu0LhH3", Name = "*", IsManaged = true, IsAutoGenerated = true)]
-            public OperatorMultiply<T> BlendMultiply;
+            public OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<T> BlendMultiply;
             [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 384934u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "RHkiO9ENLJ9HsdpCaeHQvW", Name = "OneMinus", IsManaged = true, IsAutoGenerated = true)]
-            public OneMinus<T> ResultOneMinus;
+            public OneMinusNode<T> ResultOneMinus;
             [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 384940u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "CKVOY9rjQvgDGFKyJ1xJyj", Name = "Lerp", IsManaged = true, IsAutoGenerated = true)]
             public LerpNode<T> OpacityLerp;
             [global::VL.AppServices.CompilerServices.ElementAttribute(IsAutoGenerated = true)]

@@ -132,7 +132,7 @@ namespace _Fuse_Core_.Fuse.Math.Blend
         }
         protected override VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object?> values)
         {
-            var __cache__ = global::VL.AppServices.CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Fuse.ShaderNode<T> Background_In, global::Fuse.ShaderNode<T> Foreground_In, global::Fuse.ShaderNode<T> Opacity_In), global::System.ValueTuple<global::Fuse.ShaderNode<T>>>?>(values, "__cache_CFl0Ofh2mbiLCkuvJmVy3D", this.__cache_CFl0Ofh2mbiLCkuvJmVy3D);
+            var __cache__ = global::VL.AppServices.CompilationHelper.GetValueOrExisting<VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Fuse.ShaderNode<T> Background_In, global::Fuse.ShaderNode<T> Foreground_In, global::Fuse.ShaderNode<T> Opacity_In), global::System.ValueTuple<global::Fuse.ShaderNode<T>>>?>(values, "__cache_CFl0Ofh2mbiLCkuvJmVy3D", ref this.__cache_CFl0Ofh2mbiLCkuvJmVy3D);
             return __WITH__(__cache__);
         }
         internal global::_Fuse_Core_.Fuse.Math.Blend.HardMix_P24itgjikuvPRnO2utRrOc<T> __WITH__(VL.AppServices.CompilerServices.Intrinsics.CacheManager<(global::Fuse.ShaderNode<T> Background_In, global::Fuse.ShaderNode<T> Foreground_In, global::Fuse.ShaderNode<T> Opacity_In), global::System.ValueTuple<global::Fuse.ShaderNode<T>>>? __cache__)

@@ -28,7 +28,7 @@ namespace _Fuse_Core_.Fuse.Rendering.DrawShaderGraph
                     Stride.Core.Mathematics.Matrix output03 = global::Fuse.ShaderNodesUtil.GetParentTransform(Render_Context_In_4);
                     // WorldView is formed from View and World through Transform; the argument
                     // order fixes the multiplication order, so swapping them changes the result.
-                    Spatial3D.Matrix._Operations_.Transform(output01, output03, out Stride.Core.Mathematics.Matrix output04);
+                    _CoreLibBasics_.Spatial3D.Matrix._Operations_.Transform(output01, output03, out Stride.Core.Mathematics.Matrix output04);
                     Stride.Rendering.ValueParameterKey<Stride.Core.Mathematics.Matrix> key01 = Stride.Rendering.TransformationKeys.World;
                     _VL_Stride_Runtime_TypeForwards_.Stride.API.Rendering.ParameterCollection._Operations_.SetValue(output02, key01, output03, out Stride.Rendering.ParameterCollection output06);
                     Stride.Rendering.ValueParameterKey<Stride.Core.Mathematics.Matrix> key02 = Stride.Rendering.TransformationKeys.WorldView;
@@ -36,15 +36,15 @@ namespace _Fuse_Core_.Fuse.Rendering.DrawShaderGraph
                     Stride.Rendering.ValueParameterKey<Stride.Core.Mathematics.Matrix> key03 = Stride.Rendering.TransformationKeys.WorldViewProjection;
                     // WorldViewProjection combines ViewProjection with World in the same order as
                     // WorldView.
-                    Spatial3D.Matrix._Operations_.Transform(output05, output03, out Stride.Core.Mathematics.Matrix output08);
+                    _CoreLibBasics_.Spatial3D.Matrix._Operations_.Transform(output05, output03, out Stride.Core.Mathematics.Matrix output08);
                     _VL_Stride_Runtime_TypeForwards_.Stride.API.Rendering.ParameterCollection._Operations_.SetValue(output07, key03, output08, out Stride.Rendering.ParameterCollection output09);
                     Stride.Rendering.ValueParameterKey<Stride.Core.Mathematics.Matrix> key04 = Stride.Rendering.TransformationKeys.WorldInverse;
-                    Spatial3D.Matrix._Operations_.Invert(output03, out Stride.Core.Mathematics.Matrix output10);
+                    _CoreLibBasics_.Spatial3D.Matrix._Operations_.Invert(output03, out Stride.Core.Mathematics.Matrix output10);
                     _VL_Stride_Runtime_TypeForwards_.Stride.API.Rendering.ParameterCollection._Operations_.SetValue(output09, key04, output10, out Stride.Rendering.ParameterCollection output11);
                     Stride.Rendering.ValueParameterKey<Stride.Core.Mathematics.Matrix> key05 = Stride.Rendering.TransformationKeys.WorldInverseTranspose;
                     // WorldInverseTranspose is the transpose of the inverted World computed just
                     // above, reusing it rather than inverting twice.
-                    Spatial3D.Matrix._Operations_.Transpose(output10, out Stride.Core.Mathematics.Matrix output12);
+                    _CoreLibBasics_.Spatial3D.Matrix._Operations_.Transpose(output10, out Stride.Core.Mathematics.Matrix output12);
                     _VL_Stride_Runtime_TypeForwards_.Stride.API.Rendering.ParameterCollection._Operations_.SetValue(output11, key05, output12, out Stride.Rendering.ParameterCollection output13);
                     _VL_Stride_Rendering_ShaderFX_.Stride.Rendering._Operations_.SetEyeParameters(output13, Render_View_In_3, out Stride.Rendering.ParameterCollection output14);
                     Stride.Rendering.ParameterCollection output15;

@@ -12,25 +12,25 @@ namespace _Fuse_Core_.Fuse.Util.Properties;
 
 [Serializable]
 [Name("AddProperty (Spectral)")]
-public sealed class AddProperty_Spectral<T2, T> : PatchedObject<AddProperty_Spectral<T2, T>>, IDisposable
+public sealed class AddProperty_Spectral_BMiV54ZiyiEP3FtPDP4XCd<T2, T> : PatchedObject<AddProperty_Spectral_BMiV54ZiyiEP3FtPDP4XCd<T2, T>>, IDisposable
 {
     [ThreadStatic]
-    public static AddProperty_Spectral<T2, T> __instanceBeingConstructed__;
+    public static AddProperty_Spectral_BMiV54ZiyiEP3FtPDP4XCd<T2, T> __instanceBeingConstructed__;
 
     public CacheManager<(ShaderNode<T2>, string, Spread<T>), ValueTuple<AddProperty<T2>>> __cache_LlnMzMsn14bQUSTYaq9YSU;
 
     [CreateNew]
     [ShowCategory(true)]
-    public static AddProperty_Spectral<T2, T> Create(NodeContext Node_Context)
+    public static AddProperty_Spectral_BMiV54ZiyiEP3FtPDP4XCd<T2, T> Create(NodeContext Node_Context)
     {
         Node_Context = Node_Context.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "BMyZ43ErdoJB3IiXBG5TYu");
-        var instance = new AddProperty_Spectral<T2, T>(Node_Context, PatchedObject.NewIdentity());
+        var instance = new AddProperty_Spectral_BMiV54ZiyiEP3FtPDP4XCd<T2, T>(Node_Context, PatchedObject.NewIdentity());
         return instance.__Create__(Node_Context);
     }
 
     [CreateDefault]
     [ShowCategory(true)]
-    public static AddProperty_Spectral<T2, T> CreateDefault()
+    public static AddProperty_Spectral_BMiV54ZiyiEP3FtPDP4XCd<T2, T> CreateDefault()
     {
         // Re-entry while a default is being built on this thread is reported as recursion.
         if (__instanceBeingConstructed__ != null)
@@ -38,7 +38,7 @@ public sealed class AddProperty_Spectral<T2, T> : PatchedObject<AddProperty_Spec
 
         try
         {
-            __instanceBeingConstructed__ = new AddProperty_Spectral<T2, T>(NodeContext.CurrentRoot.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "BMyZ43ErdoJB3IiXBG5TYu"), PatchedObject.NewIdentity());
+            __instanceBeingConstructed__ = new AddProperty_Spectral_BMiV54ZiyiEP3FtPDP4XCd<T2, T>(NodeContext.CurrentRoot.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "BMyZ43ErdoJB3IiXBG5TYu"), PatchedObject.NewIdentity());
             return __instanceBeingConstructed__.__CreateDefault__();
         }
         finally
@@ -55,7 +55,7 @@ public sealed class AddProperty_Spectral<T2, T> : PatchedObject<AddProperty_Spec
     /// <param name="The_Property_In">THE PROPERTY</param>
     /// <param name="Output_Out">OUTPUT</param>
     [ShowCategory(true)]
-    public AddProperty_Spectral<T2, T> Update(ShaderNode<T2> Input_In, string Property_Id_In, Spread<T> The_Property_In, out AddProperty<T2> Output_Out)
+    public AddProperty_Spectral_BMiV54ZiyiEP3FtPDP4XCd<T2, T> Update(ShaderNode<T2> Input_In, string Property_Id_In, Spread<T> The_Property_In, out AddProperty<T2> Output_Out)
     {
         var nodeContext = __GetContext__();
 
@@ -89,14 +89,14 @@ public sealed class AddProperty_Spectral<T2, T> : PatchedObject<AddProperty_Spec
         return __WITH__(cacheManager);
     }
 
-    public AddProperty_Spectral<T2, T> __Create__(NodeContext Node_Context)
+    public AddProperty_Spectral_BMiV54ZiyiEP3FtPDP4XCd<T2, T> __Create__(NodeContext Node_Context)
     {
         System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
         __cache_LlnMzMsn14bQUSTYaq9YSU = null;
         return this;
     }
 
-    public AddProperty_Spectral<T2, T> __CreateDefault__()
+    public AddProperty_Spectral_BMiV54ZiyiEP3FtPDP4XCd<T2, T> __CreateDefault__()
     {
         __cache_LlnMzMsn14bQUSTYaq9YSU = null;
         return this;
@@ -114,15 +114,15 @@ public sealed class AddProperty_Spectral<T2, T> : PatchedObject<AddProperty_Spec
         Dispose();
     }
 
-    public AddProperty_Spectral()
+    public AddProperty_Spectral_BMiV54ZiyiEP3FtPDP4XCd()
     {
     }
 
-    public AddProperty_Spectral(NodeContext context, uint identity) : base(context, identity)
+    public AddProperty_Spectral_BMiV54ZiyiEP3FtPDP4XCd(NodeContext context, uint identity) : base(context, identity)
     {
     }
 
-    public AddProperty_Spectral(AddProperty_Spectral<T2, T> other) : base((PatchedObject)other)
+    public AddProperty_Spectral_BMiV54ZiyiEP3FtPDP4XCd(AddProperty_Spectral_BMiV54ZiyiEP3FtPDP4XCd<T2, T> other) : base((PatchedObject)other)
     {
         // The copy shares the cache reference with the source. __WITH__ then replaces it on the
         // copy.
@@ -134,7 +134,7 @@ public sealed class AddProperty_Spectral<T2, T> : PatchedObject<AddProperty_Spec
         return __WITH__(CompilationHelper.GetValueOrExisting(values, "__cache_LlnMzMsn14bQUSTYaq9YSU", ref __cache_LlnMzMsn14bQUSTYaq9YSU));
     }
 
-    internal AddProperty_Spectral<T2, T> __WITH__(CacheManager<(ShaderNode<T2>, string, Spread<T>), ValueTuple<AddProperty<T2>>> __cache_LlnMzMsn14bQUSTYaq9YSU)
+    internal AddProperty_Spectral_BMiV54ZiyiEP3FtPDP4XCd<T2, T> __WITH__(CacheManager<(ShaderNode<T2>, string, Spread<T>), ValueTuple<AddProperty<T2>>> __cache_LlnMzMsn14bQUSTYaq9YSU)
     {
         // Mutable contexts update the field in place. Immutable ones must not alter this instance,
         // so a copy carries the new cache instead.
@@ -148,7 +148,7 @@ public sealed class AddProperty_Spectral<T2, T> : PatchedObject<AddProperty_Spec
         if (EqualityComparer<CacheManager<(ShaderNode<T2>, string, Spread<T>), ValueTuple<AddProperty<T2>>>>.Default.Equals(__cache_LlnMzMsn14bQUSTYaq9YSU, this.__cache_LlnMzMsn14bQUSTYaq9YSU))
             return this;
 
-        var copy = new AddProperty_Spectral<T2, T>(this);
+        var copy = new AddProperty_Spectral_BMiV54ZiyiEP3FtPDP4XCd<T2, T>(this);
         copy.__cache_LlnMzMsn14bQUSTYaq9YSU = __cache_LlnMzMsn14bQUSTYaq9YSU;
         return copy;
     }

@@ -28,7 +28,7 @@ namespace _Fuse_Core_.Fuse.Util.Properties
         public static _Fuse_Core_.Fuse.Util.Properties.GetPropertiesOfType_R2rwR5qWaogNZicNo3WykJ<T2, T> Create(
             VL.Core.NodeContext Node_Context)
         {
-            Node_Context = Node_Context.WithDefinitionId(ne: "J8AhQWG1RvtM6KyUpO0U5N", nu: "R2rwR5qWaogNZicNo3WykJ");
+            Node_Context = Node_Context.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "R2rwR5qWaogNZicNo3WykJ");
             return new GetPropertiesOfType_R2rwR5qWaogNZicNo3WykJ<T2, T>(Node_Context, VL.Core.PatchedObject.NewIdentity()).__Create__(Node_Context);
         }
         
@@ -43,7 +43,7 @@ namespace _Fuse_Core_.Fuse.Util.Properties
             }
             try
             {
-                return (__instanceBeingConstructed__ = new GetPropertiesOfType_R2rwR5qWaogNZicNo3WykJ<T2, T>(context: global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId(ne: "J8AhQWG1RvtM6KyUpO0U5N", nu: "R2rwR5qWaogNZicNo3WykJ"), identity: VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new GetPropertiesOfType_R2rwR5qWaogNZicNo3WykJ<T2, T>(context: global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "R2rwR5qWaogNZicNo3WykJ"), identity: VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
             }
             finally
             {

@@ -29,7 +29,7 @@ namespace _Fuse_Core_.Fuse.Util.Properties
         public static _Fuse_Core_.Fuse.Util.Properties.GetProperty_J1WUez8uxASLN9kIiDeX7L<T> Create(
             VL.Core.NodeContext Node_Context)
         {
-            Node_Context = Node_Context.WithDefinitionId(ne: "J8AhQWG1RvtM6KyUpO0U5N", nu: "J1WUez8uxASLN9kIiDeX7L");
+            Node_Context = Node_Context.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "J1WUez8uxASLN9kIiDeX7L");
             return new GetProperty_J1WUez8uxASLN9kIiDeX7L<T>(Node_Context, VL.Core.PatchedObject.NewIdentity()).__Create__(Node_Context);
         }
         
@@ -44,7 +44,7 @@ namespace _Fuse_Core_.Fuse.Util.Properties
             }
             try
             {
-                return (__instanceBeingConstructed__ = new GetProperty_J1WUez8uxASLN9kIiDeX7L<T>(context: global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId(ne: "J8AhQWG1RvtM6KyUpO0U5N", nu: "J1WUez8uxASLN9kIiDeX7L"), identity: VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new GetProperty_J1WUez8uxASLN9kIiDeX7L<T>(context: global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "J1WUez8uxASLN9kIiDeX7L"), identity: VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
             }
             finally
             {

@@ -30,7 +30,7 @@ namespace _Fuse_Core_.Fuse.Util.Properties
         public static _Fuse_Core_.Fuse.Util.Properties.PropertiesOfType_C<T6, T> Create(
             VL.Core.NodeContext Node_Context)
         {
-            Node_Context = Node_Context.WithDefinitionId(ne: "J8AhQWG1RvtM6KyUpO0U5N", nu: "UnG14h5gJdtLKWmK3A0s0G").WithIsImmutable(value:false);
+            Node_Context = Node_Context.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "UnG14h5gJdtLKWmK3A0s0G").WithIsImmutable(false);
             return new PropertiesOfType_C<T6, T>(Node_Context, VL.Core.PatchedObject.NewIdentity()).__Create__(Node_Context);
         }
         
@@ -47,7 +47,7 @@ namespace _Fuse_Core_.Fuse.Util.Properties
             }
             try
             {
-                return (__instanceBeingConstructed__ = new PropertiesOfType_C<T6, T>(context: global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId(ne: "J8AhQWG1RvtM6KyUpO0U5N", nu: "UnG14h5gJdtLKWmK3A0s0G").WithIsImmutable(value:false), identity: VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new PropertiesOfType_C<T6, T>(context: global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "UnG14h5gJdtLKWmK3A0s0G").WithIsImmutable(false), identity: VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
             }
             finally
             {

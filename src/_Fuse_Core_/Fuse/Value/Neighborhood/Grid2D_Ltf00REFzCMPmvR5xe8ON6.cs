@@ -12,7 +12,6 @@ using d3 = Stride.Core.Mathematics;
 
 using Fuse;
 using _Fuse_Core_.Fuse.Value;
-using _Fuse_Core_.Fuse.Subtype;
 
 namespace _Fuse_Core_.Fuse.Value.Neighborhood
 {

@@ -218,7 +218,7 @@ namespace _Fuse_Core_.Fuse.Value.Neighborhood
                 NodeSpread: VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__cp_CRHrnBPqTFBPO8ieAlDWhJ", ref NodeSpread));
         }
     
-        internal Grid4D_PnRWQbs7ed8LE6w6AwnPFd __WITH__(global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector4>> ShaderNodes, global::Fuse.ShaderNode<global::Fuse.GpuArray<Stride.Core.Mathematics.Vector4>> floats, global::Fuse.ShaderNode<global::Fuse.GpuArray<Stride.Core.Mathematics.Int4>> ints, int Count, global::_Fuse_Core_.Fuse.Value.Neighborhood.ConstantArray_KSw5eycOff6NxXNz9WrmPq<Stride.Core.Mathematics.Vector4> Vector4Constants, global::_Fuse_Core_.Fuse.Value.Neighborhood.ConstantArray_KSw5eycOff6NxXNz9WrmPq<Stride.Core.Mathematics.Int4> IntConstants, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Int4> Int4Spread, global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager ConstantLifetimes, VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector4>> NodeSpread)
+        internal Grid4D_PnRWQbs7ed8LE6w6AwnPFd __WITH__(global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector4>> ShaderNodes, global::Fuse.ShaderNode<global::Fuse.GpuArray<Stride.Core.Mathematics.Vector4>> floats, global::Fuse.ShaderNode<global::Fuse.GpuArray<Stride.Core.Mathematics.Int4>> ints, int Count, global::_Fuse_Core_.Fuse.Value.ConstantArray_KSw5eycOff6NxXNz9WrmPq<Stride.Core.Mathematics.Vector4> Vector4Constants, global::_Fuse_Core_.Fuse.Value.ConstantArray_KSw5eycOff6NxXNz9WrmPq<Stride.Core.Mathematics.Int4> IntConstants, VL.Lib.Collections.Spread<Stride.Core.Mathematics.Int4> Int4Spread, global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager ConstantLifetimes, VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector4>> NodeSpread)
         {
             var result = this;
             // Immutable contexts get a new instance only when a field actually differs, so
@@ -232,8 +232,8 @@ namespace _Fuse_Core_.Fuse.Value.Neighborhood
                     !EqualityComparer<global::Fuse.ShaderNode<global::Fuse.GpuArray<Stride.Core.Mathematics.Vector4>>>.Default.Equals(floats, this.floats) || 
                     !EqualityComparer<global::Fuse.ShaderNode<global::Fuse.GpuArray<Stride.Core.Mathematics.Int4>>>.Default.Equals(ints, this.ints) || 
                     !EqualityComparer<int>.Default.Equals(Count, this.Count) || 
-                    !EqualityComparer<global::_Fuse_Core_.Fuse.Value.Neighborhood.ConstantArray_KSw5eycOff6NxXNz9WrmPq<Stride.Core.Mathematics.Vector4>>.Default.Equals(Vector4Constants, this.Vector4Constants) || 
-                    !EqualityComparer<global::_Fuse_Core_.Fuse.Value.Neighborhood.ConstantArray_KSw5eycOff6NxXNz9WrmPq<Stride.Core.Mathematics.Int4>>.Default.Equals(IntConstants, this.IntConstants) || 
+                    !EqualityComparer<global::_Fuse_Core_.Fuse.Value.ConstantArray_KSw5eycOff6NxXNz9WrmPq<Stride.Core.Mathematics.Vector4>>.Default.Equals(Vector4Constants, this.Vector4Constants) || 
+                    !EqualityComparer<global::_Fuse_Core_.Fuse.Value.ConstantArray_KSw5eycOff6NxXNz9WrmPq<Stride.Core.Mathematics.Int4>>.Default.Equals(IntConstants, this.IntConstants) || 
                     !EqualityComparer<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Int4>>.Default.Equals(Int4Spread, this.Int4Spread) || 
                     !EqualityComparer<global::VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager>.Default.Equals(ConstantLifetimes, this.ConstantLifetimes) || 
                     !EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector4>>>.Default.Equals(NodeSpread, this.NodeSpread)

@@ -21,8 +21,8 @@ namespace _Fuse_Core_.Fuse.Value.Neighborhood
         public ShaderNode<GpuArray<Int4>> ints;
         public int Count;
 
-        public ConstantArray<Vector4> ConstantFloats;
-        public ConstantArray<Int4> ConstantInts;
+        public ConstantArray_KSw5eycOff6NxXNz9WrmPq<Vector4> ConstantFloats;
+        public ConstantArray_KSw5eycOff6NxXNz9WrmPq<Int4> ConstantInts;
         public Spread<Int4> ConvertedInts;
 
         [CreateNew]
@@ -78,10 +78,10 @@ namespace _Fuse_Core_.Fuse.Value.Neighborhood
             var offsets = DefaultOffsets;
             var offsetCount = offsets.Count;
 
-            var constantFloats = ConstantArray<Vector4>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "FIUMc7K2Xl4FXML3iOPA3c"));
+            var constantFloats = ConstantArray_KSw5eycOff6NxXNz9WrmPq<Vector4>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "FIUMc7K2Xl4FXML3iOPA3c"));
             constantFloats = constantFloats.Update(offsets, out var floatsNode);
 
-            var constantInts = ConstantArray<Int4>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "GDJqPeboR8qRlLcx5QCujq"));
+            var constantInts = ConstantArray_KSw5eycOff6NxXNz9WrmPq<Int4>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "GDJqPeboR8qRlLcx5QCujq"));
             // The builder is seeded with the previous ConvertedInts, which may let an unchanged
             // result reuse that spread; 16 is only a capacity hint, since 81 entries are always
             // added.
@@ -123,8 +123,8 @@ namespace _Fuse_Core_.Fuse.Value.Neighborhood
             // The default instance carries empty shader nodes and a Count of 0, so a shader that
             // loops up to Count visits no neighbors.
             Count = 0;
-            ConstantFloats = ConstantArray<Vector4>.CreateDefault();
-            ConstantInts = ConstantArray<Int4>.CreateDefault();
+            ConstantFloats = ConstantArray_KSw5eycOff6NxXNz9WrmPq<Vector4>.CreateDefault();
+            ConstantInts = ConstantArray_KSw5eycOff6NxXNz9WrmPq<Int4>.CreateDefault();
             ConvertedInts = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Int4>();
             return this;
         }
@@ -299,12 +299,12 @@ namespace _Fuse_Core_.Fuse.Value.Neighborhood
                 CompilationHelper.GetValueOrExisting<ShaderNode<GpuArray<Vector4>>>(values, "floats", ref floats),
                 CompilationHelper.GetValueOrExisting<ShaderNode<GpuArray<Int4>>>(values, "ints", ref ints),
                 CompilationHelper.GetValueOrExisting<int>(values, "Count", ref Count),
-                CompilationHelper.GetValueOrExisting<ConstantArray<Vector4>>(values, "ConstantFloats", ref ConstantFloats),
-                CompilationHelper.GetValueOrExisting<ConstantArray<Int4>>(values, "ConstantInts", ref ConstantInts),
+                CompilationHelper.GetValueOrExisting<ConstantArray_KSw5eycOff6NxXNz9WrmPq<Vector4>>(values, "ConstantFloats", ref ConstantFloats),
+                CompilationHelper.GetValueOrExisting<ConstantArray_KSw5eycOff6NxXNz9WrmPq<Int4>>(values, "ConstantInts", ref ConstantInts),
                 CompilationHelper.GetValueOrExisting<Spread<Int4>>(values, "ConvertedInts", ref ConvertedInts));
         }
 
-        internal NeighborHood4D __WITH__(ShaderNode<GpuArray<Vector4>> floats, ShaderNode<GpuArray<Int4>> ints, int Count, ConstantArray<Vector4> ConstantFloats, ConstantArray<Int4> ConstantInts, Spread<Int4> ConvertedInts)
+        internal NeighborHood4D __WITH__(ShaderNode<GpuArray<Vector4>> floats, ShaderNode<GpuArray<Int4>> ints, int Count, ConstantArray_KSw5eycOff6NxXNz9WrmPq<Vector4> ConstantFloats, ConstantArray_KSw5eycOff6NxXNz9WrmPq<Int4> ConstantInts, Spread<Int4> ConvertedInts)
         {
             // In an immutable context a change yields a new instance and the receiver stays
             // untouched. If every value equals what is already stored, the same instance is
@@ -314,8 +314,8 @@ namespace _Fuse_Core_.Fuse.Value.Neighborhood
                 if (EqualityComparer<ShaderNode<GpuArray<Vector4>>>.Default.Equals(floats, this.floats)
                     && EqualityComparer<ShaderNode<GpuArray<Int4>>>.Default.Equals(ints, this.ints)
                     && Count == this.Count
-                    && EqualityComparer<ConstantArray<Vector4>>.Default.Equals(ConstantFloats, this.ConstantFloats)
-                    && EqualityComparer<ConstantArray<Int4>>.Default.Equals(ConstantInts, this.ConstantInts)
+                    && EqualityComparer<ConstantArray_KSw5eycOff6NxXNz9WrmPq<Vector4>>.Default.Equals(ConstantFloats, this.ConstantFloats)
+                    && EqualityComparer<ConstantArray_KSw5eycOff6NxXNz9WrmPq<Int4>>.Default.Equals(ConstantInts, this.ConstantInts)
                     && EqualityComparer<Spread<Int4>>.Default.Equals(ConvertedInts, this.ConvertedInts))
                 {
                     return this;

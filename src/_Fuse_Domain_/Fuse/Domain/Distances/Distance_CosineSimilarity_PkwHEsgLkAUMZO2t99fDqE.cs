@@ -212,7 +212,7 @@ namespace _Fuse_Domain_.Fuse.Domain.Distances
                 // ZeroEnd is selected, so a zero-length vector yields 0 instead of the result of
                 // dividing by zero. The argument order is condition, the value for false, then the
                 // value for true.
-                @Switch_Boolean2 = @Switch_Boolean2.Update<global::__AdaptiveImplementations__GTcCvmbdzHAL9vdXaT4a62>(@Output_Out11, @Output_Out12, @Output_Out9, out var @Output_Out13);
+                @Switch_Boolean2 = @Switch_Boolean2.Update<__AdaptiveImplementations__GTcCvmbdzHAL9vdXaT4a62>(@Output_Out11, @Output_Out12, @Output_Out9, out var @Output_Out13);
                 // In an immutable context, state must not be written in place. The existing
                 // NodeState is kept only if every sub-node, result and spread still equals what it
                 // held. Otherwise a copy is made with the new values, and earlier snapshots stay

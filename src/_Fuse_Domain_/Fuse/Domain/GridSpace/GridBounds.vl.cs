@@ -81,15 +81,15 @@ namespace _Fuse_Domain_.Fuse.Domain.GridSpace
             global::Stride.Core.Mathematics.Vector3 boundsSize_Out;
             // Size comes from the matrix scale, so a unit matrix yields a box of size (1,1,1)
             // centred at the origin.
-            Spatial3D.Matrix._Operations_.ScaleVector(matrix, out boundsSize_Out);
+            _CoreLibBasics_.Spatial3D.Matrix._Operations_.ScaleVector(matrix, out boundsSize_Out);
 
             global::Stride.Core.Mathematics.Vector3 boundsCenter_Out;
-            Spatial3D.Matrix._Operations_.TranslationVector(matrix, out boundsCenter_Out);
+            _CoreLibBasics_.Spatial3D.Matrix._Operations_.TranslationVector(matrix, out boundsCenter_Out);
 
             VL.Lib.Mathematics.OrientedBoundingBox output_Out;
             // Center and size are joined into the box after both are read from the same matrix,
             // keeping them consistent.
-            Spatial3D.Box._Operations_.Box_Join_Center_Size(boundsCenter_Out, boundsSize_Out, out output_Out);
+            _CoreLibBasics_.Spatial3D.Box._Operations_.Box_Join_Center_Size(boundsCenter_Out, boundsSize_Out, out output_Out);
             Output_Out = output_Out;
             Box_Center_Out = boundsCenter_Out;
             Box_Size_Out = boundsSize_Out;

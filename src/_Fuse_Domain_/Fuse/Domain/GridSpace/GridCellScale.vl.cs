@@ -67,7 +67,7 @@ namespace _Fuse_Domain_.Fuse.Domain.GridSpace
             
             var cache = this.__cache_AuGp4xZe5BfO00Sftj7bKy;
             if (cache is null)
-                cache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<IGridSpaceProvider_I>, (global::Stride.Core.Mathematics.Vector3 cell_Scale_Out, float min_Scale_Out, global::Stride.Core.Mathematics.Vector3 cell_UV_Scale_Out)>((Spatial3D.Vector3._Operations_.CreateDefault(), 0f, Spatial3D.Vector3._Operations_.CreateDefault()));
+                cache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<IGridSpaceProvider_I>, (global::Stride.Core.Mathematics.Vector3 cell_Scale_Out, float min_Scale_Out, global::Stride.Core.Mathematics.Vector3 cell_UV_Scale_Out)>((_CoreLibBasics_.Spatial3D.Vector3._Operations_.CreateDefault(), 0f, _CoreLibBasics_.Spatial3D.Vector3._Operations_.CreateDefault()));
 
             // The cache key is the input alone; any change of provider triggers recomputation.
             var key = System.ValueTuple.Create(Input_In);

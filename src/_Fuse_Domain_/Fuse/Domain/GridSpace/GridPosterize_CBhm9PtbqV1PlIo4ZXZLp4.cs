@@ -84,7 +84,7 @@ namespace _Fuse_Domain_.Fuse.Domain.GridSpace
 				= (((float)(( (int)(Subdivisions_In) ))));
 			// Multiplying rather than dividing raises the number of posterize steps per axis. For
 			// example, worldDimensions (10,10,10) with 4 subdivisions gives steps (40,40,40).
-			Spatial3D.Vector3._Operations_.OperatorMultiply_Scale(worldDimensions, stepsScale, out var steps);
+			_CoreLibBasics_.Spatial3D.Vector3._Operations_.OperatorMultiply_Scale(worldDimensions, stepsScale, out var steps);
 			var resolutionScale
 				= (((float)(( (int)(Subdivisions_In) ))));
 			// Only resolutionDimensions and cellDimensions are read. individualDimension is
@@ -93,16 +93,16 @@ namespace _Fuse_Domain_.Fuse.Domain.GridSpace
 			// Cell_Scale_Out reports the finer cell, not the grid cell. For example,
 			// resolutionDimensions (2,2,2) with 4 subdivisions gives (0.5,0.5,0.5).
 			// Subdivisions_In of 0 makes this a division by zero.
-			Spatial3D.Vector3._Operations_.OperatorDivide_Scale(resolutionDimensions, resolutionScale, out var cellScale);
+			_CoreLibBasics_.Spatial3D.Vector3._Operations_.OperatorDivide_Scale(resolutionDimensions, resolutionScale, out var cellScale);
 			var sampleScale
 				= (((float)(( (int)(Subdivisions_In) ))));
 			// The size of one sub-cell, taken from the grid's own cell dimensions. For example,
 			// cellDimensions (1,1,1) with 4 subdivisions gives (0.25,0.25,0.25).
-			Spatial3D.Vector3._Operations_.OperatorDivide_Scale(cellDimensions, sampleScale, out var sampleCellScale);
+			_CoreLibBasics_.Spatial3D.Vector3._Operations_.OperatorDivide_Scale(cellDimensions, sampleScale, out var sampleCellScale);
 			// Half a sub-cell: (0.25,0.25,0.25) / 2 gives (0.125,0.125,0.125). This offset is
 			// added before snapping so results land on sub-cell centers rather than on their
 			// corners.
-			Spatial3D.Vector3._Operations_.OperatorDivide_Scale(sampleCellScale, cellScaleDivisor, out var cellCenterOffset);
+			_CoreLibBasics_.Spatial3D.Vector3._Operations_.OperatorDivide_Scale(sampleCellScale, cellScaleDivisor, out var cellCenterOffset);
 			// The CPU-side offset is pushed into the persistent CellCenterOffset shader node, so
 			// the shader graph keeps the same node and only its value changes.
 			var cellCenterOffsetNode

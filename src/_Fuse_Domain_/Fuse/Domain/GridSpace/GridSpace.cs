@@ -42,7 +42,7 @@ namespace _Fuse_Domain_.Fuse.Domain.GridSpace
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
 		public static CellToPosition__3D_TlgcWZfQ34RMBitPvyykNt Create(global::VL.Core.NodeContext Node_Context)
 		{
-			Node_Context = Node_Context.WithDefinitionId((@"GTcCvmbdzHAL9vdXaT4a62", @"TlgcWZfQ34RMBitPvyykNt"));
+			Node_Context = Node_Context.WithDefinitionId(@"GTcCvmbdzHAL9vdXaT4a62", @"TlgcWZfQ34RMBitPvyykNt");
 			CellToPosition__3D_TlgcWZfQ34RMBitPvyykNt result = new CellToPosition__3D_TlgcWZfQ34RMBitPvyykNt(Node_Context, global::VL.Core.PatchedObject.NewIdentity());
 			return result.__Create__(Node_Context);
 		}
@@ -57,7 +57,7 @@ namespace _Fuse_Domain_.Fuse.Domain.GridSpace
 			if (__instanceBeingConstructed__ != null) return VL.AppServices.CompilationHelper.ReportRecursive<CellToPosition__3D_TlgcWZfQ34RMBitPvyykNt>(__instanceBeingConstructed__);
 			try
 			{
-			    __instanceBeingConstructed__ = new CellToPosition__3D_TlgcWZfQ34RMBitPvyykNt(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId((@"GTcCvmbdzHAL9vdXaT4a62", @"TlgcWZfQ34RMBitPvyykNt")), NewIdentity());
+			    __instanceBeingConstructed__ = new CellToPosition__3D_TlgcWZfQ34RMBitPvyykNt(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId(@"GTcCvmbdzHAL9vdXaT4a62", @"TlgcWZfQ34RMBitPvyykNt"), NewIdentity());
 			    return __instanceBeingConstructed__.__CreateDefault__();
 			}
 			finally
@@ -107,10 +107,10 @@ namespace _Fuse_Domain_.Fuse.Domain.GridSpace
 				{
 					state = new CellToPositionState();
 					var newCellToUvw = state.CellToUvw;
-					newCellToUvw = global::_Fuse_Domain_.Fuse.Domain.GridSpace.CellToUvw3D.Create(context.CreateSubContext((@"GTcCvmbdzHAL9vdXaT4a62", @"IAgvNBl7fPYO64PmbD74IG")));
+					newCellToUvw = global::_Fuse_Domain_.Fuse.Domain.GridSpace.CellToUvw3D.Create(context.CreateSubContext(@"GTcCvmbdzHAL9vdXaT4a62", @"IAgvNBl7fPYO64PmbD74IG"));
 					state.CellToUvw = newCellToUvw;
 					var newUvwToPosition = state.UvwToPosition;
-					newUvwToPosition = global::_Fuse_Domain_.Fuse.Domain.GridSpace.UVWToPosition__3D_KO7mUX6AUmBOOpoVHKqka6.Create(context.CreateSubContext((@"GTcCvmbdzHAL9vdXaT4a62", @"DSqkSnAaEmwPONt577Otwt")));
+					newUvwToPosition = global::_Fuse_Domain_.Fuse.Domain.GridSpace.UVWToPosition__3D_KO7mUX6AUmBOOpoVHKqka6.Create(context.CreateSubContext(@"GTcCvmbdzHAL9vdXaT4a62", @"DSqkSnAaEmwPONt577Otwt"));
 					state.UvwToPosition = newUvwToPosition;
 				}
 				
@@ -329,7 +329,7 @@ namespace _Fuse_Domain_.Fuse.Domain.GridSpace
 		[global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
 		public static GridTransform__3D_KKpXQKlwOISNnWv5swurm2 Create(global::VL.Core.NodeContext Node_Context)
 		{
-			Node_Context = Node_Context.WithDefinitionId((@"GTcCvmbdzHAL9vdXaT4a62", @"KKpXQKlwOISNnWv5swurm2"));
+			Node_Context = Node_Context.WithDefinitionId(@"GTcCvmbdzHAL9vdXaT4a62", @"KKpXQKlwOISNnWv5swurm2");
 			GridTransform__3D_KKpXQKlwOISNnWv5swurm2 result = new GridTransform__3D_KKpXQKlwOISNnWv5swurm2(Node_Context, global::VL.Core.PatchedObject.NewIdentity());
 			return result.__Create__(Node_Context);
 		}
@@ -342,7 +342,7 @@ namespace _Fuse_Domain_.Fuse.Domain.GridSpace
 			if (__instanceBeingConstructed__ != null) return VL.AppServices.CompilationHelper.ReportRecursive<GridTransform__3D_KKpXQKlwOISNnWv5swurm2>(__instanceBeingConstructed__);
 			try
 			{
-			    __instanceBeingConstructed__ = new GridTransform__3D_KKpXQKlwOISNnWv5swurm2(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId((@"GTcCvmbdzHAL9vdXaT4a62", @"KKpXQKlwOISNnWv5swurm2")), NewIdentity());
+			    __instanceBeingConstructed__ = new GridTransform__3D_KKpXQKlwOISNnWv5swurm2(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId(@"GTcCvmbdzHAL9vdXaT4a62", @"KKpXQKlwOISNnWv5swurm2"), NewIdentity());
 			    return __instanceBeingConstructed__.__CreateDefault__();
 			}
 			finally
@@ -398,7 +398,7 @@ namespace _Fuse_Domain_.Fuse.Domain.GridSpace
 			var splitGridSpace = this.SplitGridSpace;
 			// The split node gets a fixed sub-context id so its identity stays the same each time
 			// this node is created.
-			splitGridSpace = (global::_Fuse_Domain_.Fuse.Domain.GridSpace.SplitGridSpace__3D_Jc2So7eazDYOVnFNbpjGXB.Create(__Node_Context.CreateSubContext((@"GTcCvmbdzHAL9vdXaT4a62", @"IwXC6tVM0fjNQSNoq02hov"))));
+			splitGridSpace = (global::_Fuse_Domain_.Fuse.Domain.GridSpace.SplitGridSpace__3D_Jc2So7eazDYOVnFNbpjGXB.Create(__Node_Context.CreateSubContext(@"GTcCvmbdzHAL9vdXaT4a62", @"IwXC6tVM0fjNQSNoq02hov")));
 			this.SplitGridSpace = splitGridSpace;
 			
 			return ____return____;

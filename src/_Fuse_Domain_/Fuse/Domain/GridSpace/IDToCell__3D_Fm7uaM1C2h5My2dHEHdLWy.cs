@@ -11,7 +11,7 @@ namespace _Fuse_Domain_.Fuse.Domain.GridSpace
     using Int3Node = global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>;
     using ModInt = _Fuse_Core_.Fuse.Math.Mod_CUb8hVAZFeRNffcmQE8XS5<int>;
     using DivideInt = _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<int>;
-    using JoinInt3 = _Fuse_Core_.Fuse.Value.Join.xPyPz_join__int_GksN1iNLO6JQRQiZOyZCtv;
+    using JoinInt3 = _Fuse_Core_.Fuse.Value.Join.XyzJoinInt3Node;
     using CellCache = VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::Fuse.ShaderNode<int>, IGridSpaceProvider_I>, System.ValueTuple<global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>>>;
 
     [Serializable]

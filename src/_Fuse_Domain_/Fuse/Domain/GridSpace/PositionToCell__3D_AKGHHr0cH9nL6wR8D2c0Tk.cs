@@ -26,7 +26,7 @@ namespace _Fuse_Domain_.Fuse.Domain.GridSpace{
             // The cache is built lazily on the first Update; until then its outputs are default
             // shader nodes and a default Vector3, so an Update whose inputs never differ from the
             // cached ones returns these defaults.
-            var ____cache____ = __cache_AVf6QPi4KrvOo0NR6vDRmo is null ? new (ValueTuple.Create(_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<int>(), _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Int3>(), _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Vector3>(), _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Vector3>(), _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Vector3>(), Spatial3D.Vector3._Operations_.CreateDefault())) : __cache_AVf6QPi4KrvOo0NR6vDRmo;
+            var ____cache____ = __cache_AVf6QPi4KrvOo0NR6vDRmo is null ? new (ValueTuple.Create(_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<int>(), _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Int3>(), _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Vector3>(), _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Vector3>(), _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Vector3>(), _CoreLibBasics_.Spatial3D.Vector3._Operations_.CreateDefault())) : __cache_AVf6QPi4KrvOo0NR6vDRmo;
             var ____inputs____ = ValueTuple.Create(Input_In, Sampling_Position_In);
             var ____outputs____ = ____cache____.Outputs;
             ShaderNode<int> Cell_ID_Out_;

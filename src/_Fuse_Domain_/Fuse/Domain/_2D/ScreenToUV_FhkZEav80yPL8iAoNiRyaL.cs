@@ -167,7 +167,7 @@ namespace _Fuse_Domain_.Fuse.Domain._2D
         {
             // The key is the DomainFunction persistent id; if the key is absent, the current value
             // is kept.
-            return __WITH__(CompilationHelper.GetValueOrExisting<DomainFunction2D_HsjCf4mWQv1MkTphwZIg9q >(values, "__p_Mvf0RroUgIzKisvp0kPtVp", in this.DomainFunction));
+            return __WITH__(CompilationHelper.GetValueOrExisting<DomainFunction2D_HsjCf4mWQv1MkTphwZIg9q >(values, "__p_Mvf0RroUgIzKisvp0kPtVp", ref this.DomainFunction));
         }
 
         internal ScreenToUV_FhkZEav80yPL8iAoNiRyaL __WITH__(DomainFunction2D_HsjCf4mWQv1MkTphwZIg9q domainFunction)

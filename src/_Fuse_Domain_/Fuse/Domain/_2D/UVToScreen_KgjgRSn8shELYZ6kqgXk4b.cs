@@ -167,7 +167,7 @@ namespace _Fuse_Domain_.Fuse.Domain._2D
         {
             // The key is the DomainFunction persistent id; if the key is absent, the current value
             // is kept.
-            return __WITH__(CompilationHelper.GetValueOrExisting<DomainFunction2D_HsjCf4mWQv1MkTphwZIg9q >(values, "__p_QYo1DdqKv52PHqgVk0Zbb0", in this.DomainFunction));
+            return __WITH__(CompilationHelper.GetValueOrExisting<DomainFunction2D_HsjCf4mWQv1MkTphwZIg9q >(values, "__p_QYo1DdqKv52PHqgVk0Zbb0", ref this.DomainFunction));
         }
 
         internal UVToScreen_KgjgRSn8shELYZ6kqgXk4b __WITH__(DomainFunction2D_HsjCf4mWQv1MkTphwZIg9q domainFunction)

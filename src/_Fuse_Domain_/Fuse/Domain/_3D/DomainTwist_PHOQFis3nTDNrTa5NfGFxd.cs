@@ -8,7 +8,7 @@ using Stride.Core.Mathematics;
 using System;
 using System.Collections.Generic;
 using static VL.AppServices.CompilationHelper;
-using static VL.AppServices.CompilerServices.Intrinsics;
+using VL.AppServices.CompilerServices.Intrinsics;
 using static VL.AppServices.CompilerServices.RootFactory;
 using static VL.Core.AppHost;
 using static VL.Core.CompilerServices.NodeContextExtensions;

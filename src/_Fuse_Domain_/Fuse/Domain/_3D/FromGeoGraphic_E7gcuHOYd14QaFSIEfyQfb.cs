@@ -105,10 +105,10 @@ namespace _Fuse_Domain_.Fuse.Domain._3D
                     __p_QGmmevsOPU8QU4RxkFuBAS = _Fuse_Core_.Fuse.Math.PiNode<float>.Create(Node_Context.CreateSubContext("GTcCvmbdzHAL9vdXaT4a62", "QGyuzhjBEI2SC3XbmZbFUW"));
                     __state__.__p_QGmmevsOPU8QU4RxkFuBAS = __p_QGmmevsOPU8QU4RxkFuBAS;
                     var __p_Fx9SlNz2lS9L33Gqu3UL8T = __state__.__p_Fx9SlNz2lS9L33Gqu3UL8T;
-                    __p_Fx9SlNz2lS9L33Gqu3UL8T = _Fuse_Core_.Fuse.Math.Sin_CZRy1mE8fUYLORjRC0pFuM<float>.Create(Node_Context.CreateSubContext("GTcCvmbdzHAL9vdXaT4a62", "Fx7OhBk0rL0H22Hln0UN4H"));
+                    __p_Fx9SlNz2lS9L33Gqu3UL8T = _Fuse_Core_.Fuse.Math.SinNode<float>.Create(Node_Context.CreateSubContext("GTcCvmbdzHAL9vdXaT4a62", "Fx7OhBk0rL0H22Hln0UN4H"));
                     __state__.__p_Fx9SlNz2lS9L33Gqu3UL8T = __p_Fx9SlNz2lS9L33Gqu3UL8T;
                     var __p_F2YTVoZtKZnPONCJhCDDRp = __state__.__p_F2YTVoZtKZnPONCJhCDDRp;
-                    __p_F2YTVoZtKZnPONCJhCDDRp = _Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm.Create(Node_Context.CreateSubContext("GTcCvmbdzHAL9vdXaT4a62", "F2IQKdTnGFcSZTEUwFPGFc"));
+                    __p_F2YTVoZtKZnPONCJhCDDRp = _Fuse_Core_.Fuse.Value.Join.XYZJoinNode.Create(Node_Context.CreateSubContext("GTcCvmbdzHAL9vdXaT4a62", "F2IQKdTnGFcSZTEUwFPGFc"));
                     __state__.__p_F2YTVoZtKZnPONCJhCDDRp = __p_F2YTVoZtKZnPONCJhCDDRp;
                     var __p_HpKr3hnPA2VOaYOUv4njp2 = __state__.__p_HpKr3hnPA2VOaYOUv4njp2;
                     __p_HpKr3hnPA2VOaYOUv4njp2 = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(Node_Context.CreateSubContext("GTcCvmbdzHAL9vdXaT4a62", "HpPv7mpFE4XMaZNDi1yzq4"));
@@ -123,7 +123,7 @@ namespace _Fuse_Domain_.Fuse.Domain._3D
                     __p_PAUTfr7SS5zP9m1mCEcBqj = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(Node_Context.CreateSubContext("GTcCvmbdzHAL9vdXaT4a62", "PAJNwh7HV2yS8w2cTSdSct"));
                     __state__.__p_PAUTfr7SS5zP9m1mCEcBqj = __p_PAUTfr7SS5zP9m1mCEcBqj;
                     var __p_RAl4S7fRMGZLXaxOc3lIM2 = __state__.__p_RAl4S7fRMGZLXaxOc3lIM2;
-                    __p_RAl4S7fRMGZLXaxOc3lIM2 = _Fuse_Core_.Fuse.Math.Sin_CZRy1mE8fUYLORjRC0pFuM<float>.Create(Node_Context.CreateSubContext("GTcCvmbdzHAL9vdXaT4a62", "RAi3J2yRCIKRTocSi8oTZ9"));
+                    __p_RAl4S7fRMGZLXaxOc3lIM2 = _Fuse_Core_.Fuse.Math.SinNode<float>.Create(Node_Context.CreateSubContext("GTcCvmbdzHAL9vdXaT4a62", "RAi3J2yRCIKRTocSi8oTZ9"));
                     __state__.__p_RAl4S7fRMGZLXaxOc3lIM2 = __p_RAl4S7fRMGZLXaxOc3lIM2;
                     var __p_LKvyEvw4zyEMgPNrxRcbQ9 = __state__.__p_LKvyEvw4zyEMgPNrxRcbQ9;
                     __p_LKvyEvw4zyEMgPNrxRcbQ9 = _Fuse_Core_.Fuse.Math.OperatorMinus_Negate_EBnemwEG5YLPo3iGX5NnXc<float>.Create(Node_Context.CreateSubContext("GTcCvmbdzHAL9vdXaT4a62", "LKvrUhx2xwEEoBBzfAcjY0"));
@@ -217,17 +217,17 @@ namespace _Fuse_Domain_.Fuse.Domain._3D
                         && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(latitudeFactors, __state__.__pin_group_Input_In_Nq6VTGUUVsmPONXGXaQR2V)
                         && EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(latitudeMultiply, __state__.__p_Nq6VTGUUVsmPONXGXaQR2V)
                         && EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(latitudeAngle, __state__.__slot_HDZZsE8SIpILCtImPtPcPO)
-                        && EqualityComparer<_Fuse_Core_.Fuse.Math.Sin_CZRy1mE8fUYLORjRC0pFuM<float>>.Default.Equals(sinLatitudeNode, __state__.__p_Fx9SlNz2lS9L33Gqu3UL8T)
+                        && EqualityComparer<_Fuse_Core_.Fuse.Math.SinNode<float>>.Default.Equals(sinLatitudeNode, __state__.__p_Fx9SlNz2lS9L33Gqu3UL8T)
                         && EqualityComparer<_Fuse_Core_.Fuse.Math.Cos_IeRvFfhMB4jNkL34AF1Cus<float>>.Default.Equals(cosLongitudeNode, __state__.__p_Bf6PopbxzMJNMzYQkcGAB4)
                         && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(xFactors, __state__.__pin_group_Input_In_HpKr3hnPA2VOaYOUv4njp2)
                         && EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(xMultiply, __state__.__p_HpKr3hnPA2VOaYOUv4njp2)
-                        && EqualityComparer<_Fuse_Core_.Fuse.Math.Sin_CZRy1mE8fUYLORjRC0pFuM<float>>.Default.Equals(sinLongitudeNode, __state__.__p_RAl4S7fRMGZLXaxOc3lIM2)
+                        && EqualityComparer<_Fuse_Core_.Fuse.Math.SinNode<float>>.Default.Equals(sinLongitudeNode, __state__.__p_RAl4S7fRMGZLXaxOc3lIM2)
                         && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(yFactors, __state__.__pin_group_Input_In_PAUTfr7SS5zP9m1mCEcBqj)
                         && EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(yMultiply, __state__.__p_PAUTfr7SS5zP9m1mCEcBqj)
                         && EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMinus_Negate_EBnemwEG5YLPo3iGX5NnXc<float>>.Default.Equals(yNegate, __state__.__p_V06x867uD0cM02C0Hzv9Fm)
                         && EqualityComparer<_Fuse_Core_.Fuse.Math.Cos_IeRvFfhMB4jNkL34AF1Cus<float>>.Default.Equals(cosLatitudeNode, __state__.__p_JKRzvMwj9r7MKnIdgN4Wp7)
                         && EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMinus_Negate_EBnemwEG5YLPo3iGX5NnXc<float>>.Default.Equals(zNegate, __state__.__p_LKvyEvw4zyEMgPNrxRcbQ9)
-                        && EqualityComparer<_Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm>.Default.Equals(joinNode, __state__.__p_F2YTVoZtKZnPONCJhCDDRp)
+                        && EqualityComparer<_Fuse_Core_.Fuse.Value.Join.XYZJoinNode>.Default.Equals(joinNode, __state__.__p_F2YTVoZtKZnPONCJhCDDRp)
                         && EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Stride.Core.Mathematics.Vector3>>.Default.Equals(scaleNode, __state__.__p_EQaPpRYFgkSN4xIljz10bY))
                     {
                         __new_state__ = __state__;
@@ -435,10 +435,10 @@ namespace _Fuse_Domain_.Fuse.Domain._3D
             public _Fuse_Core_.Fuse.Math.PiNode<float> __p_QGmmevsOPU8QU4RxkFuBAS;
             
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 314880u, DocumentId = "GTcCvmbdzHAL9vdXaT4a62", PersistentId = "Fx7OhBk0rL0H22Hln0UN4H", Name = "Sin", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Math.Sin_CZRy1mE8fUYLORjRC0pFuM<float> __p_Fx9SlNz2lS9L33Gqu3UL8T;
+            public _Fuse_Core_.Fuse.Math.SinNode<float> __p_Fx9SlNz2lS9L33Gqu3UL8T;
             
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 314951u, DocumentId = "GTcCvmbdzHAL9vdXaT4a62", PersistentId = "F2IQKdTnGFcSZTEUwFPGFc", Name = "x+y+z (join)", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Value.Join.xPyPz_join_JUeE1rZEWnrLIQKIc87Llm __p_F2YTVoZtKZnPONCJhCDDRp;
+            public _Fuse_Core_.Fuse.Value.Join.XYZJoinNode __p_F2YTVoZtKZnPONCJhCDDRp;
             
             [VL.AppServices.CompilerServices.ElementAttribute(IsAutoGenerated = true)]
             public VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>> __pin_group_Input_In_HpKr3hnPA2VOaYOUv4njp2;
@@ -459,7 +459,7 @@ namespace _Fuse_Domain_.Fuse.Domain._3D
             public _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float> __p_PAUTfr7SS5zP9m1mCEcBqj;
             
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 315101u, DocumentId = "GTcCvmbdzHAL9vdXaT4a62", PersistentId = "RAi3J2yRCIKRTocSi8oTZ9", Name = "Sin", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Math.Sin_CZRy1mE8fUYLORjRC0pFuM<float> __p_RAl4S7fRMGZLXaxOc3lIM2;
+            public _Fuse_Core_.Fuse.Math.SinNode<float> __p_RAl4S7fRMGZLXaxOc3lIM2;
             
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 315261u, DocumentId = "GTcCvmbdzHAL9vdXaT4a62", PersistentId = "LKvrUhx2xwEEoBBzfAcjY0", Name = "- (Negate)", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Math.OperatorMinus_Negate_EBnemwEG5YLPo3iGX5NnXc<float> __p_LKvyEvw4zyEMgPNrxRcbQ9;

@@ -3,6 +3,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
+using Spatial3D = _CoreLibBasics_.Spatial3D;
 
 namespace _Fuse_Draw_.Fuse.Draw.LightStudios
 {
@@ -24,7 +25,7 @@ namespace _Fuse_Draw_.Fuse.Draw.LightStudios
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static Guide Create(VL.Core.NodeContext Node_Context)
         {
-            Node_Context = Node_Context.WithDefinitionId(definitionId: "BunTqve7xR8NyPwM5xC5wd", patchId: "V7OZb5EZPOVPmITQQKLp20");
+            Node_Context = Node_Context.WithDefinitionId("BunTqve7xR8NyPwM5xC5wd", "V7OZb5EZPOVPmITQQKLp20");
             var instance = new Guide(Node_Context, VL.Core.PatchedObject.NewIdentity());
             return instance.__Create__(Node_Context);
         }
@@ -44,7 +45,7 @@ namespace _Fuse_Draw_.Fuse.Draw.LightStudios
                     // The instance under construction is published in the thread-static field
                     // before its default state is filled in, which is what lets the check above
                     // notice re-entry.
-                    return (__instanceBeingConstructed__ = new Guide(VL.Core.NodeContext.CurrentRoot.WithDefinitionId(definitionId: "BunTqve7xR8NyPwM5xC5wd", patchId: "V7OZb5EZPOVPmITQQKLp20"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
+                    return (__instanceBeingConstructed__ = new Guide(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("BunTqve7xR8NyPwM5xC5wd", "V7OZb5EZPOVPmITQQKLp20"), VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
                 }
                 finally
                 {
@@ -260,7 +261,7 @@ namespace _Fuse_Draw_.Fuse.Draw.LightStudios
             {
                 // Each child node gets its own sub-context keyed by its persistent id, which keeps
                 // the children apart from one another.
-                var Node_Context2 = _context.CreateSubContext(definitionId: "BunTqve7xR8NyPwM5xC5wd", persistentId: "IvXUJU5SLaJPOF53Aurqkw");
+                var Node_Context2 = _context.CreateSubContext("BunTqve7xR8NyPwM5xC5wd", "IvXUJU5SLaJPOF53Aurqkw");
                 #pragma warning disable
                 string local_id;
                 local_id = "";
@@ -273,28 +274,28 @@ namespace _Fuse_Draw_.Fuse.Draw.LightStudios
             }
             _VL_Stride_Engine_.Stride.Rendering.RenderComponent_LYdoKoeCq7MPXOIsyysl4d local_renderComponent;
             {
-                var Node_Context2 = _context.CreateSubContext(definitionId: "BunTqve7xR8NyPwM5xC5wd", persistentId: "Mo454BJMZqgNrBQ7gl81Os");
+                var Node_Context2 = _context.CreateSubContext("BunTqve7xR8NyPwM5xC5wd", "Mo454BJMZqgNrBQ7gl81Os");
                 #pragma warning disable
                 local_renderComponent = _VL_Stride_Engine_.Stride.Rendering.RenderComponent_LYdoKoeCq7MPXOIsyysl4d.Create(Node_Context2);
                 #pragma warning restore
             }
             _VL_Stride_Rendering_.Stride.Models.Meshes.BoxFrameRenderer_KnIeAhvGyP7OturynhaRbP local_boxFrameRenderer;
             {
-                var Node_Context2 = _context.CreateSubContext(definitionId: "BunTqve7xR8NyPwM5xC5wd", persistentId: "GCs1eanG6J3LqaYiDUFT5d");
+                var Node_Context2 = _context.CreateSubContext("BunTqve7xR8NyPwM5xC5wd", "GCs1eanG6J3LqaYiDUFT5d");
                 #pragma warning disable
                 local_boxFrameRenderer = _VL_Stride_Rendering_.Stride.Models.Meshes.BoxFrameRenderer_KnIeAhvGyP7OturynhaRbP.Create(Node_Context2);
                 #pragma warning restore
             }
             _VL_Stride_Engine_.Stride.Models.AxisAndGrid local_axisAndGrid;
             {
-                var Node_Context2 = _context.CreateSubContext(definitionId: "BunTqve7xR8NyPwM5xC5wd", persistentId: "SQKhOC417DPODknEbAXEoM");
+                var Node_Context2 = _context.CreateSubContext("BunTqve7xR8NyPwM5xC5wd", "SQKhOC417DPODknEbAXEoM");
                 #pragma warning disable
                 local_axisAndGrid = _VL_Stride_Engine_.Stride.Models.AxisAndGrid.Create(Node_Context2);
                 #pragma warning restore
             }
             _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm local_group;
             {
-                var Node_Context2 = _context.CreateSubContext(definitionId: "BunTqve7xR8NyPwM5xC5wd", persistentId: "TfWCI0yIA1XN83nkl2wJZg");
+                var Node_Context2 = _context.CreateSubContext("BunTqve7xR8NyPwM5xC5wd", "TfWCI0yIA1XN83nkl2wJZg");
                 #pragma warning disable
                 local_group = _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm.Create(Node_Context2);
                 #pragma warning restore

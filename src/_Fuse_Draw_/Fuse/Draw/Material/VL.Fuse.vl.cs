@@ -122,7 +122,7 @@ namespace _Fuse_Draw_.Fuse.Draw.Material
 							self1210 = _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<float>.Create(nodeContext.CreateSubContext("BunTqve7xR8NyPwM5xC5wd","UUWdcPyaRzLXpOEj5xRpUQ"));
 							loopState__.Divide = self1210;
 							var self1211 = loopState__.Half;
-							self1211 = _Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<float>.Create(nodeContext.CreateSubContext("BunTqve7xR8NyPwM5xC5wd","QxTRXG64UO4Ee8B9rHqisq"));
+							self1211 = _Fuse_Core_.Fuse.Math.HalfNode<float>.Create(nodeContext.CreateSubContext("BunTqve7xR8NyPwM5xC5wd","QxTRXG64UO4Ee8B9rHqisq"));
 							loopState__.Half = self1211;
 							var self1212 = loopState__.MultiplyWeight;
 							self1212 = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(nodeContext.CreateSubContext("BunTqve7xR8NyPwM5xC5wd","A1501eoqoWsNmyCBRWhduV"));
@@ -134,7 +134,7 @@ namespace _Fuse_Draw_.Fuse.Draw.Material
 							self1214 = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(nodeContext.CreateSubContext("BunTqve7xR8NyPwM5xC5wd","CMgeXzfwNvZKL3QfWzA0OB"));
 							loopState__.MultiplyCheck = self1214;
 							var self1215 = loopState__.CheckDefaultShaderNode;
-							self1215 = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>.Create(nodeContext.CreateSubContext("BunTqve7xR8NyPwM5xC5wd","MshADBRItuVKTS6wFWSOi3"));
+							self1215 = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>.Create(nodeContext.CreateSubContext("BunTqve7xR8NyPwM5xC5wd","MshADBRItuVKTS6wFWSOi3"));
 							loopState__.CheckDefaultShaderNode = self1215;
 							var self1216 = loopState__.MultiplyBrightness;
 							self1216 = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(nodeContext.CreateSubContext("BunTqve7xR8NyPwM5xC5wd","J9vGqswcSOqMU40axfw5vz"));
@@ -155,7 +155,7 @@ namespace _Fuse_Draw_.Fuse.Draw.Material
 							self1221 = _Fuse_Core_.Fuse.Control.OperatorGreater_T9ebvJS8pNaPO6D5r5PVVL<float>.Create(nodeContext.CreateSubContext("BunTqve7xR8NyPwM5xC5wd","SZSvABevrnhQ83cAbqCKUd"));
 							loopState__.GreaterThan = self1221;
 							var self1222 = loopState__.Third;
-							self1222 = _Fuse_Core_.Fuse.Math.THIRD_EIgLMBBEQ8xMaWghYZjPJU<float>.Create(nodeContext.CreateSubContext("BunTqve7xR8NyPwM5xC5wd","IyhdYr4R4dFXnVIvCHThlf"));
+							self1222 = _Fuse_Core_.Fuse.Math.Third<float>.Create(nodeContext.CreateSubContext("BunTqve7xR8NyPwM5xC5wd","IyhdYr4R4dFXnVIvCHThlf"));
 							loopState__.Third = self1222;
 							var self1223 = loopState__.Zero;
 							self1223 = _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float>.Create(nodeContext.CreateSubContext("BunTqve7xR8NyPwM5xC5wd","S66Jkg6hMd7HCeks5h4rTw"));
@@ -257,8 +257,8 @@ namespace _Fuse_Draw_.Fuse.Draw.Material
 								System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.Fwidth_PnnRXrTib1INIPrUGi3n42<float>>.Default.Equals(loopState__.Fwidth, self1228) &&
 								System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(loopState__.MultiplyWeightInputs, totalSpread1230) &&
 								System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(loopState__.MultiplyWeight, self1229) &&
-								System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<float>>.Default.Equals(loopState__.Half, self1231) &&
-								System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>>.Default.Equals(loopState__.CheckDefaultShaderNode, self1232) &&
+								System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.HalfNode<float>>.Default.Equals(loopState__.Half, self1231) &&
+								System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>>.Default.Equals(loopState__.CheckDefaultShaderNode, self1232) &&
 								System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(loopState__.MultiplyCheckInputs, totalSpread1234) &&
 								System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(loopState__.MultiplyCheck, self1233) &&
 								System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.Pulse_GU8OVwCS8zsLLQCqoWSR3E<float>>.Default.Equals(loopState__.Pulse, self1235) &&
@@ -266,7 +266,7 @@ namespace _Fuse_Draw_.Fuse.Draw.Material
 								System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(loopState__.MultiplyBrightness, self1236) &&
 								System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<float>>.Default.Equals(loopState__.Constant, self1238) &&
 								System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Control.OperatorLess_PucKtzdt02dNbHxm4KD10M<float>>.Default.Equals(loopState__.LessThan, self1239) &&
-								System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.THIRD_EIgLMBBEQ8xMaWghYZjPJU<float>>.Default.Equals(loopState__.Third, self1240) &&
+								System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.Third<float>>.Default.Equals(loopState__.Third, self1240) &&
 								System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Control.OperatorGreater_T9ebvJS8pNaPO6D5r5PVVL<float>>.Default.Equals(loopState__.GreaterThan, self1241) &&
 								System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<bool>>>.Default.Equals(loopState__.AndValues, totalSpread1243) &&
 								System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Control.AND_DlmzATiGc40M3QyAytjTd8>.Default.Equals(loopState__.And, self1242) &&
@@ -558,7 +558,7 @@ namespace _Fuse_Draw_.Fuse.Draw.Material
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 356607u, DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "UUWdcPyaRzLXpOEj5xRpUQ", Name = "/", IsManaged = true, IsAutoGenerated = true)]
 			public _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<float> Divide;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 356827u, DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "QxTRXG64UO4Ee8B9rHqisq", Name = "HALF", IsManaged = true, IsAutoGenerated = true)]
-			public _Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<float> Half;
+			public _Fuse_Core_.Fuse.Math.HalfNode<float> Half;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 356675u, DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "A1501eoqoWsNmyCBRWhduV", Name = "*", IsManaged = true, IsAutoGenerated = true)]
 			public _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float> MultiplyWeight;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 356650u, DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "VDrUsyM7JEFA7BmS7CC8OJ", Name = "Fwidth", IsManaged = true, IsAutoGenerated = true)]
@@ -566,7 +566,7 @@ namespace _Fuse_Draw_.Fuse.Draw.Material
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 356841u, DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "CMgeXzfwNvZKL3QfWzA0OB", Name = "*", IsManaged = true, IsAutoGenerated = true)]
 			public _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float> MultiplyCheck;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 356860u, DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "MshADBRItuVKTS6wFWSOi3", Name = "CheckDefault (ShaderNode)", IsManaged = true, IsAutoGenerated = true)]
-			public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float> CheckDefaultShaderNode;
+			public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float> CheckDefaultShaderNode;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 356632u, DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "J9vGqswcSOqMU40axfw5vz", Name = "*", IsManaged = true, IsAutoGenerated = true)]
 			public _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float> MultiplyBrightness;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 356696u, DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "Ca8u4SnFlg9DMCOSdNJtXv", Name = "Switch (Boolean)", IsManaged = true, IsAutoGenerated = true)]
@@ -580,7 +580,7 @@ namespace _Fuse_Draw_.Fuse.Draw.Material
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 356725u, DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "SZSvABevrnhQ83cAbqCKUd", Name = ">", IsManaged = true, IsAutoGenerated = true)]
 			public _Fuse_Core_.Fuse.Control.OperatorGreater_T9ebvJS8pNaPO6D5r5PVVL<float> GreaterThan;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 356900u, DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "IyhdYr4R4dFXnVIvCHThlf", Name = "THIRD", IsManaged = true, IsAutoGenerated = true)]
-			public _Fuse_Core_.Fuse.Math.THIRD_EIgLMBBEQ8xMaWghYZjPJU<float> Third;
+			public _Fuse_Core_.Fuse.Math.Third<float> Third;
 			[VL.AppServices.CompilerServices.ElementAttribute(TracingId = 356890u, DocumentId = "BunTqve7xR8NyPwM5xC5wd", PersistentId = "S66Jkg6hMd7HCeks5h4rTw", Name = "ZERO", IsManaged = true, IsAutoGenerated = true)]
 			public _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float> Zero;
 			[VL.AppServices.CompilerServices.ElementAttribute(IsAutoGenerated = true)]

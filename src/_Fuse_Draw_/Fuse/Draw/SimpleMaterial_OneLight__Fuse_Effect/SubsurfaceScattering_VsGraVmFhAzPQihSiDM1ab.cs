@@ -190,7 +190,7 @@ namespace _Fuse_Draw_.Fuse.Draw.SimpleMaterial_OneLight__Fuse_Effect
                     };
                     // Every node gets its own sub-context keyed by its persistent id. Reusing an
                     // id would make two nodes share an identity.
-                    __state__.ThreeNode = _Fuse_Core_.Fuse.Math.THREE_LBDz6MaJk9cMT9S2KQprNK<Stride.Core.Mathematics.Vector3>.Create(context.CreateSubContext(@"BunTqve7xR8NyPwM5xC5wd", @"NLKxAbL7FqJMMWnBY09Dor"));
+                    __state__.ThreeNode = _Fuse_Core_.Fuse.Math.ThreeConstantNode<Stride.Core.Mathematics.Vector3>.Create(context.CreateSubContext(@"BunTqve7xR8NyPwM5xC5wd", @"NLKxAbL7FqJMMWnBY09Dor"));
                     __state__.DivideNode = _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<Stride.Core.Mathematics.Vector3>.Create(context.CreateSubContext(@"BunTqve7xR8NyPwM5xC5wd", @"HgWDxnZTc1xMpzGNRBKexd"));
                     __state__.AddNode = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<Stride.Core.Mathematics.Vector3>.Create(context.CreateSubContext(@"BunTqve7xR8NyPwM5xC5wd", @"U2s4Q8wvekVP2uctG2zC26"));
                     __state__.ConstantFromFloatNode = _Fuse_Core_.Fuse.Value.ConstantFromFloat_JX0TxTGLCLqL3u3AbCs3pC<Stride.Core.Mathematics.Vector3>.Create(context.CreateSubContext(@"BunTqve7xR8NyPwM5xC5wd", @"PyERZ3Iuy8DNW7xC6R4Xmc"));
@@ -583,7 +583,7 @@ namespace _Fuse_Draw_.Fuse.Draw.SimpleMaterial_OneLight__Fuse_Effect
                 ,IsManaged = true
                 ,TracingId = 338245u
             )]
-            public _Fuse_Core_.Fuse.Math.THREE_LBDz6MaJk9cMT9S2KQprNK<global::Stride.Core.Mathematics.Vector3> ThreeNode;
+            public _Fuse_Core_.Fuse.Math.ThreeConstantNode<global::Stride.Core.Mathematics.Vector3> ThreeNode;
             
             [VL.AppServices.CompilerServices.ElementAttribute(
                  DocumentId = @"BunTqve7xR8NyPwM5xC5wd"

@@ -126,8 +126,8 @@ namespace _Fuse_Particles_.Fuse.Particles.Attribute
                     multiplyState = new ScalarMultiplyState();
                     var result_6 = multiplyState.MultiplyScalar;
                     result_6 = OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<global::Stride.Core.Mathematics.Vector3>.Create(nc_5.CreateSubContext(
-                        documentId:"UPgW3XLsuJsOj3StsM4whT",
-                        persistentId:"OfyZBcdsOR8PRxb8c8vM82"));
+                        "UPgW3XLsuJsOj3StsM4whT",
+                        "OfyZBcdsOR8PRxb8c8vM82"));
                     multiplyState.MultiplyScalar = result_6;
                 }
                 var result_7 = multiplyState.MultiplyScalar;
@@ -197,13 +197,13 @@ namespace _Fuse_Particles_.Fuse.Particles.Attribute
                     ifState = new IfRegionState();
                     var result_31 = ifState.IfNode;
                     result_31 = If_Fuse_C.Create(nc_5.CreateSubContext(
-                        documentId:"UPgW3XLsuJsOj3StsM4whT",
-                        persistentId:"U2L9NSr3DLaPhGgqnCYmQq"));
+                        "UPgW3XLsuJsOj3StsM4whT",
+                        "U2L9NSr3DLaPhGgqnCYmQq"));
                     ifState.IfNode = result_31;
                     var result_110 = ifState.EmptyNode;
                     result_110 = EmptyVoidNode.Create(nc_5.CreateSubContext(
-                        documentId:"UPgW3XLsuJsOj3StsM4whT",
-                        persistentId:"DtrgAIYGiaiNzKlcbbPkd2"));
+                        "UPgW3XLsuJsOj3StsM4whT",
+                        "DtrgAIYGiaiNzKlcbbPkd2"));
                     ifState.EmptyNode = result_110;
                 }
                 // The Empty (Void) node supplies the region's single void input.
@@ -322,16 +322,16 @@ namespace _Fuse_Particles_.Fuse.Particles.Attribute
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var result_48 = ParticleForce;
             result_48 = Force_Particle_MFD7tmAByznMuY9NzlgYiG.Create(nodeContext_44.CreateSubContext(
-                documentId:"UPgW3XLsuJsOj3StsM4whT",
-                persistentId:"R1fjvgnK9gsNTmgLI9YTcy"));
+                "UPgW3XLsuJsOj3StsM4whT",
+                "R1fjvgnK9gsNTmgLI9YTcy"));
             var result_49 = VectorAdd;
             result_49 = OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<global::Stride.Core.Mathematics.Vector3>.Create(nodeContext_44.CreateSubContext(
-                documentId:"UPgW3XLsuJsOj3StsM4whT",
-                persistentId:"QcpW8mJHZyxNGGBhtU4JoC"));
+                "UPgW3XLsuJsOj3StsM4whT",
+                "QcpW8mJHZyxNGGBhtU4JoC"));
             var result_62 = ValueSet;
             result_62 = Set_FaPTmF8IufrNBUiPOyGoVa<global::Stride.Core.Mathematics.Vector3>.Create(nodeContext_44.CreateSubContext(
-                documentId:"UPgW3XLsuJsOj3StsM4whT",
-                persistentId:"A18yuvq3sZHMcznC1WsqMy"));
+                "UPgW3XLsuJsOj3StsM4whT",
+                "A18yuvq3sZHMcznC1WsqMy"));
             var bindingTarget_69 = this;
             // Starts with no spread, so the first Update builds it from scratch.
             bindingTarget_69.VectorAddInputs = default(Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>);
@@ -657,13 +657,13 @@ namespace _Fuse_Particles_.Fuse.Particles.Attribute
                     var stepState = new SetStepState();
                     var result_54 = stepState.Force;
                     result_54 = Force_Particle_MFD7tmAByznMuY9NzlgYiG.Create(NodeContext.CreateSubContext(
-                        documentId:"UPgW3XLsuJsOj3StsM4whT",
-                        persistentId:"C02phj3d7OLOMNnDuJ9Je1"));
+                        "UPgW3XLsuJsOj3StsM4whT",
+                        "C02phj3d7OLOMNnDuJ9Je1"));
                     stepState.Force = result_54;
                     var result_64 = stepState.ValueSetStep;
                     result_64 = Set_FaPTmF8IufrNBUiPOyGoVa<global::Stride.Core.Mathematics.Vector3>.Create(NodeContext.CreateSubContext(
-                        documentId:"UPgW3XLsuJsOj3StsM4whT",
-                        persistentId:"RnZHBO8yKMIMdrN4v9Yp2t"));
+                        "UPgW3XLsuJsOj3StsM4whT",
+                        "RnZHBO8yKMIMdrN4v9Yp2t"));
                     stepState.ValueSetStep = result_64;
                     stateOutput_55 = stepState;
                     initialOutputs_56 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{

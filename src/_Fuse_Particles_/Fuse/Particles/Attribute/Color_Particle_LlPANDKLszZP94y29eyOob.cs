@@ -17,7 +17,7 @@ namespace _Fuse_Particles_.Fuse.Particles.Attribute
     
         [VL.Core.CompilerServices.CreateNew]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "UPgW3XLsuJsOj3StsM4whT", PersistentId = "M3aP0CucIMAPhPut2Tks18", Name = "Create")]
-        [VL.Core.CompilerServices.ShowCategory(val: true)]
+        [VL.Core.CompilerServices.ShowCategory(true)]
         public static global::_Fuse_Particles_.Fuse.Particles.Attribute.Color_Particle_LlPANDKLszZP94y29eyOob Create(VL.Core.NodeContext Node_Context)
         {
             // The definition ids are applied before construction, so the instance and its
@@ -29,7 +29,7 @@ namespace _Fuse_Particles_.Fuse.Particles.Attribute
      
         [VL.Core.CompilerServices.CreateDefault]
         [VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
-        [VL.Core.CompilerServices.ShowCategory(val: true)]
+        [VL.Core.CompilerServices.ShowCategory(true)]
         public static global::_Fuse_Particles_.Fuse.Particles.Attribute.Color_Particle_LlPANDKLszZP94y29eyOob CreateDefault()
         {
             // Re-entrant CreateDefault on the same thread is reported and given the unfinished
@@ -51,7 +51,7 @@ namespace _Fuse_Particles_.Fuse.Particles.Attribute
         }
   
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "UPgW3XLsuJsOj3StsM4whT", PersistentId = "IyQgFkHDBE3LCLVOATrUYt", Name = "Update")]
-        [VL.Core.CompilerServices.ShowCategory(val: true)]
+        [VL.Core.CompilerServices.ShowCategory(true)]
         public global::_Fuse_Particles_.Fuse.Particles.Attribute.Color_Particle_LlPANDKLszZP94y29eyOob Update(global::Fuse.ShaderNode<global::Fuse.GpuStruct> The_Instance_In, out global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector4> graph_Out)
         {
             string __slot_Name = Color_Particle_LlPANDKLszZP94y29eyOob.ColorSlotName;

@@ -17,7 +17,7 @@ namespace _Fuse_Particles_.Fuse.Particles.Attribute
     
         [VL.Core.CompilerServices.CreateNew]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "UPgW3XLsuJsOj3StsM4whT", PersistentId = "Be0c22e3JmOPBrjLQX3e2S", Name = "Create")]
-        [VL.Core.CompilerServices.ShowCategory(val: true)]
+        [VL.Core.CompilerServices.ShowCategory(true)]
         public static global::_Fuse_Particles_.Fuse.Particles.Attribute.LifeTime_Particle_VlcVVBlDjcbL6oQzCgtMKl Create(VL.Core.NodeContext Node_Context)
         {
             // Definition ids are set first so that the instance is created under this node's
@@ -29,7 +29,7 @@ namespace _Fuse_Particles_.Fuse.Particles.Attribute
      
         [VL.Core.CompilerServices.CreateDefault]
         [VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
-        [VL.Core.CompilerServices.ShowCategory(val: true)]
+        [VL.Core.CompilerServices.ShowCategory(true)]
         public static global::_Fuse_Particles_.Fuse.Particles.Attribute.LifeTime_Particle_VlcVVBlDjcbL6oQzCgtMKl CreateDefault()
         {
             // Re-entry on the same thread is reported and answered with the half-built instance
@@ -50,7 +50,7 @@ namespace _Fuse_Particles_.Fuse.Particles.Attribute
         }
   
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "UPgW3XLsuJsOj3StsM4whT", PersistentId = "Lsshee8pSiJMF1vQ3abhPJ", Name = "Update")]
-        [VL.Core.CompilerServices.ShowCategory(val: true)]
+        [VL.Core.CompilerServices.ShowCategory(true)]
         public global::_Fuse_Particles_.Fuse.Particles.Attribute.LifeTime_Particle_VlcVVBlDjcbL6oQzCgtMKl Update(global::Fuse.ShaderNode<global::Fuse.GpuStruct> The_Instance_In, out global::Fuse.ShaderNode<float> graph_Out)
         {
             string __slot_Name = LifeTime_Particle_VlcVVBlDjcbL6oQzCgtMKl.LifeTimeSlotName;

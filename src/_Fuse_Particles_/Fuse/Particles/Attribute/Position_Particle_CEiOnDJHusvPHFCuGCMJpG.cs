@@ -18,7 +18,7 @@ namespace _Fuse_Particles_.Fuse.Particles.Attribute
     
         [VL.Core.CompilerServices.CreateNew]
         [VL.AppServices.CompilerServices.ElementAttribute(Name = "Create")]
-        [VL.Core.CompilerServices.ShowCategory(val: true)]
+        [VL.Core.CompilerServices.ShowCategory(true)]
         public static global::_Fuse_Particles_.Fuse.Particles.Attribute.Position_Particle_CEiOnDJHusvPHFCuGCMJpG Create(VL.Core.NodeContext Node_Context)
         {
             // The context is tagged with this node's definition ids before the instance is built,
@@ -30,7 +30,7 @@ namespace _Fuse_Particles_.Fuse.Particles.Attribute
      
         [VL.Core.CompilerServices.CreateDefault]
         [VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
-        [VL.Core.CompilerServices.ShowCategory(val: true)]
+        [VL.Core.CompilerServices.ShowCategory(true)]
         public static global::_Fuse_Particles_.Fuse.Particles.Attribute.Position_Particle_CEiOnDJHusvPHFCuGCMJpG CreateDefault()
         {
             // A re-entrant call on this thread would build another default while the first is
@@ -52,7 +52,7 @@ namespace _Fuse_Particles_.Fuse.Particles.Attribute
         }
   
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "UPgW3XLsuJsOj3StsM4whT", PersistentId = "GjlCe5BnOT6Lx6I7ArFrTb", Name = "Update")]
-        [VL.Core.CompilerServices.ShowCategory(val: true)]
+        [VL.Core.CompilerServices.ShowCategory(true)]
         public global::_Fuse_Particles_.Fuse.Particles.Attribute.Position_Particle_CEiOnDJHusvPHFCuGCMJpG Update(global::Fuse.ShaderNode<global::Fuse.GpuStruct> Instance_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("-1", false)] int Semantic_ID_In, out global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> graph_Out, out global::System.String Name_Out)
         {
             // Both slot values are static, so changing them changes every Position node at once,

@@ -159,8 +159,8 @@ namespace _Fuse_Particles_.Fuse.Particles.Force
                 // graph is rebuilt, so that it is ready if the check falls back to it.
                 CompilationHelper.ReadPin<SamplerState>(samplerNode.Outputs[0], out SamplerState defaultSampler);
 
-                var samplerCheck = state.SamplerCheck.Update<AdaptiveImplementations>(Sampler_In, defaultSampler, out SamplerState sampler);
-                var sampling = state.Sampling.Update<AdaptiveImplementations>(grid, Texture_In, samplePosition, Sample_Level_In, sampler, Interpolation, out ShaderNode<Vector4> sample, out ShaderNode<Vector3> _);
+                var samplerCheck = state.SamplerCheck.Update<__AdaptiveImplementations__UPgW3XLsuJsOj3StsM4whT>(Sampler_In, defaultSampler, out SamplerState sampler);
+                var sampling = state.Sampling.Update<__AdaptiveImplementations__UPgW3XLsuJsOj3StsM4whT>(grid, Texture_In, samplePosition, Sample_Level_In, sampler, Interpolation, out ShaderNode<Vector4> sample, out ShaderNode<Vector3> _);
                 // Only the first three channels of the four-channel texel are used as the vector.
                 // The fourth is dropped.
                 var swizzle = state.Swizzle.Update(sample, out ShaderNode<Vector3> vector);
@@ -326,17 +326,17 @@ namespace _Fuse_Particles_.Fuse.Particles.Force
         private static NodeState CreateState(NodeContext context)
         {
             var state = new NodeState();
-            state.Position = global::_Fuse_Particles_.Fuse.Particles.Attribute.PositionParticle.Create(context.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "SXM0mc1x3VDC48ZQlS3IHF"));
-            state.Sampling = global::_Fuse_Core_.Fuse.Texture.SampleTexture3DBox<ITextureInputProvider, global::_Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace3D, Vector4>.Create(context.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "E2G2lQfa3SrFCVBBLMbCDp"));
-            state.Grid = global::_Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace3D.Create(context.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "Uwhmpjo36jUOgb1WzIVeB2"));
-            state.PositionCheck = global::_Fuse_Core_.Fuse.Value.Util.CheckDefaultShaderNode<Vector3>.Create(context.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "G4W5zHmy2JkRo5H6XCrHjc"));
-            state.SamplerCheck = global::_Fuse_Core_.Fuse.Util.CheckDefault<SamplerState>.Create<AdaptiveImplementations>(context.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "SxiBavfLj0MMRyYS5wyNTI"));
+            state.Position = global::_Fuse_Particles_.Fuse.Particles.Attribute.Position_Particle_CEiOnDJHusvPHFCuGCMJpG.Create(context.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "SXM0mc1x3VDC48ZQlS3IHF"));
+            state.Sampling = global::_Fuse_Core_.Fuse.Texture.SampleTexture3DBox_C<ITextureInputProvider, global::_Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R, Vector4>.Create(context.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "E2G2lQfa3SrFCVBBLMbCDp"));
+            state.Grid = global::_Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R.Create(context.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "Uwhmpjo36jUOgb1WzIVeB2"));
+            state.PositionCheck = global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Vector3>.Create(context.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "G4W5zHmy2JkRo5H6XCrHjc"));
+            state.SamplerCheck = global::_Fuse_Core_.Fuse.Util.CheckDefault_Lwi3fdiuezsP3ddLvrOZng<SamplerState>.Create<__AdaptiveImplementations__UPgW3XLsuJsOj3StsM4whT>(context.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "SxiBavfLj0MMRyYS5wyNTI"));
             state.SamplerNode = CompilationHelper.CreateNodeById(context, "SamplerState", "Stride.Graphics.Advanced");
             state.Swizzle = global::_Fuse_Core_.Fuse.Value.Swizzle.XyzSwizzleNode.Create(context.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "OrJIgjrXZinNOWpAF4MqnX"));
             state.Multiply = global::_Fuse_Core_.Fuse.Math.MultiplyNode<ShaderNode<Vector3>, ShaderNode<Matrix>, Vector3>.Create(context.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "F1FDI9CelQwPTTqcMs3P3O"));
             state.GpuInput = global::_Fuse_Core_.Fuse.Value.GpuInput<Matrix>.Create(context.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "RpFZJMHn02mJg4gNjPQ9UH"));
-            state.ForceOrVelocity = ApplyToForceOrVelocity.Create(context.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "Dimc4Vm7t8LLP796wxnHxa"));
-            state.ScalarMultiply = global::_Fuse_Core_.Fuse.Math.OperatorMultiplyScalar<Vector3>.Create(context.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "FYsFPraOmbbLzgBUBZOcGL"));
+            state.ForceOrVelocity = ApplyToForceOrVelocity_EoSEWkrIKXeP3516sBK0tS.Create(context.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "Dimc4Vm7t8LLP796wxnHxa"));
+            state.ScalarMultiply = global::_Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Vector3>.Create(context.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "FYsFPraOmbbLzgBUBZOcGL"));
             return state;
         }
 
@@ -344,19 +344,19 @@ namespace _Fuse_Particles_.Fuse.Particles.Force
         private sealed class NodeState : IDisposable
         {
             [Element(TracingId = 325295u, DocumentId = "UPgW3XLsuJsOj3StsM4whT", PersistentId = "SXM0mc1x3VDC48ZQlS3IHF", Name = "Position (Particle)", IsManaged = true, IsAutoGenerated = true)]
-            public global::_Fuse_Particles_.Fuse.Particles.Attribute.PositionParticle Position;
+            public global::_Fuse_Particles_.Fuse.Particles.Attribute.Position_Particle_CEiOnDJHusvPHFCuGCMJpG Position;
 
             [Element(TracingId = 325377u, DocumentId = "UPgW3XLsuJsOj3StsM4whT", PersistentId = "E2G2lQfa3SrFCVBBLMbCDp", Name = "SampleTexture3DBox", IsManaged = true, IsAutoGenerated = true)]
-            public global::_Fuse_Core_.Fuse.Texture.SampleTexture3DBox<ITextureInputProvider, global::_Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace3D, Vector4> Sampling;
+            public global::_Fuse_Core_.Fuse.Texture.SampleTexture3DBox_C<ITextureInputProvider, global::_Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R, Vector4> Sampling;
 
             [Element(TracingId = 326022u, DocumentId = "UPgW3XLsuJsOj3StsM4whT", PersistentId = "Uwhmpjo36jUOgb1WzIVeB2", Name = "GridSpace (3D)", IsManaged = true, IsAutoGenerated = true)]
-            public global::_Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace3D Grid;
+            public global::_Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R Grid;
 
             [Element(TracingId = 326187u, DocumentId = "UPgW3XLsuJsOj3StsM4whT", PersistentId = "G4W5zHmy2JkRo5H6XCrHjc", Name = "CheckDefault (ShaderNode)", IsManaged = true, IsAutoGenerated = true)]
-            public global::_Fuse_Core_.Fuse.Value.Util.CheckDefaultShaderNode<Vector3> PositionCheck;
+            public global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Vector3> PositionCheck;
 
             [Element(TracingId = 326117u, DocumentId = "UPgW3XLsuJsOj3StsM4whT", PersistentId = "SxiBavfLj0MMRyYS5wyNTI", Name = "CheckDefault", IsManaged = true, IsAutoGenerated = true)]
-            public global::_Fuse_Core_.Fuse.Util.CheckDefault<SamplerState> SamplerCheck;
+            public global::_Fuse_Core_.Fuse.Util.CheckDefault_Lwi3fdiuezsP3ddLvrOZng<SamplerState> SamplerCheck;
 
             [Element(TracingId = 325922u, DocumentId = "UPgW3XLsuJsOj3StsM4whT", PersistentId = "G5Ce0WAUm15PcL3ZpVBh6s", Name = "SamplerState", IsManaged = true, IsAutoGenerated = true, NodeName = "SamplerState", NodeCategory = "Stride.Graphics.Advanced")]
             public IVLNode SamplerNode;
@@ -371,10 +371,10 @@ namespace _Fuse_Particles_.Fuse.Particles.Force
             public global::_Fuse_Core_.Fuse.Value.GpuInput<Matrix> GpuInput;
 
             [Element(TracingId = 325794u, DocumentId = "UPgW3XLsuJsOj3StsM4whT", PersistentId = "Dimc4Vm7t8LLP796wxnHxa", Name = "ApplyToForceOrVelocity", IsManaged = true, IsAutoGenerated = true)]
-            public ApplyToForceOrVelocity ForceOrVelocity;
+            public ApplyToForceOrVelocity_EoSEWkrIKXeP3516sBK0tS ForceOrVelocity;
 
             [Element(TracingId = 325881u, DocumentId = "UPgW3XLsuJsOj3StsM4whT", PersistentId = "FYsFPraOmbbLzgBUBZOcGL", Name = "* (Scalar)", IsManaged = true, IsAutoGenerated = true)]
-            public global::_Fuse_Core_.Fuse.Math.OperatorMultiplyScalar<Vector3> ScalarMultiply;
+            public global::_Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Vector3> ScalarMultiply;
 
             [Element(TracingId = 325476u, DocumentId = "UPgW3XLsuJsOj3StsM4whT", PersistentId = "NeMVeA5q2ZdOPDZGM6OIow", Name = "Cache", IsManaged = true, IsAutoGenerated = true)]
             public CacheManager<ValueTuple<Matrix>, ValueTuple<Matrix>> TransformCache;

@@ -92,7 +92,7 @@ namespace _Fuse_Particles_.Fuse.Particles.Operation
             // Age over lifetime runs from 0 at birth toward 1 at death; Bias reshapes that ramp
             // using Control_In (default 0.5) before it drives the blend, so Control_In changes how
             // fast the output leaves Min, not its end points.
-            bias = bias.Update<global::__AdaptiveImplementations__UPgW3XLsuJsOj3StsM4whT>(temp_AgeOverLifeTime_Out, Control_In, out var temp_Bias_Out, out var temp_Bias_Out2);
+            bias = bias.Update<global::_Fuse_Particles_.Fuse.Particles.__AdaptiveImplementations__UPgW3XLsuJsOj3StsM4whT>(temp_AgeOverLifeTime_Out, Control_In, out var temp_Bias_Out, out var temp_Bias_Out2);
             
             // Update Lerp
             var lerp = this.LerpNode;

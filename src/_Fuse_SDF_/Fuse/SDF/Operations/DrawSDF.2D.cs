@@ -7,7 +7,7 @@ using VL.Core;
 using InputTuple = System.ValueTuple<global::Fuse.ShaderNode<float>, global::Fuse.ShaderNode<float>, global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector4>>;
 using OutputTuple = System.ValueTuple<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector4>>;
 using ResultCache = VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::Fuse.ShaderNode<float>, global::Fuse.ShaderNode<float>, global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector4>>, System.ValueTuple<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector4>>>;
-using CheckDefaultVector4 = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Stride.Core.Mathematics.Vector4>;
+using CheckDefaultVector4 = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Vector4>;
 using WhiteNode = _Fuse_Core_.Fuse.Color.WHITE_G6r1IPKHc0wNTntlyOiZBh;
 using MultiplyScalarVector4 = _Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Stride.Core.Mathematics.Vector4>;
 using AddViewerIdNode = _Fuse_Core_.Fuse.Viewer.AddViewerIdNode;

@@ -99,7 +99,7 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations {
                 // Picks by the mode's integer value from the three-entry spread: 0 gives the
                 // negated input, 1 the input unchanged, 2 its absolute value. Reordering the Add
                 // calls above changes what each mode yields.
-                global::_CoreLibBasics_.Control._Operations_.Switch<global::Fuse.ShaderNode<global::System.Single>, global::__AdaptiveImplementations__IVRp8o9A4ZCMuEZV54HPZE>((int)Mode0, Spread2, out Output0);
+                global::_CoreLibBasics_.Control._Operations_.Switch<global::Fuse.ShaderNode<global::System.Single>, __AdaptiveImplementations__IVRp8o9A4ZCMuEZV54HPZE>((int)Mode0, Spread2, out Output0);
                 if (this.__GetContext__().IsImmutable) {
                     global::_Fuse_SDF_.Fuse.SDF.Operations.Polarity_Si7kbFUife0M55Bmqz6wh6.PolarityState updatedContext1;
                     // For an immutable context the state is copied only if a sub-node or the

@@ -115,7 +115,7 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations
                     FCreate1XNodeContext = _Fuse_Transform_.Fuse.Math.Transform.TransformTRSWithInverse_CDDnzglA2QHQcBJZAPAobs.Create(Node_Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "V1IgqiCRD0MQE7ZXm5BJAl"));
                     state.TransformNode  = FCreate1XNodeContext;
                     var FCreate2XNodeContext = state.MulVectorMatrixNode;
-                    FCreate2XNodeContext = _Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<global::Stride.Core.Mathematics.Vector4>.Create(Node_Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "SUYlc0ADqNBZuw6lac26aQ"));
+                    FCreate2XNodeContext = _Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<global::Stride.Core.Mathematics.Vector4>.Create(Node_Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "SUYlc0ADqNBZuw6lac26aQ"));
                     state.MulVectorMatrixNode  = FCreate2XNodeContext;
                     var FCreate3XNodeContext = state.JoinNode;
                     FCreate3XNodeContext = _Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD.Create(Node_Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "FYO1JXNwKIqX9QywqnPqfO"));
@@ -127,7 +127,7 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations
                     FCreate5XNodeContext = _Fuse_Core_.Fuse.Value.Split.xyzMw_split_NNUInlS7dWbLBny7OHq7Ue.Create(Node_Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "DX2eStpnfoOW6LPuqeAR11"));
                     state.SplitNode  = FCreate5XNodeContext;
                     var FCreate6XNodeContext = state.MaxComponentNode;
-                    FCreate6XNodeContext = _Fuse_Core_.Fuse.Math.MaxComponent_FX9RKEP7plVMI67SWUtaOr<global::Stride.Core.Mathematics.Vector3>.Create(Node_Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "DjP6jj1KlxJPFyWnIe7CkF"));
+                    FCreate6XNodeContext = _Fuse_Core_.Fuse.Math.MaxComponent<global::Stride.Core.Mathematics.Vector3>.Create(Node_Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "DjP6jj1KlxJPFyWnIe7CkF"));
                     state.MaxComponentNode  = FCreate6XNodeContext;
                     var FCreate7XNodeContext = state.ScaleNode;
                     FCreate7XNodeContext = _Fuse_Transform_.Fuse.Math.Transform.GetScale.Create(Node_Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "OSlniLXKlUUOYpSbCCSaeM"));
@@ -192,9 +192,9 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations
                         global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Function.FunctionParameter__1_Parameter_BKYpOVWFh6lPPLdwjxQxfs<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(FState0XNodeContext, state.ParameterNode) 
                         && global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD>.Default.Equals(FState1XNodeContext, state.JoinNode) 
                         && global::System.Collections.Generic.EqualityComparer<_Fuse_Transform_.Fuse.Math.Transform.TransformTRSWithInverse_CDDnzglA2QHQcBJZAPAobs>.Default.Equals(FState2XNodeContext, state.TransformNode) 
-                        && global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<global::Stride.Core.Mathematics.Vector4>>.Default.Equals(FState3XNodeContext, state.MulVectorMatrixNode) 
+                        && global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<global::Stride.Core.Mathematics.Vector4>>.Default.Equals(FState3XNodeContext, state.MulVectorMatrixNode) 
                         && global::System.Collections.Generic.EqualityComparer<_Fuse_Transform_.Fuse.Math.Transform.GetScale>.Default.Equals(FState4XNodeContext, state.ScaleNode) 
-                        && global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.MaxComponent_FX9RKEP7plVMI67SWUtaOr<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(FState5XNodeContext, state.MaxComponentNode) 
+                        && global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.MaxComponent<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(FState5XNodeContext, state.MaxComponentNode) 
                         && global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Split.xyzMw_split_NNUInlS7dWbLBny7OHq7Ue>.Default.Equals(FState6XNodeContext, state.SplitNode) 
                         && global::System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Function.Invoke_Fuse_1MG1_C<global::Stride.Core.Mathematics.Vector3, float>>.Default.Equals(FState7XNodeContext, state.InvokeNode) 
                         && global::System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(FState8XInputGroup, state.DivideInputGroup) 
@@ -417,7 +417,7 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations
             public _Fuse_Transform_.Fuse.Math.Transform.TransformTRSWithInverse_CDDnzglA2QHQcBJZAPAobs TransformNode;
             
             [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 365542u, DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "SUYlc0ADqNBZuw6lac26aQ", Name = "Mul (Vector, Matrix)", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<global::Stride.Core.Mathematics.Vector4> MulVectorMatrixNode;
+            public _Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<global::Stride.Core.Mathematics.Vector4> MulVectorMatrixNode;
             
             [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 365560u, DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "FYO1JXNwKIqX9QywqnPqfO", Name = "xyz+w (join)", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD JoinNode;
@@ -429,7 +429,7 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations
             public _Fuse_Core_.Fuse.Value.Split.xyzMw_split_NNUInlS7dWbLBny7OHq7Ue SplitNode;
             
             [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 365639u, DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "DjP6jj1KlxJPFyWnIe7CkF", Name = "MaxComponent", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Math.MaxComponent_FX9RKEP7plVMI67SWUtaOr<global::Stride.Core.Mathematics.Vector3> MaxComponentNode;
+            public _Fuse_Core_.Fuse.Math.MaxComponent<global::Stride.Core.Mathematics.Vector3> MaxComponentNode;
             
             [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 365648u, DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "OSlniLXKlUUOYpSbCCSaeM", Name = "GetScale", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Transform_.Fuse.Math.Transform.GetScale ScaleNode;

@@ -95,7 +95,7 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations
           
           {
             var created = sdfState.MulVectorMatrixNode;
-            created = global::_Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<global::Stride.Core.Mathematics.Vector4>.Create(context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "FXWzUcSBNIHMgqLEiZuGMl"));
+            created = global::_Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<global::Stride.Core.Mathematics.Vector4>.Create(context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "FXWzUcSBNIHMgqLEiZuGMl"));
             sdfState.MulVectorMatrixNode = created;
           }
           
@@ -125,7 +125,7 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations
           
           {
             var created = sdfState.MaxComponentNode;
-            created = global::_Fuse_Core_.Fuse.Math.MaxComponent_FX9RKEP7plVMI67SWUtaOr<global::Stride.Core.Mathematics.Vector3>.Create(context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "Cw5nJRttbUfDUxE9KTwT5l"));
+            created = global::_Fuse_Core_.Fuse.Math.MaxComponent<global::Stride.Core.Mathematics.Vector3>.Create(context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "Cw5nJRttbUfDUxE9KTwT5l"));
             sdfState.MaxComponentNode = created;
           }
           
@@ -184,7 +184,7 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations
         if (__GetContext__().IsImmutable)
         {
           SdfState updatedState;
-          if (global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Function.FunctionParameter__1_Parameter_BKYpOVWFh6lPPLdwjxQxfs<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(functionParameter, sdfState.FunctionParameterNode) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD>.Default.Equals(join, sdfState.JoinXyzWNode) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Transform_.Fuse.Math.Transform.TransformTRSWithInverse_Quaternion_FrQQiCv93REMm8dobnueaG>.Default.Equals(transformTrs, sdfState.TransformTrsNode) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<global::Stride.Core.Mathematics.Vector4>>.Default.Equals(mulVectorMatrix, sdfState.MulVectorMatrixNode) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.MaxComponent_FX9RKEP7plVMI67SWUtaOr<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(maxComponent, sdfState.MaxComponentNode) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Function.Delegate_Fuse_1MG1_DjVhwAs8wNAMtZ5GaQOSTn<global::Stride.Core.Mathematics.Vector3, System.Single>>.Default.Equals(delegateFn, sdfState.DelegateFnNode) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Split.xyzMw_split_NNUInlS7dWbLBny7OHq7Ue>.Default.Equals(split, sdfState.SplitXyzWNode) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Function.Invoke_Fuse_1MG1_C<global::Stride.Core.Mathematics.Vector3, System.Single>>.Default.Equals(invokeFn, sdfState.InvokeFnNode) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<System.Single>>.Default.Equals(multiplyScalar, sdfState.MultiplyScalarNode))
+          if (global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Function.FunctionParameter__1_Parameter_BKYpOVWFh6lPPLdwjxQxfs<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(functionParameter, sdfState.FunctionParameterNode) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD>.Default.Equals(join, sdfState.JoinXyzWNode) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Transform_.Fuse.Math.Transform.TransformTRSWithInverse_Quaternion_FrQQiCv93REMm8dobnueaG>.Default.Equals(transformTrs, sdfState.TransformTrsNode) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<global::Stride.Core.Mathematics.Vector4>>.Default.Equals(mulVectorMatrix, sdfState.MulVectorMatrixNode) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.MaxComponent<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(maxComponent, sdfState.MaxComponentNode) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Function.Delegate_Fuse_1MG1_DjVhwAs8wNAMtZ5GaQOSTn<global::Stride.Core.Mathematics.Vector3, System.Single>>.Default.Equals(delegateFn, sdfState.DelegateFnNode) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Value.Split.xyzMw_split_NNUInlS7dWbLBny7OHq7Ue>.Default.Equals(split, sdfState.SplitXyzWNode) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Function.Invoke_Fuse_1MG1_C<global::Stride.Core.Mathematics.Vector3, System.Single>>.Default.Equals(invokeFn, sdfState.InvokeFnNode) && global::System.Collections.Generic.EqualityComparer<global::_Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<System.Single>>.Default.Equals(multiplyScalar, sdfState.MultiplyScalarNode))
             updatedState = sdfState;
           else
           {
@@ -386,7 +386,7 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations
       [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 365173U, DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "DxySyxFE52NJ9KtSDOacgH", Name = "TransformTRSWithInverse (Quaternion)", IsManaged = true, IsAutoGenerated = true)]
       public global::_Fuse_Transform_.Fuse.Math.Transform.TransformTRSWithInverse_Quaternion_FrQQiCv93REMm8dobnueaG TransformTrsNode;
       [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 365201U, DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "FXWzUcSBNIHMgqLEiZuGMl", Name = "Mul (Vector, Matrix)", IsManaged = true, IsAutoGenerated = true)]
-      public global::_Fuse_Core_.Fuse.Math.Mul_Vector__Matrix_OqyhJrGNxuKM3ixNfedvoH<global::Stride.Core.Mathematics.Vector4> MulVectorMatrixNode;
+      public global::_Fuse_Core_.Fuse.Math.MultiplyVectorMatrix<global::Stride.Core.Mathematics.Vector4> MulVectorMatrixNode;
       [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 365221U, DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "AStfkPSqW8CIVj7mxHM8lm", Name = "xyz+w (join)", IsManaged = true, IsAutoGenerated = true)]
       public global::_Fuse_Core_.Fuse.Value.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD JoinXyzWNode;
       [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 365237U, DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "R6qOMg3OL74KJ6GvZthKrk", Name = "Delegate (Fuse,1->1)", IsManaged = true, IsAutoGenerated = true)]
@@ -396,7 +396,7 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations
       [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 365265U, DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "AvxLKlPlRjqF6KfEW6Q6EP", Name = "xyz-w (split)", IsManaged = true, IsAutoGenerated = true)]
       public global::_Fuse_Core_.Fuse.Value.Split.xyzMw_split_NNUInlS7dWbLBny7OHq7Ue SplitXyzWNode;
       [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 365281U, DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "Cw5nJRttbUfDUxE9KTwT5l", Name = "MaxComponent", IsManaged = true, IsAutoGenerated = true)]
-      public global::_Fuse_Core_.Fuse.Math.MaxComponent_FX9RKEP7plVMI67SWUtaOr<global::Stride.Core.Mathematics.Vector3> MaxComponentNode;
+      public global::_Fuse_Core_.Fuse.Math.MaxComponent<global::Stride.Core.Mathematics.Vector3> MaxComponentNode;
       [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 365294U, DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "Sg8blh797CjEtpIDAdMwJG", Name = "* (Scalar)", IsManaged = true, IsAutoGenerated = true)]
       public global::_Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<System.Single> MultiplyScalarNode;
       

@@ -20,7 +20,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             {
                 // Makes a fallback app host frame current only if none is current; the frame is
                 // released when the using block ends.
-                using (VL.Core.AppHost.Frame __f__ = __fallback___35.MakeCurrentIfNone())
+                using (VL.Core.AppHost.Frame __f__ = FallbackAppHost.MakeCurrentIfNone())
                 {
                     global::Fuse.ShaderNode<bool> In_In = (global::Fuse.ShaderNode<bool>)initialInputs_222[0];
                     global::Fuse.ShaderNode<float> NullValue_In = (global::Fuse.ShaderNode<float>)initialInputs_222[1];
@@ -30,17 +30,17 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     var __state__ = new DistanceCheckState()
                     {
                         FloatSlot = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>(),
-                        __pin_group_Input_In_HFVYwU5rqkvPmzmU17g0UL = null,
-                        __pin_group_Input_In_DrPUhQp4ksBLAP4bp47pfL = null
+                        MultiplyVector3Inputs = null,
+                        MultiplyFloatInputs = null
                     };
 
                     var TextureGet = __state__.TextureGetNode;
                     TextureGet = global::_Fuse_Core_.Fuse.Texture.TextureGet_SmnkFTd4rXhMSxmyl5W28B<global::Fuse.TextureInput, global::Stride.Core.Mathematics.Int3, float>.Create(NodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "RREEuHjcaQRQSGhwxft4Bd"));
                     __state__.TextureGetNode = TextureGet;
 
-                    var OperatorMultiply = __state__.__p_DrPUhQp4ksBLAP4bp47pfL;
+                    var OperatorMultiply = __state__.MultiplyFloatNode;
                     OperatorMultiply = global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(NodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "DrNEgHc1idGVOE0bt32taU"));
-                    __state__.__p_DrPUhQp4ksBLAP4bp47pfL = OperatorMultiply;
+                    __state__.MultiplyFloatNode = OperatorMultiply;
 
                     var Length = __state__.LengthNode;
                     Length = global::_Fuse_Core_.Fuse.Math.Length_Locp3qCqoYIMFqQUTebpGH<global::Stride.Core.Mathematics.Vector3>.Create(NodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "J63b1S3ibnFVFZJHwQFpnr"));
@@ -83,7 +83,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
 
             internal void RestoreState(object? stateInput_248, global::System.Collections.Generic.IReadOnlyList<object?> inputs_249)
             {
-                using (VL.Core.AppHost.Frame __f__ = __fallback___35.MakeCurrentIfNone())
+                using (VL.Core.AppHost.Frame __f__ = FallbackAppHost.MakeCurrentIfNone())
                 {
                     VL.AppServices.CompilationHelper.Restore<DispatchLoopState>(stateInput_248, NodeContext);
                     global::Fuse.ShaderNode<bool> In_In = (global::Fuse.ShaderNode<bool>)inputs_249[0];
@@ -97,19 +97,19 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             /// </summary>
             internal void CreateComputeState(global::System.Collections.Generic.IReadOnlyList<object?> initialInputs_253, out object stateOutput_256, out VL.Lib.Collections.Spread<object?> initialOutputs_257)
             {
-                using (VL.Core.AppHost.Frame __f__ = __fallback___35.MakeCurrentIfNone())
+                using (VL.Core.AppHost.Frame __f__ = FallbackAppHost.MakeCurrentIfNone())
                 {
                     global::Fuse.ShaderNode<bool> In_In = (global::Fuse.ShaderNode<bool>)initialInputs_253[0];
                     global::Fuse.ShaderNode<float> NullValue_In = (global::Fuse.ShaderNode<float>)initialInputs_253[1];
 
                     var __state__ = new DispatchLoopState()
                     {
-                        __pin_group_Input_In_UCdKVGmdWIBPcIZCTdjFIy = null
+                        AddInputs = null
                     };
 
-                    var DispatchThreadId = __state__.__p_SPBR9TpmRBIP2uSsnIq8TY;
+                    var DispatchThreadId = __state__.DispatchThreadIdNode;
                     DispatchThreadId = global::_Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.Create(NodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "SPCN3VmyQFXB8uIzeGr5GA"));
-                    __state__.__p_SPBR9TpmRBIP2uSsnIq8TY = DispatchThreadId;
+                    __state__.DispatchThreadIdNode = DispatchThreadId;
 
                     var OperatorPlus = __state__.AddNode;
                     OperatorPlus = global::_Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<global::Stride.Core.Mathematics.Int3>.Create(NodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "UCdKVGmdWIBPcIZCTdjFIy"));

@@ -9,7 +9,7 @@ using VL.Core;
 using VL.Core.CompilerServices;
 using VL.Core.Utils;
 using VL.Lib.Collections;
-using HalfNode = _Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<float>;
+using HalfNode = _Fuse_Core_.Fuse.Math.HalfNode<float>;
 using ScaleNode = _Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Stride.Core.Mathematics.Vector3>;
 
 namespace _Fuse_SDF_.Fuse.SDF._3D;

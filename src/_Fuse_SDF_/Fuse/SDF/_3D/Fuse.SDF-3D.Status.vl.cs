@@ -32,7 +32,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
 
                     DispatchIndexPins __pinState__ = new DispatchIndexPins()
                     {
-                        __pin_group_Input_In_VAaNGnVxxruLdykumS8Td8 = null
+                        AddInput = null
                     };
                     // All nodes share the same first sub-context id, and each gets its own second
                     // id.

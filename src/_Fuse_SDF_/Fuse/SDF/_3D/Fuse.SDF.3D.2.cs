@@ -29,18 +29,18 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             public BufferState2(MeshToTexture_Buffer_C.BufferState2 other)
             {
                 TextureGetNode = other.TextureGetNode;
-                __slot_Md2psKP4e7WPCEpL6KkxsU = other.__slot_Md2psKP4e7WPCEpL6KkxsU;
+                DistanceValue = other.DistanceValue;
                 AbsNode = other.AbsNode;
                 LessNode = other.LessNode;
                 IntToVectorNode = other.IntToVectorNode;
                 MultiplyVectorNode = other.MultiplyVectorNode;
-                __pin_group_Input_In_JChd0lQSxAzPC8oo0eBTnE = other.__pin_group_Input_In_JChd0lQSxAzPC8oo0eBTnE;
+                MultiplyVectorInput = other.MultiplyVectorInput;
                 LengthNode = other.LengthNode;
                 SignNode = other.SignNode;
-                __p_Ez6wsuefR1HNavrspiGwwo = other.__p_Ez6wsuefR1HNavrspiGwwo;
-                __pin_group_Input_In_Ez6wsuefR1HNavrspiGwwo = other.__pin_group_Input_In_Ez6wsuefR1HNavrspiGwwo;
+                MultiplyFloatNode = other.MultiplyFloatNode;
+                MultiplyFloatInput = other.MultiplyFloatInput;
                 BranchNode = other.BranchNode;
-                __customRegion_J2AATQBrMbaL7ru8zvODyP = other.__customRegion_J2AATQBrMbaL7ru8zvODyP;
+                BranchRegion = other.BranchRegion;
             }
             /// <summary>
             /// Each field goes through ShieldedDisposeForManagedFields separately, so one failing
@@ -56,9 +56,9 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)IntToVectorNode);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)MultiplyVectorNode);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)LengthNode);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_Ez6wsuefR1HNavrspiGwwo);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)MultiplyFloatNode);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)TextureGetNode);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__customRegion_J2AATQBrMbaL7ru8zvODyP);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)BranchRegion);
             }
         }
         [System.Serializable]
@@ -147,7 +147,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     // The builder reuses the previous frame's spread when the two items match, so
                     // an unchanged frame keeps the same instance and downstream change checks stay
                     // quiet.
-                    var groupInputsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>(state.__pin_group_Input_In_IfhvowGbKQ5NDSmhFwD8K4, 2);
+                    var groupInputsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>(state.ComputeGroupInput, 2);
                     // Order matters: the texture write must come before the return inside the
                     // group, or the write would sit after the early exit and never run.
                     groupInputsBuilder.Add(textureSetSlot);
@@ -160,7 +160,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     // frame builds on them instead of recreating them.
                     state.ReturnNode = returnNode;
                     state.TextureSetNode = textureSetNode;
-                    state.__pin_group_Input_In_IfhvowGbKQ5NDSmhFwD8K4 = groupInputs;
+                    state.ComputeGroupInput = groupInputs;
                     state.ComputeGroupNode = computeGroupNode;
                     stateOutput_46 = state;
                     outputs_47 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(groupSlot);
@@ -190,7 +190,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     var __input_0 = (global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>)initialInputs_62[0];
                     // The pin group starts as null so the first builder Commit in
                     // UpdateTextureBuffer always makes a fresh spread.
-                    var state = new BufferState() { __pin_group_Input_In_IfhvowGbKQ5NDSmhFwD8K4 = null };
+                    var state = new BufferState() { ComputeGroupInput = null };
                     var returnNode = state.ReturnNode;
                     returnNode = _Fuse_Core_.Fuse.Compute.Return_Void_Qp6gQjh3m4kN5AkJLncwj4.Create(Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "Srgcydx4to8VbpeXWJYyRG"));
                     state.ReturnNode = returnNode;
@@ -234,7 +234,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     // different offset.
                     var getItemNode = state.GetItemNode.Update(__link_3, indexSlot, out var getItemSlot);
                     var addNode = state.AddNode;
-                    var addInputsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>>(state.__pin_group_Input_In_VAaNGnVxxruLdykumS8Td8, 2);
+                    var addInputsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>>(state.AddInput, 2);
                     addInputsBuilder.Add(dispatchThreadSlot);
                     addInputsBuilder.Add(getItemSlot);
                     var addInputs = addInputsBuilder.Commit();
@@ -247,7 +247,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     bool ifNodeUpdated = false;
                     // The custom region persists in the state; it is only created on the first
                     // frame.
-                    var __customRegion_SUj2axKTquVQWOWQcwtBBJ = state.__customRegion_SUj2axKTquVQWOWQcwtBBJ ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+                    var __customRegion_SUj2axKTquVQWOWQcwtBBJ = state.IfRegion ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
                     // BeginChanges and EndChanges bracket the declared pins. The input, link and
                     // output indices must match the SetInputValues and SetIncomingLinkValues order
                     // and the OutputValues reads below.
@@ -262,11 +262,11 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     __customRegion_SUj2axKTquVQWOWQcwtBBJ.AddIncomingLink(typeof(Stride.Core.Mathematics.Vector3), 4);
                     __customRegion_SUj2axKTquVQWOWQcwtBBJ.AddOutput("Found Neighbor", typeof(global::Fuse.ShaderNode<bool>), 0);
                     __customRegion_SUj2axKTquVQWOWQcwtBBJ.AddOutput("min Dist", typeof(global::Fuse.ShaderNode<float>), 1);
-                    __customRegion_SUj2axKTquVQWOWQcwtBBJ.SetInputValues(__input_0, __input_1);
+                    __customRegion_SUj2axKTquVQWOWQcwtBBJ.SetInputValues(new object[] { __input_0, __input_1 });
                     // The neighbour coordinate and the raw offset are both passed in, so the inner
                     // patch can read the neighbour cell and weigh the distance by the offset. The
                     // offset is scaled by the Vector3 in link 4.
-                    __customRegion_SUj2axKTquVQWOWQcwtBBJ.SetIncomingLinkValues(addSlot, __link_0, getItemSlot, __link_1, __link_4);
+                    __customRegion_SUj2axKTquVQWOWQcwtBBJ.SetIncomingLinkValues(new object[] { addSlot, __link_0, getItemSlot, __link_1, __link_4 });
                     __customRegion_SUj2axKTquVQWOWQcwtBBJ.EndChanges();
                     // The three delegates are cached in the secondary fields, so each one is
                     // allocated only once and the same instance is reused on every frame.
@@ -283,11 +283,11 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     state.DispatchThreadNode = dispatchThreadNode;
                     state.IndexNode = indexNode;
                     state.GetItemNode = getItemNode;
-                    state.__pin_group_Input_In_VAaNGnVxxruLdykumS8Td8 = addInputs;
+                    state.AddInput = addInputs;
                     state.AddNode = addNode;
                     state.ZeroNode = zeroNode;
                     state.WithinRangeNode = withinRangeNode;
-                    state.__customRegion_SUj2axKTquVQWOWQcwtBBJ = __customRegion_SUj2axKTquVQWOWQcwtBBJ;
+                    state.IfRegion = __customRegion_SUj2axKTquVQWOWQcwtBBJ;
                     state.IfNode = ifNode;
                     stateOutput_105 = state;
                     outputs_106 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(__slot_Found_Neighbor_7, __slot_min_Dist_7);

@@ -63,7 +63,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             var committedOptions = optionsBuilder.Commit();
             // Switch picks the option at the given index. The semantics for indices outside 0..1
             // are not shown here.
-            var selectedFunction = global::_CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__IVRp8o9A4ZCMuEZV54HPZE>(CircumCircle_D_InCircle_In, committedOptions);
+            global::_CoreLibBasics_.Control._Operations_.Switch<string, __AdaptiveImplementations__IVRp8o9A4ZCMuEZV54HPZE>(CircumCircle_D_InCircle_In, committedOptions, out var selectedFunction);
             _3D_.ShaderNode<float> output;
             // If the switch yields null, FunctionSlot is used as a fallback, and that slot holds
             // the same name as the circumcircle option.

@@ -11,7 +11,7 @@ using VL.Core.Diagnostics;
 using VL.Core.Reactive;
 using static VL.Lang.PrimitiveOps;
 using static System.Math;
-using static VL.Core.Import;
+using VL.Core.Import;
 
 
 namespace _Fuse_SDF_.Fuse.SDF._3D
@@ -29,7 +29,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             /// </summary>
             internal void ExecuteNeighborSearch(object stateInput_95, IReadOnlyList<object?> inputs_96, IReadOnlyList<object?> incomingLinks_99, out object stateOutput_105, out VL.Lib.Collections.Spread<object?> outputs_106)
             {
-            	using (var frame = __fallback___35.MakeCurrentIfNone())
+            	using (var frame = FallbackAppHost.MakeCurrentIfNone())
             	{
             		var state = VL.AppServices.CompilationHelper.Restore<DispatchLoopState>(stateInput_95, NodeContext);
             		var hitSurface = (global::Fuse.ShaderNode<Boolean>)inputs_96[0];
@@ -42,7 +42,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             		
             		// Each Update returns the node to keep. Every local below must be written back
             		// to state at the end, or the next call rebuilds from the stale node.
-            		var p = state.__p_SPBR9TpmRBIP2uSsnIq8TY;
+            		var p = state.DispatchThreadIdNode;
             		p = p.Update(out var memberId);
             		
             		var p_2 = state.IndexNode;
@@ -54,7 +54,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             		var p_3 = state.AddNode;
             		// The pin-group builder reuses the spread stored in state when the two items
             		// are unchanged, so the Add graph is not rebuilt every frame.
-            		var input_2 = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>>(state.__pin_group_Input_In_UCdKVGmdWIBPcIZCTdjFIy, 2);
+            		var input_2 = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>>(state.AddInputs, 2);
             		input_2.Add(memberId);
             		input_2.Add(voxel);
             		
@@ -78,7 +78,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             		// The region object is kept in state and reused. Only the declarations between
             		// BeginChanges and EndChanges are refreshed, so the branch's inner state
             		// survives across updates.
-            		var Found_Neighbor = state.__customRegion_Rl0dbSxu9LQNMYrLdnPSHF ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+            		var Found_Neighbor = state.IfRegion ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
             		Found_Neighbor.newPatchSymbol = 17226945;
             		
             		Found_Neighbor.BeginChanges();
@@ -125,14 +125,14 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             		var hitSurface_Out = Found_Neighbor.OutputValues[0] as global::Fuse.ShaderNode<Boolean>;
             		var minDist_Out = Found_Neighbor.OutputValues[1] as global::Fuse.ShaderNode<Single>;
             		
-            		state.__p_SPBR9TpmRBIP2uSsnIq8TY = p;
+            		state.DispatchThreadIdNode = p;
             		state.IndexNode = p_2;
             		state.GetItemArrayNode = v;
-            		state.__pin_group_Input_In_UCdKVGmdWIBPcIZCTdjFIy = input_3;
+            		state.AddInputs = input_3;
             		state.AddNode = p_3;
             		state.ZeroNode = p_4;
             		state.WithinRangeNode = p_5;
-            		state.__customRegion_Rl0dbSxu9LQNMYrLdnPSHF = Found_Neighbor;
+            		state.IfRegion = Found_Neighbor;
             		state.IfNode = p_6;
             		stateOutput_105 = state;
             		// The output order is flag, then distance. It matches the region outputs
@@ -147,7 +147,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             /// </summary>
             internal void ExecuteDistanceCheck(object stateInput_126, IReadOnlyList<object?> inputs_127, IReadOnlyList<object?> incomingLinks_130, out object stateOutput_136, out VL.Lib.Collections.Spread<object?> outputs_137)
             {
-            	using (var frame = __fallback___35.MakeCurrentIfNone())
+            	using (var frame = FallbackAppHost.MakeCurrentIfNone())
             	{
             		var state = VL.AppServices.CompilationHelper.Restore<DistanceCheckState>(stateInput_126, NodeContext);
             		var hitSurface = (global::Fuse.ShaderNode<Boolean>)inputs_127[0];
@@ -180,7 +180,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             		_Fuse_Core_.Fuse.Value.Conversion._Operations_.TypeVector3(convert, out var vector);
             		
             		var p_11 = state.MultiplyVector3Node;
-            		var input = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(state.__pin_group_Input_In_HFVYwU5rqkvPmzmU17g0UL, 2);
+            		var input = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(state.MultiplyVector3Inputs, 2);
             		input.Add(vector);
             		input.Add(nDist);
             		
@@ -196,8 +196,8 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             		var p_13 = state.SignNode;
             		p_13 = p_13.Update(dist, out var sign);
             		
-            		var p_14 = state.__p_DrPUhQp4ksBLAP4bp47pfL;
-            		var input_3 = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<float>>(state.__pin_group_Input_In_DrPUhQp4ksBLAP4bp47pfL, 2);
+            		var p_14 = state.MultiplyFloatNode;
+            		var input_3 = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<float>>(state.MultiplyFloatInputs, 2);
             		input_3.Add(length);
             		input_3.Add(sign);
             		
@@ -209,7 +209,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             		
             		var p_15 = state.IfNode;
             		bool p_15_IsChanged = false;
-            		var Found_Neighbor = state.__customRegion_Nm0922BQYEfO5BKm8QsntX ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+            		var Found_Neighbor = state.IfRegion ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
             		Found_Neighbor.newPatchSymbol = 62513775;
             		
             		Found_Neighbor.BeginChanges();
@@ -249,13 +249,13 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             		state.AbsNode = p_8;
             		state.LessThanNode = p_9;
             		state.ToVector3Node = p_10;
-            		state.__pin_group_Input_In_HFVYwU5rqkvPmzmU17g0UL = input_2;
+            		state.MultiplyVector3Inputs = input_2;
             		state.MultiplyVector3Node = p_11;
             		state.LengthNode = p_12;
             		state.SignNode = p_13;
-            		state.__pin_group_Input_In_DrPUhQp4ksBLAP4bp47pfL = input_4;
-            		state.__p_DrPUhQp4ksBLAP4bp47pfL = p_14;
-            		state.__customRegion_Nm0922BQYEfO5BKm8QsntX = Found_Neighbor;
+            		state.MultiplyFloatInputs = input_4;
+            		state.MultiplyFloatNode = p_14;
+            		state.IfRegion = Found_Neighbor;
             		state.IfNode = p_15;
             		stateOutput_136 = state;
             		outputs_137 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(hitSurface_Out_2, minDist_Out_2);
@@ -270,7 +270,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             /// </summary>
             internal void ExecuteSwitchSelection(object stateInput_166, IReadOnlyList<object?> inputs_167, IReadOnlyList<object?> incomingLinks_170, out object stateOutput_173, out VL.Lib.Collections.Spread<object?> outputs_174)
             {
-            	using (var frame = __fallback___35.MakeCurrentIfNone())
+            	using (var frame = FallbackAppHost.MakeCurrentIfNone())
             	{
             		var state = VL.AppServices.CompilationHelper.Restore<ShaderSwitchState>(stateInput_166, NodeContext);
             		// The incoming flag is ignored. Reaching this branch already means a neighbour
@@ -281,7 +281,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             		var d = (global::Fuse.ShaderNode<Single>)incomingLinks_170[1];
             		
             		var p_16 = state.AddFloatNode;
-            		var input = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<Single>>(state.__pin_group_Input_In_Aoc4dhgk4WTOH6HwDhE9eA, 2);
+            		var input = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<Single>>(state.AddFloatInputs, 2);
             		input.Add(minDist);
             		input.Add(d);
             		
@@ -308,9 +308,9 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             		var p_21 = state.TrueNode;
             		p_21 = p_21.Update(out var trueState);
             		
-            		state.__pin_group_Input_In_Aoc4dhgk4WTOH6HwDhE9eA = input_2;
+            		state.AddFloatInputs = input_2;
             		state.AddFloatNode = p_16;
-            		state.__slot_Ob3ceh8XJTdPlvgOBE9rqx = sum;
+            		state.ValueSlot = sum;
             		state.FirstAbsNode = p_17;
             		state.SecondAbsNode = p_18;
             		state.LessThanFloatNode = p_19;
@@ -329,7 +329,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             /// </summary>
             internal void DisposeSwitchSelection(object stateInput_192, IReadOnlyList<object?> inputs_193)
             {
-            	using (var frame = __fallback___35.MakeCurrentIfNone())
+            	using (var frame = FallbackAppHost.MakeCurrentIfNone())
             	{
             		var state = VL.AppServices.CompilationHelper.Restore<ShaderSwitchState>(stateInput_192, NodeContext);
             		_ = (global::Fuse.ShaderNode<Boolean>)inputs_193[0];
@@ -343,14 +343,14 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             /// </summary>
             internal void CreateSwitchSelection(IReadOnlyList<object?> initialInputs_197, out object stateOutput_200, out VL.Lib.Collections.Spread<object?> initialOutputs_201)
             {
-            	using (var frame = __fallback___35.MakeCurrentIfNone())
+            	using (var frame = FallbackAppHost.MakeCurrentIfNone())
             	{
             		_ = (global::Fuse.ShaderNode<Boolean>)initialInputs_197[0];
             		_ = (global::Fuse.ShaderNode<Single>)initialInputs_197[1];
             		var state = new ShaderSwitchState
             		{
-            			__pin_group_Input_In_Aoc4dhgk4WTOH6HwDhE9eA = default,
-            			__slot_Ob3ceh8XJTdPlvgOBE9rqx = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Single>(),
+            			AddFloatInputs = default,
+            			ValueSlot = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Single>(),
             		};
             		
             		var p_21 = state.TrueNode;
@@ -384,7 +384,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             /// </summary>
             internal void DisposeNeighborSearch(object stateInput_217, IReadOnlyList<object?> inputs_218)
             {
-            	using (var frame = __fallback___35.MakeCurrentIfNone())
+            	using (var frame = FallbackAppHost.MakeCurrentIfNone())
             	{
             		var state = VL.AppServices.CompilationHelper.Restore<DistanceCheckState>(stateInput_217, NodeContext);
             		_ = (global::Fuse.ShaderNode<Boolean>)inputs_218[0];

@@ -5,9 +5,6 @@ using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Resources;
 namespace _Fuse_SDF_.Fuse.SDF._3D
 {
-    [System.Serializable]
-    [VL.AppServices.CompilerServices.Element(Name = "MeshToTexture2 (Buffer)", TracingId = 335105u, DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "EgMIkcMwB79M2orDDYbxRm")]
-    [VL.Core.CompilerServices.Name("MeshToTexture2 (Buffer)")]
     public sealed partial class MeshToTexture2_Buffer_C : VL.Core.PatchedObject<MeshToTexture2_Buffer_C>, Stride.Rendering.IGraphicsRendererBase, System.IDisposable
     {
         [VL.AppServices.CompilerServices.Element(Name = "Update", DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "S7cNQsWQmssMsZKnr7UYiM")]
@@ -17,11 +14,11 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             // IVRp8o9A4ZCMuEZV54HPZE,S7cNQsWQmssMsZKnr7UYiM
             VL.Core.NodeContext nodeContext = base.__GetContext__();
             bool rebuild;
-            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(RebuildRequested, Force_In, out rebuild);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(DefaultFalseA, Force_In, out rebuild);
 
-            // OutputCache starts null, so the first Update builds a cache whose outputs are two
+            // Cache starts null, so the first Update builds a cache whose outputs are two
             // null textures. Until a rebuild runs, SDF_Texture_Out and Write_Out stay null.
-            var cache = OutputCache;
+            var cache = Cache;
             if ((object)cache == null)
             {
                 cache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<(int, Stride.Graphics.Buffer, Stride.Graphics.Buffer, Stride.Core.Mathematics.BoundingBox, float, Stride.Core.Mathematics.Int3), (Stride.Graphics.Texture, Stride.Graphics.Texture)>(((Stride.Graphics.Texture)null, (Stride.Graphics.Texture)null));
@@ -91,7 +88,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                 cache.Update(inputs, nodeContext.IsImmutable, false);
             }
 
-            OutputCache = cache;
+            Cache = cache;
             // Texture mirrors the main output so that GetTexture returns the same texture between
             // rebuilds.
             Texture = outputs.Item1;
@@ -153,9 +150,9 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             Grid__3D_C grid = Grid;
             Stride.Graphics.Buffer sdfBuffer = SDF_Buffer;
             int itemCount;
-            // The number of work items is Count_In divided by CountDivisor using integer division,
-            // so any remainder is dropped. If CountDivisor were zero the division would throw.
-            _CoreLibBasics_.Primitive.Integer32._Operations_.DIV(Count_In, CountDivisor, out itemCount);
+            // The number of work items is Count_In divided by ComponentCount using integer division,
+            // so any remainder is dropped. If ComponentCount were zero the division would throw.
+            _CoreLibBasics_.Primitive.Integer32._Operations_.DIV(Count_In, ComponentCount, out itemCount);
 
             Stride.Core.Mathematics.Int3 threadGroupCount, threadGroupSize;
             // Like the init pass, the bake uses 64 threads per group, but over items of the index
@@ -199,7 +196,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             Stride.Graphics.Buffer sdfBuffer = SDF_Buffer;
             Grid__3D_C grid = Grid;
             _Fuse_Core_.Fuse.Compute.Texture.SwapTexture3D_C depthSwap = Depth_Swap;
-            Stride.Core.Mathematics.Int3 threadGroupSize = ThreadGroupSize3D;
+            Stride.Core.Mathematics.Int3 threadGroupSize = ThreadGroupSizeA;
 
             Stride.Core.Mathematics.Int3 gridResolution;
             int gridCount;
@@ -233,7 +230,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             // + y*resX + z*resX*resY. For example, with a resolution of 128, cell (1,2,3) maps to
             // 1 + 256 + 49152 = 49409.
             _CoreLibBasics_.Primitive.Int3._Operations_.Int3_Split(gridResolution, out resolutionX, out resolutionY, out resolutionZ);
-            global::Fuse.ShaderNode<int> resolutionXNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<int>, int>(ResolutionXValue, resolutionX);
+            global::Fuse.ShaderNode<int> resolutionXNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<int>, int>(MultiplyInputA, resolutionX);
 
             VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Fuse.ShaderNode<int>> rowFactors = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<int>>(MultiplyInputsA, 2);
             rowFactors.Add(threadY);
@@ -246,7 +243,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             // The slice size is computed on the CPU and passed in as a constant. At very large
             // resolutions the int product can overflow.
             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMultiply(resolutionX, resolutionY, out sliceSize);
-            global::Fuse.ShaderNode<int> sliceSizeNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<int>, int>(SliceSizeValue, sliceSize);
+            global::Fuse.ShaderNode<int> sliceSizeNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<int>, int>(MultiplyInputB, sliceSize);
 
             VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Fuse.ShaderNode<int>> sliceFactors = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<int>>(MultiplyInputsB, 2);
             sliceFactors.Add(threadZ);
@@ -276,7 +273,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
 
             VL.Stride.Rendering.ComputeEffect.VLComputeEffectShader shader;
             string sourceCode, errors;
-            // The shader is dispatched over the full 3D grid resolution using ThreadGroupSize3D.
+            // The shader is dispatched over the full 3D grid resolution using ThreadGroupSizeA.
             // Compile errors and generated source are not surfaced by this method.
             ComputeGraphNodeA = ComputeGraphNodeA.Update(gridResolution, threadGroupSize, textureWrite, true, out shader, out sourceCode, out errors);
 
@@ -302,7 +299,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             // The buffer holds one element per grid cell, so it follows the grid count. It is
             // reallocated by the node when the count changes, and it has no initial data because
             // the init pass fills it.
-            ComputeBufferNode = ComputeBufferNode.Update(gridCount, BufferElementStride, (VL.Stride.Graphics.IGraphicsDataProvider)null, BufferSettingA, StructuredBufferType, false, false, BufferSettingB, out buffer, out bufferChanged);
+            ComputeBufferNode = ComputeBufferNode.Update(gridCount, DefaultFour, (VL.Stride.Graphics.IGraphicsDataProvider)null, DefaultTrueA, StructuredBufferType, false, false, DefaultTrueB, out buffer, out bufferChanged);
 
             SDF_Buffer = buffer;
             return this;

@@ -24,14 +24,14 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             MeshToTexture2_Buffer_C __result__ = this;
             MeshToTexture2_Buffer_C.NodeUpdateContext updateContext = new MeshToTexture2_Buffer_C.NodeUpdateContext();
             updateContext.NodeContext = this.__GetContext__();
-            Stride.Core.Mathematics.Int3 resolution = this.__slot_J3dPsI1Z3ijMNs7YQmesrB;
+            Stride.Core.Mathematics.Int3 resolution = ThreadGroupSizeB;
             _Fuse_SDF_.Fuse.SDF._3D.Grid__3D_C grid = this.Grid /*Grid*/;
-            Stride.Core.Mathematics.Vector3 bound = this.__slot_B7ZjCzOfLjaOZxhQIzrBWj;
-            float margin_Scale = this.__slot_RWd2dYfTm6PQUsyxawW9hu;
-            int pass_Count = this.__slot_UrBhTqqnc7hPNI7rMENedc;
+            Stride.Core.Mathematics.Vector3 bound = DefaultVector;
+            float margin_Scale = InitialDistance;
+            int pass_Count = NeighbourCount;
             _Fuse_Core_.Fuse.Compute.Texture.SwapTexture3D_C depth_Swap = this.Depth_Swap /*Depth_Swap*/;
-            Stride.Core.Mathematics.Int3 offset = this.__slot_PMGuqn1t4knOuyX63V6J3c;
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Int3> neighbor_Offsets = this.__slot_HRHZD3A0KmzM1lafRpWxG3;
+            Stride.Core.Mathematics.Int3 offset = UnitInt3;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Int3> neighbor_Offsets = NeighbourOffsets;
             Stride.Core.Mathematics.Int3 depth_Swap_Resolution_Out;
             int depth_Swap_Mip_Count_Out;
             Stride.Core.Mathematics.Vector3 boundMin_Out;
@@ -68,21 +68,21 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             this.LessThanNode = operatorLess2;
             _Fuse_Core_.Fuse.Control.If_Fuse_C if1 = this.IfNode;
             bool pass = false;
-            __customRegion_GUPTb6OKrIYMZS1zO9dCzo = __customRegion_GUPTb6OKrIYMZS1zO9dCzo ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-            __customRegion_GUPTb6OKrIYMZS1zO9dCzo.newPatchSymbol = 49297631;
-            __customRegion_GUPTb6OKrIYMZS1zO9dCzo.BeginChanges();
-            __customRegion_GUPTb6OKrIYMZS1zO9dCzo.AddInput("", typeof(global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>), 0);
-            __customRegion_GUPTb6OKrIYMZS1zO9dCzo.AddIncomingLink(typeof(global::Fuse.TextureInput), 0);
-            __customRegion_GUPTb6OKrIYMZS1zO9dCzo.AddIncomingLink(typeof(global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>), 1);
-            __customRegion_GUPTb6OKrIYMZS1zO9dCzo.AddIncomingLink(typeof(global::Fuse.ShaderNode<float>), 2);
-            __customRegion_GUPTb6OKrIYMZS1zO9dCzo.AddOutput("", typeof(global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>), 0);
-            __customRegion_GUPTb6OKrIYMZS1zO9dCzo.SetInputValues(new object[1]{ _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Fuse.compute.GpuVoid>()});
-            __customRegion_GUPTb6OKrIYMZS1zO9dCzo.SetIncomingLinkValues(new object[3]{ Texture_3D_In, id_Out, uVWO3DTexture2Fuse});
-            __customRegion_GUPTb6OKrIYMZS1zO9dCzo.EndChanges();
-            updateContext.__fallback___35 = VL.Core.AppHost.Current;
-            __customRegion_GUPTb6OKrIYMZS1zO9dCzo.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(updateContext.UpdateState);
-            __customRegion_GUPTb6OKrIYMZS1zO9dCzo.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(updateContext.DisposeState);
-            __customRegion_GUPTb6OKrIYMZS1zO9dCzo.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(updateContext.CreateInitialState);
+            IfRegion = IfRegion ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+            IfRegion.newPatchSymbol = 49297631;
+            IfRegion.BeginChanges();
+            IfRegion.AddInput("", typeof(global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>), 0);
+            IfRegion.AddIncomingLink(typeof(global::Fuse.TextureInput), 0);
+            IfRegion.AddIncomingLink(typeof(global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>), 1);
+            IfRegion.AddIncomingLink(typeof(global::Fuse.ShaderNode<float>), 2);
+            IfRegion.AddOutput("", typeof(global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>), 0);
+            IfRegion.SetInputValues(new object[1]{ _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Fuse.compute.GpuVoid>()});
+            IfRegion.SetIncomingLinkValues(new object[3]{ Texture_3D_In, id_Out, uVWO3DTexture2Fuse});
+            IfRegion.EndChanges();
+            updateContext.FallbackAppHost = VL.Core.AppHost.Current;
+            IfRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(updateContext.UpdateState);
+            IfRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(updateContext.DisposeState);
+            IfRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(updateContext.CreateInitialState);
             global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> fuse3;
             _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3 dispatchThreadId;
             global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3> active;
@@ -107,9 +107,9 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             global::Fuse.ShaderNode<float> minDist;
             // The If region runs only where |depth| < margin_Scale, the comparison built above.
             // Its program, fuse3, goes into the group ahead of the switched write.
-            if1 = if1.Update(__customRegion_GUPTb6OKrIYMZS1zO9dCzo, opLessThan_Out, pass);
+            if1 = if1.Update(IfRegion, opLessThan_Out, pass);
             this.IfNode = if1;
-            fuse3 = (global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>)((System.Collections.Generic.IReadOnlyList<object>)__customRegion_GUPTb6OKrIYMZS1zO9dCzo.OutputValues)[0];
+            fuse3 = (global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>)((System.Collections.Generic.IReadOnlyList<object>)IfRegion.OutputValues)[0];
             dispatchThreadId = this.DispatchThreadIdNodeD;
             dispatchThreadId = dispatchThreadId.Update(out active);
             this.DispatchThreadIdNodeD = dispatchThreadId;
@@ -121,59 +121,59 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             // the grid's bound min and max.
             normalizedDist0 = (Stride.Core.Mathematics.Vector3)depth_Swap_Resolution_Out;
             _CoreLibBasics_.Spatial3D.Vector3._Operations_.OperatorDivide(bound, normalizedDist0, out normalizedDist);
-            fuse5 = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(this.__monadicValue_NZ37iVOSCjXLLEmWD9aey7, normalizedDist);
+            fuse5 = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(this.VectorInput, normalizedDist);
             fALSE = this.FalseNode;
             fALSE = fALSE.Update(out fuse6);
             this.FalseNode = fALSE;
             // Componentwise resolution minus offset. With a 64³ grid and an offset of (1,1,1) this
             // is (63,63,63).
             signs = depth_Swap_Resolution_Out - offset;
-            fuse7 = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>, Stride.Core.Mathematics.Int3>(this.__monadicValue_LJkxqpFXTnXLzAr9SmDyAm, signs);
+            fuse7 = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>, Stride.Core.Mathematics.Int3>(this.MaxValue, signs);
             default_Int2 = this.IntConstantNode;
             default_Int2 = default_Int2.Update(pass_Count, out fuse8);
             this.IntConstantNode = default_Int2;
             for1 = this.ForLoopNode;
-            start = this.InStartNode;
+            start = InStartNode;
             count = fuse8;
             let = false;
             let2 = false;
             epsilon = 0;
             let3 = false;
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I = __customRegion_A9jCbAV5UfqLujpmFF5v7I ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I.newPatchSymbol = 10704000;
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I.BeginChanges();
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I.AddInput("Found Neighbor", typeof(global::Fuse.ShaderNode<bool>), 0);
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I.AddInput("min Dist", typeof(global::Fuse.ShaderNode<float>), 1);
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I.AddIncomingLink(typeof(global::Fuse.ShaderNode<float>), 0);
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I.AddIncomingLink(typeof(global::Fuse.TextureInput), 1);
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I.AddIncomingLink(typeof(Stride.Core.Mathematics.Int3), 2);
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I.AddIncomingLink(typeof(global::Fuse.ShaderNode<global::Fuse.GpuArray<Stride.Core.Mathematics.Int3>>), 3);
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I.AddIncomingLink(typeof(Stride.Core.Mathematics.Vector3), 4);
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I.AddOutput("Found Neighbor", typeof(global::Fuse.ShaderNode<bool>), 0);
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I.AddOutput("min Dist", typeof(global::Fuse.ShaderNode<float>), 1);
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I.SetInputValues(new object[2]{ fuse6, fuse2});
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I.SetIncomingLinkValues(new object[5]{ fuse2, Texture_3D_In2, fuse7, fuse4, fuse5});
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I.EndChanges();
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(updateContext.ExecuteNeighborSearch);
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(updateContext.RestoreState);
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(updateContext.CreateComputeState);
+            ForLoopRegion = ForLoopRegion ?? new VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
+            ForLoopRegion.newPatchSymbol = 10704000;
+            ForLoopRegion.BeginChanges();
+            ForLoopRegion.AddInput("Found Neighbor", typeof(global::Fuse.ShaderNode<bool>), 0);
+            ForLoopRegion.AddInput("min Dist", typeof(global::Fuse.ShaderNode<float>), 1);
+            ForLoopRegion.AddIncomingLink(typeof(global::Fuse.ShaderNode<float>), 0);
+            ForLoopRegion.AddIncomingLink(typeof(global::Fuse.TextureInput), 1);
+            ForLoopRegion.AddIncomingLink(typeof(Stride.Core.Mathematics.Int3), 2);
+            ForLoopRegion.AddIncomingLink(typeof(global::Fuse.ShaderNode<global::Fuse.GpuArray<Stride.Core.Mathematics.Int3>>), 3);
+            ForLoopRegion.AddIncomingLink(typeof(Stride.Core.Mathematics.Vector3), 4);
+            ForLoopRegion.AddOutput("Found Neighbor", typeof(global::Fuse.ShaderNode<bool>), 0);
+            ForLoopRegion.AddOutput("min Dist", typeof(global::Fuse.ShaderNode<float>), 1);
+            ForLoopRegion.SetInputValues(new object[2]{ fuse6, fuse2});
+            ForLoopRegion.SetIncomingLinkValues(new object[5]{ fuse2, Texture_3D_In2, fuse7, fuse4, fuse5});
+            ForLoopRegion.EndChanges();
+            ForLoopRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(updateContext.ExecuteNeighborSearch);
+            ForLoopRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(updateContext.RestoreState);
+            ForLoopRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(updateContext.CreateComputeState);
             // Runs the neighbour search pass_Count times. Its state starts as Found Neighbor =
             // false and min Dist = margin_Scale. The region also receives the margin constant, the
             // read texture, signs, the neighbour offset array and the cell size, in that link
             // order.
-            for1 = for1.Update(__customRegion_A9jCbAV5UfqLujpmFF5v7I, start, count, let, let2, epsilon, let3);
+            for1 = for1.Update(ForLoopRegion, start, count, let, let2, epsilon, let3);
             this.ForLoopNode = for1;
             // fuse6 is reused. Before the loop it held the FalseNode output as the initial Found
             // Neighbor state. From here on it is the loop's final flag. Reading OutputValues by
             // index depends on the output order declared in the region setup above.
-            fuse6 = (global::Fuse.ShaderNode<bool>)((System.Collections.Generic.IReadOnlyList<object>)__customRegion_A9jCbAV5UfqLujpmFF5v7I.OutputValues)[0];
-            minDist = (global::Fuse.ShaderNode<float>)((System.Collections.Generic.IReadOnlyList<object>)__customRegion_A9jCbAV5UfqLujpmFF5v7I.OutputValues)[1];
+            fuse6 = (global::Fuse.ShaderNode<bool>)((System.Collections.Generic.IReadOnlyList<object>)ForLoopRegion.OutputValues)[0];
+            minDist = (global::Fuse.ShaderNode<float>)((System.Collections.Generic.IReadOnlyList<object>)ForLoopRegion.OutputValues)[1];
             _Fuse_Core_.Fuse.Control.Switch_Boolean_N7fgczGW7lUMlapt8THtH5<float> switch_Boolean = this.SwitchBooleanNode;
             global::Fuse.ShaderNode<float> output_Out;
             // Chooses between the value read for this cell and the loop's minDist by the Found
             // Neighbor flag. Which branch wins follows the switch's own input order, so swapping
             // the last two value arguments inverts the result.
-            switch_Boolean = switch_Boolean.Update<_Fuse_SDF_.Fuse.SDF._3D.MeshToTexture2_Buffer_C.__AdaptiveImplementations__IVRp8o9A4ZCMuEZV54HPZE>(fuse6, uVWO3DTexture2Fuse, minDist, out output_Out);
+            switch_Boolean = switch_Boolean.Update<_Fuse_SDF_.__AdaptiveImplementations__IVRp8o9A4ZCMuEZV54HPZE>(fuse6, uVWO3DTexture2Fuse, minDist, out output_Out);
             this.SwitchBooleanNode = switch_Boolean;
             _Fuse_Core_.Fuse.Texture.TextureSet<global::Fuse.TextureInput,Stride.Core.Mathematics.Int3,float> textureSet = this.TextureSetNodeB;
             global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> graph_Out;
@@ -187,11 +187,11 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             // Order matters here. The If region was also handed the write texture and the cell id,
             // so the second program, which writes every active cell, runs after it in the
             // generated shader.
-            VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>> programs_Builder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>(this.__pin_group_Input_In_FSdimVn6cNxNcIvQI6gskF, 2);
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>> programs_Builder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>(this.GroupGpuVoidInputs, 2);
             programs_Builder.Add(fuse3);
             programs_Builder.Add(graph_Out);
             VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>> programs = programs_Builder.Commit();
-            this.__pin_group_Input_In_FSdimVn6cNxNcIvQI6gskF = programs;
+            this.GroupGpuVoidInputs = programs;
             group_GpuVoid = group_GpuVoid.Update(programs, pass2, out var dispatch_GpuProgram_OutNode_Out);
             this.GroupGpuVoidNode = group_GpuVoid;
             _Fuse_Core_.Fuse.Compute.ComputeGraph3D_Dbm8CrdzdrXLE2Pk1JmmaW computeGraph3D = this.ComputeGraphNodeB;
@@ -205,17 +205,17 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             Stride.Rendering.IGraphicsRendererBase first = effectStatic_Out;
             Stride.Rendering.IGraphicsRendererBase second = depth_Swap;
             _VL_Stride_Rendering_.Stride.Rendering.Group_JjpUJ7D6yd9L6tZwkMXdAR group = this.RendererGroupNodeA;
-            VL.Core.Utils.CollectionBuilders.SpreadBuilder<Stride.Rendering.IGraphicsRendererBase> renderers_Builder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Rendering.IGraphicsRendererBase>(this.__pin_group_Input_In_RVLtNzxowqqLd6w5FaQM8t, 2);
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<Stride.Rendering.IGraphicsRendererBase> renderers_Builder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Rendering.IGraphicsRendererBase>(this.RendererGroupInputsA, 2);
             renderers_Builder.Add(first);
             renderers_Builder.Add(second);
             VL.Lib.Collections.Spread<Stride.Rendering.IGraphicsRendererBase> renderers = renderers_Builder.Commit();
-            this.__pin_group_Input_In_RVLtNzxowqqLd6w5FaQM8t = renderers;
+            this.RendererGroupInputsA = renderers;
             group = group.Update(renderers, out var outputNode);
             this.RendererGroupNodeA = group;
             // Keeps the cell size and the float resolution it was derived from for other members
             // of this class.
-            this.__slot_Qn2NJf0qEagPsdRSQTRdOz = normalizedDist;
-            this.__slot_Nxm4VyifTcTM7ch4SwaTku = normalizedDist0;
+            this.VectorSlotA = normalizedDist;
+            this.VectorSlotB = normalizedDist0;
             this.LabelText = groupCountCode_Out;
             Dispatcher_Out = outputNode;
             return __result__;
@@ -234,8 +234,8 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
         {
             MeshToTexture2_Buffer_C __result__ = this;
             VL.Core.NodeContext nodeContext = this.__GetContext__();
-            int dispatch_Count = this.__slot_JxlVYB4nnUkP7bYxKI5R3v;
-            int blur_Pass_Count = this.__slot_TvTOZ99oragLnZ0436LwGI;
+            int dispatch_Count = DefaultCount;
+            int blur_Pass_Count = ZeroIndex;
             _Fuse_Core_.Fuse.Compute.Texture.SwapTexture3D_C depth_Swap = this.Depth_Swap /*Depth_Swap*/;
             MeshToTexture2_Buffer_C UVWO_out3;
             VL.Stride.Rendering.GraphicsRendererGroup outputGroup;
@@ -256,7 +256,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             _CoreLibBasics_.Primitive.Object._Operations_.GetHashCode(output_text.Value, out _, out __h4);
             object __hf2 = __h4;
             Stride.Rendering.RenderDrawContext renderDrawContext = Context_In;
-            VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager dispatchLifetime = this.__loop_K4j8TrEQS1KNM28WsDa75F ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(VL.Lib.Collections.Spread<object>));
+            VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager dispatchLifetime = this.LoopLifetimeA ?? new VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager(default(VL.Lib.Collections.Spread<object>));
             VL.AppServices.CompilerServices.Intrinsics.ImmutableLifetimeManager.Iterator dispatchIterator = dispatchLifetime.GetIterator(nodeContext);
             try
             {
@@ -269,17 +269,17 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     {
                         loopState = new MeshToTexture2_Buffer_C.DrawItemState()
                         {
-                            __pin_group_Input_In_UVHByHwhA2ZNyHtmzu3J1J = null
+                            Inputs = null
                         };
                         dispatchIterator.Add(loopState);
                     }
                     string iD_Out8;
-                    iD_Out8 = this.__slot_A6bQRbJSrgDNaoIgNeVqRl;
+                    iD_Out8 = DrawLabel;
                     object loopCount_Out = loopCounter;
                     bool first = true;
                     // The spread from this iteration's previous run is handed to the builder with
                     // capacity 4, so it can be reused.
-                    VL.Core.Utils.CollectionBuilders.SpreadBuilder<object> spread_Builder = VL.Core.Utils.CollectionBuilders.GetBuilder<object>(loopState.__pin_group_Input_In_UVHByHwhA2ZNyHtmzu3J1J, 4);
+                    VL.Core.Utils.CollectionBuilders.SpreadBuilder<object> spread_Builder = VL.Core.Utils.CollectionBuilders.GetBuilder<object>(loopState.Inputs, 4);
                     spread_Builder.Add(iD_Out8);
                     spread_Builder.Add(loopCount_Out);
                     spread_Builder.Add(__hf);
@@ -289,7 +289,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     // is true on every iteration.
                     _Fuse_Core_.Fuse.Util._Operations_.LogBuddy(first, spread);
                     __re2.Draw(renderDrawContext);
-                    loopState.__pin_group_Input_In_UVHByHwhA2ZNyHtmzu3J1J = spread;
+                    loopState.Inputs = spread;
                     dispatchIterator.Update(loopState);
                 }
             }
@@ -297,7 +297,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             {
                 // Committed in finally so the loop state is stored back even when a Draw throws.
                 dispatchLifetime = dispatchIterator.Commit();
-                this.__loop_K4j8TrEQS1KNM28WsDa75F = dispatchLifetime;
+                this.LoopLifetimeA = dispatchLifetime;
             }
             // UVWO_out3 is this instance, returned by PropagateDepth. The blur group is built only
             // after all propagation draws have been issued.
@@ -315,19 +315,19 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     {
                         loopState2 = new MeshToTexture2_Buffer_C.DepthItemState()
                         {
-                            __pin_group_Input_In_OA7Njq3bLrfMMqVGlqIw0J = null
+                            Inputs = null
                         };
                         blurIterator.Add(loopState2);
                     }
                     string iD_Out9;
-                    iD_Out9 = this.__slot_IkScTmZPAuKPSWgqY04CuH;
+                    iD_Out9 = BlurLabel;
                     object loopCount_Out2 = loopCounter2;
                     bool first2 = true;
                     // Default objects fill the two hash slots so the blur log keeps the same
                     // four-entry layout as the propagation log.
                     object __hf7 = _CoreLibBasics_.Primitive.Object._Operations_.CreateDefault();
                     object __hf8 = _CoreLibBasics_.Primitive.Object._Operations_.CreateDefault();
-                    VL.Core.Utils.CollectionBuilders.SpreadBuilder<object> spread2_Builder = VL.Core.Utils.CollectionBuilders.GetBuilder<object>(loopState2.__pin_group_Input_In_OA7Njq3bLrfMMqVGlqIw0J, 4);
+                    VL.Core.Utils.CollectionBuilders.SpreadBuilder<object> spread2_Builder = VL.Core.Utils.CollectionBuilders.GetBuilder<object>(loopState2.Inputs, 4);
                     spread2_Builder.Add(iD_Out9);
                     spread2_Builder.Add(loopCount_Out2);
                     spread2_Builder.Add(__hf7);
@@ -335,7 +335,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     VL.Lib.Collections.Spread<object> spread2 = spread2_Builder.Commit();
                     _Fuse_Core_.Fuse.Util._Operations_.LogBuddy(first2, spread2);
                     __re3.Draw(renderDrawContext);
-                    loopState2.__pin_group_Input_In_OA7Njq3bLrfMMqVGlqIw0J = spread2;
+                    loopState2.Inputs = spread2;
                     blurIterator.Update(loopState2);
                 }
             }
@@ -377,7 +377,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
         public MeshToTexture2_Buffer_C CreateTextures(out Stride.Graphics.Texture Output_Out, out Stride.Graphics.Texture Write_Out)
         {
             _Fuse_SDF_.Fuse.SDF._3D.Grid__3D_C grid = this.Grid /*Grid*/;
-            Stride.Graphics.PixelFormat format_In = this.__slot_CQ7wg6YpCiMPNVvia5V6Fo;
+            Stride.Graphics.PixelFormat format_In = TextureFormat;
             Stride.Core.Mathematics.Int3 resolution_Out;
             int mipCount_Out;
             Stride.Core.Mathematics.Vector3 boundMin_Out;
@@ -410,7 +410,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "MVqeCjJ4WIIQRifhlOytQk", Name = "BlurDepth")]
         public MeshToTexture2_Buffer_C BlurDepth(out VL.Stride.Rendering.GraphicsRendererGroup Output_Out)
         {
-            Stride.Core.Mathematics.Int3 read = this.__slot_HfCYp4SRk9VPiQGSBUmX9q;
+            Stride.Core.Mathematics.Int3 read = ThreadGroupSizeC;
             _Fuse_SDF_.Fuse.SDF._3D.Grid__3D_C grid = this.Grid /*Grid*/;
             _Fuse_Core_.Fuse.Compute.Texture.SwapTexture3D_C depth_Swap = this.Depth_Swap /*Depth_Swap*/;
             // depth_Swap, depth_Swap2 and depth_Swap3 are the same object, read from Depth_Swap.
@@ -432,29 +432,29 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             global::Fuse.TextureInput Texture_3D_In2;
             depth_Swap2.GetReadIn(out Texture_3D_In2);
             global::Fuse.ITextureInputProvider input_Texture_3D_Self_In = Texture_3D_In2;
-            _Fuse_Core_.Fuse.Compute.Texture.Average_A751Tqg4bjePyMrBaOIckD<float,Stride.Core.Mathematics.Int3> average = this.__p_Sis9765Alt3NJf1CginDB3;
+            _Fuse_Core_.Fuse.Compute.Texture.Average_A751Tqg4bjePyMrBaOIckD<float,Stride.Core.Mathematics.Int3> average = this.AverageNode;
             int radius = 1;
             global::Fuse.ShaderNode<float> avg_Out;
             average = average.Update(input_Texture_3D_Self_In, radius, id_Out, out avg_Out);
-            this.__p_Sis9765Alt3NJf1CginDB3 = average;
+            this.AverageNode = average;
             _Fuse_Core_.Fuse.Texture.TextureSet<global::Fuse.TextureInput,Stride.Core.Mathematics.Int3,float> textureSet = this.TextureSetNodeC;
             global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> graph_Out;
             textureSet = textureSet.Update(Texture_3D_In, id_Out, avg_Out, out graph_Out);
             this.TextureSetNodeC = textureSet;
-            _Fuse_Core_.Fuse.Compute.ComputeGraph3D_Dbm8CrdzdrXLE2Pk1JmmaW computeGraph3D = this.__p_IUGC9tewaUEM3JeQ4xXDBl;
+            _Fuse_Core_.Fuse.Compute.ComputeGraph3D_Dbm8CrdzdrXLE2Pk1JmmaW computeGraph3D = this.ComputeGraphNodeC;
             bool pass = true;
             // As in PropagateDepth, the grid resolution and a separate Int3 slot are both passed
             // in. Here the slot is read.
             computeGraph3D = computeGraph3D.Update(depth_Swap_Resolution_Out, read, graph_Out, pass, out var effectStatic_Out, out var dispatchCode_Out, out var groupCountCode_Out);
-            this.__p_IUGC9tewaUEM3JeQ4xXDBl = computeGraph3D;
+            this.ComputeGraphNodeC = computeGraph3D;
             Stride.Rendering.IGraphicsRendererBase first = effectStatic_Out;
             Stride.Rendering.IGraphicsRendererBase second = depth_Swap3;
             _VL_Stride_Rendering_.Stride.Rendering.Group_JjpUJ7D6yd9L6tZwkMXdAR group = this.RendererGroupNodeB;
-            VL.Core.Utils.CollectionBuilders.SpreadBuilder<Stride.Rendering.IGraphicsRendererBase> renderers_Builder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Rendering.IGraphicsRendererBase>(this.__pin_group_Input_In_J1SVqgnvwz3McTrkLysGwz, 2);
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<Stride.Rendering.IGraphicsRendererBase> renderers_Builder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Rendering.IGraphicsRendererBase>(this.RendererGroupInputsB, 2);
             renderers_Builder.Add(first);
             renderers_Builder.Add(second);
             VL.Lib.Collections.Spread<Stride.Rendering.IGraphicsRendererBase> renderers = renderers_Builder.Commit();
-            this.__pin_group_Input_In_J1SVqgnvwz3McTrkLysGwz = renderers;
+            this.RendererGroupInputsB = renderers;
             group = group.Update(renderers, out var outputNode);
             this.RendererGroupNodeB = group;
             global::Fuse.ShaderNode<float> output;

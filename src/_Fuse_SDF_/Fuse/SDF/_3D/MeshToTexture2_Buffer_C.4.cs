@@ -17,6 +17,81 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
     public sealed partial class MeshToTexture2_Buffer_C : VL.Core.PatchedObject<MeshToTexture2_Buffer_C>, Stride.Rendering.IGraphicsRendererBase, System.IDisposable
     {
         /// <summary>
+        /// Builds the live node: every child node gets its own sub-context under this document, so
+        /// its identity stays stable between runs.
+        /// </summary>
+        public MeshToTexture2_Buffer_C __Create__(VL.Core.NodeContext Node_Context)
+        {
+            var nodeContext = Node_Context;
+            RuntimeHelpers.EnsureSufficientExecutionStack();
+            MultiplyInputA = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>, int>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "Vh4sPe2b8zdSxWyPYkfLD5"));
+            MultiplyInputsA = null;
+            MultiplyInputB = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>, int>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "OMKF2lx1dhkVgaAQw4Nx7y"));
+            MultiplyInputsB = null;
+            AddInputs = null;
+            VectorInput = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "NZ10qXINEkSBSJjKA8gdq0"));
+            MaxValue = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>, Stride.Core.Mathematics.Int3>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "LJmvorXOHnYFxBq3KpLnKf"));
+            GroupGpuVoidInputs = null;
+            RendererGroupInputsA = null;
+            RendererGroupInputsB = null;
+            // The dispatchers and shader nodes are resolved by name at run time.
+            DirectDispatcherNode = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "DirectDispatcher", "Stride.Rendering.Advanced");
+            InitBufferShaderNode = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "FuseSDFInitBufferShader", "Stride.Rendering.ComputeShaders");
+            DirectDispatcherNodeB = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "DirectDispatcher", "Stride.Rendering.Advanced");
+            BakeSdfShaderNode = global::VL.AppServices.CompilationHelper.CreateNodeById(nodeContext, "FuseSDFBakeSDFShader", "Stride.Rendering.ComputeShaders");
+            DispatchThreadIdNodeA = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "F7UBZpQA7bsN1H3vxyJ00O"));
+            BufferInNode = _Fuse_Core_.Fuse.Buffer.BufferIn_NEUE8YxaDc2N6fFEXeeGN0<uint>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "SX6oJRfhQQdLC7Yt0nN7JP"));
+            DispatchThreadIdNodeB = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "RuQDSCvAhpjOL6ZSk5Y21W"));
+            SplitXyzNode = _Fuse_Core_.Fuse.Value.Split.XYZSplitInt.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "B4oE1DWXgd7Od1XuEOTmr2"));
+            MultiplyNodeA = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<int>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "My98w7igmMGMiFbsUZr5xl"));
+            MultiplyNodeB = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<int>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "INkbN4l1EkUL2m5N44jm8Q"));
+            AddNode = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<int>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "EbneRfFFjh9NLUK8RDd5oN"));
+            GetBufferItemNode = _Fuse_Core_.Fuse.Buffer.GetItem_Buffer_G3FiT4EqKrAPD8qb94HwxM<uint>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "InkSQCKhumIMcgGPgaIr6j"));
+            FloatFlipNode = IFloatFlip3_FNG1t4UTgBhLhJv3numVW0.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "F5BCSHo51tvLoGIDwXv6Ml"));
+            TextureSetNodeA = _Fuse_Core_.Fuse.Texture.TextureSet<global::Fuse.TextureInput, Stride.Core.Mathematics.Int3, float>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "BowBJj1otEqNoaeA6QVkNT"));
+            ComputeGraphNodeA = _Fuse_Core_.Fuse.Compute.ComputeGraph3D_Dbm8CrdzdrXLE2Pk1JmmaW.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "PCGUeFPVwWKPH3dsKHN7B0"));
+            ComputeBufferNode = _VL_Stride_Graphics_.Stride.Buffers.ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "BmBsotNNbEWO9ipvBULIMs"));
+            DispatchThreadIdNodeC = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "PaqsUocgErKNcIF5DLVTU5"));
+            TextureGetNode = _Fuse_Core_.Fuse.Texture.TextureGet_SmnkFTd4rXhMSxmyl5W28B<global::Fuse.TextureInput, Stride.Core.Mathematics.Int3, float>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "Hiuw7MdsppJPvgv6By68U7"));
+            AbsNode = _Fuse_Core_.Fuse.Math.Abs<float>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "PXuPKsT0KInLR5OS5vvXOz"));
+            FloatConstantNode = _Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<float>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "MJteNoRp8y6MUbMyaacEG2"));
+            LessThanNode = _Fuse_Core_.Fuse.Control.OperatorLess_PucKtzdt02dNbHxm4KD10M<float>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "E1bLM7sEEWcLQUEPiV8q7S"));
+            IfNode = _Fuse_Core_.Fuse.Control.If_Fuse_C.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "GUPTb6OKrIYMZS1zO9dCzo"));
+            DispatchThreadIdNodeD = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "OFG5dEMdRDsQYxe39W7Duz"));
+            ConstantArrayNode = _Fuse_Core_.Fuse.Value.ConstantArray_KSw5eycOff6NxXNz9WrmPq<Stride.Core.Mathematics.Int3>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "TcbR08ECODfNsYv9hcMLe8"));
+            FalseNode = _Fuse_Core_.Fuse.Control.FalseNode.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "Uz2gvwmvu5TPTL0QjiD3hi"));
+            IntConstantNode = _Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<int>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "OP2K17gKkI6OMoVQVH86w4"));
+            ForLoopNode = _Fuse_Core_.Fuse.Control.For_Fuse_C.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "A9jCbAV5UfqLujpmFF5v7I"));
+            SwitchBooleanNode = _Fuse_Core_.Fuse.Control.Switch_Boolean_N7fgczGW7lUMlapt8THtH5<float>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "C8LlFIsdUWLOvXnCtOvkMj"));
+            TextureSetNodeB = _Fuse_Core_.Fuse.Texture.TextureSet<global::Fuse.TextureInput, Stride.Core.Mathematics.Int3, float>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "TAGPDrKuBZtOB12OsauK0n"));
+            GroupGpuVoidNode = _Fuse_Core_.Fuse.Compute.Group_GpuVoid_UB8zgoFRtRqP99PZ3ohiED.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "FSdimVn6cNxNcIvQI6gskF"));
+            ComputeGraphNodeB = _Fuse_Core_.Fuse.Compute.ComputeGraph3D_Dbm8CrdzdrXLE2Pk1JmmaW.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "LtRTi6yPmVwLMjZomZ5hbP"));
+            RendererGroupNodeA = _VL_Stride_Rendering_.Stride.Rendering.Group_JjpUJ7D6yd9L6tZwkMXdAR.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "RVLtNzxowqqLd6w5FaQM8t"));
+            GridNode = Grid__3D_C.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "TbFaRldnSsdLpAhjpr3QDY"));
+            SwapTexture3DNode = _Fuse_Core_.Fuse.Compute.Texture.SwapTexture3D_C.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "L87qLKXEfMMLLlJMfTHXTH"));
+            DispatchThreadIdNodeE = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "DEK2wWQhGEBLn7rbKZTJrq"));
+            AverageNode = _Fuse_Core_.Fuse.Compute.Texture.Average_A751Tqg4bjePyMrBaOIckD<float, Stride.Core.Mathematics.Int3>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "Sis9765Alt3NJf1CginDB3"));
+            TextureSetNodeC = _Fuse_Core_.Fuse.Texture.TextureSet<global::Fuse.TextureInput, Stride.Core.Mathematics.Int3, float>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "JR97Ozz4QMILYZrGYzy69q"));
+            ComputeGraphNodeC = _Fuse_Core_.Fuse.Compute.ComputeGraph3D_Dbm8CrdzdrXLE2Pk1JmmaW.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "IUGC9tewaUEM3JeQ4xXDBl"));
+            RendererGroupNodeB = _VL_Stride_Rendering_.Stride.Rendering.Group_JjpUJ7D6yd9L6tZwkMXdAR.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "J1SVqgnvwz3McTrkLysGwz"));
+            IfRegion = null;
+            ForLoopRegion = null;
+            LoopLifetimeA = null;
+            LoopLifetimeB = null;
+            // State starts as in __CreateDefault__; Texture and SDF_Buffer stay null until CreateTextures and
+            // CreateSDFBuffer fill them.
+            VectorSlotA = _CoreLibBasics_.Spatial3D.Vector3._Operations_.CreateDefault();
+            VectorSlotB = _CoreLibBasics_.Spatial3D.Vector3._Operations_.CreateDefault();
+            LabelText = @"";
+            Texture = null;
+            Grid = Grid__3D_C.CreateDefault();
+            SDF_Buffer = null;
+            Depth_Swap = _Fuse_Core_.Fuse.Compute.Texture.SwapTexture3D_C.CreateDefault();
+            Cache = null;
+            return this;
+        }
+        
+        /// <summary>
         /// Fills every field of this instance and returns the same object rather than a new one.
         /// The constructors leave the fields unset, so this must run before Draw or Dispose sees
         /// real nodes.
@@ -28,29 +103,29 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             // so the values stay apart from each other.
             var appHost = VL.Core.NodeContext.CurrentRoot;
             // Monadic Values
-            __monadicValue_Vh4yAj4k8qqPvGtOHjcEC7 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>, int>(appHost.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "Vh4sPe2b8zdSxWyPYkfLD5"));
+            MultiplyInputA = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>, int>(appHost.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "Vh4sPe2b8zdSxWyPYkfLD5"));
             // Inner Pin Groups
-            __pin_group_Input_In_My98w7igmMGMiFbsUZr5xl = null;
+            MultiplyInputsA = null;
             // Monadic Values
-            __monadicValue_OMAA5pg9oahNmvCMi9Vj0r = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>, int>(appHost.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "OMKF2lx1dhkVgaAQw4Nx7y"));
+            MultiplyInputB = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>, int>(appHost.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "OMKF2lx1dhkVgaAQw4Nx7y"));
             // Inner Pin Groups
-            __pin_group_Input_In_INkbN4l1EkUL2m5N44jm8Q = null;
+            MultiplyInputsB = null;
             // Inner Pin Groups
-            __pin_group_Input_In_EbneRfFFjh9NLUK8RDd5oN = null;
+            AddInputs = null;
             // Monadic Values
-            __monadicValue_NZ37iVOSCjXLLEmWD9aey7 = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(appHost.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "NZ10qXINEkSBSJjKA8gdq0"));
+            VectorInput = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(appHost.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "NZ10qXINEkSBSJjKA8gdq0"));
             // Monadic Values
-            __monadicValue_LJkxqpFXTnXLzAr9SmDyAm = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>, Stride.Core.Mathematics.Int3>(appHost.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "LJmvorXOHnYFxBq3KpLnKf"));
+            MaxValue = global::VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>, Stride.Core.Mathematics.Int3>(appHost.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "LJmvorXOHnYFxBq3KpLnKf"));
             // Inner Pin Groups
-            __pin_group_Input_In_FSdimVn6cNxNcIvQI6gskF = null;
+            GroupGpuVoidInputs = null;
             // Inner Pin Groups
-            __pin_group_Input_In_RVLtNzxowqqLd6w5FaQM8t = null;
+            RendererGroupInputsA = null;
             // Inner Pin Groups
-            __pin_group_Input_In_J1SVqgnvwz3McTrkLysGwz = null;
+            RendererGroupInputsB = null;
 
             // Initialize Slots
-            __slot_Qn2NJf0qEagPsdRSQTRdOz = _CoreLibBasics_.Spatial3D.Vector3._Operations_.CreateDefault();
-            __slot_Nxm4VyifTcTM7ch4SwaTku = _CoreLibBasics_.Spatial3D.Vector3._Operations_.CreateDefault();
+            VectorSlotA = _CoreLibBasics_.Spatial3D.Vector3._Operations_.CreateDefault();
+            VectorSlotB = _CoreLibBasics_.Spatial3D.Vector3._Operations_.CreateDefault();
             LabelText = @"";
 
             // Input Pins
@@ -66,7 +141,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             Depth_Swap = _Fuse_Core_.Fuse.Compute.Texture.SwapTexture3D_C.CreateDefault();
 
             // Inner Patches
-            __cache_AlTNnq0aCkUN3reAF6ICPk = null;
+            Cache = null;
             // These inner node fields start as null and are only filled later. A Dispose that runs
             // before they are assigned passes null for them.
             DirectDispatcherNode = null;
@@ -78,7 +153,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             DispatchThreadIdNodeA = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.CreateDefault();
             BufferInNode = _Fuse_Core_.Fuse.Buffer.BufferIn_NEUE8YxaDc2N6fFEXeeGN0<uint>.CreateDefault();
             DispatchThreadIdNodeB = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.CreateDefault();
-            SplitXyzNode = _Fuse_Core_.Fuse.Value.Split.xMyMz_split__int_RMq4cNGGhyTL5QsWFs6xkm.CreateDefault();
+            SplitXyzNode = _Fuse_Core_.Fuse.Value.Split.XYZSplitInt.CreateDefault();
             MultiplyNodeA = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<int>.CreateDefault();
             MultiplyNodeB = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<int>.CreateDefault();
             AddNode = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<int>.CreateDefault();
@@ -86,9 +161,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             FloatFlipNode = IFloatFlip3_FNG1t4UTgBhLhJv3numVW0.CreateDefault();
             TextureSetNodeA = _Fuse_Core_.Fuse.Texture.TextureSet<global::Fuse.TextureInput, Stride.Core.Mathematics.Int3, float>.CreateDefault();
             ComputeGraphNodeA = _Fuse_Core_.Fuse.Compute.ComputeGraph3D_Dbm8CrdzdrXLE2Pk1JmmaW.CreateDefault();
-            // This compute buffer node and the two __p_ graph and average nodes below keep their
-            // field names as they stand. They are still created and released like the named nodes.
-            __p_BmBsotNNbEWO9ipvBULIMs = _VL_Stride_Graphics_.Stride.Buffers.ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM.CreateDefault();
+            ComputeBufferNode = _VL_Stride_Graphics_.Stride.Buffers.ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM.CreateDefault();
             DispatchThreadIdNodeC = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.CreateDefault();
             TextureGetNode = _Fuse_Core_.Fuse.Texture.TextureGet_SmnkFTd4rXhMSxmyl5W28B<global::Fuse.TextureInput, Stride.Core.Mathematics.Int3, float>.CreateDefault();
             AbsNode = _Fuse_Core_.Fuse.Math.Abs<float>.CreateDefault();
@@ -97,28 +170,28 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             IfNode = _Fuse_Core_.Fuse.Control.If_Fuse_C.CreateDefault();
             // The custom region and loop fields stay null here, like the pin groups above. They
             // are assigned somewhere other than this method.
-            __customRegion_GUPTb6OKrIYMZS1zO9dCzo = null;
+            IfRegion = null;
             DispatchThreadIdNodeD = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.CreateDefault();
             ConstantArrayNode = _Fuse_Core_.Fuse.Value.ConstantArray_KSw5eycOff6NxXNz9WrmPq<Stride.Core.Mathematics.Int3>.CreateDefault();
             FalseNode = _Fuse_Core_.Fuse.Control.FalseNode.CreateDefault();
             IntConstantNode = _Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<int>.CreateDefault();
             ForLoopNode = _Fuse_Core_.Fuse.Control.For_Fuse_C.CreateDefault();
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I = null;
+            ForLoopRegion = null;
             SwitchBooleanNode = _Fuse_Core_.Fuse.Control.Switch_Boolean_N7fgczGW7lUMlapt8THtH5<float>.CreateDefault();
             TextureSetNodeB = _Fuse_Core_.Fuse.Texture.TextureSet<global::Fuse.TextureInput, Stride.Core.Mathematics.Int3, float>.CreateDefault();
             GroupGpuVoidNode = _Fuse_Core_.Fuse.Compute.Group_GpuVoid_UB8zgoFRtRqP99PZ3ohiED.CreateDefault();
             ComputeGraphNodeB = _Fuse_Core_.Fuse.Compute.ComputeGraph3D_Dbm8CrdzdrXLE2Pk1JmmaW.CreateDefault();
             RendererGroupNodeA = _VL_Stride_Rendering_.Stride.Rendering.Group_JjpUJ7D6yd9L6tZwkMXdAR.CreateDefault();
-            __loop_K4j8TrEQS1KNM28WsDa75F = null;
+            LoopLifetimeA = null;
             LoopLifetimeB = null;
             GridNode = Grid__3D_C.CreateDefault();
             // SwapTexture3DNode is a second SwapTexture3D instance, separate from the Depth_Swap
             // state pin set above.
             SwapTexture3DNode = _Fuse_Core_.Fuse.Compute.Texture.SwapTexture3D_C.CreateDefault();
             DispatchThreadIdNodeE = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.CreateDefault();
-            __p_Sis9765Alt3NJf1CginDB3 = _Fuse_Core_.Fuse.Compute.Texture.Average_A751Tqg4bjePyMrBaOIckD<float, Stride.Core.Mathematics.Int3>.CreateDefault();
+            AverageNode = _Fuse_Core_.Fuse.Compute.Texture.Average_A751Tqg4bjePyMrBaOIckD<float, Stride.Core.Mathematics.Int3>.CreateDefault();
             TextureSetNodeC = _Fuse_Core_.Fuse.Texture.TextureSet<global::Fuse.TextureInput, Stride.Core.Mathematics.Int3, float>.CreateDefault();
-            __p_IUGC9tewaUEM3JeQ4xXDBl = _Fuse_Core_.Fuse.Compute.ComputeGraph3D_Dbm8CrdzdrXLE2Pk1JmmaW.CreateDefault();
+            ComputeGraphNodeC = _Fuse_Core_.Fuse.Compute.ComputeGraph3D_Dbm8CrdzdrXLE2Pk1JmmaW.CreateDefault();
             RendererGroupNodeB = _VL_Stride_Rendering_.Stride.Rendering.Group_JjpUJ7D6yd9L6tZwkMXdAR.CreateDefault();
 
             // Returns this, so a caller can chain the call after construction and get back the
@@ -145,10 +218,10 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(RendererGroupNodeB);
                 // These state nodes belong to the last compute stage, so they are released before
                 // the earlier stages listed below.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_Sis9765Alt3NJf1CginDB3);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(AverageNode);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DispatchThreadIdNodeE);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(TextureSetNodeC);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_IUGC9tewaUEM3JeQ4xXDBl);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ComputeGraphNodeC);
                 // ShieldedDispose ILGRP     
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(SwapTexture3DNode);
                 // GridNode and SwapTexture3DNode are released here, ahead of the shader and
@@ -172,7 +245,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ConstantArrayNode);
                 // The compute buffer node is released before the math and buffer-read nodes that
                 // follow it in this list.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_BmBsotNNbEWO9ipvBULIMs);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ComputeBufferNode);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(MultiplyNodeB);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(MultiplyNodeA);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DispatchThreadIdNodeB);
@@ -194,25 +267,25 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(LoopLifetimeB);
                 // ThisReferenceB is released right after the loop fields it belongs with, and
                 // before the inner region contexts.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__loop_K4j8TrEQS1KNM28WsDa75F);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(LoopLifetimeA);
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ThisReferenceB);
                 // ShieldedDispose Inner Instance Context(s)
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_A9jCbAV5UfqLujpmFF5v7I);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ForLoopRegion);
                 // The two region fields are set to null in CreateDefault, so they are still null
                 // here unless something assigned them later.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__customRegion_GUPTb6OKrIYMZS1zO9dCzo);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(IfRegion);
                 // ShieldedDispose Instance Context Singleton Caches
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__cache_AlTNnq0aCkUN3reAF6ICPk);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(Cache);
                 // ThisReference is released after the instance cache and before the monadic
                 // values.
                 global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ThisReference);
                 // ShieldedDispose Monadic Value(s)  
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_Vh4yAj4k8qqPvGtOHjcEC7);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(MultiplyInputA);
                 // The monadic values are released last because the sub contexts they were created
                 // with came from the app host at the start of CreateDefault.
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_OMAA5pg9oahNmvCMi9Vj0r);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_NZ37iVOSCjXLLEmWD9aey7);
-                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__monadicValue_LJkxqpFXTnXLzAr9SmDyAm);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(MultiplyInputB);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(VectorInput);
+                global::VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(MaxValue);
             }
         }
         /// <summary>
@@ -260,10 +333,10 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             : base((VL.Core.PatchedObject)other)
         {
             // Slots
-            this.__slot_Qn2NJf0qEagPsdRSQTRdOz = other.__slot_Qn2NJf0qEagPsdRSQTRdOz;
+            this.VectorSlotA = other.VectorSlotA;
             // The slots are copied the same way as every other field. Vector3 is a struct, so the
             // two copies hold independent values.
-            this.__slot_Nxm4VyifTcTM7ch4SwaTku = other.__slot_Nxm4VyifTcTM7ch4SwaTku;
+            this.VectorSlotB = other.VectorSlotB;
             // The label text string is shared, but strings are immutable, so the two instances
             // cannot affect each other through it.
             this.LabelText = other.LabelText;
@@ -280,7 +353,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             ThisReference = other.ThisReference;
             // The instance cache is shared with the source instance, so whichever instance is
             // disposed first releases it for both.
-            __cache_AlTNnq0aCkUN3reAF6ICPk = other.__cache_AlTNnq0aCkUN3reAF6ICPk;
+            Cache = other.Cache;
             DirectDispatcherNode = other.DirectDispatcherNode;
             InitBufferShaderNode = other.InitBufferShaderNode;
             DirectDispatcherNodeB = other.DirectDispatcherNodeB;
@@ -291,54 +364,54 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             SplitXyzNode = other.SplitXyzNode;
             // The monadic values are copied by assignment and are not recreated against a new sub
             // context.
-            __monadicValue_Vh4yAj4k8qqPvGtOHjcEC7 = other.__monadicValue_Vh4yAj4k8qqPvGtOHjcEC7;
+            MultiplyInputA = other.MultiplyInputA;
             MultiplyNodeA = other.MultiplyNodeA;
-            __pin_group_Input_In_My98w7igmMGMiFbsUZr5xl = other.__pin_group_Input_In_My98w7igmMGMiFbsUZr5xl;
-            __monadicValue_OMAA5pg9oahNmvCMi9Vj0r = other.__monadicValue_OMAA5pg9oahNmvCMi9Vj0r;
+            MultiplyInputsA = other.MultiplyInputsA;
+            MultiplyInputB = other.MultiplyInputB;
             MultiplyNodeB = other.MultiplyNodeB;
-            __pin_group_Input_In_INkbN4l1EkUL2m5N44jm8Q = other.__pin_group_Input_In_INkbN4l1EkUL2m5N44jm8Q;
+            MultiplyInputsB = other.MultiplyInputsB;
             AddNode = other.AddNode;
-            __pin_group_Input_In_EbneRfFFjh9NLUK8RDd5oN = other.__pin_group_Input_In_EbneRfFFjh9NLUK8RDd5oN;
+            AddInputs = other.AddInputs;
             GetBufferItemNode = other.GetBufferItemNode;
             FloatFlipNode = other.FloatFlipNode;
             TextureSetNodeA = other.TextureSetNodeA;
             ComputeGraphNodeA = other.ComputeGraphNodeA;
-            __p_BmBsotNNbEWO9ipvBULIMs = other.__p_BmBsotNNbEWO9ipvBULIMs;
+            ComputeBufferNode = other.ComputeBufferNode;
             DispatchThreadIdNodeC = other.DispatchThreadIdNodeC;
             TextureGetNode = other.TextureGetNode;
             AbsNode = other.AbsNode;
             FloatConstantNode = other.FloatConstantNode;
             LessThanNode = other.LessThanNode;
             IfNode = other.IfNode;
-            __customRegion_GUPTb6OKrIYMZS1zO9dCzo = other.__customRegion_GUPTb6OKrIYMZS1zO9dCzo;
+            IfRegion = other.IfRegion;
             DispatchThreadIdNodeD = other.DispatchThreadIdNodeD;
             ConstantArrayNode = other.ConstantArrayNode;
-            __monadicValue_NZ37iVOSCjXLLEmWD9aey7 = other.__monadicValue_NZ37iVOSCjXLLEmWD9aey7;
+            VectorInput = other.VectorInput;
             FalseNode = other.FalseNode;
-            __monadicValue_LJkxqpFXTnXLzAr9SmDyAm = other.__monadicValue_LJkxqpFXTnXLzAr9SmDyAm;
+            MaxValue = other.MaxValue;
             IntConstantNode = other.IntConstantNode;
             ForLoopNode = other.ForLoopNode;
-            __customRegion_A9jCbAV5UfqLujpmFF5v7I = other.__customRegion_A9jCbAV5UfqLujpmFF5v7I;
+            ForLoopRegion = other.ForLoopRegion;
             SwitchBooleanNode = other.SwitchBooleanNode;
             TextureSetNodeB = other.TextureSetNodeB;
             GroupGpuVoidNode = other.GroupGpuVoidNode;
-            __pin_group_Input_In_FSdimVn6cNxNcIvQI6gskF = other.__pin_group_Input_In_FSdimVn6cNxNcIvQI6gskF;
+            GroupGpuVoidInputs = other.GroupGpuVoidInputs;
             ComputeGraphNodeB = other.ComputeGraphNodeB;
             RendererGroupNodeA = other.RendererGroupNodeA;
-            __pin_group_Input_In_RVLtNzxowqqLd6w5FaQM8t = other.__pin_group_Input_In_RVLtNzxowqqLd6w5FaQM8t;
+            RendererGroupInputsA = other.RendererGroupInputsA;
             ThisReferenceB = other.ThisReferenceB;
             // The loop fields are copied by assignment too, so both instances share the loop state
             // and its lifetime.
-            __loop_K4j8TrEQS1KNM28WsDa75F = other.__loop_K4j8TrEQS1KNM28WsDa75F;
+            LoopLifetimeA = other.LoopLifetimeA;
             LoopLifetimeB = other.LoopLifetimeB;
             GridNode = other.GridNode;
             SwapTexture3DNode = other.SwapTexture3DNode;
             DispatchThreadIdNodeE = other.DispatchThreadIdNodeE;
-            __p_Sis9765Alt3NJf1CginDB3 = other.__p_Sis9765Alt3NJf1CginDB3;
+            AverageNode = other.AverageNode;
             TextureSetNodeC = other.TextureSetNodeC;
-            __p_IUGC9tewaUEM3JeQ4xXDBl = other.__p_IUGC9tewaUEM3JeQ4xXDBl;
+            ComputeGraphNodeC = other.ComputeGraphNodeC;
             RendererGroupNodeB = other.RendererGroupNodeB;
-            __pin_group_Input_In_J1SVqgnvwz3McTrkLysGwz = other.__pin_group_Input_In_J1SVqgnvwz3McTrkLysGwz;
+            RendererGroupInputsB = other.RendererGroupInputsB;
         }
     }
     #line default

@@ -31,15 +31,15 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
     /// stay in step whenever a field is added or removed.
     /// </summary>
     internal MeshToTexture2_Buffer_C __WITH__(
-      Vector3 __slot_Qn2NJf0qEagPsdRSQTRdOz,
-      Vector3 __slot_Nxm4VyifTcTM7ch4SwaTku,
+      Vector3 VectorSlotA,
+      Vector3 VectorSlotB,
       string LabelText,
       Stride.Graphics.Texture Texture,
       Grid__3D_C Grid,
       Stride.Graphics.Buffer SDF_Buffer,
       SwapTexture3D_C Depth_Swap,
       object ThisReference,
-      CacheManager<(int, Stride.Graphics.Buffer, Stride.Graphics.Buffer, BoundingBox, float, Int3), (Stride.Graphics.Texture, Stride.Graphics.Texture)> __cache_AlTNnq0aCkUN3reAF6ICPk,
+      CacheManager<(int, Stride.Graphics.Buffer, Stride.Graphics.Buffer, BoundingBox, float, Int3), (Stride.Graphics.Texture, Stride.Graphics.Texture)> Cache,
       IVLNode DirectDispatcherNode,
       IVLNode InitBufferShaderNode,
       IVLNode DirectDispatcherNodeB,
@@ -47,60 +47,60 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
       DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3 DispatchThreadIdNodeA,
       BufferIn_NEUE8YxaDc2N6fFEXeeGN0<uint> BufferInNode,
       DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3 DispatchThreadIdNodeB,
-      xMyMz_split__int_RMq4cNGGhyTL5QsWFs6xkm SplitXyzNode,
-      ShaderNode<int> __monadicValue_Vh4yAj4k8qqPvGtOHjcEC7,
+      XYZSplitInt SplitXyzNode,
+      ShaderNode<int> MultiplyInputA,
       OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<int> MultiplyNodeA,
-      Spread<ShaderNode<int>> __pin_group_Input_In_My98w7igmMGMiFbsUZr5xl,
-      ShaderNode<int> __monadicValue_OMAA5pg9oahNmvCMi9Vj0r,
+      Spread<ShaderNode<int>> MultiplyInputsA,
+      ShaderNode<int> MultiplyInputB,
       OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<int> MultiplyNodeB,
-      Spread<ShaderNode<int>> __pin_group_Input_In_INkbN4l1EkUL2m5N44jm8Q,
+      Spread<ShaderNode<int>> MultiplyInputsB,
       OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<int> AddNode,
-      Spread<ShaderNode<int>> __pin_group_Input_In_EbneRfFFjh9NLUK8RDd5oN,
+      Spread<ShaderNode<int>> AddInputs,
       GetItem_Buffer_G3FiT4EqKrAPD8qb94HwxM<uint> GetBufferItemNode,
       IFloatFlip3_FNG1t4UTgBhLhJv3numVW0 FloatFlipNode,
       TextureSet<TextureInput, Int3, float> TextureSetNodeA,
       ComputeGraph3D_Dbm8CrdzdrXLE2Pk1JmmaW ComputeGraphNodeA,
-      ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM __p_BmBsotNNbEWO9ipvBULIMs,
+      ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM ComputeBufferNode,
       DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3 DispatchThreadIdNodeC,
       TextureGet_SmnkFTd4rXhMSxmyl5W28B<TextureInput, Int3, float> TextureGetNode,
       Abs<float> AbsNode,
       Constant_GRsRdO1NEJpMyNwuSDpNpl<float> FloatConstantNode,
       OperatorLess_PucKtzdt02dNbHxm4KD10M<float> LessThanNode,
       If_Fuse_C IfNode,
-      CustomRegion __customRegion_GUPTb6OKrIYMZS1zO9dCzo,
+      CustomRegion IfRegion,
       DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3 DispatchThreadIdNodeD,
       ConstantArray_KSw5eycOff6NxXNz9WrmPq<Int3> ConstantArrayNode,
-      ShaderNode<Vector3> __monadicValue_NZ37iVOSCjXLLEmWD9aey7,
+      ShaderNode<Vector3> VectorInput,
       FalseNode FalseNode,
-      ShaderNode<Int3> __monadicValue_LJkxqpFXTnXLzAr9SmDyAm,
+      ShaderNode<Int3> MaxValue,
       Constant_GRsRdO1NEJpMyNwuSDpNpl<int> IntConstantNode,
       For_Fuse_C ForLoopNode,
-      CustomRegion __customRegion_A9jCbAV5UfqLujpmFF5v7I,
+      CustomRegion ForLoopRegion,
       Switch_Boolean_N7fgczGW7lUMlapt8THtH5<float> SwitchBooleanNode,
       TextureSet<TextureInput, Int3, float> TextureSetNodeB,
       Group_GpuVoid_UB8zgoFRtRqP99PZ3ohiED GroupGpuVoidNode,
-      Spread<ShaderNode<global::Fuse.compute.GpuVoid>> __pin_group_Input_In_FSdimVn6cNxNcIvQI6gskF,
+      Spread<ShaderNode<global::Fuse.compute.GpuVoid>> GroupGpuVoidInputs,
       ComputeGraph3D_Dbm8CrdzdrXLE2Pk1JmmaW ComputeGraphNodeB,
       Group_JjpUJ7D6yd9L6tZwkMXdAR RendererGroupNodeA,
-      Spread<IGraphicsRendererBase> __pin_group_Input_In_RVLtNzxowqqLd6w5FaQM8t,
+      Spread<IGraphicsRendererBase> RendererGroupInputsA,
       object ThisReferenceB,
-      ImmutableLifetimeManager __loop_K4j8TrEQS1KNM28WsDa75F,
+      ImmutableLifetimeManager LoopLifetimeA,
       ImmutableLifetimeManager LoopLifetimeB,
       Grid__3D_C GridNode,
       SwapTexture3D_C SwapTexture3DNode,
       DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3 DispatchThreadIdNodeE,
-      Average_A751Tqg4bjePyMrBaOIckD<float, Int3> __p_Sis9765Alt3NJf1CginDB3,
+      Average_A751Tqg4bjePyMrBaOIckD<float, Int3> AverageNode,
       TextureSet<TextureInput, Int3, float> TextureSetNodeC,
-      ComputeGraph3D_Dbm8CrdzdrXLE2Pk1JmmaW __p_IUGC9tewaUEM3JeQ4xXDBl,
+      ComputeGraph3D_Dbm8CrdzdrXLE2Pk1JmmaW ComputeGraphNodeC,
       Group_JjpUJ7D6yd9L6tZwkMXdAR RendererGroupNodeB,
-      Spread<IGraphicsRendererBase> __pin_group_Input_In_J1SVqgnvwz3McTrkLysGwz)
+      Spread<IGraphicsRendererBase> RendererGroupInputsB)
     {
       // The instance written to is this object itself, not a fresh copy, so every assignment below
       // overwrites the state of the receiver in place. Any other holder of a reference to this
       // instance sees the new values once the method returns.
       MeshToTexture2_Buffer_C caPetFromOID = this;
-      caPetFromOID.__slot_Qn2NJf0qEagPsdRSQTRdOz = __slot_Qn2NJf0qEagPsdRSQTRdOz;
-      caPetFromOID.__slot_Nxm4VyifTcTM7ch4SwaTku = __slot_Nxm4VyifTcTM7ch4SwaTku;
+      caPetFromOID.VectorSlotA = VectorSlotA;
+      caPetFromOID.VectorSlotB = VectorSlotB;
       caPetFromOID.LabelText = LabelText;
       caPetFromOID.Texture = Texture;
       caPetFromOID.Grid = Grid;
@@ -110,7 +110,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
       // The cache is keyed by a six-part tuple of an int, two buffers, a bounding box, a float and
       // an Int3, and it yields a pair of textures. Replacing this reference swaps the whole cache.
       // Entries held by the old cache are not carried over here.
-      caPetFromOID.__cache_AlTNnq0aCkUN3reAF6ICPk = __cache_AlTNnq0aCkUN3reAF6ICPk;
+      caPetFromOID.Cache = Cache;
       caPetFromOID.DirectDispatcherNode = DirectDispatcherNode;
       caPetFromOID.InitBufferShaderNode = InitBufferShaderNode;
       caPetFromOID.DirectDispatcherNodeB = DirectDispatcherNodeB;
@@ -119,52 +119,52 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
       caPetFromOID.BufferInNode = BufferInNode;
       caPetFromOID.DispatchThreadIdNodeB = DispatchThreadIdNodeB;
       caPetFromOID.SplitXyzNode = SplitXyzNode;
-      caPetFromOID.__monadicValue_Vh4yAj4k8qqPvGtOHjcEC7 = __monadicValue_Vh4yAj4k8qqPvGtOHjcEC7;
+      caPetFromOID.MultiplyInputA = MultiplyInputA;
       caPetFromOID.MultiplyNodeA = MultiplyNodeA;
-      caPetFromOID.__pin_group_Input_In_My98w7igmMGMiFbsUZr5xl = __pin_group_Input_In_My98w7igmMGMiFbsUZr5xl;
-      caPetFromOID.__monadicValue_OMAA5pg9oahNmvCMi9Vj0r = __monadicValue_OMAA5pg9oahNmvCMi9Vj0r;
+      caPetFromOID.MultiplyInputsA = MultiplyInputsA;
+      caPetFromOID.MultiplyInputB = MultiplyInputB;
       caPetFromOID.MultiplyNodeB = MultiplyNodeB;
-      caPetFromOID.__pin_group_Input_In_INkbN4l1EkUL2m5N44jm8Q = __pin_group_Input_In_INkbN4l1EkUL2m5N44jm8Q;
+      caPetFromOID.MultiplyInputsB = MultiplyInputsB;
       caPetFromOID.AddNode = AddNode;
-      caPetFromOID.__pin_group_Input_In_EbneRfFFjh9NLUK8RDd5oN = __pin_group_Input_In_EbneRfFFjh9NLUK8RDd5oN;
+      caPetFromOID.AddInputs = AddInputs;
       caPetFromOID.GetBufferItemNode = GetBufferItemNode;
       caPetFromOID.FloatFlipNode = FloatFlipNode;
       caPetFromOID.TextureSetNodeA = TextureSetNodeA;
       caPetFromOID.ComputeGraphNodeA = ComputeGraphNodeA;
-      caPetFromOID.__p_BmBsotNNbEWO9ipvBULIMs = __p_BmBsotNNbEWO9ipvBULIMs;
+      caPetFromOID.ComputeBufferNode = ComputeBufferNode;
       caPetFromOID.DispatchThreadIdNodeC = DispatchThreadIdNodeC;
       caPetFromOID.TextureGetNode = TextureGetNode;
       caPetFromOID.AbsNode = AbsNode;
       caPetFromOID.FloatConstantNode = FloatConstantNode;
       caPetFromOID.LessThanNode = LessThanNode;
       caPetFromOID.IfNode = IfNode;
-      caPetFromOID.__customRegion_GUPTb6OKrIYMZS1zO9dCzo = __customRegion_GUPTb6OKrIYMZS1zO9dCzo;
+      caPetFromOID.IfRegion = IfRegion;
       caPetFromOID.DispatchThreadIdNodeD = DispatchThreadIdNodeD;
       caPetFromOID.ConstantArrayNode = ConstantArrayNode;
-      caPetFromOID.__monadicValue_NZ37iVOSCjXLLEmWD9aey7 = __monadicValue_NZ37iVOSCjXLLEmWD9aey7;
+      caPetFromOID.VectorInput = VectorInput;
       caPetFromOID.FalseNode = FalseNode;
-      caPetFromOID.__monadicValue_LJkxqpFXTnXLzAr9SmDyAm = __monadicValue_LJkxqpFXTnXLzAr9SmDyAm;
+      caPetFromOID.MaxValue = MaxValue;
       caPetFromOID.IntConstantNode = IntConstantNode;
       caPetFromOID.ForLoopNode = ForLoopNode;
-      caPetFromOID.__customRegion_A9jCbAV5UfqLujpmFF5v7I = __customRegion_A9jCbAV5UfqLujpmFF5v7I;
+      caPetFromOID.ForLoopRegion = ForLoopRegion;
       caPetFromOID.SwitchBooleanNode = SwitchBooleanNode;
       caPetFromOID.TextureSetNodeB = TextureSetNodeB;
       caPetFromOID.GroupGpuVoidNode = GroupGpuVoidNode;
-      caPetFromOID.__pin_group_Input_In_FSdimVn6cNxNcIvQI6gskF = __pin_group_Input_In_FSdimVn6cNxNcIvQI6gskF;
+      caPetFromOID.GroupGpuVoidInputs = GroupGpuVoidInputs;
       caPetFromOID.ComputeGraphNodeB = ComputeGraphNodeB;
       caPetFromOID.RendererGroupNodeA = RendererGroupNodeA;
-      caPetFromOID.__pin_group_Input_In_RVLtNzxowqqLd6w5FaQM8t = __pin_group_Input_In_RVLtNzxowqqLd6w5FaQM8t;
+      caPetFromOID.RendererGroupInputsA = RendererGroupInputsA;
       caPetFromOID.ThisReferenceB = ThisReferenceB;
-      caPetFromOID.__loop_K4j8TrEQS1KNM28WsDa75F = __loop_K4j8TrEQS1KNM28WsDa75F;
+      caPetFromOID.LoopLifetimeA = LoopLifetimeA;
       caPetFromOID.LoopLifetimeB = LoopLifetimeB;
       caPetFromOID.GridNode = GridNode;
       caPetFromOID.SwapTexture3DNode = SwapTexture3DNode;
       caPetFromOID.DispatchThreadIdNodeE = DispatchThreadIdNodeE;
-      caPetFromOID.__p_Sis9765Alt3NJf1CginDB3 = __p_Sis9765Alt3NJf1CginDB3;
+      caPetFromOID.AverageNode = AverageNode;
       caPetFromOID.TextureSetNodeC = TextureSetNodeC;
-      caPetFromOID.__p_IUGC9tewaUEM3JeQ4xXDBl = __p_IUGC9tewaUEM3JeQ4xXDBl;
+      caPetFromOID.ComputeGraphNodeC = ComputeGraphNodeC;
       caPetFromOID.RendererGroupNodeB = RendererGroupNodeB;
-      caPetFromOID.__pin_group_Input_In_J1SVqgnvwz3McTrkLysGwz = __pin_group_Input_In_J1SVqgnvwz3McTrkLysGwz;
+      caPetFromOID.RendererGroupInputsB = RendererGroupInputsB;
       // Returning this allows the call to be chained. The caller must not rely on it producing a
       // distinct object.
       return caPetFromOID;
@@ -183,8 +183,8 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
       // match is an exact, case-sensitive string comparison.
       switch (key)
       {
-        case "__slot_Qn2NJf0qEagPsdRSQTRdOz": return this.__slot_Qn2NJf0qEagPsdRSQTRdOz;
-        case "__slot_Nxm4VyifTcTM7ch4SwaTku": return this.__slot_Nxm4VyifTcTM7ch4SwaTku;
+        case "__slot_Qn2NJf0qEagPsdRSQTRdOz": return this.VectorSlotA;
+        case "__slot_Nxm4VyifTcTM7ch4SwaTku": return this.VectorSlotB;
         // LabelText is read under a slot key rather than under its own name. A lookup by the name
         // "LabelText" falls through to the default case and returns null.
         case "__slot_GqBimueUWgrPFdxkrCISjS": return this.LabelText;
@@ -195,7 +195,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
         // ThisReference is reached only through this key. Passing the field name itself returns
         // null.
         case "__p_QUDJon6JZxKP6W12SYknUM": return this.ThisReference;
-        case "__cache_AlTNnq0aCkUN3reAF6ICPk": return this.__cache_AlTNnq0aCkUN3reAF6ICPk;
+        case "__cache_AlTNnq0aCkUN3reAF6ICPk": return this.Cache;
         // From here on, most node fields are read under a "__p_" key. For a node that has a
         // matching pin group, such as MultiplyNodeA and its input group, the "__p_" key shares its
         // suffix with the pin-group key. The two keys select different fields and must not be
@@ -208,19 +208,19 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
         case "__p_SX6oJRfhQQdLC7Yt0nN7JP": return this.BufferInNode;
         case "__p_RuQDSCvAhpjOL6ZSk5Y21W": return this.DispatchThreadIdNodeB;
         case "__p_B4oE1DWXgd7Od1XuEOTmr2": return this.SplitXyzNode;
-        case "__monadicValue_Vh4yAj4k8qqPvGtOHjcEC7": return this.__monadicValue_Vh4yAj4k8qqPvGtOHjcEC7;
+        case "__monadicValue_Vh4yAj4k8qqPvGtOHjcEC7": return this.MultiplyInputA;
         case "__p_My98w7igmMGMiFbsUZr5xl": return this.MultiplyNodeA;
-        case "__pin_group_Input_In_My98w7igmMGMiFbsUZr5xl": return this.__pin_group_Input_In_My98w7igmMGMiFbsUZr5xl;
-        case "__monadicValue_OMAA5pg9oahNmvCMi9Vj0r": return this.__monadicValue_OMAA5pg9oahNmvCMi9Vj0r;
+        case "__pin_group_Input_In_My98w7igmMGMiFbsUZr5xl": return this.MultiplyInputsA;
+        case "__monadicValue_OMAA5pg9oahNmvCMi9Vj0r": return this.MultiplyInputB;
         case "__p_INkbN4l1EkUL2m5N44jm8Q": return this.MultiplyNodeB;
-        case "__pin_group_Input_In_INkbN4l1EkUL2m5N44jm8Q": return this.__pin_group_Input_In_INkbN4l1EkUL2m5N44jm8Q;
+        case "__pin_group_Input_In_INkbN4l1EkUL2m5N44jm8Q": return this.MultiplyInputsB;
         case "__p_EbneRfFFjh9NLUK8RDd5oN": return this.AddNode;
-        case "__pin_group_Input_In_EbneRfFFjh9NLUK8RDd5oN": return this.__pin_group_Input_In_EbneRfFFjh9NLUK8RDd5oN;
+        case "__pin_group_Input_In_EbneRfFFjh9NLUK8RDd5oN": return this.AddInputs;
         case "__p_InkSQCKhumIMcgGPgaIr6j": return this.GetBufferItemNode;
         case "__p_F5BCSHo51tvLoGIDwXv6Ml": return this.FloatFlipNode;
         case "__p_BowBJj1otEqNoaeA6QVkNT": return this.TextureSetNodeA;
         case "__p_PCGUeFPVwWKPH3dsKHN7B0": return this.ComputeGraphNodeA;
-        case "__p_BmBsotNNbEWO9ipvBULIMs": return this.__p_BmBsotNNbEWO9ipvBULIMs;
+        case "__p_BmBsotNNbEWO9ipvBULIMs": return this.ComputeBufferNode;
         case "__p_PaqsUocgErKNcIF5DLVTU5": return this.DispatchThreadIdNodeC;
         case "__p_Hiuw7MdsppJPvgv6By68U7": return this.TextureGetNode;
         case "__p_PXuPKsT0KInLR5OS5vvXOz": return this.AbsNode;
@@ -229,37 +229,37 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
         // IfNode and its custom region share one suffix, but the prefix decides which of the two
         // is returned.
         case "__p_GUPTb6OKrIYMZS1zO9dCzo": return this.IfNode;
-        case "__customRegion_GUPTb6OKrIYMZS1zO9dCzo": return this.__customRegion_GUPTb6OKrIYMZS1zO9dCzo;
+        case "__customRegion_GUPTb6OKrIYMZS1zO9dCzo": return this.IfRegion;
         case "__p_OFG5dEMdRDsQYxe39W7Duz": return this.DispatchThreadIdNodeD;
         case "__p_TcbR08ECODfNsYv9hcMLe8": return this.ConstantArrayNode;
-        case "__monadicValue_NZ37iVOSCjXLLEmWD9aey7": return this.__monadicValue_NZ37iVOSCjXLLEmWD9aey7;
+        case "__monadicValue_NZ37iVOSCjXLLEmWD9aey7": return this.VectorInput;
         case "__p_Uz2gvwmvu5TPTL0QjiD3hi": return this.FalseNode;
-        case "__monadicValue_LJkxqpFXTnXLzAr9SmDyAm": return this.__monadicValue_LJkxqpFXTnXLzAr9SmDyAm;
+        case "__monadicValue_LJkxqpFXTnXLzAr9SmDyAm": return this.MaxValue;
         case "__p_OP2K17gKkI6OMoVQVH86w4": return this.IntConstantNode;
         case "__p_A9jCbAV5UfqLujpmFF5v7I": return this.ForLoopNode;
-        case "__customRegion_A9jCbAV5UfqLujpmFF5v7I": return this.__customRegion_A9jCbAV5UfqLujpmFF5v7I;
+        case "__customRegion_A9jCbAV5UfqLujpmFF5v7I": return this.ForLoopRegion;
         case "__p_C8LlFIsdUWLOvXnCtOvkMj": return this.SwitchBooleanNode;
         case "__p_TAGPDrKuBZtOB12OsauK0n": return this.TextureSetNodeB;
         case "__p_FSdimVn6cNxNcIvQI6gskF": return this.GroupGpuVoidNode;
-        case "__pin_group_Input_In_FSdimVn6cNxNcIvQI6gskF": return this.__pin_group_Input_In_FSdimVn6cNxNcIvQI6gskF;
+        case "__pin_group_Input_In_FSdimVn6cNxNcIvQI6gskF": return this.GroupGpuVoidInputs;
         case "__p_LtRTi6yPmVwLMjZomZ5hbP": return this.ComputeGraphNodeB;
         case "__p_RVLtNzxowqqLd6w5FaQM8t": return this.RendererGroupNodeA;
-        case "__pin_group_Input_In_RVLtNzxowqqLd6w5FaQM8t": return this.__pin_group_Input_In_RVLtNzxowqqLd6w5FaQM8t;
+        case "__pin_group_Input_In_RVLtNzxowqqLd6w5FaQM8t": return this.RendererGroupInputsA;
         // ThisReferenceB has its own key, separate from ThisReference, so the two references can
         // be read independently.
         case "__p_V28L0TAtp1dPVPFE6xuSVS": return this.ThisReferenceB;
-        case "__loop_K4j8TrEQS1KNM28WsDa75F": return this.__loop_K4j8TrEQS1KNM28WsDa75F;
+        case "__loop_K4j8TrEQS1KNM28WsDa75F": return this.LoopLifetimeA;
         // This loop lifetime is read under a "__loop_" key whose suffix differs from the one used
         // for the other loop lifetime field.
         case "__loop_KJT12nZUjn6LhB8neFYQ8M": return this.LoopLifetimeB;
         case "__p_TbFaRldnSsdLpAhjpr3QDY": return this.GridNode;
         case "__p_L87qLKXEfMMLLlJMfTHXTH": return this.SwapTexture3DNode;
         case "__p_DEK2wWQhGEBLn7rbKZTJrq": return this.DispatchThreadIdNodeE;
-        case "__p_Sis9765Alt3NJf1CginDB3": return this.__p_Sis9765Alt3NJf1CginDB3;
+        case "__p_Sis9765Alt3NJf1CginDB3": return this.AverageNode;
         case "__p_JR97Ozz4QMILYZrGYzy69q": return this.TextureSetNodeC;
-        case "__p_IUGC9tewaUEM3JeQ4xXDBl": return this.__p_IUGC9tewaUEM3JeQ4xXDBl;
+        case "__p_IUGC9tewaUEM3JeQ4xXDBl": return this.ComputeGraphNodeC;
         case "__p_J1SVqgnvwz3McTrkLysGwz": return this.RendererGroupNodeB;
-        case "__pin_group_Input_In_J1SVqgnvwz3McTrkLysGwz": return this.__pin_group_Input_In_J1SVqgnvwz3McTrkLysGwz;
+        case "__pin_group_Input_In_J1SVqgnvwz3McTrkLysGwz": return this.RendererGroupInputsB;
         // Any unknown key, and also a null key, returns null rather than throwing. A null result
         // therefore cannot tell a missing key apart from a field whose value is null.
         default: return null;

@@ -254,7 +254,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     // The builder reuses the previous frame's input spread when the new items
                     // match it, so an unchanged group keeps the same spread instance and
                     // downstream nodes can skip rebuilding.
-                    var groupBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>(state.__pin_group_Input_In_CVsHxw2jjCwP0g7TTZVqzV, 2);
+                    var groupBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>(state.GroupInputs, 2);
                     // The write is added before the return so the group emits the texture store
                     // ahead of the return statement; reversing the order would place the store
                     // after the return.
@@ -268,7 +268,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     state.TextureSetNode = textureSetNode;
                     // The committed spread is stored back so the next frame's builder has
                     // something to compare against.
-                    state.__pin_group_Input_In_CVsHxw2jjCwP0g7TTZVqzV = groupInputs;
+                    state.GroupInputs = groupInputs;
                     state.GroupGpuVoidNode = groupNode;
                     stateOutput = state;
                     // The single output is the grouped GpuVoid node, which the enclosing compute
@@ -295,7 +295,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     _ = (global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>)initialInputs[0];
                     // The group pin starts as null so the first update's builder has no previous
                     // spread and always commits a fresh one.
-                    var state = new MeshToTexture2_Buffer_C.ComputeBakeState() { __pin_group_Input_In_CVsHxw2jjCwP0g7TTZVqzV = null };
+                    var state = new MeshToTexture2_Buffer_C.ComputeBakeState() { GroupInputs = null };
                     // Each sub-context key pairs the document id with the element's persistent id,
                     // giving every sub-node a stable identity across recompiles.
                     state.ReturnVoidNode = global::_Fuse_Core_.Fuse.Compute.Return_Void_Qp6gQjh3m4kN5AkJLncwj4.Create(NodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "Vyjyek6gEG7XPBQPFkCyaO"));

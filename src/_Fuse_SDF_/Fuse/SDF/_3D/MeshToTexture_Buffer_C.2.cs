@@ -26,18 +26,16 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             // The monadic values wrap an int, Vector3 or Int3 input as a shader node so it can
             // feed the GPU graph. Each needs its own sub-context id, or two of them would share
             // identity.
-            __monadicValue_Bhu6hsgVC6gO8umRXFGhqz = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>,int>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "Bhb4ygiAM5vW0qnIZNNoxg"));
-            // Pin groups start empty here and are not filled in this method. Their field names
-            // match the sub-context ids of the nodes created below, such as the first int
-            // multiply.
-            __pin_group_Input_In_JZIIrdJ1oXHOWSppnlXCDK = null;
-            __monadicValue_NhrFY2ZQM68LZv7jnsvEUe = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>,int>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "NhpEO4NUA41ADm7tcpvNIa"));
-            __pin_group_Input_In_BtHThaunFEXNBtjatOY0Cy = null;
-            __pin_group_Input_In_CMpLHS978SHOGNpmQBjLfl = null;
-            __monadicValue_QC4HGtScdAsLCEn4muck9s = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>,Stride.Core.Mathematics.Vector3>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "QC4PLgFsuShONQw5sfnu6t"));
-            __monadicValue_IyoOPml8k7COnYf2C7YqIH = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>,Stride.Core.Mathematics.Int3>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "IylCIaw3w8OTzFb0D0YiJV"));
-            __pin_group_Input_In_SogoV5B8czmO3IO3nYXSxV = null;
-            __pin_group_Input_In_BDsBxYiPVfIOLrB1dehFZy = null;
+            MultiplyInputA = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>,int>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "Bhb4ygiAM5vW0qnIZNNoxg"));
+            // Pin groups start empty here and are not filled in this method.
+            MultiplyInputsA = null;
+            MultiplyInputB = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>,int>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "NhpEO4NUA41ADm7tcpvNIa"));
+            MultiplyInputsB = null;
+            AddInputs = null;
+            Vector3Input = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>,Stride.Core.Mathematics.Vector3>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "QC4PLgFsuShONQw5sfnu6t"));
+            MaxInput = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>,Stride.Core.Mathematics.Int3>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "IylCIaw3w8OTzFb0D0YiJV"));
+            GpuGroupInputs = null;
+            RenderGroupInputs = null;
             // Every child follows the same pattern: read the field, overwrite the local with a new
             // node, store it back. The first read is always discarded, so only the stored instance
             // counts.
@@ -65,11 +63,11 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             var textureSetNodeA = TextureSetNodeA;
             textureSetNodeA = _Fuse_Core_.Fuse.Texture.TextureSet<global::Fuse.TextureInput, Stride.Core.Mathematics.Int3, float>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "D7HQGKIgpesKUpTTM87vAg"));
             TextureSetNodeA = textureSetNodeA;
-            var threadIdNode = __p_Ua0iXQF095VOWqAZuAMalj;
+            var threadIdNode = ThreadIdForTextureSet;
             // Four DispatchThreadId nodes are created, each with a distinct id, so each branch
             // (buffer read, output, if) has its own thread-id source instead of a shared one.
             threadIdNode = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "Ua2kOBH399VDTqOQlFKdnr"));
-            __p_Ua0iXQF095VOWqAZuAMalj = threadIdNode;
+            ThreadIdForTextureSet = threadIdNode;
             var floatFlipNode = FloatFlipNode;
             floatFlipNode = IFloatFlip3_FNG1t4UTgBhLhJv3numVW0.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "SOh0cCYYDVCYJ9Qpsp5jQP"));
             FloatFlipNode = floatFlipNode;
@@ -80,12 +78,10 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             bufferInNode = _Fuse_Core_.Fuse.Buffer.BufferIn_NEUE8YxaDc2N6fFEXeeGN0<uint>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "AAsvNkUdN5hCq1DmLLcLHv"));
             BufferInNode = bufferInNode;
             var addIntNode = AddIntNode;
-            // The add and the two multiplies are created with ids that equal the names of the
-            // pin-group fields above. Keep these pairs in sync when renaming either side.
             addIntNode = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<int>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "CMrUZH395IOJITnpAUeVbm"));
             AddIntNode = addIntNode;
             var splitXyzNode = SplitXyzNode;
-            splitXyzNode = _Fuse_Core_.Fuse.Value.Split.xMyMz_split__int_RMq4cNGGhyTL5QsWFs6xkm.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "SslPKDzji09RdEMxLopSeu"));
+            splitXyzNode = _Fuse_Core_.Fuse.Value.Split.XYZSplitInt.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "SslPKDzji09RdEMxLopSeu"));
             SplitXyzNode = splitXyzNode;
             var threadIdForBufferIn = ThreadIdForBufferIn;
             threadIdForBufferIn = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "DWp3khTG9q6KLFw0oSOS9a"));
@@ -93,9 +89,9 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             var multiplyIntNodeA = MultiplyIntNodeA;
             multiplyIntNodeA = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<int>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "JZIIrdJ1oXHOWSppnlXCDK"));
             MultiplyIntNodeA = multiplyIntNodeA;
-            var multiplyIntNodeB = __p_BtHThaunFEXNBtjatOY0Cy;
+            var multiplyIntNodeB = MultiplyIntNodeB;
             multiplyIntNodeB = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<int>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "BtHThaunFEXNBtjatOY0Cy"));
-            __p_BtHThaunFEXNBtjatOY0Cy = multiplyIntNodeB;
+            MultiplyIntNodeB = multiplyIntNodeB;
             var computeBufferNode = ComputeBufferNode;
             computeBufferNode = _VL_Stride_Graphics_.Stride.Buffers.ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "QXsHrMx4W4wUulzG78nQnd"));
             ComputeBufferNode = computeBufferNode;
@@ -117,9 +113,9 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             var computeGraphNodeB = ComputeGraphNodeB;
             computeGraphNodeB = _Fuse_Core_.Fuse.Compute.ComputeGraph3D_Dbm8CrdzdrXLE2Pk1JmmaW.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "I6rFha1aRKGBAYY7WmMsFu"));
             ComputeGraphNodeB = computeGraphNodeB;
-            var groupNode = __p_SogoV5B8czmO3IO3nYXSxV;
+            var groupNode = GpuGroupNode;
             groupNode = _Fuse_Core_.Fuse.Compute.Group_GpuVoid_UB8zgoFRtRqP99PZ3ohiED.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "SoblJ6C7obnH1DE5sNOMvY"));
-            __p_SogoV5B8czmO3IO3nYXSxV = groupNode;
+            GpuGroupNode = groupNode;
             var threadIdForOutput = ThreadIdForOutput;
             threadIdForOutput = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "N8TPcMmnztbYUTpXWJngL4"));
             ThreadIdForOutput = threadIdForOutput;
@@ -132,14 +128,14 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             var lessThanNode = LessThanNode;
             lessThanNode = _Fuse_Core_.Fuse.Control.OperatorLess_PucKtzdt02dNbHxm4KD10M<float>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "FkrG5U0NNb3RghqOzBYPtW"));
             LessThanNode = lessThanNode;
-            var absNode = __p_CvEswn1Tvf1OSYZfh3bnDg;
+            var absNode = AbsNode;
             absNode = _Fuse_Core_.Fuse.Math.Abs<float>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "CvBpgd2Fwb3TTYLqn7utVz"));
-            __p_CvEswn1Tvf1OSYZfh3bnDg = absNode;
-            var textureSetNodeB = __p_PYNJ3UlE4jDP0gSrvkNPEF;
-            // There is a second TextureSet separate from TextureSetNodeA, stored in a generated
-            // field. The two writes keep separate node state.
+            AbsNode = absNode;
+            var textureSetNodeB = TextureSetNodeB;
+            // There is a second TextureSet separate from TextureSetNodeA, stored in
+            // TextureSetNodeB. The two writes keep separate node state.
             textureSetNodeB = _Fuse_Core_.Fuse.Texture.TextureSet<global::Fuse.TextureInput, Stride.Core.Mathematics.Int3, float>.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "PYYS3IfT7qNA2nTjnzZORE"));
-            __p_PYNJ3UlE4jDP0gSrvkNPEF = textureSetNodeB;
+            TextureSetNodeB = textureSetNodeB;
             var threadIdForIf = ThreadIdForIf;
             threadIdForIf = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.Create(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "LifdW7pzsFbLvmKtGHas6i"));
             ThreadIdForIf = threadIdForIf;
@@ -159,7 +155,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             SwapTextureNode = swapTextureNode;
             // State outputs are reset only after all children exist. Texture and SDF_Buffer stay
             // null until something assigns them, so readers must handle null.
-            SliceOrigin = Spatial3D.Vector3._Operations_.CreateDefault();
+            SliceOrigin = _CoreLibBasics_.Spatial3D.Vector3._Operations_.CreateDefault();
             Texture = null;
             Grid = Grid__3D_C.CreateDefault();
             SDF_Buffer = null;
@@ -167,9 +163,9 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             Depth_Swap = _Fuse_Core_.Fuse.Compute.Texture.SwapTexture3D_C.CreateDefault();
             // The cache and both custom-region fields start null. They are filled later, outside
             // this method.
-            __cache_IZjJM28PRISNfhyScfeFWP = null;
-            __customRegion_RQb1vnQ0gU1O6GumBgzCIv = null;
-            __customRegion_RYJb8FzRIXRL0vNNkuqVTt = null;
+            Cache = null;
+            IfRegion = null;
+            ForRegion = null;
             // Returning this lets the caller chain creation onto the same instance.
             return this;
         }
@@ -183,23 +179,23 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             // The monadic values are still created with real sub-contexts here, so even a default
             // instance has usable shader-node inputs.
             var nodeContext = VL.Core.NodeContext.CurrentRoot;
-            __monadicValue_Bhu6hsgVC6gO8umRXFGhqz = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>,int>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "Bhb4ygiAM5vW0qnIZNNoxg"));
-            __pin_group_Input_In_JZIIrdJ1oXHOWSppnlXCDK = null;
-            __monadicValue_NhrFY2ZQM68LZv7jnsvEUe = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>,int>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "NhpEO4NUA41ADm7tcpvNIa"));
-            __pin_group_Input_In_BtHThaunFEXNBtjatOY0Cy = null;
-            __pin_group_Input_In_CMpLHS978SHOGNpmQBjLfl = null;
-            __monadicValue_QC4HGtScdAsLCEn4muck9s = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>,Stride.Core.Mathematics.Vector3>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "QC4PLgFsuShONQw5sfnu6t"));
-            __monadicValue_IyoOPml8k7COnYf2C7YqIH = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>,Stride.Core.Mathematics.Int3>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "IylCIaw3w8OTzFb0D0YiJV"));
-            __pin_group_Input_In_SogoV5B8czmO3IO3nYXSxV = null;
-            __pin_group_Input_In_BDsBxYiPVfIOLrB1dehFZy = null;
+            MultiplyInputA = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>,int>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "Bhb4ygiAM5vW0qnIZNNoxg"));
+            MultiplyInputsA = null;
+            MultiplyInputB = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<int>,int>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "NhpEO4NUA41ADm7tcpvNIa"));
+            MultiplyInputsB = null;
+            AddInputs = null;
+            Vector3Input = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>,Stride.Core.Mathematics.Vector3>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "QC4PLgFsuShONQw5sfnu6t"));
+            MaxInput = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>,Stride.Core.Mathematics.Int3>(nodeContext.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "IylCIaw3w8OTzFb0D0YiJV"));
+            GpuGroupInputs = null;
+            RenderGroupInputs = null;
             // State fields get the same defaults as in __Create__, so a default instance and a
             // fresh live one look the same from the outside.
-            SliceOrigin = Spatial3D.Vector3._Operations_.CreateDefault();
+            SliceOrigin = _CoreLibBasics_.Spatial3D.Vector3._Operations_.CreateDefault();
             Texture = null;
             Grid = Grid__3D_C.CreateDefault();
             SDF_Buffer = null;
             Depth_Swap = _Fuse_Core_.Fuse.Compute.Texture.SwapTexture3D_C.CreateDefault();
-            __cache_IZjJM28PRISNfhyScfeFWP = null;
+            Cache = null;
             // Unlike in __Create__, the dispatchers and shader nodes stay null here because they
             // are only created by id from a node context. Code that uses a default instance must
             // not assume they exist.
@@ -209,12 +205,12 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             BakeSdfShaderNode = null;
             // Every other child is set to its type's own default rather than created with a
             // context, so it carries no sub-context identity.
-            __p_Ua0iXQF095VOWqAZuAMalj = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.CreateDefault();
+            ThreadIdForTextureSet = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.CreateDefault();
             BufferInNode = _Fuse_Core_.Fuse.Buffer.BufferIn_NEUE8YxaDc2N6fFEXeeGN0<uint>.CreateDefault();
             ThreadIdForBufferIn = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.CreateDefault();
-            SplitXyzNode = _Fuse_Core_.Fuse.Value.Split.xMyMz_split__int_RMq4cNGGhyTL5QsWFs6xkm.CreateDefault();
+            SplitXyzNode = _Fuse_Core_.Fuse.Value.Split.XYZSplitInt.CreateDefault();
             MultiplyIntNodeA = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<int>.CreateDefault();
-            __p_BtHThaunFEXNBtjatOY0Cy = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<int>.CreateDefault();
+            MultiplyIntNodeB = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<int>.CreateDefault();
             AddIntNode = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<int>.CreateDefault();
             GetBufferItemNode = _Fuse_Core_.Fuse.Buffer.GetItem_Buffer_G3FiT4EqKrAPD8qb94HwxM<uint>.CreateDefault();
             FloatFlipNode = IFloatFlip3_FNG1t4UTgBhLhJv3numVW0.CreateDefault();
@@ -223,22 +219,22 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             ComputeBufferNode = _VL_Stride_Graphics_.Stride.Buffers.ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM.CreateDefault();
             ThreadIdForOutput = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.CreateDefault();
             TextureGetNode = _Fuse_Core_.Fuse.Texture.TextureGet_SmnkFTd4rXhMSxmyl5W28B<global::Fuse.TextureInput, Stride.Core.Mathematics.Int3, float>.CreateDefault();
-            __p_CvEswn1Tvf1OSYZfh3bnDg = _Fuse_Core_.Fuse.Math.Abs<float>.CreateDefault();
+            AbsNode = _Fuse_Core_.Fuse.Math.Abs<float>.CreateDefault();
             ConstantFloatNode = _Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<float>.CreateDefault();
             LessThanNode = _Fuse_Core_.Fuse.Control.OperatorLess_PucKtzdt02dNbHxm4KD10M<float>.CreateDefault();
             IfNode = _Fuse_Core_.Fuse.Control.If_Fuse_C.CreateDefault();
             // Custom regions are cleared next to their If and For nodes, matching the null start
             // in __Create__.
-            __customRegion_RQb1vnQ0gU1O6GumBgzCIv = null;
+            IfRegion = null;
             ThreadIdForIf = _Fuse_Core_.Fuse.Compute.DispatchThreadId_GNTt7XflrB5LMT1hNdM7N3.CreateDefault();
             ConstantArrayNode = _Fuse_Core_.Fuse.Value.ConstantArray_KSw5eycOff6NxXNz9WrmPq<Stride.Core.Mathematics.Int3>.CreateDefault();
             FalseNode = _Fuse_Core_.Fuse.Control.FalseNode.CreateDefault();
             ConstantIntNode = _Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<int>.CreateDefault();
             ForNode = _Fuse_Core_.Fuse.Control.For_Fuse_C.CreateDefault();
-            __customRegion_RYJb8FzRIXRL0vNNkuqVTt = null;
+            ForRegion = null;
             SwitchFloatNode = _Fuse_Core_.Fuse.Control.Switch_Boolean_N7fgczGW7lUMlapt8THtH5<float>.CreateDefault();
-            __p_PYNJ3UlE4jDP0gSrvkNPEF = _Fuse_Core_.Fuse.Texture.TextureSet<global::Fuse.TextureInput, Stride.Core.Mathematics.Int3, float>.CreateDefault();
-            __p_SogoV5B8czmO3IO3nYXSxV = _Fuse_Core_.Fuse.Compute.Group_GpuVoid_UB8zgoFRtRqP99PZ3ohiED.CreateDefault();
+            TextureSetNodeB = _Fuse_Core_.Fuse.Texture.TextureSet<global::Fuse.TextureInput, Stride.Core.Mathematics.Int3, float>.CreateDefault();
+            GpuGroupNode = _Fuse_Core_.Fuse.Compute.Group_GpuVoid_UB8zgoFRtRqP99PZ3ohiED.CreateDefault();
             ComputeGraphNodeB = _Fuse_Core_.Fuse.Compute.ComputeGraph3D_Dbm8CrdzdrXLE2Pk1JmmaW.CreateDefault();
             RenderGroupNode = _VL_Stride_Rendering_.Stride.Rendering.Group_JjpUJ7D6yd9L6tZwkMXdAR.CreateDefault();
             GridNode = Grid__3D_C.CreateDefault();

@@ -27,9 +27,6 @@ using VL.Stride.Engine;
 
 namespace _Fuse_SDF_.Fuse.SDF._3D
 {
-    [VL.Core.CompilerServices.NameAttribute("MeshToTexture (Buffer)")]
-    [System.Serializable]
-    [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 325699u, DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "UBmZfDu9MJQMzjAj8zFtZ1", Name = "MeshToTexture (Buffer)")]
     public sealed partial class MeshToTexture_Buffer_C : VL.Core.PatchedObject<MeshToTexture_Buffer_C>, System.IDisposable
     {
 

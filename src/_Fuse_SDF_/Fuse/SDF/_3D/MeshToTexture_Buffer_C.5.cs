@@ -18,50 +18,6 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
     
     public sealed partial class MeshToTexture_Buffer_C : VL.Core.PatchedObject<MeshToTexture_Buffer_C>, global::System.IDisposable
     {
-        /// <summary>
-        /// Per-instance state of the comparison region. It holds the nodes and cached input spreads
-        /// that UpdateComparisonRegion restores and writes back on every call.
-        /// </summary>
-        [global::System.SerializableAttribute()]
-        private sealed class ComparisonState
-        {
-            public _Fuse_Core_.Fuse.Control.TRUE_MwDfexbQ33DOgrYZePpfAz TrueNode;
-            public _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<float> AddFloatNode;
-            public VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>> AddFloatInputs;
-            public global::Fuse.ShaderNode<float> SumSlot;
-            public _Fuse_Core_.Fuse.Math.Abs<float> FirstAbsNode;
-            public _Fuse_Core_.Fuse.Math.Abs<float> SecondAbsNode;
-            public _Fuse_Core_.Fuse.Control.OperatorLess_PucKtzdt02dNbHxm4KD10M<float> LessThanFloatNode;
-            public _Fuse_Core_.Fuse.Control.Switch_Boolean_N7fgczGW7lUMlapt8THtH5<float> SwitchNode;
-        }
-        
-        /// <summary>
-        /// Per-instance state of the buffer region. It holds the sampling, distance and branch
-        /// nodes, plus the nested region that hosts the comparison.
-        /// </summary>
-        [global::System.SerializableAttribute()]
-        private sealed class BufferState2
-        {
-            public _Fuse_Core_.Fuse.Texture.TextureGet_SmnkFTd4rXhMSxmyl5W28B<global::Fuse.TextureInput, global::Stride.Core.Mathematics.Int3, float> TextureGetNode;
-            public global::Fuse.ShaderNode<float> SampleSlot;
-            public _Fuse_Core_.Fuse.Math.Abs<float> AbsNode;
-            public _Fuse_Core_.Fuse.Control.OperatorLess_PucKtzdt02dNbHxm4KD10M<float> LessNode;
-            public VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>> MultiplyVectorInputs;
-            public _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<global::Stride.Core.Mathematics.Vector3> MultiplyVectorNode;
-            public _Fuse_Core_.Fuse.Math.Length_Locp3qCqoYIMFqQUTebpGH<global::Stride.Core.Mathematics.Vector3> LengthNode;
-            public _Fuse_Core_.Fuse.Value.Conversion.ShaderConversion<global::Stride.Core.Mathematics.Int3, global::Stride.Core.Mathematics.Vector3> IntToVectorNode;
-            public _Fuse_Core_.Fuse.Math.Sign<float> SignNode;
-            public VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>> MultiplyFloatInputs;
-            public _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float> MultiplyFloatNode;
-            public VL.AppServices.CompilerServices.CustomRegion.CustomRegion BranchRegion;
-            public _Fuse_Core_.Fuse.Control.If_Fuse_C BranchNode;
-        }
-        
-        [global::System.SerializableAttribute()]
-        private sealed class DispatchIndexPins
-        {
-        }
-        
         private sealed partial class PatchHandlers
         {
             /// <summary>
@@ -100,7 +56,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     var multiplyVector = state.MultiplyVectorNode;
                     // Capacity 2 matches the two operands added below. The previous spread is
                     // passed in so an unchanged input list can be reused instead of rebuilt.
-                    var vectorBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>(state.MultiplyVectorInputs, 2);
+                    var vectorBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>(state.MultiplyVectorInput, 2);
                     vectorBuilder.Add(typedOffset);
                     vectorBuilder.Add(cellScale);
                     VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>> vectorInputs = vectorBuilder.Commit();
@@ -118,7 +74,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     sign = sign.Update(sample, out global::Fuse.ShaderNode<float> sampleSign);
 
                     var multiplyFloat = state.MultiplyFloatNode;
-                    var floatBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<float>>(state.MultiplyFloatInputs, 2);
+                    var floatBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<float>>(state.MultiplyFloatInput, 2);
                     floatBuilder.Add(distance);
                     floatBuilder.Add(sampleSign);
                     VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>> floatInputs = floatBuilder.Commit();
@@ -161,15 +117,15 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     // Each node's Update returns the node to keep. Every one must be written back
                     // here, or the next frame would restore the stale instances from stateInput.
                     state.TextureGetNode = textureGet;
-                    state.SampleSlot = sample;
+                    state.DistanceValue = sample;
                     state.AbsNode = abs;
                     state.LessNode = less;
                     state.IntToVectorNode = intToVector;
-                    state.MultiplyVectorInputs = vectorInputs;
+                    state.MultiplyVectorInput = vectorInputs;
                     state.MultiplyVectorNode = multiplyVector;
                     state.LengthNode = length;
                     state.SignNode = sign;
-                    state.MultiplyFloatInputs = floatInputs;
+                    state.MultiplyFloatInput = floatInputs;
                     state.MultiplyFloatNode = multiplyFloat;
                     state.BranchRegion = region;
                     state.BranchNode = branch;
@@ -199,7 +155,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     global::Fuse.ShaderNode<float> signedDistance = (global::Fuse.ShaderNode<float>)incomingLinks[1];
 
                     var add = state.AddFloatNode;
-                    var addBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<float>>(state.AddFloatInputs, 2);
+                    var addBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<float>>(state.__pin_group_Input_In_D5MheiZCR0xNQljEluRvXz, 2);
                     addBuilder.Add(sample);
                     addBuilder.Add(signedDistance);
                     VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>> addInputs = addBuilder.Commit();
@@ -208,7 +164,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     var candidateAbs = state.FirstAbsNode;
                     candidateAbs = candidateAbs.Update(candidate, out global::Fuse.ShaderNode<float> absCandidate);
 
-                    var minDistAbs = state.SecondAbsNode;
+                    var minDistAbs = state.__p_HXdoX9Sbj3FOgYMOD2ZUk2;
                     minDistAbs = minDistAbs.Update(minDist, out global::Fuse.ShaderNode<float> absMinDist);
 
                     var lessThan = state.LessThanFloatNode;
@@ -226,11 +182,11 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
 
                     // Written back for the same reason as in UpdateBufferRegion. The add inputs
                     // spread is stored so the builder can reuse it on the next call.
-                    state.AddFloatInputs = addInputs;
+                    state.__pin_group_Input_In_D5MheiZCR0xNQljEluRvXz = addInputs;
                     state.AddFloatNode = add;
-                    state.SumSlot = candidate;
+                    state.__slot_Vxuq2fu2mQALPVesjH6i8c = candidate;
                     state.FirstAbsNode = candidateAbs;
-                    state.SecondAbsNode = minDistAbs;
+                    state.__p_HXdoX9Sbj3FOgYMOD2ZUk2 = minDistAbs;
                     state.LessThanFloatNode = lessThan;
                     state.SwitchNode = switchNode;
                     state.TrueNode = trueNode;
@@ -261,8 +217,8 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     // first update builds the spread from scratch.
                     MeshToTexture_Buffer_C.ComparisonState state = new MeshToTexture_Buffer_C.ComparisonState()
                     {
-                        AddFloatInputs = null,
-                        SumSlot = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>()
+                        __pin_group_Input_In_D5MheiZCR0xNQljEluRvXz = null,
+                        __slot_Vxuq2fu2mQALPVesjH6i8c = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>()
                     };
                     // Each node gets its own sub-context, identified by a fixed pair of ids. The
                     // ids must stay stable so the node instances keep their identity across
@@ -270,7 +226,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     state.TrueNode = _Fuse_Core_.Fuse.Control.TRUE_MwDfexbQ33DOgrYZePpfAz.Create(Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "EPEry8VYPvrEju5O3Xj5UJ"));
                     state.AddFloatNode = _Fuse_Core_.Fuse.Math.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<float>.Create(Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "D5DpesNQA3nEOnoFujWfCr"));
                     state.FirstAbsNode = _Fuse_Core_.Fuse.Math.Abs<float>.Create(Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "E0xAVqlmNn1ND6JKHRyYPP"));
-                    state.SecondAbsNode = _Fuse_Core_.Fuse.Math.Abs<float>.Create(Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "HXupO9Ljr6FBqASLK4XCe1"));
+                    state.__p_HXdoX9Sbj3FOgYMOD2ZUk2 = _Fuse_Core_.Fuse.Math.Abs<float>.Create(Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "HXupO9Ljr6FBqASLK4XCe1"));
                     state.LessThanFloatNode = _Fuse_Core_.Fuse.Control.OperatorLess_PucKtzdt02dNbHxm4KD10M<float>.Create(Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "L1vPrfutaqFGoYr8Un6MNU"));
                     state.SwitchNode = _Fuse_Core_.Fuse.Control.Switch_Boolean_N7fgczGW7lUMlapt8THtH5<float>.Create(Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "CQcmfNz2AiJNWMyqgi6w0I"));
                     stateOutput = state;
@@ -302,9 +258,9 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     // a default float node.
                     MeshToTexture_Buffer_C.BufferState2 state = new MeshToTexture_Buffer_C.BufferState2()
                     {
-                        SampleSlot = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>(),
-                        MultiplyVectorInputs = null,
-                        MultiplyFloatInputs = null
+                        DistanceValue = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>(),
+                        MultiplyVectorInput = null,
+                        MultiplyFloatInput = null
                     };
                     state.TextureGetNode = _Fuse_Core_.Fuse.Texture.TextureGet_SmnkFTd4rXhMSxmyl5W28B<global::Fuse.TextureInput, global::Stride.Core.Mathematics.Int3, float>.Create(Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "IvblfbqvuncNoQffN4y0RI"));
                     state.MultiplyFloatNode = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "Ez6wsuefR1HNavrspiGwwo"));

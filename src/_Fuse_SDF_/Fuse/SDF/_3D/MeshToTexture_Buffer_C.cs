@@ -19,15 +19,15 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             handlers.Context = base.__GetContext__();
             Int3 textureSize = TextureSize;
             var grid = Grid;
-            Vector3 boundsSize = BoundsSize;
+            Vector3 boundsSize = BoundsScale;
             float maxDistance = MaxDistance;
             int neighbourCount = NeighbourCount;
             // The read, write and dispatch handles are all the same Depth_Swap object. Each voxel
             // reads from one side and writes to the other, so a pass never reads values it wrote
             // itself.
             var readSwap = Depth_Swap;
-            Int3 resolutionMargin = ResolutionMargin;
-            Spread<Int3> neighbors = Neighbors;
+            Int3 resolutionMargin = ThreadGroupCount;
+            Spread<Int3> neighbors = NeighbourOffsets;
             var writeSwap = Depth_Swap;
             var dispatchSwap = Depth_Swap;
 
@@ -84,7 +84,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             // target, thread id, sampled depth.
             ifRegion.SetIncomingLinkValues(new object[] { writeInput, threadId, depth });
             ifRegion.EndChanges();
-            handlers.FallbackAppHost = VL.Core.AppHost.Current;
+            handlers.__fallback___35 = VL.Core.AppHost.Current;
             ifRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(handlers.UpdateTextureBuffer);
             ifRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(handlers.ValidateBuffer);
             ifRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(handlers.CreateBufferState);
@@ -108,7 +108,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             // Cell size is the bounds size divided per axis by the grid resolution. For example,
             // bounds of (2,2,2) over a 64³ grid give 0.03125 per cell.
             _CoreLibBasics_.Spatial3D.Vector3._Operations_.OperatorDivide(boundsSize, resolution, out Vector3 cellSize);
-            var cellSizeNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Vector3>, Vector3>(CellSizeValue, cellSize);
+            var cellSizeNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Vector3>, Vector3>(Vector3Input, cellSize);
 
             // Fuse.Control.FALSE
             var falseNode = FalseNode;
@@ -117,7 +117,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
 
             // Int3.Subtract
             Int3 maxCell = size - resolutionMargin;
-            var maxCellNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Int3>, Int3>(MaxCellValue, maxCell);
+            var maxCellNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Int3>, Int3>(MaxInput, maxCell);
 
             // Fuse.Value.Constant
             var constantInt = ConstantIntNode;
@@ -151,7 +151,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             forRegion.PatchUpdator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchUpdator(handlers.EvaluateNeighbor);
             forRegion.PatchDisposer = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchDisposer(handlers.DisposePassRegion);
             forRegion.PatchCreator = new VL.AppServices.CompilerServices.CustomRegion.RegionPatchCreator(handlers.CreateInitialState);
-            forNode = forNode.Update(forRegion, ForStartIndex, neighbourCountNode, false, false, 0, false);
+            forNode = forNode.Update(forRegion, StartInput, neighbourCountNode, false, false, 0, false);
             ForNode = forNode;
             var foundNeighbor = (global::Fuse.ShaderNode<bool>)((IReadOnlyList<object>)forRegion.OutputValues)[0];
             var minDistance = (global::Fuse.ShaderNode<float>)((IReadOnlyList<object>)forRegion.OutputValues)[1];
@@ -160,13 +160,13 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             var switchNode = SwitchFloatNode;
             // This picks between the voxel's own sampled depth and the loop's minimum distance,
             // based on whether any neighbour was found.
-            switchNode = switchNode.Update<AdaptiveImplementations>(foundNeighbor, depth, minDistance, out global::Fuse.ShaderNode<float> resultDepth);
+            switchNode = switchNode.Update<__AdaptiveImplementations__IVRp8o9A4ZCMuEZV54HPZE>(foundNeighbor, depth, minDistance, out global::Fuse.ShaderNode<float> resultDepth);
             SwitchFloatNode = switchNode;
 
             // Fuse.Texture.TextureSet
-            var textureSet = TextureSetNode;
+            var textureSet = TextureSetNodeB;
             textureSet = textureSet.Update(writeInput, setThreadId, resultDepth, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> setOutput);
-            TextureSetNode = textureSet;
+            TextureSetNodeB = textureSet;
 
             // Fuse.Compute.Group
             var gpuGroup = GpuGroupNode;
@@ -232,7 +232,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
         public MeshToTexture_Buffer_C CreateTextures(out Stride.Graphics.Texture Output_Out, out Stride.Graphics.Texture Write_Out)
         {
             var grid = Grid;
-            var pixelFormat = TexturePixelFormat;
+            var pixelFormat = TextureFormat;
 
             // Grid.Split
             grid.Split(out Int3 size, out int _, out Vector3 _, out Vector3 _, out Vector3 _, out float _);

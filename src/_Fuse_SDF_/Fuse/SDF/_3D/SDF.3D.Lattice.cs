@@ -53,7 +53,7 @@ public sealed class StrutLatticeSDF_LFjyTViCb8qN1WlqSIyprR : VL.Core.PatchedObje
     public static StrutLatticeSDF_LFjyTViCb8qN1WlqSIyprR Create(
         [VL.Core.CompilerServices.NodeContext()] global::VL.Core.NodeContext Node_Context
     ) {
-        Node_Context = Node_Context.WithDefinitionId(documentId: "IVRp8o9A4ZCMuEZV54HPZE", definingTypeId: "LFjyTViCb8qN1WlqSIyprR");
+        Node_Context = Node_Context.WithDefinitionId("IVRp8o9A4ZCMuEZV54HPZE", "LFjyTViCb8qN1WlqSIyprR");
         var __instance__ = new StrutLatticeSDF_LFjyTViCb8qN1WlqSIyprR(Node_Context, VL.Core.PatchedObject.NewIdentity());
         return __instance__.__Create__(Node_Context);
     }
@@ -89,7 +89,7 @@ public sealed class StrutLatticeSDF_LFjyTViCb8qN1WlqSIyprR : VL.Core.PatchedObje
         try {
             // The instance is stored before __CreateDefault__ runs so nested default construction
             // can detect the cycle.
-            return (__instanceBeingConstructed__ = new StrutLatticeSDF_LFjyTViCb8qN1WlqSIyprR(VL.Core.NodeContext.CurrentRoot.WithDefinitionId(documentId: "IVRp8o9A4ZCMuEZV54HPZE", definingTypeId: "LFjyTViCb8qN1WlqSIyprR"), VL.Core.PatchedObject.NewIdentity()))
+            return (__instanceBeingConstructed__ = new StrutLatticeSDF_LFjyTViCb8qN1WlqSIyprR(VL.Core.NodeContext.CurrentRoot.WithDefinitionId("IVRp8o9A4ZCMuEZV54HPZE", "LFjyTViCb8qN1WlqSIyprR"), VL.Core.PatchedObject.NewIdentity()))
                 .__CreateDefault__();
         }
         finally {
@@ -177,10 +177,10 @@ public sealed class StrutLatticeSDF_LFjyTViCb8qN1WlqSIyprR : VL.Core.PatchedObje
     /// </summary>
     protected override VL.Core.IVLObject __With__(global::System.Collections.Generic.IReadOnlyDictionary<string, object> values) {
         return this.__WITH__(
-            VL.AppServices.CompilationHelper.GetValueOrExisting<int>(values: values, name: "__slot_GE9TKHd89NYM4neociIpPE", current: ref this.__slot_GE9TKHd89NYM4neociIpPE), 
-            VL.AppServices.CompilationHelper.GetValueOrExisting<global::_Fuse_Core_.Fuse.Value.GpuInput<int>>(values: values, name: "__p_ExgnhKBR2m7MO248eBtCPq", current: ref this.GpuIn), 
-            VL.AppServices.CompilationHelper.GetValueOrExisting<global::_Fuse_SDF_.Fuse.SDF._3D.SdfMixin3D>(values: values, name: "__p_FK2cm2ajc8BO4gE2HDoYUQ", current: ref this.Mixin), 
-            VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode>>(values: values, name: "__pin_group_Argument_In_FK2cm2ajc8BO4gE2HDoYUQ", current: ref this.__pin_group_Argument_In_FK2cm2ajc8BO4gE2HDoYUQ)
+            VL.AppServices.CompilationHelper.GetValueOrExisting<int>(values, "__slot_GE9TKHd89NYM4neociIpPE", ref this.__slot_GE9TKHd89NYM4neociIpPE), 
+            VL.AppServices.CompilationHelper.GetValueOrExisting<global::_Fuse_Core_.Fuse.Value.GpuInput<int>>(values, "__p_ExgnhKBR2m7MO248eBtCPq", ref this.GpuIn), 
+            VL.AppServices.CompilationHelper.GetValueOrExisting<global::_Fuse_SDF_.Fuse.SDF._3D.SdfMixin3D>(values, "__p_FK2cm2ajc8BO4gE2HDoYUQ", ref this.Mixin), 
+            VL.AppServices.CompilationHelper.GetValueOrExisting<global::VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode>>(values, "__pin_group_Argument_In_FK2cm2ajc8BO4gE2HDoYUQ", ref this.__pin_group_Argument_In_FK2cm2ajc8BO4gE2HDoYUQ)
         )
         ;
     }
@@ -221,9 +221,9 @@ public sealed class StrutLatticeSDF_LFjyTViCb8qN1WlqSIyprR : VL.Core.PatchedObje
         var __local_GpuIn__ = this.GpuIn;
         // Each child gets a sub-context keyed by its node id, so its identity is stable across
         // recompiles of the same document.
-        __local_GpuIn__ = global::_Fuse_Core_.Fuse.Value.GpuInput<int>.Create(__local_Node_Context__.CreateSubContext(definitionId: "IVRp8o9A4ZCMuEZV54HPZE", nodeId: "ExgnhKBR2m7MO248eBtCPq"));
+        __local_GpuIn__ = global::_Fuse_Core_.Fuse.Value.GpuInput<int>.Create(__local_Node_Context__.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "ExgnhKBR2m7MO248eBtCPq"));
         var __local_Mixin__ = this.Mixin;
-        __local_Mixin__ = global::_Fuse_SDF_.Fuse.SDF._3D.SdfMixin3D.Create(__local_Node_Context__.CreateSubContext(definitionId: "IVRp8o9A4ZCMuEZV54HPZE", nodeId: "FK2cm2ajc8BO4gE2HDoYUQ"));
+        __local_Mixin__ = global::_Fuse_SDF_.Fuse.SDF._3D.SdfMixin3D.Create(__local_Node_Context__.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "FK2cm2ajc8BO4gE2HDoYUQ"));
         var __return_value__ = this;
         // The argument spread starts as default; the first Update fills it, so the immutable
         // equality check always fails once on that first call.

@@ -131,13 +131,13 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                         bufferSet = new MeshToTexture_C2VZXOPuegSM5IP9Vu4hpu.BufferSet2();
                         bufferSet.MeshBuffer = global::_Fuse_SDF_.Fuse.SDF._3D.MeshToTexture_Buffer_C.Create(Node_Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "MDAfyNUSvDxArj59u8IttP"));
                         bufferSet.VertexBuffer = global::_VL_Stride_Graphics_.Stride.Buffers.DynamicBuffer_C82b44KM7nmOgoP82JqMWO<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>>.Create(Node_Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "MROnWlImjAZZNSmkQ5FhuG"));
-                        bufferSet.Splitter = global::_Fuse_SDF_.Fuse.SDF._3D.MeshSplit_C.Create(Node_Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "K0jZj8xKM8aLvPbch0hseE"));
+                        bufferSet.Splitter = global::_Fuse_SDF_.Fuse.SDF.MeshSplit_C.Create(Node_Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "K0jZj8xKM8aLvPbch0hseE"));
                         bufferSet.IndexBuffer = global::_VL_Stride_Graphics_.Stride.Buffers.DynamicBuffer_C82b44KM7nmOgoP82JqMWO<global::VL.Lib.Collections.Spread<global::System.Int32>>.Create(Node_Context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "Hv8nKCb2CItVHPgSbypcVn"));
                     }
                     // This flag comes from a static field initialised to true, so every instance
                     // shares it.
                     global::System.Boolean Split_Y = __slot_T97fUwGsEC2Lir61rQVhq6;
-                    global::_Fuse_SDF_.Fuse.SDF._3D.MeshSplit_C __MeshSplit_22__;
+                    global::_Fuse_SDF_.Fuse.SDF.MeshSplit_C __MeshSplit_22__;
                     global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3> positions;
                     global::VL.Lib.Collections.Spread<global::System.Int32> __Indices__None____Indices____22__;
                     __MeshSplit_22__ = bufferSet.Splitter;
@@ -145,9 +145,9 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     // these feed the two dynamic GPU buffers below.
                     __MeshSplit_22__ = __MeshSplit_22__.Update(Input_In, out positions, out __Indices__None____Indices____22__);
                     var __DynamicBuffer_22__ = bufferSet.VertexBuffer;
-                    __DynamicBuffer_22__ = __DynamicBuffer_22__.Update<global::__AdaptiveImplementations__IVRp8o9A4ZCMuEZV54HPZE>(positions, 0, 0, false, false, false, false, false, true, out global::Stride.Graphics.Buffer vertexGpuBuffer, out global::System.Boolean vertexBufferChanged);
+                    __DynamicBuffer_22__ = __DynamicBuffer_22__.Update<__AdaptiveImplementations__IVRp8o9A4ZCMuEZV54HPZE>(positions, 0, 0, false, false, false, false, false, true, out global::Stride.Graphics.Buffer vertexGpuBuffer, out global::System.Boolean vertexBufferChanged);
                     var indexBuffer = bufferSet.IndexBuffer;
-                    indexBuffer = indexBuffer.Update<global::__AdaptiveImplementations__IVRp8o9A4ZCMuEZV54HPZE>(__Indices__None____Indices____22__, 0, 0, false, false, false, false, false, true, out global::Stride.Graphics.Buffer indexGpuBuffer, out global::System.Boolean indexBufferChanged);
+                    indexBuffer = indexBuffer.Update<__AdaptiveImplementations__IVRp8o9A4ZCMuEZV54HPZE>(__Indices__None____Indices____22__, 0, 0, false, false, false, false, false, true, out global::Stride.Graphics.Buffer indexGpuBuffer, out global::System.Boolean indexBufferChanged);
                     global::System.Int32 Count_5__;
                     // The index count, not the vertex count, is passed on, so a mesh with 12
                     // indices hands 12 to the buffer node, i.e. four triangles if the indices form
@@ -167,7 +167,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     if (Node_Context.IsImmutable)
                     {
                         var __case_value_6__ = bufferSet;
-                        global::System.Boolean Equals_2__ = global::System.Collections.Generic.EqualityComparer<global::_Fuse_SDF_.Fuse.SDF._3D.MeshSplit_C>.Default.Equals(__MeshSplit_22__, __case_value_6__.Splitter);
+                        global::System.Boolean Equals_2__ = global::System.Collections.Generic.EqualityComparer<global::_Fuse_SDF_.Fuse.SDF.MeshSplit_C>.Default.Equals(__MeshSplit_22__, __case_value_6__.Splitter);
                         global::System.Boolean Equals_3__ = global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Graphics_.Stride.Buffers.DynamicBuffer_C82b44KM7nmOgoP82JqMWO<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>>>.Default.Equals(__DynamicBuffer_22__, __case_value_6__.VertexBuffer);
                         global::System.Boolean Equals_4__ = global::System.Collections.Generic.EqualityComparer<global::_VL_Stride_Graphics_.Stride.Buffers.DynamicBuffer_C82b44KM7nmOgoP82JqMWO<global::VL.Lib.Collections.Spread<global::System.Int32>>>.Default.Equals(indexBuffer, __case_value_6__.IndexBuffer);
                         global::System.Boolean Equals_5__ = global::System.Collections.Generic.EqualityComparer<global::_Fuse_SDF_.Fuse.SDF._3D.MeshToTexture_Buffer_C>.Default.Equals(meshBuffer, __case_value_6__.MeshBuffer);
@@ -458,7 +458,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             public global::_VL_Stride_Graphics_.Stride.Buffers.DynamicBuffer_C82b44KM7nmOgoP82JqMWO<global::VL.Lib.Collections.Spread<global::Stride.Core.Mathematics.Vector3>> VertexBuffer;
             
             [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 332070u, DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "K0jZj8xKM8aLvPbch0hseE", Name = "MeshSplit", IsManaged = true, IsAutoGenerated = true)]
-            public global::_Fuse_SDF_.Fuse.SDF._3D.MeshSplit_C Splitter;
+            public global::_Fuse_SDF_.Fuse.SDF.MeshSplit_C Splitter;
             
             [global::VL.AppServices.CompilerServices.ElementAttribute(TracingId = 332185u, DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "Hv8nKCb2CItVHPgSbypcVn", Name = "DynamicBuffer", IsManaged = true, IsAutoGenerated = true)]
             public global::_VL_Stride_Graphics_.Stride.Buffers.DynamicBuffer_C82b44KM7nmOgoP82JqMWO<global::VL.Lib.Collections.Spread<global::System.Int32>> IndexBuffer;

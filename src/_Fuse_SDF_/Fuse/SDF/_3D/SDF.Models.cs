@@ -22,11 +22,11 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
         )
         {
             var context = __GetContext__();
-            var IterationIndex_Input = __slot_SBH4DgtauP1N5sg6OAlMiG;
+            var IterationIndex_Input = DisabledFlag;
             // Force_In is ORed with a stored slot value, so either can force a rebuild while the
             // cache key is unchanged.
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(IterationIndex_Input, Force_In, out var forceUpdate);
-            var cache = __cache_IZjJM28PRISNfhyScfeFWP;
+            var cache = Cache;
             var mustUpdate = false;
             if (cache is null)
                 cache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<(int, Stride.Graphics.Buffer, Stride.Graphics.Buffer, Stride.Core.Mathematics.BoundingBox, float, Stride.Core.Mathematics.Int3), (Stride.Graphics.Texture, Stride.Graphics.Texture)>((default(Stride.Graphics.Texture), default(Stride.Graphics.Texture)));
@@ -47,7 +47,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                 // state on later rebuilds, so they persist across runs.
                 if (state is null)
                 {
-                    state = new MeshToTexture_Buffer_C.GroupPins() { __pin_group_Input_In_AXVrpfKcHCQNY0N6fB9xs2 = null };
+                    state = new MeshToTexture_Buffer_C.GroupPins() { RenderGroupInput = null };
                     state.RenderGroup = _VL_Stride_Rendering_.Stride.Rendering.Group_JjpUJ7D6yd9L6tZwkMXdAR.Create(context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "AXDqlxCqMVEOG8V1lL0tn9"));
                     state.Scheduler = _VL_Stride_Games_.Stride.Utils.RendererScheduler_A5jsSvRdG3aQXzlHCbUc8D.Create(context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "ETtmcG3PmUIVcAwX3apRFf"));
                 }
@@ -68,7 +68,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                 // entries run in order: init clears the distance buffer, bake writes distances
                 // into it, and write copies the buffer into the texture. Swapping init and bake
                 // would wipe the baked result.
-                var spreadBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Rendering.IGraphicsRendererBase>(state.__pin_group_Input_In_AXVrpfKcHCQNY0N6fB9xs2, 4);
+                var spreadBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Rendering.IGraphicsRendererBase>(state.RenderGroupInput, 4);
                 spreadBuilder.Add(initRenderer);
                 spreadBuilder.Add(bakeRenderer);
                 spreadBuilder.Add(writeRenderer);
@@ -77,7 +77,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                 renderGroup = renderGroup.Update(renderers, out var groupOutput);
                 var scheduler = state.Scheduler;
                 scheduler = scheduler.Schedule(groupOutput);
-                state.__pin_group_Input_In_AXVrpfKcHCQNY0N6fB9xs2 = renderers;
+                state.RenderGroupInput = renderers;
                 state.RenderGroup = renderGroup;
                 state.Scheduler = scheduler;
                 outputs = (sdfTexture, writeTexture);
@@ -90,7 +90,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                 cache.Update(key, context.IsImmutable, mustUpdate);
             }
             
-            __cache_IZjJM28PRISNfhyScfeFWP = cache;
+            Cache = cache;
             // Texture is updated on both branches, so GetTexture returns the same texture as
             // SDF_Texture_Out after every Update.
             Texture = outputs.Item1;
@@ -148,10 +148,10 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             out Stride.Rendering.IGraphicsRendererBase Output_Out
         )
         {
-            var BLOCK_SIZE = __slot_FTldi9WlnlkL59yewLIDcc;
+            var BLOCK_SIZE = DimensionCount;
             var grid = Grid;
             var sdfBuffer = SDF_Buffer;
-            var Fit_Padding = __slot_AD91nAyPwwELpwTeCJig0s;
+            var Fit_Padding = IterationCount;
             // Integer division rounds down, so any remainder of Count_In beyond a whole multiple
             // of BLOCK_SIZE adds no extra block. For example, with a BLOCK_SIZE of 3 and a
             // Count_In of 10, blockCount is 3. A Count_In smaller than BLOCK_SIZE gives zero
@@ -199,16 +199,16 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             var sdfBuffer = SDF_Buffer;
             var grid = Grid;
             var depthSwap = Depth_Swap;
-            var OutputDimensions = __slot_CqwEiZLEhUCPmmxivq5AiK;
+            var OutputDimensions = ThreadGroupSize;
             grid.Split(out var resolution, out var elementCount, out var boundsMinimum, out var boundsMaximum, out var boundsExtent, out var distMargin);
             depthSwap.GetReadIn(out var textureIn);
-            var threadIdNode = __p_Ua0iXQF095VOWqAZuAMalj;
+            var threadIdNode = ThreadIdForTextureSet;
             threadIdNode = threadIdNode.Update(out var threadId);
-            __p_Ua0iXQF095VOWqAZuAMalj = threadIdNode;
+            ThreadIdForTextureSet = threadIdNode;
             var bufferInNode = BufferInNode;
             // The SDF buffer is read as uint elements. The flip node below turns each stored value
             // back into a float distance.
-            bufferInNode = bufferInNode.Update(sdfBuffer, __v_JSbi1Ml37tZQaF8SSOL43x, out var bufferIn);
+            bufferInNode = bufferInNode.Update(sdfBuffer, TypeInput, out var bufferIn);
             BufferInNode = bufferInNode;
             global::Fuse.compute.IBufferInput<uint> bufferInput = bufferIn;
             var bufferThreadIdNode = ThreadIdForBufferIn;
@@ -220,33 +220,33 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             splitNode = splitNode.Update(bufferThreadId, out var x, out var y, out var z);
             SplitXyzNode = splitNode;
             _CoreLibBasics_.Primitive.Int3._Operations_.Int3_Split(resolution, out var resolutionX, out var resolutionY, out var resolutionZ);
-            var resolutionXNode = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_Bhu6hsgVC6gO8umRXFGhqz, resolutionX);
+            var resolutionXNode = VL.AppServices.CompilationHelper.SetAndReturn(MultiplyInputA, resolutionX);
             var multiplyYNode = MultiplyIntNodeA;
-            var yFactorsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<int>>(__pin_group_Input_In_JZIIrdJ1oXHOWSppnlXCDK, 2);
+            var yFactorsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<int>>(MultiplyInputsA, 2);
             yFactorsBuilder.Add(y);
             yFactorsBuilder.Add(resolutionXNode);
             var yFactors = yFactorsBuilder.Commit();
-            __pin_group_Input_In_JZIIrdJ1oXHOWSppnlXCDK = yFactors;
+            MultiplyInputsA = yFactors;
             multiplyYNode = multiplyYNode.Update(yFactors, out var yOffset);
             MultiplyIntNodeA = multiplyYNode;
             // A slice is resolutionX * resolutionY. For 128x128x128 that is 16384 elements.
             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMultiply(resolutionX, resolutionY, out var sliceSize);
-            var sliceSizeNode = VL.AppServices.CompilationHelper.SetAndReturn(__monadicValue_NhrFY2ZQM68LZv7jnsvEUe, sliceSize);
-            var multiplyZNode = __p_BtHThaunFEXNBtjatOY0Cy;
-            var zFactorsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<int>>(__pin_group_Input_In_BtHThaunFEXNBtjatOY0Cy, 2);
+            var sliceSizeNode = VL.AppServices.CompilationHelper.SetAndReturn(MultiplyInputB, sliceSize);
+            var multiplyZNode = MultiplyIntNodeB;
+            var zFactorsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<int>>(MultiplyInputsB, 2);
             zFactorsBuilder.Add(z);
             zFactorsBuilder.Add(sliceSizeNode);
             var zFactors = zFactorsBuilder.Commit();
-            __pin_group_Input_In_BtHThaunFEXNBtjatOY0Cy = zFactors;
+            MultiplyInputsB = zFactors;
             multiplyZNode = multiplyZNode.Update(zFactors, out var zOffset);
-            __p_BtHThaunFEXNBtjatOY0Cy = multiplyZNode;
+            MultiplyIntNodeB = multiplyZNode;
             var addNode = AddIntNode;
-            var summandsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<int>>(__pin_group_Input_In_CMpLHS978SHOGNpmQBjLfl, 3);
+            var summandsBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<int>>(AddInputs, 3);
             summandsBuilder.Add(x);
             summandsBuilder.Add(yOffset);
             summandsBuilder.Add(zOffset);
             var summands = summandsBuilder.Commit();
-            __pin_group_Input_In_CMpLHS978SHOGNpmQBjLfl = summands;
+            AddInputs = summands;
             // The linear index is x + y*resX + z*resX*resY. For 128^3 and thread (1,2,3), that
             // gives 1 + 256 + 49152 = 49409. This layout must match how the init and bake passes
             // address the buffer.
@@ -283,9 +283,9 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
         )
         {
             var grid = Grid;
-            var appendConsume = __slot_V7T2d3NyPq5NtohlyG4toJ;
+            var appendConsume = EnableFlag;
             var clampToBounds = ClampToBounds;
-            var stride = __slot_QAR6g4ZldetNHtDJrYfuKS;
+            var stride = ElementSize;
             grid.Split(out var resolution, out var elementCount, out var boundsMinimum, out var boundsMaximum, out var boundsExtent, out var distMargin);
             var bufferNode = ComputeBufferNode;
             var dataProvider = default(VL.Stride.Graphics.IGraphicsDataProvider);

@@ -145,8 +145,8 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             this.VolumeSdfNode = __4__;
             // The scale comes from the grid-derived transform passed in, not the user's raw
             // transform. So the margin follows the same space the volume is sampled in.
-            Spatial3D.Matrix._Operations_.ScaleVector(Transform_In, out var __6__);
-            Spatial3D.Vector3._Operations_.Vector_Split(__6__, out var x_out, out var y_out, out var z_out);
+            _CoreLibBasics_.Spatial3D.Matrix._Operations_.ScaleVector(Transform_In, out var __6__);
+            _CoreLibBasics_.Spatial3D.Vector3._Operations_.Vector_Split(__6__, out var x_out, out var y_out, out var z_out);
             // The minimum is taken over all three axes in two steps. This means the margin shrinks
             // with the smallest axis scale, not the average, under non-uniform scaling.
             _CoreLibBasics_.Math.Ranges.Generic._Operations_.Min<float, __AdaptiveImplementations__IVRp8o9A4ZCMuEZV54HPZE>(x_out, y_out, out var Min_Scale_out);

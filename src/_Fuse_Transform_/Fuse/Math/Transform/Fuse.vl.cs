@@ -179,11 +179,11 @@ namespace _Fuse_Geometry_
     /// Default values for Vector3 and ShaderNode of Vector3, letting adaptive nodes in this
     /// document create defaults for either type.
     /// </summary>
-    public struct __AdaptiveImplementations__DlkLpgWeKDyMtsyzTWkBms : _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::Stride.Core.Mathematics.Vector3>
+    public struct __AdaptiveImplementations__DlkLpgWeKDyMtsyzTWkBms : _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<global::Stride.Core.Mathematics.Vector3>
     {
-        public void CreateDefault(out Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> Output_Out)
+        public void CreateDefault(out global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> Output_Out)
         {
-            Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> __pin_0_ = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector3>();
+            global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3> __pin_0_ = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Stride.Core.Mathematics.Vector3>();
             Output_Out = __pin_0_;
         }
         

@@ -89,19 +89,19 @@ namespace _Fuse_Transform_.Fuse.Math.Transform
 			        	ArgumentsPinGroup = null,
 			        };
 			        var __TH_temp_0 = __state__.CenterCheck;
-			        __TH_temp_0 = global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<global::Stride.Core.Mathematics.Vector3>.Create(_context.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "Tmfunkra17CO1j14zZMSHV"));
+			        __TH_temp_0 = global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<global::Stride.Core.Mathematics.Vector3>.Create(_context.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "Tmfunkra17CO1j14zZMSHV"));
 			        __state__.CenterCheck = __TH_temp_0;
 			        var __TH_temp_1 = __state__.StartZero;
 			        __TH_temp_1 = global::_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<global::Stride.Core.Mathematics.Vector3>.Create(_context.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "BevucRqylTjPrUhIrcj5tf"));
 			        __state__.StartZero = __TH_temp_1;
 			        var __TH_temp_2 = __state__.AngleCheck;
-			        __TH_temp_2 = global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>.Create(_context.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "Fz0Onvr23G3BJb6I9IhE5U"));
+			        __TH_temp_2 = global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>.Create(_context.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "Fz0Onvr23G3BJb6I9IhE5U"));
 			        __state__.AngleCheck = __TH_temp_2;
 			        var __TH_temp_3 = __state__.AngleZero;
 			        __TH_temp_3 = global::_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float>.Create(_context.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "C644USU4GVIRyf9wj6sYqL"));
 			        __state__.AngleZero = __TH_temp_3;
 			        var __TH_temp_4 = __state__.PositionCheck;
-			        __TH_temp_4 = global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<global::Stride.Core.Mathematics.Vector3>.Create(_context.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "UTFqMDGLqMQPGZYioRDCiC"));
+			        __TH_temp_4 = global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<global::Stride.Core.Mathematics.Vector3>.Create(_context.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "UTFqMDGLqMQPGZYioRDCiC"));
 			        __state__.PositionCheck = __TH_temp_4;
 			        var __TH_temp_5 = __state__.RotationZero;
 			        __TH_temp_5 = global::_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<global::Stride.Core.Mathematics.Vector3>.Create(_context.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "CTrwTWasPsQSWrCr3CjrTa"));
@@ -146,7 +146,7 @@ namespace _Fuse_Transform_.Fuse.Math.Transform
 			    if (this.__GetContext__().IsImmutable)
 			    {
 			        var __TH_stateInstance = __state__;
-			        if (EqualityComparer<global::_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(__TH_y_tmp, __state__.StartZero) && EqualityComparer<global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(__TH_center_tmp, __state__.CenterCheck) && EqualityComparer<global::_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(__TH_position_tmp, __state__.RotationZero) && EqualityComparer<global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(__TH_pos_tmp, __state__.PositionCheck) && EqualityComparer<global::_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float>>.Default.Equals(__TH_f_tmp, __state__.AngleZero) && EqualityComparer<global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>>.Default.Equals(__TH_a_tmp, __state__.AngleCheck) && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode>>.Default.Equals(arguments, __state__.ArgumentsPinGroup) && EqualityComparer<global::_Fuse_Core_.Fuse.Function.MixinFunction_NS9xlWFmJMbOYAVnq5Mbul<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(__TH_fx_tmp_1, __state__.Function)) {
+			        if (EqualityComparer<global::_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(__TH_y_tmp, __state__.StartZero) && EqualityComparer<global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(__TH_center_tmp, __state__.CenterCheck) && EqualityComparer<global::_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(__TH_position_tmp, __state__.RotationZero) && EqualityComparer<global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(__TH_pos_tmp, __state__.PositionCheck) && EqualityComparer<global::_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float>>.Default.Equals(__TH_f_tmp, __state__.AngleZero) && EqualityComparer<global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>>.Default.Equals(__TH_a_tmp, __state__.AngleCheck) && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode>>.Default.Equals(arguments, __state__.ArgumentsPinGroup) && EqualityComparer<global::_Fuse_Core_.Fuse.Function.MixinFunction_NS9xlWFmJMbOYAVnq5Mbul<global::Stride.Core.Mathematics.Vector3>>.Default.Equals(__TH_fx_tmp_1, __state__.Function)) {
 			        	__state__ = __TH_stateInstance;
 			        } else {
 			        	__state__ = new PinState(__TH_stateInstance);
@@ -339,15 +339,15 @@ namespace _Fuse_Transform_.Fuse.Math.Transform
 			    VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(StartZero);
 			}
 			[VL.AppServices.CompilerServices.Element(TracingId = 289987u, DocumentId = "OdaYWx1Hnl7PyvKc2vSizW", PersistentId = "Tmfunkra17CO1j14zZMSHV", Name = "CheckDefault (ShaderNode)", IsManaged = true, IsAutoGenerated = true)]
-			public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Stride.Core.Mathematics.Vector3> CenterCheck;
+			public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Vector3> CenterCheck;
 			[VL.AppServices.CompilerServices.Element(TracingId = 290151u, DocumentId = "OdaYWx1Hnl7PyvKc2vSizW", PersistentId = "BevucRqylTjPrUhIrcj5tf", Name = "ZERO", IsManaged = true, IsAutoGenerated = true)]
 			public _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<Stride.Core.Mathematics.Vector3> StartZero;
 			[VL.AppServices.CompilerServices.Element(TracingId = 290031u, DocumentId = "OdaYWx1Hnl7PyvKc2vSizW", PersistentId = "Fz0Onvr23G3BJb6I9IhE5U", Name = "CheckDefault (ShaderNode)", IsManaged = true, IsAutoGenerated = true)]
-			public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float> AngleCheck;
+			public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float> AngleCheck;
 			[VL.AppServices.CompilerServices.Element(TracingId = 290123u, DocumentId = "OdaYWx1Hnl7PyvKc2vSizW", PersistentId = "C644USU4GVIRyf9wj6sYqL", Name = "ZERO", IsManaged = true, IsAutoGenerated = true)]
 			public _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float> AngleZero;
 			[VL.AppServices.CompilerServices.Element(TracingId = 290067u, DocumentId = "OdaYWx1Hnl7PyvKc2vSizW", PersistentId = "UTFqMDGLqMQPGZYioRDCiC", Name = "CheckDefault (ShaderNode)", IsManaged = true, IsAutoGenerated = true)]
-			public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Stride.Core.Mathematics.Vector3> PositionCheck;
+			public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Vector3> PositionCheck;
 			[VL.AppServices.CompilerServices.Element(TracingId = 290103u, DocumentId = "OdaYWx1Hnl7PyvKc2vSizW", PersistentId = "CTrwTWasPsQSWrCr3CjrTa", Name = "ZERO", IsManaged = true, IsAutoGenerated = true)]
 			public _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<Stride.Core.Mathematics.Vector3> RotationZero;
 			[VL.AppServices.CompilerServices.Element(TracingId = 290184u, DocumentId = "OdaYWx1Hnl7PyvKc2vSizW", PersistentId = "FZaXEfysXMIWw2uFJHGxig", Name = "MixinFunction", IsManaged = true, IsAutoGenerated = true)]

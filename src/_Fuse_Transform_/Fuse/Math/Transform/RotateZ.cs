@@ -96,8 +96,8 @@ namespace _Fuse_Transform_.Fuse.Math.Transform {
                     state_P1 = new RotateZState() {
                             __pin_group_Arguments_In_TrG0y8gKqk8OY6012Obv1Y = null};
                     {
-                        _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float> checkDefaultAngle = state_P1.__p_RCZQdsJ52gmNs7UZWXPr5p;
-                        checkDefaultAngle = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>.Create(nodeContext.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "RCLKaeG21jfFr3SKLBVw6y"));
+                        _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float> checkDefaultAngle = state_P1.__p_RCZQdsJ52gmNs7UZWXPr5p;
+                        checkDefaultAngle = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>.Create(nodeContext.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "RCLKaeG21jfFr3SKLBVw6y"));
                         state_P1.__p_RCZQdsJ52gmNs7UZWXPr5p = checkDefaultAngle;
                     }
                     {
@@ -106,8 +106,8 @@ namespace _Fuse_Transform_.Fuse.Math.Transform {
                         state_P1.__p_UxD6b7JPWB3O3Y2xlhK4Mn = zeroAngleNode;
                     }
                     {
-                        _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Stride.Core.Mathematics.Vector3> checkDefaultPosition = state_P1.__p_FAqhXu3LndOO5jed5oofH1;
-                        checkDefaultPosition = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Stride.Core.Mathematics.Vector3>.Create(nodeContext.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "FAliVm8IlgQI9tcr2imgJ5"));
+                        _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Vector3> checkDefaultPosition = state_P1.__p_FAqhXu3LndOO5jed5oofH1;
+                        checkDefaultPosition = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Vector3>.Create(nodeContext.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "FAliVm8IlgQI9tcr2imgJ5"));
                         state_P1.__p_FAqhXu3LndOO5jed5oofH1 = checkDefaultPosition;
                     }
                     {
@@ -126,7 +126,7 @@ namespace _Fuse_Transform_.Fuse.Math.Transform {
                 _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float> zeroAngle_out;
                 global::Fuse.ShaderNode<float> zeroAngle;
                 zeroAngle_out = state_P1.__p_UxD6b7JPWB3O3Y2xlhK4Mn.Update(out zeroAngle);
-                _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float> checkedAngle_out;
+                _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float> checkedAngle_out;
                 global::Fuse.ShaderNode<float> checkedAngle;
                 // A missing angle falls back to the ZERO node, so the rotation still gets a valid
                 // float input instead of failing on an unconnected pin.
@@ -136,7 +136,7 @@ namespace _Fuse_Transform_.Fuse.Math.Transform {
                 _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<Stride.Core.Mathematics.Vector3> zeroPosition_out;
                 global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> zeroPosition;
                 zeroPosition_out = state_P1.__p_NoOPhJOn956M7tDghcFo14.Update(out zeroPosition);
-                _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Stride.Core.Mathematics.Vector3> checkedPosition_out;
+                _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Vector3> checkedPosition_out;
                 global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3> checkedPosition;
                 // A missing position falls back to the zero vector in the same way, so an
                 // unconnected position yields the origin rather than no function at all.
@@ -170,9 +170,9 @@ namespace _Fuse_Transform_.Fuse.Math.Transform {
                 // instance, so an unchanged frame keeps the very same state object.
                 if (this.__GetContext__().IsImmutable) {
                     if (((((System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float>>.Default.Equals(zeroAngle_out, state_P1.__p_UxD6b7JPWB3O3Y2xlhK4Mn) 
-                                && (System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>>.Default.Equals(checkedAngle_out, state_P1.__p_RCZQdsJ52gmNs7UZWXPr5p) 
+                                && (System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>>.Default.Equals(checkedAngle_out, state_P1.__p_RCZQdsJ52gmNs7UZWXPr5p) 
                                 && (System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<Stride.Core.Mathematics.Vector3>>.Default.Equals(zeroPosition_out, state_P1.__p_NoOPhJOn956M7tDghcFo14) 
-                                && (System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Stride.Core.Mathematics.Vector3>>.Default.Equals(checkedPosition_out, state_P1.__p_FAqhXu3LndOO5jed5oofH1) 
+                                && (System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Vector3>>.Default.Equals(checkedPosition_out, state_P1.__p_FAqhXu3LndOO5jed5oofH1) 
                                 && (System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode>>.Default.Equals(arguments, state_P1.__pin_group_Arguments_In_TrG0y8gKqk8OY6012Obv1Y) 
                                 && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Function.MixinFunction_NS9xlWFmJMbOYAVnq5Mbul<Stride.Core.Mathematics.Vector3>>.Default.Equals(mixinFunction_out, state_P1.__p_TrG0y8gKqk8OY6012Obv1Y)))))))))) {
                          }
@@ -309,13 +309,13 @@ namespace _Fuse_Transform_.Fuse.Math.Transform {
         private sealed class RotateZState : System.IDisposable {
             
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId=289074u, DocumentId="OdaYWx1Hnl7PyvKc2vSizW", PersistentId="RCLKaeG21jfFr3SKLBVw6y", Name="CheckDefault (ShaderNode)", IsManaged=true, IsAutoGenerated=true)]
-            public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float> __p_RCZQdsJ52gmNs7UZWXPr5p;
+            public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float> __p_RCZQdsJ52gmNs7UZWXPr5p;
             
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId=289138u, DocumentId="OdaYWx1Hnl7PyvKc2vSizW", PersistentId="UxE3g0YBTQ6S0P2yfsN7Pg", Name="ZERO", IsManaged=true, IsAutoGenerated=true)]
             public _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float> __p_UxD6b7JPWB3O3Y2xlhK4Mn;
             
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId=289093u, DocumentId="OdaYWx1Hnl7PyvKc2vSizW", PersistentId="FAliVm8IlgQI9tcr2imgJ5", Name="CheckDefault (ShaderNode)", IsManaged=true, IsAutoGenerated=true)]
-            public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Stride.Core.Mathematics.Vector3> __p_FAqhXu3LndOO5jed5oofH1;
+            public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Vector3> __p_FAqhXu3LndOO5jed5oofH1;
             
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId=289118u, DocumentId="OdaYWx1Hnl7PyvKc2vSizW", PersistentId="NoIXcNVa612S3kShgaBw09", Name="ZERO", IsManaged=true, IsAutoGenerated=true)]
             public _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<Stride.Core.Mathematics.Vector3> __p_NoOPhJOn956M7tDghcFo14;

@@ -89,11 +89,11 @@ namespace _Fuse_Transform_.Fuse.Math.Transform
                     {
                         ArgumentsPinGroup = null
                     };
-                    state.CenterCheck = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Vector3>.Create(context.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "VVNhK5gh4BiYE41MiJoq5K"));
+                    state.CenterCheck = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Vector3>.Create(context.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "VVNhK5gh4BiYE41MiJoq5K"));
                     state.ZeroOffset = _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<Vector3>.Create(context.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "To4zSoOU5exXgemNe6Ajxn"));
-                    state.AngleCheck = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>.Create(context.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "OeCOJBA8dVtC6wgFekGXMp"));
+                    state.AngleCheck = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>.Create(context.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "OeCOJBA8dVtC6wgFekGXMp"));
                     state.ZeroAngle = _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float>.Create(context.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "Ex0XHo2sxXyAAgtjLio0p9"));
-                    state.PositionCheck = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Vector3>.Create(context.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "VrWdiW1IP82Nzpoda4Qeab"));
+                    state.PositionCheck = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Vector3>.Create(context.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "VrWdiW1IP82Nzpoda4Qeab"));
                     state.ZeroPosition = _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<Vector3>.Create(context.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "MuiQIUVhDGCMz8IjyrlN21"));
                     state.MixinCall = _Fuse_Core_.Fuse.Function.MixinFunction_NS9xlWFmJMbOYAVnq5Mbul<Vector3>.Create(context.CreateSubContext("OdaYWx1Hnl7PyvKc2vSizW", "LNHdYb8xwuAHu0OCkSvmeq"));
                 }
@@ -132,7 +132,7 @@ namespace _Fuse_Transform_.Fuse.Math.Transform
                     // differs from what it already holds. If every part compares equal, the same
                     // state object is kept, so an unchanged evaluation does not allocate a new
                     // state.
-                    if (EqualityComparer<_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<Vector3>>.Default.Equals(zeroOffset, state.ZeroOffset) && EqualityComparer<_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Vector3>>.Default.Equals(centerCheck, state.CenterCheck) && EqualityComparer<_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<Vector3>>.Default.Equals(zeroPosition, state.ZeroPosition) && EqualityComparer<_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Vector3>>.Default.Equals(positionCheck, state.PositionCheck) && EqualityComparer<_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float>>.Default.Equals(zeroAngle, state.ZeroAngle) && EqualityComparer<_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float>>.Default.Equals(angleCheck, state.AngleCheck) && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode>>.Default.Equals(arguments, state.ArgumentsPinGroup) && EqualityComparer<_Fuse_Core_.Fuse.Function.MixinFunction_NS9xlWFmJMbOYAVnq5Mbul<Vector3>>.Default.Equals(mixinCall, state.MixinCall))
+                    if (EqualityComparer<_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<Vector3>>.Default.Equals(zeroOffset, state.ZeroOffset) && EqualityComparer<_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Vector3>>.Default.Equals(centerCheck, state.CenterCheck) && EqualityComparer<_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<Vector3>>.Default.Equals(zeroPosition, state.ZeroPosition) && EqualityComparer<_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Vector3>>.Default.Equals(positionCheck, state.PositionCheck) && EqualityComparer<_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float>>.Default.Equals(zeroAngle, state.ZeroAngle) && EqualityComparer<_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float>>.Default.Equals(angleCheck, state.AngleCheck) && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode>>.Default.Equals(arguments, state.ArgumentsPinGroup) && EqualityComparer<_Fuse_Core_.Fuse.Function.MixinFunction_NS9xlWFmJMbOYAVnq5Mbul<Vector3>>.Default.Equals(mixinCall, state.MixinCall))
                     {
                         newState = state;
                     }
@@ -273,19 +273,19 @@ namespace _Fuse_Transform_.Fuse.Math.Transform
                 this.ArgumentsPinGroup = __other.ArgumentsPinGroup;
             }
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 290609u, DocumentId = "OdaYWx1Hnl7PyvKc2vSizW", PersistentId = "VVNhK5gh4BiYE41MiJoq5K", Name = "CheckDefault (ShaderNode)", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Vector3> CenterCheck;
+            public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Vector3> CenterCheck;
 
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 290865u, DocumentId = "OdaYWx1Hnl7PyvKc2vSizW", PersistentId = "To4zSoOU5exXgemNe6Ajxn", Name = "ZERO", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<Vector3> ZeroOffset;
 
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 290651u, DocumentId = "OdaYWx1Hnl7PyvKc2vSizW", PersistentId = "OeCOJBA8dVtC6wgFekGXMp", Name = "CheckDefault (ShaderNode)", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<float> AngleCheck;
+            public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float> AngleCheck;
 
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 290825u, DocumentId = "OdaYWx1Hnl7PyvKc2vSizW", PersistentId = "Ex0XHo2sxXyAAgtjLio0p9", Name = "ZERO", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float> ZeroAngle;
 
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 290687u, DocumentId = "OdaYWx1Hnl7PyvKc2vSizW", PersistentId = "VrWdiW1IP82Nzpoda4Qeab", Name = "CheckDefault (ShaderNode)", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode_OQtm9RXHarhQO7AUDLlFi5<Vector3> PositionCheck;
+            public _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Vector3> PositionCheck;
 
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 290797u, DocumentId = "OdaYWx1Hnl7PyvKc2vSizW", PersistentId = "MuiQIUVhDGCMz8IjyrlN21", Name = "ZERO", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<Vector3> ZeroPosition;

@@ -118,7 +118,7 @@ namespace _Fuse_Transform_.Fuse.Math.Transform
 
             // The body runs only when the input tuple differs from the one seen last, so a frame
             // with the same three shader nodes skips rebuilding and reuses the cached outputs.
-            if (__hasResetInputs__ != 0 || handle.InputsChanged(in __inputs__))
+            if (__hasResetInputs__ != 0 || handle.InputsChanged(__inputs__))
             {
                 { if (__causedByCacheReplacement__) handle.DisposeOutputs(); }
 
@@ -192,14 +192,14 @@ namespace _Fuse_Transform_.Fuse.Math.Transform
                 // The handle returned here can be a new object, for instance in immutable mode.
                 // The node compares it with the stored field below to decide whether a new
                 // instance is needed.
-                handle = handle.Update(in __inputs__, __GetContext__().IsImmutable, __causedByCacheReplacement__, __state__, outputs);
+                handle = handle.Update(__inputs__, __GetContext__().IsImmutable, __causedByCacheReplacement__, __state__, outputs);
             }
 
             else
             {
                 // Even when nothing changed, the cache still has to see the inputs for this frame,
                 // but its state and outputs are left as they were.
-                handle.Update(in __inputs__, __GetContext__().IsImmutable, __causedByCacheReplacement__);
+                handle.Update(__inputs__, __GetContext__().IsImmutable, __causedByCacheReplacement__);
             }
             var Output_Out_ =
                 outputs.Item1;

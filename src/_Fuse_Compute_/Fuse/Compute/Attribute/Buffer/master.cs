@@ -27,7 +27,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Attribute.Buffer
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static GetObjectBuffer_KlPr9TA449EOP18MrbBQ9M Create(VL.Core.NodeContext Node_Context)
         {
-            Node_Context = Node_Context.WithDefinitionId(DefinitionId:"MmjJmOJpSi5MQ4PE76v2SF", InstanceId:"KlPr9TA449EOP18MrbBQ9M");
+            Node_Context = Node_Context.WithDefinitionId("MmjJmOJpSi5MQ4PE76v2SF", "KlPr9TA449EOP18MrbBQ9M");
             GetObjectBuffer_KlPr9TA449EOP18MrbBQ9M instance = new GetObjectBuffer_KlPr9TA449EOP18MrbBQ9M(Node_Context, global::VL.Core.PatchedObject.NewIdentity());
             return instance.__Create__(Node_Context);
         }
@@ -44,7 +44,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Attribute.Buffer
             {
                 return global::VL.AppServices.CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
             }
-            GetObjectBuffer_KlPr9TA449EOP18MrbBQ9M instance = new GetObjectBuffer_KlPr9TA449EOP18MrbBQ9M(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId(DefinitionId:"MmjJmOJpSi5MQ4PE76v2SF", InstanceId:"KlPr9TA449EOP18MrbBQ9M"), global::VL.Core.PatchedObject.NewIdentity());
+            GetObjectBuffer_KlPr9TA449EOP18MrbBQ9M instance = new GetObjectBuffer_KlPr9TA449EOP18MrbBQ9M(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MmjJmOJpSi5MQ4PE76v2SF", "KlPr9TA449EOP18MrbBQ9M"), global::VL.Core.PatchedObject.NewIdentity());
             try
             {
                 __instanceBeingConstructed__ = instance;
@@ -227,7 +227,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static DeriveWorldMatrix_DRmJEpBnxePNb1bUZrNT3B Create(VL.Core.NodeContext Node_Context)
         {
-            Node_Context = Node_Context.WithDefinitionId(DefinitionId:"MmjJmOJpSi5MQ4PE76v2SF", InstanceId:"DRmJEpBnxePNb1bUZrNT3B");
+            Node_Context = Node_Context.WithDefinitionId("MmjJmOJpSi5MQ4PE76v2SF", "DRmJEpBnxePNb1bUZrNT3B");
             DeriveWorldMatrix_DRmJEpBnxePNb1bUZrNT3B instance = new DeriveWorldMatrix_DRmJEpBnxePNb1bUZrNT3B(Node_Context, global::VL.Core.PatchedObject.NewIdentity());
             return instance.__Create__(Node_Context);
         }
@@ -243,7 +243,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
             {
                 return global::VL.AppServices.CompilationHelper.ReportRecursive(__instanceBeingConstructed__);
             }
-            DeriveWorldMatrix_DRmJEpBnxePNb1bUZrNT3B instance = new DeriveWorldMatrix_DRmJEpBnxePNb1bUZrNT3B(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId(DefinitionId:"MmjJmOJpSi5MQ4PE76v2SF", InstanceId:"DRmJEpBnxePNb1bUZrNT3B"), global::VL.Core.PatchedObject.NewIdentity());
+            DeriveWorldMatrix_DRmJEpBnxePNb1bUZrNT3B instance = new DeriveWorldMatrix_DRmJEpBnxePNb1bUZrNT3B(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId("MmjJmOJpSi5MQ4PE76v2SF", "DRmJEpBnxePNb1bUZrNT3B"), global::VL.Core.PatchedObject.NewIdentity());
             try
             {
                 __instanceBeingConstructed__ = instance;
@@ -299,7 +299,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
                     global::_Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<global::Stride.Core.Mathematics.Matrix> _20_constant = _19_state.ConstantValue;
                     // The matrix constant gets its own sub-context so its identity stays stable
                     // across rebuilds that reuse this state.
-                    _20_constant = _Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<Stride.Core.Mathematics.Matrix>.Create(_1_nodeContext.CreateSubContext(DefinitionId:"MmjJmOJpSi5MQ4PE76v2SF", InstanceId:"OJbqVmOX50nNRy5jc2IjHN"));
+                    _20_constant = _Fuse_Core_.Fuse.Value.Constant_GRsRdO1NEJpMyNwuSDpNpl<Stride.Core.Mathematics.Matrix>.Create(_1_nodeContext.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "OJbqVmOX50nNRy5jc2IjHN"));
                     _19_state.ConstantValue = _20_constant;
                 }
                 global::Fuse.function.InputModifier _22_iM = __slot_F7EtOmO2U37Lb55eKMReqf;

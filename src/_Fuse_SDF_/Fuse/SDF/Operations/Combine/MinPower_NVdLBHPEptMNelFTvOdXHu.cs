@@ -46,7 +46,7 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations.Combine
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static MinPower_NVdLBHPEptMNelFTvOdXHu Create(NodeContext Node_Context)
         {
-            Node_Context = Node_Context.WithDefinitionId(documentId: "IVRp8o9A4ZCMuEZV54HPZE", elementId: "NVdLBHPEptMNelFTvOdXHu");
+            Node_Context = Node_Context.WithDefinitionId("IVRp8o9A4ZCMuEZV54HPZE", "NVdLBHPEptMNelFTvOdXHu");
             var _NodeInstance = new MinPower_NVdLBHPEptMNelFTvOdXHu(Node_Context, NewIdentity());
             return _NodeInstance.__Create__(Node_Context);
         }
@@ -69,7 +69,7 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations.Combine
             // calls on this thread are not falsely reported as recursive.
             try
             {
-                return (__instanceBeingConstructed__ = new MinPower_NVdLBHPEptMNelFTvOdXHu(NodeContext.CurrentRoot.WithDefinitionId(documentId: "IVRp8o9A4ZCMuEZV54HPZE", elementId: "NVdLBHPEptMNelFTvOdXHu"), NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new MinPower_NVdLBHPEptMNelFTvOdXHu(NodeContext.CurrentRoot.WithDefinitionId("IVRp8o9A4ZCMuEZV54HPZE", "NVdLBHPEptMNelFTvOdXHu"), NewIdentity())).__CreateDefault__();
             }
             finally
             {
@@ -126,13 +126,13 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations.Combine
                     __state__.SubtractSmooth = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<float>.Create(_context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "NYLhbYt1hmqMYHspdhmeSU"));
                     __state__.AbsDifference = _Fuse_Core_.Fuse.Math.Abs<float>.Create(_context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "MbdtUpNpAVyNiQ2x0O21OZ"));
                     __state__.ZeroConst = _Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float>.Create(_context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "ELhI2JSPrhLYwk6YWGGTHp"));
-                    __state__.MinInputs = _Fuse_Core_.Fuse.Math.Min_BT8RsA0pfmmL1l6WnmdQs2<float>.Create(_context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "PVG1gytqke8NnChCruii3e"));
+                    __state__.MinInputs = _Fuse_Core_.Fuse.Math.MinNode<float>.Create(_context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "PVG1gytqke8NnChCruii3e"));
                     __state__.SubtractBlend = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<float>.Create(_context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "S3imiTc6uLAVaULTuzSlSx"));
                     __state__.DivideBlend = _Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<float>.Create(_context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "RqTyIdk2V29Odd89x6Q5B0"));
                     __state__.MultiplySmooth = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(_context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "S5WckIfK1EvBcFqodBSN1U"));
                     __state__.MultiplyExponent = _Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>.Create(_context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "KBahbNVEm6KMgk3yE7eOiz"));
                     __state__.PowExponent = _Fuse_Core_.Fuse.Math.Pow_TB22DIc4pQALKOmj5PFwb0<float>.Create(_context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "P5OZfiBshypCpWZUf0dH3j"));
-                    __state__.HalfConst = _Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<float>.Create(_context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "LTaycNCSn2rX1OWcWVhamO"));
+                    __state__.HalfConst = _Fuse_Core_.Fuse.Math.HalfNode<float>.Create(_context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "LTaycNCSn2rX1OWcWVhamO"));
                     __state__.SwitchBoolean = _Fuse_Core_.Fuse.Control.Switch_Boolean_N7fgczGW7lUMlapt8THtH5<float>.Create(_context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "J7ScbzVEB53WDUlDRzpMBU"));
                     __state__.LessThan = _Fuse_Core_.Fuse.Control.OperatorLess_PucKtzdt02dNbHxm4KD10M<float>.Create(_context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "VA72bdCJszGNhaZ5cfJ2Fm"));
                     __state__.OneMinusBlend = _Fuse_Core_.Fuse.Math.OneMinusNode<float>.Create(_context.CreateSubContext("IVRp8o9A4ZCMuEZV54HPZE", "OwxvpbtbnFbLX6SWztdVmC"));
@@ -270,7 +270,7 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations.Combine
                 if (__GetContext__().IsImmutable)
                 {
                     var __state_equals__ = System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(__tmp__, __state__.SubtractInputsGroup) && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<float>>.Default.Equals(__out__, __state__.SubtractInputs);
-                    var __state_equals__1 = System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(__tmp__1, __state__.MinInputsGroup) && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.Min_BT8RsA0pfmmL1l6WnmdQs2<float>>.Default.Equals(__out__1, __state__.MinInputs);
+                    var __state_equals__1 = System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(__tmp__1, __state__.MinInputsGroup) && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.MinNode<float>>.Default.Equals(__out__1, __state__.MinInputs);
                     var __state_equals__2 = System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Control.OperatorLess_PucKtzdt02dNbHxm4KD10M<float>>.Default.Equals(__out__2, __state__.LessThan);
                     var __state_equals__3 = System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.Abs<float>>.Default.Equals(__out__3, __state__.AbsDifference);
                     var __state_equals__4 = System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(__tmp__5, __state__.SubtractSmoothGroup) && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<float>>.Default.Equals(__out__4, __state__.SubtractSmooth);
@@ -279,7 +279,7 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations.Combine
                     var __state_equals__7 = System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(__tmp__7, __state__.DivideResultGroup) && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorDivide_VTPKQ7iOrunOyaXgQryfEi<float>>.Default.Equals(__out__7, __state__.DivideResult);
                     var __state_equals__8 = System.Collections.Generic.EqualityComparer<global::Fuse.ShaderNode<float>>.Default.Equals(__tmp__8, __state__.SlotNode);
                     var __state_equals__9 = System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.Pow_TB22DIc4pQALKOmj5PFwb0<float>>.Default.Equals(__out__8, __state__.PowExponent);
-                    var __state_equals__10 = System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<float>>.Default.Equals(__out__9, __state__.HalfConst);
+                    var __state_equals__10 = System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.HalfNode<float>>.Default.Equals(__out__9, __state__.HalfConst);
                     var __state_equals__11 = System.Collections.Generic.EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.ShaderNode<float>>>.Default.Equals(__tmp__11, __state__.MultiplyExponentGroup) && System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<float>>.Default.Equals(__out__10, __state__.MultiplyExponent);
                     var __state_equals__12 = System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Math.OneMinusNode<float>>.Default.Equals(__out__11, __state__.OneMinusBlend);
                     var __state_equals__13 = System.Collections.Generic.EqualityComparer<_Fuse_Core_.Fuse.Control.Switch_Boolean_N7fgczGW7lUMlapt8THtH5<float>>.Default.Equals(__out__12, __state__.SwitchBoolean);
@@ -512,9 +512,9 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations.Combine
 =
                     default(_Fuse_Core_.Fuse.Math.ZERO_QgIBbO9RK7SNg3m0uuyoc4<float>);
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 360219, DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "PVG1gytqke8NnChCruii3e", Name = "Min", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Math.Min_BT8RsA0pfmmL1l6WnmdQs2<float> MinInputs
+            public _Fuse_Core_.Fuse.Math.MinNode<float> MinInputs
 =
-                    default(_Fuse_Core_.Fuse.Math.Min_BT8RsA0pfmmL1l6WnmdQs2<float>);
+                    default(_Fuse_Core_.Fuse.Math.MinNode<float>);
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 360243, DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "S3imiTc6uLAVaULTuzSlSx", Name = "-", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<float> SubtractBlend
 =
@@ -536,9 +536,9 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations.Combine
 =
                     default(_Fuse_Core_.Fuse.Math.Pow_TB22DIc4pQALKOmj5PFwb0<float>);
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 360397, DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "LTaycNCSn2rX1OWcWVhamO", Name = "HALF", IsManaged = true, IsAutoGenerated = true)]
-            public _Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<float> HalfConst
+            public _Fuse_Core_.Fuse.Math.HalfNode<float> HalfConst
 =
-                    default(_Fuse_Core_.Fuse.Math.HALF_FnClWx8zNtlO5VbKgy5ciX<float>);
+                    default(_Fuse_Core_.Fuse.Math.HalfNode<float>);
             [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 360301, DocumentId = "IVRp8o9A4ZCMuEZV54HPZE", PersistentId = "J7ScbzVEB53WDUlDRzpMBU", Name = "Switch (Boolean)", IsManaged = true, IsAutoGenerated = true)]
             public _Fuse_Core_.Fuse.Control.Switch_Boolean_N7fgczGW7lUMlapt8THtH5<float> SwitchBoolean
 =

@@ -106,7 +106,7 @@ namespace _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Divergence3D
             global::Fuse.ShaderNode<float> _tmp033;
             // The threshold comes from a static slot shared by every instance and every T.
             // Changing it affects all CheckObstacle nodes at once.
-            var _tmp034wn7J = _tmp032wnkH.Update(value: _tmp031wngC, output: out _tmp033);
+            var _tmp034wn7J = _tmp032wnkH.Update(_tmp031wngC, out _tmp033);
             var _tmp035 = __p_EPKT7zWxz82OgHaT4TKKWW;
             var _tmp036weoU = true;
             global::Fuse.ShaderNode<bool> _tmp037;
@@ -114,7 +114,7 @@ namespace _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Divergence3D
             // The comparison is a strict greater-than between the obstacle field and the threshold
             // node. The resulting bool shader node, not a CPU bool, drives the If below. A cell
             // exactly at the threshold therefore passes the input through.
-            var _tmp039r6Lh = _tmp035.Update(left: Obstacle_In, right: _tmp033, shouldReturn: _tmp036weoU, output: out _tmp037, leftGreaterRightBool_Output: out _tmp038);
+            var _tmp039r6Lh = _tmp035.Update(Obstacle_In, _tmp033, _tmp036weoU, out _tmp037, out _tmp038);
             var _tmp040 = __p_Kvmts77N2MdPkgXjUZ5BJL;
             var _tmp053 = false;
             var _tmp041 = __customRegion_Kvmts77N2MdPkgXjUZ5BJL;
@@ -150,7 +150,7 @@ namespace _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Divergence3D
                     var Input_In_ = (global::Fuse.ShaderNode<T>)inputs_[0];
                     var _tmp042 = state_.__p_GWi4bN4rLkbMKhTiGu4Dlg;
                     global::Fuse.ShaderNode<T> _tmp043;
-                    var _tmp044wocv = _tmp042.Update(output: out _tmp043);
+                    var _tmp044wocv = _tmp042.Update(out _tmp043);
                     // The region state follows the same copy-on-write rule as the outer node. A
                     // new state object is built only if the ZERO node's Update returned a
                     // different instance, so earlier snapshots stay unchanged.

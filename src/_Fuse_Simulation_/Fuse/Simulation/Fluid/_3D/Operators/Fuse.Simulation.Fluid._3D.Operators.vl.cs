@@ -99,7 +99,7 @@ namespace _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators {
             // The first delegate creates the sub-nodes into a new PinState. The second restores
             // that state, wires this call's inputs through the nodes, and returns the updated
             // state together with the Vector4 result.
-            regionNode = regionNode.@Update<global::_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators.@__AdaptiveImplementations__Mx2LMDYK36PPXwSkrhg9Iv>(
+            regionNode = regionNode.@Update<global::_Fuse_Simulation_.@__AdaptiveImplementations__Mx2LMDYK36PPXwSkrhg9Iv>(
                             ()=>
                             {
                                 // Makes the captured app host current for node creation, but only
@@ -122,7 +122,7 @@ namespace _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators {
                                     joinXyPlusZ = global::_Fuse_Core_.Fuse.Value.Join.Float3JoinNode.@Create(context.@CreateSubContext("Mx2LMDYK36PPXwSkrhg9Iv", "I7AC0o0rfLtFsAejf6kgyd"));
                                     pinState.JoinXyPlusZ = joinXyPlusZ;
                                     var splitXyZ = pinState.SplitXyZ;
-                                    splitXyZ = global::_Fuse_Core_.Fuse.Value.Split.@xyMz_split_Iplg6QwdJa7ODpEOno1vnX.@Create(context.@CreateSubContext("Mx2LMDYK36PPXwSkrhg9Iv", "DDq1kDjBk1PCIxklJUbBbH"));
+                                    splitXyZ = global::_Fuse_Core_.Fuse.Value.Split.@XyZSplit.@Create(context.@CreateSubContext("Mx2LMDYK36PPXwSkrhg9Iv", "DDq1kDjBk1PCIxklJUbBbH"));
                                     pinState.SplitXyZ = splitXyZ;
                                     var sampleTexture = pinState.SampleTexture;
                                     sampleTexture = global::_Fuse_Core_.Fuse.Texture.@SampleTexture2DBox_GridSpace_C<global::Fuse.ITextureInputProvider, global::_Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R, global::Stride.Core.Mathematics.Vector3>.@Create(context.@CreateSubContext("Mx2LMDYK36PPXwSkrhg9Iv", "RBoXNLRqBNDLRmfnGynlyR"));
@@ -190,7 +190,7 @@ namespace _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators {
                                     // Input_1 and Input_2 are the region's Vector3 input and its
                                     // 3D grid-space input. The sampler returns two Vector3 nodes,
                                     // which are used below as the flow and the gradient.
-                                    sampleTexture = sampleTexture.@Update<global::_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators.@__AdaptiveImplementations__Mx2LMDYK36PPXwSkrhg9Iv>(Texture_In, Input_1, level, sampler, Input_2, flagA, flagB, orientation, edgeSpace, out sampledFlow, out sampledGradient);
+                                    sampleTexture = sampleTexture.@Update<global::_Fuse_Simulation_.@__AdaptiveImplementations__Mx2LMDYK36PPXwSkrhg9Iv>(Texture_In, Input_1, level, sampler, Input_2, flagA, flagB, orientation, edgeSpace, out sampledFlow, out sampledGradient);
                                     var splitXyZ = pinState.SplitXyZ;
                                     global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector2> flowXy;
                                     global::Fuse.ShaderNode<float> flowZ;
@@ -397,9 +397,9 @@ namespace _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators {
             // node creation nests too deeply.
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var blendOperator = this.BlendOperator;
-            blendOperator = global::_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators.@BlendOperator_Static_Blend_C<global::Stride.Core.Mathematics.Vector4>.@Create<global::_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators.@__AdaptiveImplementations__Mx2LMDYK36PPXwSkrhg9Iv>(nodeContext.@CreateSubContext("Mx2LMDYK36PPXwSkrhg9Iv", "VqzDqLH2B44Fqa9JflVoeT"));
+            blendOperator = global::_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators.@BlendOperator_Static_Blend_C<global::Stride.Core.Mathematics.Vector4>.@Create<global::_Fuse_Simulation_.@__AdaptiveImplementations__Mx2LMDYK36PPXwSkrhg9Iv>(nodeContext.@CreateSubContext("Mx2LMDYK36PPXwSkrhg9Iv", "VqzDqLH2B44Fqa9JflVoeT"));
             var regionNode = this.RegionNode;
-            regionNode = global::_Fuse_Core_.Fuse.Control.Region__2MG1_C<object, global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::_Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R, global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector4>>.@Create<global::_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators.@__AdaptiveImplementations__Mx2LMDYK36PPXwSkrhg9Iv>(nodeContext.@CreateSubContext("Mx2LMDYK36PPXwSkrhg9Iv", "UDslRDlkVD2QqzOJezZrc2"));
+            regionNode = global::_Fuse_Core_.Fuse.Control.Region__2MG1_C<object, global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::_Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R, global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector4>>.@Create<global::_Fuse_Simulation_.@__AdaptiveImplementations__Mx2LMDYK36PPXwSkrhg9Iv>(nodeContext.@CreateSubContext("Mx2LMDYK36PPXwSkrhg9Iv", "UDslRDlkVD2QqzOJezZrc2"));
             var result = this;
             result.BlendOperator = blendOperator;
             result.RegionNode = regionNode;
@@ -413,7 +413,7 @@ namespace _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators {
         public global::_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators.@Apply2DFlowWithZGradient_Tqu0lHkwk0DNpx680wsTip __CreateDefault__() {
             var result = this;
             result.RegionNode = global::_Fuse_Core_.Fuse.Control.@Region__2MG1._Operations_.@CreateDefault<object, global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector3>, global::_Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R, global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector4>>();
-            result.BlendOperator = global::_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators.@BlendOperator_Static_Blend_C<global::Stride.Core.Mathematics.Vector4>.@CreateDefault<global::_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators.@__AdaptiveImplementations__Mx2LMDYK36PPXwSkrhg9Iv>();
+            result.BlendOperator = global::_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators.@BlendOperator_Static_Blend_C<global::Stride.Core.Mathematics.Vector4>.@CreateDefault<global::_Fuse_Simulation_.@__AdaptiveImplementations__Mx2LMDYK36PPXwSkrhg9Iv>();
             return result;
         }
         
@@ -515,7 +515,7 @@ namespace _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators {
             public @_Fuse_Core_.Fuse.Texture.SampleTexture2DBox_GridSpace_C<global::Fuse.ITextureInputProvider, global::_Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R, global::Stride.Core.Mathematics.Vector3> SampleTexture;
             
             [VL.AppServices.CompilerServices.ElementAttribute(Name="xy-z (split)", TracingId=313066u, IsManaged=true, IsAutoGenerated=true, DocumentId=@"Mx2LMDYK36PPXwSkrhg9Iv", PersistentId=@"DDq1kDjBk1PCIxklJUbBbH")]
-            public @_Fuse_Core_.Fuse.Value.Split.xyMz_split_Iplg6QwdJa7ODpEOno1vnX SplitXyZ;
+            public @_Fuse_Core_.Fuse.Value.Split.XyZSplit SplitXyZ;
             
             [VL.AppServices.CompilerServices.ElementAttribute(Name="Length", TracingId=313106u, IsManaged=true, IsAutoGenerated=true, DocumentId=@"Mx2LMDYK36PPXwSkrhg9Iv", PersistentId=@"MwDKWJSUy7AFfI7mR7OUf3")]
             public @_Fuse_Core_.Fuse.Math.Length_Locp3qCqoYIMFqQUTebpGH<Stride.Core.Mathematics.Vector2> Length;

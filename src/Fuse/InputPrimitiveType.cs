@@ -1,0 +1,12 @@
+namespace Fuse
+{
+    /// <summary>Primitive a geometry shader receives: point, line, triangle (with adjacency).</summary>
+    public enum InputPrimitiveType
+    {
+        Point,
+        Line,
+        Triangle,
+        LineAdj,
+        TriangleAdj
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the engine's Stride.Graphics.RasterizerStateDescription: the rasterizer state description.
+namespace Stride.Graphics
+{
+    public struct RasterizerStateDescription
+    {
+    }
+}

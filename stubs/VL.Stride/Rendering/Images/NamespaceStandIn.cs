@@ -1,0 +1,8 @@
+// Stand-in for the namespace VL.Stride.Rendering.Images of the engine's VL layer: src/ imports it with a using directive but takes no
+// type from it, so it only has to exist.
+namespace VL.Stride.Rendering.Images
+{
+    internal static class NamespaceStandIn
+    {
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the namespace _VL_Stride_Rendering_ShaderFX_.Stride.Shaders.Generators of the engine's VL layer: src/ imports it with a using directive but takes no
+// type from it, so it only has to exist.
+namespace _VL_Stride_Rendering_ShaderFX_.Stride.Shaders.Generators
+{
+    internal static class NamespaceStandIn
+    {
+    }
+}

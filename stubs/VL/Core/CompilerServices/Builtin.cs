@@ -1,0 +1,7 @@
+// Stand-in for the VL runtime's built-in helpers; src names the class only in a using static directive.
+namespace VL.Core.CompilerServices
+{
+    public static class Builtin
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the VL runtime's pin attribute helpers; src names the type only as the target of a using alias.
+namespace VL.Core
+{
+    public static class PinAttributes
+    {
+    }
+}

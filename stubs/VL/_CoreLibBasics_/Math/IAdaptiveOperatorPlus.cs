@@ -1,0 +1,9 @@
+// Stand-in for the VL standard library: the adaptive OperatorPlus of a type, implemented by the generated __AdaptiveImplementations__ structs.
+
+namespace _CoreLibBasics_.Math
+{
+    public interface IAdaptiveOperatorPlus<T>
+    {
+        void OperatorPlus(T Input_In, T Input_2_In, out T Output_Out);
+    }
+}
