@@ -20,6 +20,11 @@ namespace Fuse
             SetInputs(list);
         }
 
+        /// <summary>An array of constants, one per value.</summary>
+        public Array(NodeContext nodeContext, ICollection<T> values) : this(nodeContext, values?.Select(v => (ShaderNode<T>)new ConstantValue<T>(v)).ToList())
+        {
+        }
+
         public int Size { get; }
 
         public bool UseCachedMemory { get; }

@@ -67,19 +67,19 @@ namespace Fuse.Color
                 {
                     __exceptionBackupKey__ = new DarkerState();
                     var newFirstBrightness = __exceptionBackupKey__.FirstBrightness;
-                    newFirstBrightness = global::_Fuse_Core_.Fuse.Color.Brightness_D6e57Xetrf7M6CddcF2Oxk<T>.Create(_ctx.CreateSubContext(nodeDocumentId: "J8AhQWG1RvtM6KyUpO0U5N", nodeId: "Cp4R9padfnCOL1teQMO4uA"));
+                    newFirstBrightness = global::_Fuse_Core_.Fuse.Color.Brightness_D6e57Xetrf7M6CddcF2Oxk<T>.Create(_ctx.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Cp4R9padfnCOL1teQMO4uA"));
                     __exceptionBackupKey__.FirstBrightness = newFirstBrightness;
 
                     var newSecondBrightness = __exceptionBackupKey__.SecondBrightness;
-                    newSecondBrightness = global::_Fuse_Core_.Fuse.Color.Brightness_D6e57Xetrf7M6CddcF2Oxk<T>.Create(_ctx.CreateSubContext(nodeDocumentId: "J8AhQWG1RvtM6KyUpO0U5N", nodeId: "IdxVRrGPHUKMETIyG3tr8k"));
+                    newSecondBrightness = global::_Fuse_Core_.Fuse.Color.Brightness_D6e57Xetrf7M6CddcF2Oxk<T>.Create(_ctx.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "IdxVRrGPHUKMETIyG3tr8k"));
                     __exceptionBackupKey__.SecondBrightness = newSecondBrightness;
 
                     var newComparison = __exceptionBackupKey__.Comparison;
-                    newComparison = global::_Fuse_Core_.Fuse.Control.OperatorLess_PucKtzdt02dNbHxm4KD10M<float>.Create(_ctx.CreateSubContext(nodeDocumentId: "J8AhQWG1RvtM6KyUpO0U5N", nodeId: "RjJrVmgBvGmPteFNaWaBbf"));
+                    newComparison = global::_Fuse_Core_.Fuse.Control.OperatorLess_PucKtzdt02dNbHxm4KD10M<float>.Create(_ctx.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "RjJrVmgBvGmPteFNaWaBbf"));
                     __exceptionBackupKey__.Comparison = newComparison;
 
                     var newSelector = __exceptionBackupKey__.Selector;
-                    newSelector = global::_Fuse_Core_.Fuse.Control.Switch_Boolean_N7fgczGW7lUMlapt8THtH5<T>.Create(_ctx.CreateSubContext(nodeDocumentId: "J8AhQWG1RvtM6KyUpO0U5N", nodeId: "OM9H1UY9UhiOTLNCsSdJPN"));
+                    newSelector = global::_Fuse_Core_.Fuse.Control.Switch_Boolean_N7fgczGW7lUMlapt8THtH5<T>.Create(_ctx.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "OM9H1UY9UhiOTLNCsSdJPN"));
                     __exceptionBackupKey__.Selector = newSelector;
                 }
                 var firstBrightness = __exceptionBackupKey__.FirstBrightness;
@@ -182,7 +182,7 @@ namespace Fuse.Color
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static Darker<T> Create(global::VL.Core.NodeContext Node_Context)
         {
-            Node_Context = Node_Context.WithDefinitionId(documentId: "J8AhQWG1RvtM6KyUpO0U5N", nodeId: "QWuKoN4YHxnQc2qDtpQMTi");
+            Node_Context = Node_Context.WithDefinitionId(documentId: "J8AhQWG1RvtM6KyUpO0U5N", "QWuKoN4YHxnQc2qDtpQMTi");
             var node = new Darker<T>(Node_Context, global::VL.Core.PatchedObject.NewIdentity());
             return node.__Create__(Node_Context);
         }
@@ -201,7 +201,7 @@ namespace Fuse.Color
             }
             try
             {
-                var node = new Darker<T>(VL.Core.NodeContext.CurrentRoot.WithDefinitionId(documentId: "J8AhQWG1RvtM6KyUpO0U5N", nodeId: "QWuKoN4YHxnQc2qDtpQMTi"), global::VL.Core.PatchedObject.NewIdentity());
+                var node = new Darker<T>(VL.Core.NodeContext.CurrentRoot.WithDefinitionId(documentId: "J8AhQWG1RvtM6KyUpO0U5N", "QWuKoN4YHxnQc2qDtpQMTi"), global::VL.Core.PatchedObject.NewIdentity());
                 return (__instanceBeingConstructed__ = node).__CreateDefault__();
             }
             finally

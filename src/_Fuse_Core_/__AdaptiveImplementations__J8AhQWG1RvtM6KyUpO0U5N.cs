@@ -73,7 +73,7 @@ namespace _Fuse_Core_
         {
             // Vector defaults come from the Spatial3D type's own operations, not the generic
             // default.
-            var result_Output_Out = Spatial3D.Vector3._Operations_.CreateDefault();
+            var result_Output_Out = _CoreLibBasics_.Spatial3D.Vector3._Operations_.CreateDefault();
 
             Output_Out = result_Output_Out;
         }
@@ -146,7 +146,7 @@ namespace _Fuse_Core_
         public void CreateDefault(out Stride.Core.Mathematics.Matrix Output_Out)
         {
             // The matrix default likewise comes from the Spatial3D matrix operations.
-            var result_Output_Out = Spatial3D.Matrix._Operations_.CreateDefault();
+            var result_Output_Out = _CoreLibBasics_.Spatial3D.Matrix._Operations_.CreateDefault();
 
             Output_Out = result_Output_Out;
         }
@@ -407,7 +407,7 @@ namespace _Fuse_Core_
          #region _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Stride.Core.Mathematics.Vector4>
         public void CreateDefault(out Stride.Core.Mathematics.Vector4 Output_Out)
         {
-            var result_Output_Out = Spatial3D.Vector4._Operations_.CreateDefault();
+            var result_Output_Out = _CoreLibBasics_.Spatial3D.Vector4._Operations_.CreateDefault();
 
             Output_Out = result_Output_Out;
         }

@@ -6,7 +6,8 @@ namespace Fuse.compute
 {
     /// <summary>
     /// A struct type built from member nodes: declares "struct Particle { float3 position; float age; };" and
-    /// stands for a zero value of it ("Particle dynamicStruct_5 = (Particle)0;"). Stride is the struct's size in bytes.
+    /// stands for a zero value of it ("Particle dynamicStruct_5 = (Particle)0;"); made from a dictionary of values
+    /// (a tuple, a ray) it holds them ("Ray dynamicStruct_5 = { origin_1, direction_2 };"). Stride is the struct's size in bytes.
     /// </summary>
     public class DynamicStruct<T> : ShaderNode<T>
     {
@@ -18,6 +19,7 @@ namespace Fuse.compute
         public DynamicStruct(NodeContext nodeContext, Dictionary<string, AbstractShaderNode> members, T instance)
             : this(nodeContext, (IEnumerable<KeyValuePair<string, AbstractShaderNode>>)members ?? Enumerable.Empty<KeyValuePair<string, AbstractShaderNode>>(), null, instance)
         {
+            SetInputs(Members.Select(m => m.Value));
         }
 
         DynamicStruct(NodeContext nodeContext, IEnumerable<KeyValuePair<string, AbstractShaderNode>> members, string name, T instance)
@@ -42,6 +44,6 @@ namespace Fuse.compute
         /// <summary>Size of one struct in bytes (4 bytes per scalar component).</summary>
         public int Stride { get; }
 
-        protected override string Expression() => $"({StructName})0";
+        protected override string Expression() => Ins.Count > 0 ? $"{{ {string.Join(", ", Ins.Select(i => i.ID))} }}" : $"({StructName})0";
     }
 }

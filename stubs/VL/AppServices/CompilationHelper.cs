@@ -110,6 +110,9 @@ namespace VL.AppServices
                 ? type.GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => f.FieldType.IsPrimitive).ToArray()
                 : Array.Empty<FieldInfo>();
             var parts = text.Split(',').Select(p => p.Trim()).ToArray();
+            // A spread of plain values written as text: its items separated by commas ("0, 1, 2").
+            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Spread<>))
+                return ReadXml(type, new XElement("Value", parts.Select(p => new XElement("Item", p))).ToString());
             if (fields.Length > 0 && fields.Length == parts.Length)
             {
                 var value = Activator.CreateInstance(type);

@@ -422,7 +422,7 @@ namespace _Fuse_Compute_.Fuse.Compute
                     string semantic;
                     global::_CoreLibBasics_.Primitive.String._Operations_.ToUpper(key, out semantic);
                     global::Stride.Graphics.PixelFormat format = global::Fuse.TypeHelpers.GetPixelFormat(attribute.ShaderNode);
-                    global::Stride.Graphics.VertexElement element = new global::Stride.Graphics.VertexElement(semantic, format);
+                    global::Stride.Graphics.VertexElement element = new global::Stride.Graphics.VertexElement(semantic, 0, format);
                     VL.Lib.Collections.Spread<global::Stride.Graphics.VertexElement> extended;
                     global::_VL_Collections_.Collections.Spread._Operations_.Add<global::Stride.Graphics.VertexElement>(elements, element, out extended);
                     elements = extended;

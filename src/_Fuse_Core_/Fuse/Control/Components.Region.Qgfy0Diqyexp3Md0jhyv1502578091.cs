@@ -38,7 +38,7 @@ namespace _Fuse_Core_.Fuse.Control
 
         [VL.Core.CompilerServices.CreateNewAttribute()]
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Ecb7nAByblhO68mcJ8MfuX", Name = "Create")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(show: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static Region__4MG2_C<TState, TIn1, TIn2, TIn3, TIn4, TOut1, TOut2> Create<AdM>(VL.Core.NodeContext Node_Context) where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<System.Tuple<TState, TOut1, TOut2>>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TOut2>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TOut1>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TState>
         {
             Node_Context = Node_Context.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "Q2dMuubFA8aHLrLjCY6Q23").WithIsImmutable(false);
@@ -48,7 +48,7 @@ namespace _Fuse_Core_.Fuse.Control
 
         [VL.Core.CompilerServices.CreateDefaultAttribute()]
         [VL.AppServices.CompilerServices.ElementAttribute(Name = "CreateDefault")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(show: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public static Region__4MG2_C<TState, TIn1, TIn2, TIn3, TIn4, TOut1, TOut2> CreateDefault<AdM>() where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<System.Tuple<TState, TOut1, TOut2>>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TOut2>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TOut1>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TState>
         {
             // A non-null thread-static instance means CreateDefault was re-entered on this thread
@@ -71,7 +71,7 @@ namespace _Fuse_Core_.Fuse.Control
         }
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "O0hmEHKsBL4NIY3znRcSoa", Name = "Update")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(show: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public _Fuse_Core_.Fuse.Control.Region__4MG2_C<TState, TIn1, TIn2, TIn3, TIn4, TOut1, TOut2>
         Update<AdM>(System.Func<TState> Create_In, System.Func<TState, TIn1, TIn2, TIn3, TIn4, System.Tuple<TState, TOut1, TOut2>> Update_In) where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TIn4>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TIn1>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TIn2>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TIn3>
         {
@@ -140,7 +140,7 @@ namespace _Fuse_Core_.Fuse.Control
         }
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "OVRQ07JuctzMLpAlVMfrYa", Name = "InvokeRegion")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(show: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("InvokeRegion")]
         public _Fuse_Core_.Fuse.Control.Region__4MG2_C<TState, TIn1, TIn2, TIn3, TIn4, TOut1, TOut2>
         InvokeRegion_(TState State_In, TIn1 Input1_In, TIn2 Input2_In, TIn3 Input3_In, TIn4 Input4_In, out TState State_Out, out TOut1 Output1_Out, out TOut2 Output2_Out)
@@ -196,7 +196,7 @@ namespace _Fuse_Core_.Fuse.Control
         }
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "QbR8x5cffUSL2igCTt2jig", Name = "HasChanged")]
-        [VL.Core.CompilerServices.ShowCategoryAttribute(show: true)]
+        [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         [VL.Core.CompilerServices.NameAttribute("HasChanged")]
         public _Fuse_Core_.Fuse.Control.Region__4MG2_C<TState, TIn1, TIn2, TIn3, TIn4, TOut1, TOut2>
         HasChanged_(out System.Boolean Output_Out)

@@ -65,7 +65,7 @@ namespace _Fuse_Core_.Fuse.Control
 
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = @"J8AhQWG1RvtM6KyUpO0U5N", PersistentId = @"G8qhQ5svtUMNX2e6c7ZkfD", Name = @"Update")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(true)]
-        public  InvokeRegion__1MG1_C<TIn, TOut>  Update<AdM>(global::_Fuse_Core_.Fuse.Control.Region__1MG1_C<object, TIn, TOut>  Input_In, TIn Input1_In, out TOut Output_Out) where AdM : struct, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TOut>
+        public  InvokeRegion__1MG1_C<TIn, TOut>  Update<AdM>(global::_Fuse_Core_.Fuse.Control.IRegion__1MG1_I<object, TIn, TOut>  Input_In, TIn Input1_In, out TOut Output_Out) where AdM : struct, global::_CoreLibBasics_.Primitive.IAdaptiveCreateDefault<TOut>
         {
             // AdM is constrained to struct, so default(AdM) is a usable instance. CreateDefault is
             // dispatched through the generic type rather than through a stored object.

@@ -103,7 +103,7 @@ Output_Out = new Delegate0In1Out<TOut>(__context__.CreateSubContext("J8AhQWG1Rvt
             
             // Update may return a different manager instance, which is why the result is
             // reassigned and later compared against Cache to decide whether a new node is needed.
-            __manager__ = __manager__.Update(__inputs__, __context__.IsImmutable, __hostUpdateCycle__, exception: null, __outputs__);
+            __manager__ = __manager__.Update(__inputs__, __context__.IsImmutable, __hostUpdateCycle__, null, __outputs__);
         }
         else
             __manager__.Update(__inputs__, __context__.IsImmutable, __hostUpdateCycle__);

@@ -43,8 +43,8 @@ namespace _Fuse_Core_.Fuse.Math
             // The definition id is stamped on the context before the instance is built, so the
             // instance and its children carry it.
             Node_Context = Node_Context .WithDefinitionId(
-                definitionDocumentId: "J8AhQWG1RvtM6KyUpO0U5N",
-                patchedId: "LC1GdWKfNtDLEsXVFLzybz");
+                "J8AhQWG1RvtM6KyUpO0U5N",
+                "LC1GdWKfNtDLEsXVFLzybz");
             var __obj = new DdxFine<T>(Node_Context, NewIdentity());
             return __obj.__Create__(Node_Context);
         }
@@ -62,8 +62,8 @@ namespace _Fuse_Core_.Fuse.Math
             try
             {
                 return (__instanceBeingConstructed__ = new DdxFine<T>(NodeContext.CurrentRoot .WithDefinitionId(
-                                definitionDocumentId: "J8AhQWG1RvtM6KyUpO0U5N",
-                                patchedId: "LC1GdWKfNtDLEsXVFLzybz"), NewIdentity())).__CreateDefault__();
+                                "J8AhQWG1RvtM6KyUpO0U5N",
+                                "LC1GdWKfNtDLEsXVFLzybz"), NewIdentity())).__CreateDefault__();
             }
             finally
             {
@@ -265,8 +265,8 @@ namespace _Fuse_Core_.Fuse.Math
         public static DdyFine<T> Create(NodeContext Node_Context)
         {
             Node_Context = Node_Context .WithDefinitionId(
-                definitionDocumentId: "J8AhQWG1RvtM6KyUpO0U5N",
-                patchedId: "UDX4hGwkSwCNAdxilyWnEQ");
+                "J8AhQWG1RvtM6KyUpO0U5N",
+                "UDX4hGwkSwCNAdxilyWnEQ");
             var __obj = new DdyFine<T>(Node_Context, NewIdentity());
             return __obj.__Create__(Node_Context);
         }
@@ -282,8 +282,8 @@ namespace _Fuse_Core_.Fuse.Math
             try
             {
                 return (__instanceBeingConstructed__ = new DdyFine<T>(NodeContext.CurrentRoot .WithDefinitionId(
-                                definitionDocumentId: "J8AhQWG1RvtM6KyUpO0U5N",
-                                patchedId: "UDX4hGwkSwCNAdxilyWnEQ"), NewIdentity())).__CreateDefault__();
+                                "J8AhQWG1RvtM6KyUpO0U5N",
+                                "UDX4hGwkSwCNAdxilyWnEQ"), NewIdentity())).__CreateDefault__();
             }
             finally
             {

@@ -3,6 +3,7 @@
 
 using System;
 using System.Collections.Generic;
+using VL.AppServices;
 using VL.AppServices.CompilerServices;
 using VL.Core.CompilerServices;
 using VL.AppServices.CompilerServices.Intrinsics;

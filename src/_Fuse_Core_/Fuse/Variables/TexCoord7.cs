@@ -97,7 +97,7 @@ public sealed class TexCoord7: VL.Core.PatchedObject<TexCoord7>, System.IDisposa
             // In an immutable context the node is copied only when the helper instance changed. An
             // equal helper returns this same instance, so callers can detect "no change" by
             // reference.
-            __this__ = System.Collections.Generic.EqualityComparer<TexCoordBase_B1T39GbLBglM42nm3ilio1>.Default.Equals(__local_TexCoordBaseValue__, this.TexCoordBaseValue) ? __this__ : (__this__ = new TexCoord7(this), __this__.TexCoordBaseValue = __local_TexCoordBaseValue__, __this__);
+            __this__ = System.Collections.Generic.EqualityComparer<TexCoordBase_B1T39GbLBglM42nm3ilio1>.Default.Equals(__local_TexCoordBaseValue__, this.TexCoordBaseValue) ? __this__ : (__this__ = new TexCoord7(this), __this__.TexCoordBaseValue = __local_TexCoordBaseValue__, __this__).Item3;
         }
         else
         {
@@ -165,7 +165,7 @@ public sealed class TexCoord7: VL.Core.PatchedObject<TexCoord7>, System.IDisposa
         if (__immutable_context__)
         {
             // Same copy-on-change rule as in Update. Equal helpers return this instance unchanged.
-            __this__ = System.Collections.Generic.EqualityComparer<TexCoordBase_B1T39GbLBglM42nm3ilio1>.Default.Equals(TexCoordBaseValue, this.TexCoordBaseValue) ? __this__ : (__this__ = new TexCoord7(this), __this__.TexCoordBaseValue = TexCoordBaseValue, __this__);
+            __this__ = System.Collections.Generic.EqualityComparer<TexCoordBase_B1T39GbLBglM42nm3ilio1>.Default.Equals(TexCoordBaseValue, this.TexCoordBaseValue) ? __this__ : (__this__ = new TexCoord7(this), __this__.TexCoordBaseValue = TexCoordBaseValue, __this__).Item3;
         }
         else
         {

@@ -103,8 +103,7 @@ namespace _Fuse_Draw_.Fuse.Draw
                                 lightState.LightMaterial = __instance__;
                             }
                             // The assigned check runs before the update, but its result is used
-                            // only after the state has been stored, so the removal below acts on
-                            // the current slot.
+                            // only after the state has been stored.
                             _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(light, out var condition, out _);
                             var lightMaterial = lightState.LightMaterial;
                             lightMaterial = lightMaterial.Update(light, Type_Blinn_Phong_In, Normal_In, View_Direction_In, Diffuse_Color_In, Specular_Color_In, Roughness_In, Refraction_Index_In, Use_SubsurfaceScattering_In, Subsurface_Type_In, Subsurface_Color_In, Subsurface_Radius_In, out var lightOutput);
@@ -124,18 +123,10 @@ namespace _Fuse_Draw_.Fuse.Draw
                             }
                             loopIterator.Update(lightState);
                             // Only assigned lights contribute a color. For an unassigned light the
-                            // material was still updated above, but its state is taken out of the
-                            // loop, so the next run builds a fresh material for that slot.
+                            // material was still updated above and its state kept in its slot.
                             if (condition)
                             {
                                 loopResult.Add(lightOutput);
-                            }
-                            else
-                            {
-                                // Removing the slot here keeps the lifetime manager in step with
-                                // the collected outputs. Three lights with the middle one
-                                // unassigned give two outputs and keep two states.
-                                loopIterator.Remove();
                             }
                         }
                     }

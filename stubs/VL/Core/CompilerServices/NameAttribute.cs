@@ -11,5 +11,7 @@ namespace VL.Core.CompilerServices
         public NameAttribute(string name) { Name = name; }
 
         public string Name { get; set; }
+
+        public bool Override { get; set; }
     }
 }

@@ -24,7 +24,11 @@ namespace VL.Core.Utils
                 items = new List<T>(capacity);
             }
 
-            public void Add(T item) => items.Add(item);
+            public SpreadBuilder<T> Add(T item)
+            {
+                items.Add(item);
+                return this;
+            }
 
             /// <summary>The previous spread where it holds the same items, else a new one.</summary>
             public Spread<T> Commit()

@@ -14,7 +14,7 @@ namespace _Fuse_Core_.Fuse.Value.Join {
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId=@"J8AhQWG1RvtM6KyUpO0U5N", PersistentId=@"QZpXkeEwSa3Pr1JqvL1ZzV", Name=@"Create")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(ShowCategory=true)]
         public static global::_Fuse_Core_.Fuse.Value.Join.@zxPy_join__int__CPU_RWWAxr2zZJTP8L137URzxZ Create(global::VL.Core.NodeContext Node_Context) {
-            Node_Context = Node_Context.WithDefinitionId(dd: "J8AhQWG1RvtM6KyUpO0U5N", di: "RWWAxr2zZJTP8L137URzxZ");
+            Node_Context = Node_Context.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "RWWAxr2zZJTP8L137URzxZ");
             var result = new global::_Fuse_Core_.Fuse.Value.Join.@zxPy_join__int__CPU_RWWAxr2zZJTP8L137URzxZ(Node_Context, global::VL.Core.PatchedObject.NewIdentity());
             return result.__Create__(Node_Context);
         }
@@ -30,7 +30,7 @@ namespace _Fuse_Core_.Fuse.Value.Join {
             try {
                 // The instance is published before __CreateDefault__ runs so that a child default
                 // which reaches back into this type is detected by the check above.
-                return (__instanceBeingConstructed__ = new global::_Fuse_Core_.Fuse.Value.Join.@zxPy_join__int__CPU_RWWAxr2zZJTP8L137URzxZ(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId(dd: "J8AhQWG1RvtM6KyUpO0U5N", di: "RWWAxr2zZJTP8L137URzxZ"), global::VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new global::_Fuse_Core_.Fuse.Value.Join.@zxPy_join__int__CPU_RWWAxr2zZJTP8L137URzxZ(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "RWWAxr2zZJTP8L137URzxZ"), global::VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
             } finally {
                 // Cleared in finally so a throwing construction does not leave later calls on this
                 // thread flagged as recursive.
@@ -80,9 +80,9 @@ namespace _Fuse_Core_.Fuse.Value.Join {
                 var obj_0 = SplitPart;
                 // Each child gets a sub-context keyed by its persistent id, so its identity stays
                 // tied to that element of the document.
-                var newValue_0 = global::_Fuse_Core_.Fuse.Value.Split.@xMy_split__int__CPU_RSxaMGO1lFDNAGOFrRftAW.Create(context.CreateSubContext(documentId: "J8AhQWG1RvtM6KyUpO0U5N", persistentId: "ULn5VFGWjQOPeseYvMmTdQ"));
+                var newValue_0 = global::_Fuse_Core_.Fuse.Value.Split.@xMy_split__int__CPU_RSxaMGO1lFDNAGOFrRftAW.Create(context.CreateSubContext(documentId: "J8AhQWG1RvtM6KyUpO0U5N", "ULn5VFGWjQOPeseYvMmTdQ"));
                 var obj_1 = XyzJoinPart;
-                var newValue_1 = global::_Fuse_Core_.Fuse.Value.Join.@IntTripleJoin.Create(context.CreateSubContext(documentId: "J8AhQWG1RvtM6KyUpO0U5N", persistentId: "DpXtPf7YAYoNYmcyIIpIX3"));
+                var newValue_1 = global::_Fuse_Core_.Fuse.Value.Join.@IntTripleJoin.Create(context.CreateSubContext(documentId: "J8AhQWG1RvtM6KyUpO0U5N", "DpXtPf7YAYoNYmcyIIpIX3"));
                 {
                     result.SplitPart = newValue_0;
                     result.XyzJoinPart = newValue_1;
@@ -175,7 +175,7 @@ namespace _Fuse_Core_.Fuse.Color {
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId=@"J8AhQWG1RvtM6KyUpO0U5N", PersistentId=@"BuGOvK3LlMvLgyRLLcS0XR", Name=@"Create")]
         [global::VL.Core.CompilerServices.ShowCategoryAttribute(ShowCategory=true)]
         public static global::_Fuse_Core_.Fuse.Color.@SrgbToRgb<T> Create(global::VL.Core.NodeContext Node_Context) {
-            Node_Context = Node_Context.WithDefinitionId(dd: "J8AhQWG1RvtM6KyUpO0U5N", di: "CeyRDPQdD4uNgGa1UVbEz1");
+            Node_Context = Node_Context.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "CeyRDPQdD4uNgGa1UVbEz1");
             var result = new global::_Fuse_Core_.Fuse.Color.@SrgbToRgb<T>(Node_Context, global::VL.Core.PatchedObject.NewIdentity());
             return result.__Create__(Node_Context);
         }
@@ -187,7 +187,7 @@ namespace _Fuse_Core_.Fuse.Color {
                 return global::VL.AppServices.CompilationHelper.ReportRecursive<global::_Fuse_Core_.Fuse.Color.@SrgbToRgb<T>>(__instanceBeingConstructed__);
             }
             try {
-                return (__instanceBeingConstructed__ = new global::_Fuse_Core_.Fuse.Color.@SrgbToRgb<T>(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId(dd: "J8AhQWG1RvtM6KyUpO0U5N", di: "CeyRDPQdD4uNgGa1UVbEz1"), global::VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
+                return (__instanceBeingConstructed__ = new global::_Fuse_Core_.Fuse.Color.@SrgbToRgb<T>(global::VL.Core.NodeContext.CurrentRoot.WithDefinitionId("J8AhQWG1RvtM6KyUpO0U5N", "CeyRDPQdD4uNgGa1UVbEz1"), global::VL.Core.PatchedObject.NewIdentity())).__CreateDefault__();
             } finally {
                 __instanceBeingConstructed__ = null;
             }
@@ -227,10 +227,10 @@ namespace _Fuse_Core_.Fuse.Color {
                         ArgumentsPinGroup = default,
                     };
                     var obj_1 = state.MixinFunctionPart;
-                    var newValue_0 = global::_Fuse_Core_.Fuse.Function.MixinFunction_NS9xlWFmJMbOYAVnq5Mbul<T>.Create(appHost.CreateSubContext(documentId: "J8AhQWG1RvtM6KyUpO0U5N", persistentId: "Otl72mnbNqUOGeILto5x8f"));
+                    var newValue_0 = global::_Fuse_Core_.Fuse.Function.MixinFunction_NS9xlWFmJMbOYAVnq5Mbul<T>.Create(appHost.CreateSubContext(documentId: "J8AhQWG1RvtM6KyUpO0U5N", "Otl72mnbNqUOGeILto5x8f"));
                     state.MixinFunctionPart = newValue_0;
                     var obj_2 = state.ColorMixinPart;
-                    var newValue_1 = global::_Fuse_Core_.Fuse.Color.FuseCoreColor_Mixin_JzMbC7hWJVLLnTHHcwpJlY.Create(appHost.CreateSubContext(documentId: "J8AhQWG1RvtM6KyUpO0U5N", persistentId: "PkTSVng8SnHOX04vrKnG3K"));
+                    var newValue_1 = global::_Fuse_Core_.Fuse.Color.FuseCoreColor_Mixin_JzMbC7hWJVLLnTHHcwpJlY.Create(appHost.CreateSubContext(documentId: "J8AhQWG1RvtM6KyUpO0U5N", "PkTSVng8SnHOX04vrKnG3K"));
                     state.ColorMixinPart = newValue_1;
                 }
                 // Static field holding the shader function name looked up in the colour mixin.

@@ -90,9 +90,9 @@ namespace _Fuse_Core_.Fuse.Value.Join
             var split1 = __p_LnWFrVM0pDlLSxbZEkwaJb.Update(XY_In,out var X_Out,out var Y_Out);
             // Node x+y+z (join) (join)
             var join2 = __p_PpOsn9TctZVNaXPRO43cp3.Update(
-                X_In: X_Out,
-                Y_In: Y_Out,
-                Z_In: Z_In,
+                X_Out,
+                Y_Out,
+                Z_In,
                 Output_Out: out var Output_Out1);
             Output_Out = Output_Out1;
             global::_Fuse_Core_.Fuse.Value.Join.XyzJoin self = this;

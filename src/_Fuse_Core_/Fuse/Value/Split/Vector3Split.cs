@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using VL.Core;
 using Stride.Core.Mathematics;
-using Spatial3D.Vector3;
+using _CoreLibBasics_.Spatial3D.Vector3;
 
 #pragma warning disable 109
 

@@ -26,8 +26,8 @@ namespace _Fuse_Core_.Fuse.Value.Swizzle
         public static global::_Fuse_Core_.Fuse.Value.Swizzle.SwizzleYNode<T> Create(VL.Core.NodeContext Node_Context)
         {
             Node_Context = Node_Context.WithDefinitionId(
-                Document: "J8AhQWG1RvtM6KyUpO0U5N", 
-                Node: "Qc3QAvMghuCWa5z9se6ygJ");
+                "J8AhQWG1RvtM6KyUpO0U5N", 
+                "Qc3QAvMghuCWa5z9se6ygJ");
             var obj = new global::_Fuse_Core_.Fuse.Value.Swizzle.SwizzleYNode<T>(Node_Context, VL.Core.PatchedObject.NewIdentity());
             return obj.__Create__(Node_Context);
         }
@@ -128,11 +128,11 @@ namespace _Fuse_Core_.Fuse.Value.Swizzle
             // nested node creation runs too deep.
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var operation = this.Operation;
-            operation = global::_Fuse_Core_.Fuse.Value.Swizzle.MemberSwizzle<T, float>.Create(context.CreateSubContext(Document:  "J8AhQWG1RvtM6KyUpO0U5N", Node: "LrUCswTjljeOvhrLtC2fRk"));
+            operation = global::_Fuse_Core_.Fuse.Value.Swizzle.MemberSwizzle<T, float>.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "LrUCswTjljeOvhrLtC2fRk"));
             var result = this;
             // Operation is created before DefaultInput, but both fields are stored only after both
             // calls have returned.
-            this.DefaultInput = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(context.CreateSubContext(Document:  "J8AhQWG1RvtM6KyUpO0U5N", Node: "HjPrdKizHdgP9qMERKLlRZ"));
+            this.DefaultInput = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "HjPrdKizHdgP9qMERKLlRZ"));
             this.Operation = operation;
             return result;
         }
@@ -141,7 +141,7 @@ namespace _Fuse_Core_.Fuse.Value.Swizzle
         {
             var root = VL.Core.NodeContext.CurrentRoot;
             var result = this;
-            this.DefaultInput = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(root.CreateSubContext(Document:  "J8AhQWG1RvtM6KyUpO0U5N", Node: "HjPrdKizHdgP9qMERKLlRZ"));
+            this.DefaultInput = VL.AppServices.CompilationHelper.CreateMonadicValue<global::Fuse.ShaderNode<float>, float>(root.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "HjPrdKizHdgP9qMERKLlRZ"));
             this.Operation = global::_Fuse_Core_.Fuse.Value.Swizzle.MemberSwizzle<T, float>.CreateDefault();
             return result;
         }

@@ -146,7 +146,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Attribute.Buffer
         // stands. On immutable contexts the equality check below then sees the same instance and
         // does not clone for it alone.
         VL.Core.Utils.CollectionBuilders.DictionaryBuilder<global::System.String, global::Fuse.AbstractShaderNode> VL_Core_Utils_CollectionBuilders_GetBuilder_00000351 = VL.Core.Utils.CollectionBuilders.GetBuilder<global::System.String, global::Fuse.AbstractShaderNode>(StructInputs, 0);
-        System.Collections.Generic.Dictionary<global::System.String, global::Fuse.AbstractShaderNode> Builder_Result_00000352 = VL_Core_Utils_CollectionBuilders_GetBuilder_00000351.Commit();
+        System.Collections.Generic.Dictionary<global::System.String, global::Fuse.AbstractShaderNode> Builder_Result_00000352 = new(VL_Core_Utils_CollectionBuilders_GetBuilder_00000351.Commit());
         // The sub-type is passed as null, so the fallback struct's layout comes only from the
         // named entries in StructInputs. If the dictionary is empty or null, the fallback has no
         // members.

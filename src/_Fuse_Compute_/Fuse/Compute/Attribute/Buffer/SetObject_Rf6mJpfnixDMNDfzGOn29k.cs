@@ -118,7 +118,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Attribute.Buffer
             // empty member set and a default GpuStruct, giving the fallback value when no instance
             // is wired.
             var temp = VL.Core.Utils.CollectionBuilders.GetBuilder<string, global::Fuse.AbstractShaderNode>(__pin_group_Input_In_VAomJBsRTO5MaEZMhMfmYV, 0);
-            var Input_In = temp.Commit();
+            Dictionary<string, global::Fuse.AbstractShaderNode> Input_In = new(temp.Commit());
             var DynamicStruct_pBzE0 = this.DynamicStruct.Update(Input_In, default(global::Fuse.GpuStruct), out global::Fuse.ShaderNode<global::Fuse.GpuStruct> DynamicStruct_pBzE0_Struct_Out);
             // CheckDefaultStruct chooses between Instance_In and the default struct from
             // DynamicStruct, mirroring the index fallback above.

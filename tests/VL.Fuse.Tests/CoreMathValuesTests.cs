@@ -1,0 +1,179 @@
+using System;
+using System.Collections.Generic;
+using Fuse;
+using Stride.Core.Mathematics;
+using VL.AppServices.CompilerServices.CustomRegion;
+using VL.Lib.Collections;
+using Xunit;
+using M = _Fuse_Core_.Fuse.Math;
+using V = _Fuse_Core_.Fuse.Value;
+using VA = _Fuse_Core_.Fuse.Variables;
+
+namespace VL.Fuse.Tests
+{
+    /// <summary>What the host hands the core's nodes in these tests: inputs, the shader code read through ToShaderFX, regions.</summary>
+    static class CoreNodes
+    {
+        /// <summary>The adaptive defaults the host compiles for the generic nodes used here.</summary>
+        public struct Adaptive : _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<float>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<object>,
+            _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Vector3>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Vector4>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Tuple<object, ShaderNode<float>>>,
+            _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<V.Tuple.Tuple2_C<float, Vector3>>
+        {
+            public void CreateDefault(out float output) => output = 0;
+            public void CreateDefault(out object output) => output = null;
+            public void CreateDefault(out Vector3 output) => output = default;
+            public void CreateDefault(out Vector4 output) => output = default;
+            public void CreateDefault(out Tuple<object, ShaderNode<float>> output) => output = Tuple.Create<object, ShaderNode<float>>(null, null);
+            public void CreateDefault(out V.Tuple.Tuple2_C<float, Vector3> output) => output = null;
+        }
+
+        public static ShaderNode<T> Input<T>(Host host, T value) where T : struct
+        {
+            V.GpuInput<T>.Create(host.Root).Update(value, out var node);
+            return node;
+        }
+
+        public static string Code(Host host, ShaderNode<float> node)
+        {
+            V.Util.ToShaderFX<float>.Create(host.Root).Update<Adaptive>(node, out _, out var code);
+            return code;
+        }
+
+        public static string Code(Host host, ShaderNode<Vector4> node)
+        {
+            V.Util.ToShaderFX<Vector4>.Create(host.Root).Update<Adaptive>(node, out _, out var code);
+            return code;
+        }
+
+        public static Spread<T> List<T>(params T[] items) => Spread.ToSpread(items);
+
+        public static int Count(string text, string part) => text.Split(part).Length - 1;
+
+        /// <summary>A region as the host hands it to a region node: one float value through it, the body built from the value inside.</summary>
+        public static CustomRegion Region(ShaderNode<float> value, Func<ShaderNode<float>, ShaderNode<float>> body)
+        {
+            var region = new CustomRegion();
+            region.BeginChanges();
+            region.AddInput("Value", typeof(ShaderNode<float>), 0);
+            region.AddOutput("Value", typeof(ShaderNode<float>), 0);
+            region.SetInputValues(value);
+            region.EndChanges();
+            region.PatchCreator = (IReadOnlyList<object> inputs, out object state, out Spread<object> outputs) => { state = null; outputs = Spread<object>.Empty; };
+            region.PatchUpdator = (object state, IReadOnlyList<object> inputs, IReadOnlyList<object> links, out object newState, out Spread<object> outputs) =>
+            {
+                newState = state;
+                outputs = List<object>(body((ShaderNode<float>)inputs[0]));
+            };
+            return region;
+        }
+    }
+
+    /// <summary>Issues 6 and 7: shader math, values (join/split/swizzle/convert, tuples) and shader variables.</summary>
+    public class CoreMathValuesTests
+    {
+        [Fact]
+        public void MathNodesApplyEachOperationToItsInputs()
+        {
+            using var host = new Host();
+            var x = CoreNodes.Input(host, 0.5f);
+            var y = CoreNodes.Input(host, 2f);
+            M.SinNode<float>.Create(host.Root).Update(x, out var sin);
+            M.Pow_TB22DIc4pQALKOmj5PFwb0<float>.Create(host.Root).Update(sin, y, out var pow);
+            M.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<float>.Create(host.Root).Update(CoreNodes.List(pow, x, y), out var sum);
+            M.Clamp_NngZz99uUcoLalRiomxoaL<float>.Create(host.Root).Update(sum, x, y, out var clamp);
+            M.Blend.Screen<float>.Create(host.Root).Update(clamp, y, x, out var screen);
+            M.Cubic_Interpolate_AAZWrTWVGAaLfAXS1C0fus<float>.Create(host.Root).Update(screen, out var eased, out _);
+            M.LerpNode<float>.Create(host.Root).Update(eased, y, x, out var lerp);
+            M.Spline<float>.Create(host.Root).Update(global::Fuse.Math.SplineMode.CatmullRom, x, y, lerp, sin, x, out var spline);
+
+            var code = CoreNodes.Code(host, spline);
+
+            Assert.Contains($"float {sin.ID} = sin({x.ID});", code);
+            Assert.Contains($"float {pow.ID} = pow({sin.ID}, {y.ID});", code);
+            Assert.Contains($"float {sum.ID} = ({pow.ID} + {x.ID} + {y.ID});", code);
+            Assert.Contains($"float {clamp.ID} = clamp({sum.ID}, {x.ID}, {y.ID});", code);
+            // screen: 1 - (1 - background) * (1 - foreground), mixed over the background by the opacity
+            Assert.Matches($@"float (\w+) = \(\w+ - {clamp.ID}\);\s+float \w+ = 1\.0;\s+float (\w+) = \(\w+ - {y.ID}\);\s+float (\w+) = \(\1 \* \2\);\s+float (\w+) = \(\w+ - \3\);\s+float {screen.ID} = lerp\({clamp.ID}, \4, {x.ID}\);", code);
+            // cubic ease: t * t * (3 - 2 * t)
+            Assert.Matches($@"float (\w+) = \({screen.ID} \* \w+\);\s+float (\w+) = \(\w+ - \1\);\s+float {eased.ID} = \({screen.ID} \* {screen.ID} \* \2\);", code);
+            Assert.Contains($"float {lerp.ID} = lerp({eased.ID}, {y.ID}, {x.ID});", code);
+            Assert.Equal(1, CoreNodes.Count(code, "// Catmull-Rom Spline"));
+            Assert.Matches($@"float {spline.ID} = Spline_\w+\({x.ID}, {y.ID}, {lerp.ID}, {sin.ID}, {x.ID}\);", code);
+        }
+
+        [Fact]
+        public void ValuesAreJoinedSwizzledSplitAndConverted()
+        {
+            using var host = new Host();
+            var x = CoreNodes.Input(host, 0.5f);
+            var y = CoreNodes.Input(host, 2f);
+            var color = CoreNodes.Input(host, new Vector4(1, 2, 3, 4));
+            V.Constant_GRsRdO1NEJpMyNwuSDpNpl<float>.Create(host.Root).Update(3f, out var three);
+            V.Join.XYZJoinNode.Create(host.Root).Update(x, y, three, out var joined);
+            V.Swizzle.SwizzleYX<Vector3>.Create(host.Root).Update(joined, out var yx);
+            V.Split.xyzMw_split_NNUInlS7dWbLBny7OHq7Ue.Create(host.Root).Update(color, out var xyz, out var w);
+            V.Conversion.ToFloat<Vector2>.Create(host.Root).Update(yx, out var first);
+            V.Join.JoinXyzwFloat.Create(host.Root).Update(first, xyz, out var result);
+            M.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Vector4>.Create(host.Root).Update(result, w, out var scaled);
+
+            var code = CoreNodes.Code(host, scaled);
+
+            Assert.Contains($"float {three.ID} = 3", code);
+            Assert.Contains($"float3 {joined.ID} = float3({x.ID}, {y.ID}, {three.ID});", code);
+            Assert.Contains($"float2 {yx.ID} = {joined.ID}.yx;", code);
+            Assert.Contains($"float3 {xyz.ID} = {color.ID}.xyz;", code);
+            Assert.Contains($"float {w.ID} = {color.ID}.w;", code);
+            Assert.Contains($"float {first.ID} = cast_float2_float({yx.ID});", code);
+            Assert.Contains($"float4 {result.ID} = float4({first.ID}, {xyz.ID});", code);
+            // the scalar is widened to the vector (one * scalar) before it scales it
+            Assert.Matches($@"float4 (\w+) = \(\w+ \* {w.ID}\);\s+float4 {scaled.ID} = \({result.ID} \* \1\);", code);
+        }
+
+        [Fact]
+        public void TupleCarriesItsItemsToTheSplit()
+        {
+            using var host = new Host();
+            var x = CoreNodes.Input(host, 0.5f);
+            var direction = CoreNodes.Input(host, new Vector3(0, 1, 0));
+            V.Tuple.Tuple2Join<float, Vector3>.Create(host.Root).Update<CoreNodes.Adaptive>(x, direction, out var tuple);
+            V.Tuple.Tuple2_Split_BF3yQ2Iv8hUQK1Kvtrnfo6<float, Vector3>.Create(host.Root).Update(tuple, out var item1, out var item2);
+            V.Join.JoinXyzwFloat.Create(host.Root).Update(item1, item2, out var result);
+
+            var code = CoreNodes.Code(host, result);
+
+            var type = ((global::Fuse.compute.DynamicStruct<V.Tuple.Tuple2_C<float, Vector3>>)tuple).StructName;
+            Assert.Equal(1, CoreNodes.Count(code, $"struct {type} {{ float Item0; float3 Item1; }};"));
+            Assert.Contains($"{type} {tuple.ID} = {{ {x.ID}, {direction.ID} }};", code);
+            Assert.Contains($"float {item1.ID} = {tuple.ID}.Item0;", code);
+            Assert.Contains($"float3 {item2.ID} = {tuple.ID}.Item1;", code);
+            Assert.Contains($"float4 {result.ID} = float4({item1.ID}, {item2.ID});", code);
+        }
+
+        [Fact]
+        public void StreamsAreReadAndWritten()
+        {
+            using var host = new Host();
+            VA.Position.Create(host.Root).Update(null, out var position);
+            VA.Normal.Create(host.Root).Update(null, out var normal);
+            VA.DepthVS.Create(host.Root).Update(null, out var depth);
+            VA.World_Pch6JUq7Um3M8OxYR48YyE.Create(host.Root).Update(out var world);
+            VA.ColorTarget.Create(host.Root).Update(out var target);
+            V.Swizzle.XyzSwizzleNode.Create(host.Root).Update(position, out var xyz);
+            M.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<Vector3>.Create(host.Root).Update(CoreNodes.List(xyz, normal), out var moved);
+            V.Join.xyzPw_join_LuCre0d4cugMBMWfdgaftD.Create(host.Root).Update(moved, depth, out var joined);
+            M.MultiplyVectorMatrix<Vector4>.Create(host.Root).Update(joined, world, out var placed);
+            V.Set_FaPTmF8IufrNBUiPOyGoVa<Vector4>.Create(host.Root).Update(target, placed, out var write, out _);
+
+            var code = write.ShaderCode;
+
+            Assert.Contains("// mixins: ", code);
+            foreach (var mixin in new[] { "PositionStream4", "NormalStream", "Transformation" })
+                Assert.Contains(mixin, code.Split('\n')[0]);
+            Assert.Contains($"float3 {xyz.ID} = streams.Position.xyz;", code);
+            Assert.Contains($"float3 {moved.ID} = ({xyz.ID} + streams.meshNormal);", code);
+            Assert.Contains($"float4 {joined.ID} = float4({moved.ID}, streams.DepthVS);", code);
+            Assert.Contains($"float4 {placed.ID} = mul({joined.ID}, World);", code);
+            Assert.EndsWith($"streams.ColorTarget = {placed.ID};", code.TrimEnd());
+        }
+    }
+}

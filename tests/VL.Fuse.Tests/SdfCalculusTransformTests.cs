@@ -1,0 +1,242 @@
+using System.Linq;
+using Fuse;
+using Fuse.function;
+using Fuse.SDF;
+using Stride.Core.Mathematics;
+using VL.Lib.Collections;
+using _Fuse_Calculus_.Fuse.Calculus.Differentiation;
+using _Fuse_Calculus_.Fuse.Calculus.Integration;
+using _Fuse_Calculus_.Fuse.Calculus.Vector.Curl3D;
+using _Fuse_SDF_.Fuse.SDF._2D;
+using _Fuse_SDF_.Fuse.SDF._3D;
+using _Fuse_SDF_.Fuse.SDF.Operations;
+using _Fuse_SDF_.Fuse.SDF.Operations.Combine;
+using _Fuse_Transform_.Fuse.Math.Transform;
+using Xunit;
+
+namespace VL.Fuse.Tests
+{
+    /// <summary>SDF shapes and operations, differentiation and integration of fields, transforms: the source they build.</summary>
+    public class SdfCalculusTransformTests
+    {
+        static ValueInput<T> In<T>(string name) where T : struct => new ValueInput<T>(null, name);
+
+        /// <summary>The arguments of the first call of a function in the code.</summary>
+        static string[] Arguments(string code, string function)
+        {
+            var start = code.IndexOf(function + "(") + function.Length + 1;
+            return code.Substring(start, code.IndexOf(')', start) - start).Split(", ");
+        }
+
+        static object ValueOf(AbstractShaderNode tree, string id) => tree.InputsForTree.Single(i => i.ID == id).ValueObject;
+
+        [Fact]
+        public void SdfShapesAndOperationsBuildTheirDistanceSource()
+        {
+            using var host = new Host();
+            var position = In<Vector3>("Position");
+            var center = In<Vector3>("Center");
+            var frequency = In<Vector3>("Frequency");
+            var width = In<float>("Width");
+            var density = In<float>("Density");
+            var uv = In<Vector2>("UV");
+            var offset = In<Vector2>("Offset");
+            var tiles = In<float>("Tiles");
+            var smoothing = In<float>("Smoothing");
+
+            // no size given: the unit box
+            BoxSdf.Create(host.Root).Update(position, center, null, Reorder3DMode.XYZ, out var box);
+            TpmsLatticeSdf.Create(host.Root).Update(position, center, frequency, width, density, true, TPMSSDF.Diamond, out var tpms);
+            StrutLatticeSDF_LFjyTViCb8qN1WlqSIyprR.Create(host.Root).Update(position, center, frequency, width, density, smoothing, StrutSDF.Octet, out var struts);
+            UnionNode.Create(host.Root).Update(box, tpms, CombineSmooth.Min, null, null, CombineBlend.Default, out var union, out _);
+            Difference_NA4GPl0EI5aNIlx6R54mvW.Create(host.Root).Update(union, struts, CombineSmooth.Min, null, null, CombineBlend.Default, out var carved, out _);
+            TruchetSDF2.Create(host.Root).Update(uv, tiles, offset, width, TruchetSDF.Circle, out var truchet);
+            GridSDF_C33b3e1rsZSMSkKrraV0ez.Create(host.Root).Update(uv, tiles, offset, width, GridSDF.Hex, out var hexGrid);
+            CombineSDF_NeuanvDyi6tQdQzEAe64oz.Create(host.Root).Update(Spread<ShaderNode<float>>.Create(new ShaderNode<float>[] { truchet, hexGrid, carved }), smoothing, null, CombineSDF.UnionRound, null, out var combined);
+
+            var code = combined.ShaderCode;
+            Assert.Contains("FuseCommonSDF", combined.MixinsForTree);
+            Assert.Matches($@"float3 {Arguments(code, "fBox")[0]} = \({position.ID} - {center.ID}\);", code);
+            Assert.Matches(@"float3 (\w+) = float3\(1\.0, 1\.0, 1\.0\);\s*float (\w+) = 0\.5;\s*float3 \w+ = \(\1 \* \2\);", code);
+            Assert.Equal(new[] { frequency.ID, width.ID, density.ID }, Arguments(code, "fTPMS").Skip(1).Take(3));
+            var tpmsArguments = Arguments(code, "fTPMS");
+            Assert.Equal(true, ValueOf(combined, tpmsArguments[4]));
+            Assert.Equal((int)TPMSSDF.Diamond, ValueOf(combined, tpmsArguments[5]));
+            Assert.Equal((int)StrutSDF.Octet, ValueOf(combined, Arguments(code, "fStrut")[5]));
+            Assert.Contains($"float {union.ID} = min({box.ID}, {tpms.ID});", code);
+            Assert.Contains($"= -{union.ID};", code);
+            Assert.Contains($"fCircleTruchet(", code);
+            Assert.Contains($"fHexGrid(", code);
+            Assert.Contains($"fOpUnionRound(arg0, arg1, {smoothing.ID})", code);
+            Assert.Matches($@"float (\w+) = Function_\d+\({truchet.ID}, {hexGrid.ID}\);[\s\S]*float {combined.ID} = Function_\d+\(\1, {carved.ID}\);", code);
+        }
+
+        [Fact]
+        public void CalculusDifferentiatesAndIntegratesTheFunctionGiven()
+        {
+            using var host = new Host();
+            var argument = new FunctionParameter<Vector3>(null, null, InputModifier.None, 0, null);
+            var field = new Delegate1In1Out<Vector3, float>(null, new IntrinsicFunction<float>(null, "length", null, new AbstractShaderNode[] { argument }), argument, "field", null);
+            var flow = new Delegate1In1Out<Vector3, Vector3>(null, new IntrinsicFunction<Vector3>(null, "sin", null, new AbstractShaderNode[] { argument }), argument, "flow", null);
+            var position = In<Vector3>("Position");
+            var epsilon = In<float>("Epsilon");
+            var step = In<float>("Step");
+
+            FivePointStencil_KsRBLs2uS7APMSHX4YU5Lp<Vector3>.Create(host.Root).Update(field, position, epsilon, out var gradient);
+            CalcGrad3D_RUkdd2nZB0FMZtpkTak2GD.Create(host.Root).Update(flow, position, epsilon, out var jacobian);
+            RungeKutta4Integrator<Vector3>.Create(host.Root).Update(flow, position, step, out var integrated);
+
+            var gradientCode = gradient.ShaderCode;
+            Assert.Contains($"float {field.FunctionName}(float3 arg0)", gradientCode);
+            Assert.Contains($"(-{field.FunctionName}(p + 2.0 * h) + 8.0 * {field.FunctionName}(p + h) - 8.0 * {field.FunctionName}(p - h) + {field.FunctionName}(p - 2.0 * h)) / (12.0 * eps)", gradientCode);
+            Assert.Matches($@"float3 {gradient.ID} = FivePointStencil_\w+\({position.ID}, {epsilon.ID}\);", gradientCode);
+
+            var jacobianCode = jacobian.ShaderCode;
+            Assert.Contains($"return ({flow.FunctionName}(p + o) - {flow.FunctionName}(p - o)) / (2.0 * eps);", jacobianCode);
+            var offsets = System.Text.RegularExpressions.Regex.Matches(jacobianCode, @"float3 \w+ = float3\((\w+), (\w+), (\w+)\);").Select(m => new[] { m.Groups[1].Value, m.Groups[2].Value, m.Groups[3].Value }.Select(v => v == epsilon.ID ? "eps" : "0").ToArray()).ToArray();
+            Assert.Equal(new[] { new[] { "eps", "0", "0" }, new[] { "0", "eps", "0" }, new[] { "0", "0", "eps" } }, offsets);
+            Assert.Matches($@"float3x3 (\w+) = float3x3\(\w+, \w+, \w+\);\s*float3x3 {jacobian.ID} = transpose\(\1\);", jacobianCode);
+
+            var integratedCode = integrated.ShaderCode;
+            Assert.Contains($"float3 k2 = {flow.FunctionName}(p + k1 * halfDT);", integratedCode);
+            Assert.Contains($"float3 k4 = {flow.FunctionName}(p + k3 * dT);", integratedCode);
+            Assert.Contains("return p + (k1 + 2.0 * k2 + 2.0 * k3 + k4) * (dT / 6.0);", integratedCode);
+            Assert.Matches($@"float3 {integrated.ID} = RungeKutta4_\w+\({position.ID}, {step.ID}\);", integratedCode);
+        }
+
+        [Fact]
+        public void TransformsBuildMatrixRotationQuaternionAndTrsSource()
+        {
+            using var host = new Host();
+            var translation = In<Vector3>("Translation");
+            var rotation = In<Vector3>("Rotation");
+            var scaling = In<Vector3>("Scaling");
+            var position = In<Vector3>("Position");
+            var center = In<Vector3>("Center");
+            var axis = In<Vector3>("Axis");
+            var angle = In<float>("Angle");
+
+            // no matrix given: translation of the identity
+            Translate_Matrix_CTrdF8d71iBPeZ7rTGRQSW.Create(host.Root).Update(translation, null, out var translated);
+            Scale_Matrix_KKdSKKiTO2uOIBLMmXKxBn.Create(host.Root).Update(scaling, translated, out var scaled);
+            GetPosition_A4FWk8tgOXxOTctcLBqMM7.Create(host.Root).Update(scaled, out var gotPosition);
+            GetScale.Create(host.Root).Update(scaled, out var gotScale);
+            RotateZ_Center_DKBpDsACDWwNAnGWS4vZ80.Create(host.Root).Update(position, angle, center, out var turned);
+            RotationAxis_Quaternion_U6KwjBoR5b6MFuJLQwlqw2.Create(host.Root).Update(axis, angle, out var quaternion);
+            Rotate_Vector__Quaternion_IjhPQiQ9ZrePcR4rKjmPKG.Create(host.Root).Update(quaternion, turned, out var rotated);
+            TransformTRSWithInverse_CDDnzglA2QHQcBJZAPAobs.Create(host.Root).Update(translation, rotation, scaling, out _, out var matrix, out var inverse);
+            Transform_Position_PxHoP6lYiTTNQw2CH5dxqY.Create(host.Root).Update(rotated, inverse, out var back);
+
+            Assert.Contains("FuseCoreTransform", gotPosition.MixinsForTree);
+            Assert.Matches($@"float4x4 (\w+) = identity4x4\(\);\s*float4x4 {translated.ID} = translateM\({translation.ID}, \1\);", translated.ShaderCode);
+            Assert.Contains($"float4x4 {scaled.ID} = scaleM({scaling.ID}, {translated.ID});", scaled.ShaderCode);
+            Assert.Contains($"float3 {gotPosition.ID} = getPos({scaled.ID});", gotPosition.ShaderCode);
+            Assert.Contains($"float3 {gotScale.ID} = getScale({scaled.ID});", gotScale.ShaderCode);
+
+            var code = back.ShaderCode;
+            Assert.Contains($"float3 {turned.ID} = rCZ({position.ID}, {angle.ID}, {center.ID});", code);
+            Assert.Contains($"float4 {quaternion.ID} = CreateQuatRotationAxis({axis.ID}, {angle.ID});", code);
+            Assert.Matches($@"float4 (\w+) = float4\({turned.ID}, \w+\);\s*float4 (\w+) = rotateVector\({quaternion.ID}, \1\);\s*float3 {rotated.ID} = \2\.xyz;", code);
+            Assert.Contains($"TransformTRSWithInverse({translation.ID}, {rotation.ID}, {scaling.ID}, {matrix.ID}, {inverse.ID});", code);
+            Assert.True(code.IndexOf("TransformTRSWithInverse(") < code.IndexOf("mul("));
+            Assert.Matches($@"float4 (\w+) = float4\({rotated.ID}, \w+\);[\s\S]*float4 \w+ = mul\(\1, {inverse.ID}\);", code);
+        }
+
+        [Fact]
+        public void EachCombineModeAndSmoothingGivesItsOwnFormula()
+        {
+            using var host = new Host();
+            var a = In<float>("A");
+            var b = In<float>("B");
+            var k = In<float>("K");
+            var n = In<float>("N");
+            string Union(CombineSmooth smooth)
+            {
+                UnionNode.Create(host.Root).Update(a, b, smooth, k, n, CombineBlend.Default, out var distance, out _);
+                return distance.ShaderCode;
+            }
+
+            Assert.EndsWith($"= min({a.ID}, {b.ID});", Union(CombineSmooth.Min).Trim());
+            var quadratic = Union(CombineSmooth.MinQuadratic);
+            Assert.Matches($@"float (\w+) = \({k.ID} - \w+\);[\s\S]*= \((\w+) \* \2 \* \w+\);", quadratic);
+            Assert.DoesNotContain("pow(", quadratic);
+            Assert.Contains("float m = h * h * h * 0.5;", Union(CombineSmooth.MinCubic));
+            Assert.Matches($@"= pow\(\w+, {n.ID}\);[\s\S]*= \(\w+ / {n.ID}\);", Union(CombineSmooth.MinPower));
+
+            Intersect_MWC0xX8drSDNovETVjuRle.Create(host.Root).Update(a, b, CombineSmooth.Min, k, n, CombineBlend.Default, out var intersection, out _);
+            Difference_NA4GPl0EI5aNIlx6R54mvW.Create(host.Root).Update(a, b, CombineSmooth.Min, k, n, CombineBlend.Default, out var difference, out _);
+            Assert.Matches($@"float (\w+) = -{a.ID};\s*float (\w+) = -{b.ID};\s*float (\w+) = min\(\1, \2\);\s*float {intersection.ID} = -\3;", intersection.ShaderCode);
+            Assert.Matches($@"float (\w+) = -{a.ID};\s*float (\w+) = min\(\1, {b.ID}\);\s*float {difference.ID} = -\2;", difference.ShaderCode);
+
+            // the blend output: the first shape, the second, or the smooth mix of both
+            string Blend(CombineBlend blend)
+            {
+                UnionNode.Create(host.Root).Update(a, b, CombineSmooth.MinQuadratic, k, n, blend, out _, out var mix);
+                return mix.ShaderCode.Trim();
+            }
+            Assert.EndsWith("= 0.0;", Blend(CombineBlend.First));
+            Assert.EndsWith("= 1.0;", Blend(CombineBlend.Second));
+            Assert.Matches($@"bool (\w+) = {a.ID} < {b.ID};[\s\S]*= \1 \? (\w+) : \w+;$", Blend(CombineBlend.Smooth));
+        }
+
+        [Fact]
+        public void CombineSdfFoldsTheListAndPassesTheParametersTheOperationTakes()
+        {
+            using var host = new Host();
+            var a = In<float>("A");
+            var b = In<float>("B");
+            var c = In<float>("C");
+            var first = In<float>("First");
+            var second = In<float>("Second");
+            string Combine(CombineSDF operation, params ShaderNode<float>[] items)
+            {
+                CombineSDF_NeuanvDyi6tQdQzEAe64oz.Create(host.Root).Update(Spread<ShaderNode<float>>.Create(items), first, second, operation, null, out var combined);
+                return combined.ShaderCode;
+            }
+
+            Assert.Contains("= U(arg0, arg1);", Combine(CombineSDF.Union, a, b, c));
+            Assert.Contains($"= fOpIntersectionRound(arg0, arg1, {first.ID});", Combine(CombineSDF.IntersectionRound, a, b));
+            Assert.Contains($"= fOpUnionStairs(arg0, arg1, {first.ID}, {second.ID});", Combine(CombineSDF.UnionStairs, a, b));
+            Assert.Contains($"= fOpTongue(arg0, arg1, {first.ID}, {second.ID});", Combine(CombineSDF.Tongue, a, b));
+            Assert.Contains($"= fOpEngrave(arg0, arg1, {first.ID});", Combine(CombineSDF.Engrave, a, b));
+            // a single item has nothing to combine with
+            Assert.Equal($"float {a.ID};", Combine(CombineSDF.Union, a).Trim());
+        }
+
+        [Fact]
+        public void EachRotationAndInverseTransformCallsItsOwnFunction()
+        {
+            using var host = new Host();
+            var position = In<Vector3>("Position");
+            var center = In<Vector3>("Center");
+            var angle = In<float>("Angle");
+            var translation = In<Vector3>("Translation");
+            var quaternion = In<Vector4>("Quaternion");
+            ShaderNode<Vector3> output;
+            ShaderNode<Vector4> turn;
+            ShaderNode<Matrix> inverse;
+
+            RotateX_LUo7mFgtOyAPszpRpt76F9.Create(host.Root).Update(position, angle, out output);
+            Assert.Contains($"= rX({position.ID}, {angle.ID});", output.ShaderCode);
+            RotateYNode.Create(host.Root).Update(position, angle, out output);
+            Assert.Contains($"= rY({position.ID}, {angle.ID});", output.ShaderCode);
+            RotateZ.Create(host.Root).Update(position, angle, out output);
+            Assert.Contains($"= rZ({position.ID}, {angle.ID});", output.ShaderCode);
+            RotateX_Center_OFxA22Jn92jLX6RXOtvwNd.Create(host.Root).Update(position, angle, center, out output);
+            Assert.Contains($"= rCX({position.ID}, {angle.ID}, {center.ID});", output.ShaderCode);
+            RotateY_Center_CF2RpYaZYaKOGCrAOCtgHT.Create(host.Root).Update(position, angle, center, out output);
+            Assert.Contains($"= rCY({position.ID}, {angle.ID}, {center.ID});", output.ShaderCode);
+            RotationX_Quaternion_PiElfhvBIyFQDnl1Ek92DI.Create(host.Root).Update(angle, out turn);
+            Assert.Contains($"= CreateQuatRotationX({angle.ID});", turn.ShaderCode);
+            RotationY_Quaternion_TQroYxetHcNPG3rirEfQrT.Create(host.Root).Update(angle, out turn);
+            Assert.Contains($"= CreateQuatRotationY({angle.ID});", turn.ShaderCode);
+            RotationZ_Quaternion_SAGtZY2afnLONbdBY36Csq.Create(host.Root).Update(angle, out turn);
+            Assert.Contains($"= CreateQuatRotationZ({angle.ID});", turn.ShaderCode);
+
+            TransformTRWithInverse_Quaternion_Cejpkujnss4K9xRY0KhCMN.Create(host.Root).Update(translation, quaternion, out _, out var matrix, out inverse);
+            Assert.Contains($"TransformTRWithInverse({translation.ID}, {quaternion.ID}, {matrix.ID}, {inverse.ID});", inverse.ShaderCode);
+            TransformTSWithInverse_O3JA32PdakZL7hynVLz3eF.Create(host.Root).Update(translation, position, out _, out matrix, out inverse);
+            Assert.Contains($"TransformTSWithInverse({translation.ID}, {position.ID}, {matrix.ID}, {inverse.ID});", inverse.ShaderCode);
+        }
+    }
+}
