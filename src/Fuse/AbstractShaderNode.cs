@@ -253,7 +253,8 @@ namespace Fuse
                 if (memo.TryGetValue(node, out var known))
                     return known;
                 memo[node] = false;
-                var result = node.TypeName == "void" || node.Children.Any(DependsOnLocal);
+                // a variable declared in the body and written there is fresh in each pass: it stays inside too
+                var result = node.TypeName == "void" || (node.WriteCounter > 0 && !emitted.Contains(node)) || node.Children.Any(DependsOnLocal);
                 memo[node] = result;
                 return result;
             }

@@ -1937,9 +1937,9 @@ namespace _Fuse_Core_
         /// <summary>
         /// ToShaderFX default via the generic helper.
         /// </summary>
-        public static void CreateDefault<T>(out ToShaderFX<T> Output_Out)
+        public static void CreateDefault<T>(out global::_Fuse_Core_.Fuse.Value.Util.ToShaderFX<T> Output_Out)
         {
-            ToShaderFX<T> ValueAssignment_5_Out = default;
+            global::_Fuse_Core_.Fuse.Value.Util.ToShaderFX<T> ValueAssignment_5_Out = default;
             global::_CoreLibBasics_.Primitive._Operations_.CreateDefault_Generic(out ValueAssignment_5_Out);
             Output_Out = ValueAssignment_5_Out;
         }

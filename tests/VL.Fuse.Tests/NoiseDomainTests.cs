@@ -4,10 +4,13 @@ using Fuse;
 using Fuse.SDF;
 using Stride.Core.Mathematics;
 using _Fuse_Domain_.Fuse.Domain;
+using _Fuse_Domain_.Fuse.Domain._2D;
 using _Fuse_Domain_.Fuse.Domain._3D;
+using Fuse.Domain;
 using _Fuse_Domain_.Fuse.Domain.Distances;
 using _Fuse_Domain_.Fuse.Domain.GridSpace;
 using _Fuse_Noise_.Fuse.Noise;
+using Fuse.Noise;
 using Xunit;
 
 namespace VL.Fuse.Tests
@@ -25,18 +28,40 @@ namespace VL.Fuse.Tests
         {
             using var host = new Host();
             var position = In<Vector3>("Position");
+            var frequency = In<Vector3>("Frequency");
+            var offset = In<Vector3>("Offset");
             var uv = In<Vector2>("UV");
-            var offset = In<float>("Offset");
-            var frequency = In<float>("Frequency");
+            var uvScale = In<Vector2>("UVScale");
+            var x = In<float>("X");
+            var time = In<float>("Time");
+            var amplitude = In<float>("Amplitude");
+            var center = In<float>("Center");
+            var bias = In<float>("Bias");
             var octaves = In<int>("Octaves");
-            var lacunarity = In<float>("Lacunarity");
             var gain = In<float>("Gain");
 
-            TpmsLattice.Create(host.Root).Update(position, TPMSSDF.Neovius, out var lattice);
+            Noise__3D_Scalar_MiqYtrtnNbZN69eS4FTbgI.Create(host.Root).Update(position, time, frequency, amplitude, offset, center, bias, NoiseBasisInflection.None, NoiseBasisType.Simplex, null, out var simplex);
+            // no time given: the noise of the position alone
+            Noise__3D_Scalar_MiqYtrtnNbZN69eS4FTbgI.Create(host.Root).Update(position, null, frequency, amplitude, offset, center, bias, NoiseBasisInflection.Ridged, NoiseBasisType.ValueNoise, null, out var value);
+            Noise__2D_Scalar_Aws8DaD8VhiLll3JX3qEHm.Create(host.Root).Update(uv, time, uvScale, amplitude, uvScale, center, bias, NoiseBasisInflection.Billow, NoiseBasisType.GradientNoise, null, out var gradientNoise);
+            Noise1D.Create(host.Root).Update(x, time, amplitude, amplitude, amplitude, center, bias, NoiseBasisInflection.None, NoiseBasisType.WorleySimple, null, out var worley1D);
+            Noise__3D_Vector_IfMa5FzLvMkLUTUBn5nO6x.Create(host.Root).Update(position, time, frequency, frequency, offset, offset, offset, NoiseBasisInflection.None, NoiseBasisType.GradientNoise, null, out var vector);
+            NoiseGradient__3D_Scalar_L8SAX5bxsDPOkoK6qK5FDb.Create(host.Root).Update(position, frequency, amplitude, offset, center, NoiseBasisType.Simplex, out var noiseValue, out var noiseGradient);
+            WorleyNoise3DScalarNode.Create(host.Root).Update(position, frequency, amplitude, offset, center, bias, amplitude, center, bias, gain, gain, 1, WorleyCellFunction.F1, global::Fuse.math.DistanceMetricsSelector.Manhattan, null, gain, out var f1, out _, out _, out _, out _, out _);
             SinNosie__2D_Derivatives_QcImj5YHVAFPIoT8qFrco0.Create(host.Root).Update(uv, out var sine, out var derivatives);
-            WaveNoise2_KGELhYupKTvOnFG0Ex9sKl.Create(host.Root).Update(uv, offset, frequency, octaves, lacunarity, gain, out var wave, out _);
+            WaveNoise2_KGELhYupKTvOnFG0Ex9sKl.Create(host.Root).Update(uv, x, x, octaves, gain, gain, out var wave, out _);
+            GyroidNoise.Create(host.Root).Update(position, x, gain, gain, NoiseBasisInflection.None, TPMSSDF.Gyroid, null, false, out var gyroid);
 
-            Assert.Contains($"float {lattice.ID} = fNeoviusTPMS({position.ID});", lattice.ShaderCode);
+            Assert.Contains("FuseCommonNoise", simplex.MixinsForTree);
+            Assert.Matches($@"float4 (\w+) = float4\({position.ID}, {time.ID}\);\s*float \w+ = 1\.0;\s*float4 (\w+) = float4\({frequency.ID}, \w+\);\s*float4 (\w+) = \(\1 \* \2\);\s*float \w+ = 0\.0;\s*float4 (\w+) = float4\({offset.ID}, \w+\);\s*float4 (\w+) = \(\3 \+ \4\);\s*float \w+ = simplexNoise_float4_float\(\5\);", simplex.ShaderCode);
+            Assert.Matches($@"= \(\w+ \* {amplitude.ID}\);\s*float {simplex.ID} = \(\w+ \+ {center.ID}\);$", simplex.ShaderCode.Trim());
+            Assert.Matches($@"float3 (\w+) = \({position.ID} \* {frequency.ID}\);\s*float3 (\w+) = \(\1 \+ {offset.ID}\);\s*float \w+ = valueNoise_float3_float\(\2\);", value.ShaderCode);
+            Assert.Matches(@"= gradientNoise_float3_float\(\w+\);", gradientNoise.ShaderCode);
+            Assert.Matches($@"float2 \w+ = float2\({x.ID}, {time.ID}\);[\s\S]*= worleySimpleNoise_float2_float\(\w+\);", worley1D.ShaderCode);
+            Assert.Matches(@"float3 \w+ = gradientNoise_float4_float3\(\w+\);", vector.ShaderCode);
+            Assert.Matches($@"float4 (\w+) = simplexNoiseGrad\(\w+\);[\s\S]*float3 {noiseGradient.ID} = \w+\.yzw;", noiseGradient.ShaderCode);
+            Assert.Matches($@"float (\w+) = \w+\.x;\s*float {noiseValue.ID} = \(\1 \+ {center.ID}\);", noiseValue.ShaderCode);
+            Assert.Matches(@"float3 (\w+) = \(arg0 - arg1\);\s*float3 (\w+) = abs\(\1\);\s*float \w+ = sumComponent\(\2\);", f1.ShaderCode);
 
             var sineCode = sine.ShaderCode;
             Assert.Matches($@"float2 (\w+) = \({uv.ID} \* \w+\);\s*float2 (\w+) = sin\(\1\);\s*float (\w+) = sumComponent\(\2\);", sineCode);
@@ -44,10 +69,8 @@ namespace VL.Fuse.Tests
 
             var waveCode = wave.ShaderCode;
             Assert.Matches($@"for \(int (\w+) = \w+; \1 < {octaves.ID}; \1\+\+\)", waveCode);
-            Assert.Matches($@"float2 \w+ = {uv.ID};\s*float \w+ = {frequency.ID};", waveCode);
-            Assert.Matches($@"= \(\w+ \* {lacunarity.ID}\);", waveCode);
-            Assert.Matches($@"= \(\w+ \* {gain.ID}\);", waveCode);
             Assert.Matches($@"float {wave.ID} = \(\w+ / \w+\);", waveCode);
+            Assert.Matches($@"float \w+ = ceil\({x.ID}\);[\s\S]*= fGyroidTPMS\(\w+\);", gyroid.ShaderCode);
         }
 
         [Fact]
@@ -98,6 +121,53 @@ namespace VL.Fuse.Tests
             var backValues = backToCell.InputsForTree.Where(i => i.ID != index.ID).Select(i => (int)i.ValueObject).ToArray();
             Assert.Equal(new[] { 4, 4, 2, 2 }, backValues);
             Assert.Matches($@"int3 {backToCell.ID} = int3\(\w+, \w+, \w+\);", backToCell.ShaderCode);
+
+            // repeat, twist, distortion and the 2D grids
+            var size = In<Vector3>("Size");
+            var uv = In<Vector2>("UV");
+            var cellSize = In<Vector2>("CellSize");
+            var strength = In<float>("Strength");
+            var frequency = In<float>("Frequency");
+            var warpArgument = new global::Fuse.function.FunctionParameter<Vector3>(null, null, global::Fuse.function.InputModifier.None, 0, null);
+            var warp = new global::Fuse.function.Delegate1In1Out<Vector3, Vector3>(null, new IntrinsicFunction<Vector3>(null, "sin", null, new AbstractShaderNode[] { warpArgument }), warpArgument, "warp", null);
+            DomainRepeat_QutS9qyjAyiLvnKNz9Q7Jl.Create(host.Root).Update(position, size, DomainRepeat3D.RepeatXZ, out var repeated, out var repeatCell);
+            _Fuse_Domain_.Fuse.Domain._2D.DomainRepeat_BuCdIzxmdLrLbuWLZUdKVD.Create(host.Root).Update(uv, cellSize, DomainRepeat2D.Mirror, out var mirrored, out _);
+            DomainTwist_PHOQFis3nTDNrTa5NfGFxd.Create(host.Root).Update(repeated, strength, out var twisted);
+            DomainDistortion_Sp9cvZOHeSnMhksxfbEtWt<Vector3>.Create(host.Root).Update(twisted, warp, size, out var distorted, out _);
+            SquareGrid_FOXMERSHtYDMX0dtwPtTo7.Create(host.Root).Update(uv, frequency, cellSize, out _, out _, out var squareCell, out _, out _, out _);
+            HexagonalGrid_QFe6ehTMeTMMbXH7m5NS3s.Create(host.Root).Update(uv, frequency, cellSize, true, out _, out _, out var hexCell, out _, out _);
+            PolarGrid_QBGdTsyMzc0NSnDr68q1ca.Create(host.Root).Update(uv, frequency, cellSize, strength, strength, true, out _, out var polar, out _, out _, out _, out _);
+            TriangularGrid_Tavun0gearjOvmz0JuWRbZ.Create(host.Root).Update(uv, frequency, cellSize, out _, out var triangular, out _, out _, out _);
+
+            var distortedCode = distorted.ShaderCode;
+            Assert.Contains("cell.xz = pMod2(p.xz, size);", distortedCode);
+            Assert.Matches($@"float3 {repeatCell.ID};\s*float3 {repeated.ID} = DomainRepeat3D_\w+\({position.ID}, {size.ID}, {repeatCell.ID}\);", distortedCode);
+            Assert.Contains($"float3 {twisted.ID} = pTwist({repeated.ID}, {strength.ID});", distortedCode);
+            Assert.Matches($@"float3 (\w+) = warp_\d+\({twisted.ID}\);\s*float3 (\w+) = \(\1 \* {size.ID}\);\s*float3 {distorted.ID} = \({twisted.ID} \+ \2\);", distortedCode);
+            Assert.Contains("cell.xy = pModMirror2(p.xy, size);", mirrored.ShaderCode);
+            Assert.Matches($@"float2 (\w+) = float2\({frequency.ID}, {frequency.ID}\);\s*float2 (\w+) = \({uv.ID} \* \1\);\s*float2 (\w+) = \(\2 \+ {cellSize.ID}\);\s*float2 \w+ = floor\(\3\);", squareCell.ShaderCode);
+            Assert.Matches(@"float4 \w+ = floor\(\w+\);", hexCell.ShaderCode);
+            Assert.Matches(@"float (\w+) = \w+\.y;\s*float (\w+) = \w+\.x;\s*float \w+ = atan2\(\1, \2\);", polar.ShaderCode);
+            Assert.Matches(@"float3 \w+ = frac\(\w+\);", triangular.ShaderCode);
+        }
+
+        [Fact]
+        public void EachRepeatOperationUsesItsFunctionOnItsAxes()
+        {
+            using var host = new Host();
+            var position = In<Vector3>("Position");
+            var size = In<Vector3>("Size");
+            string Repeat(DomainRepeat3D operation)
+            {
+                DomainRepeat_QutS9qyjAyiLvnKNz9Q7Jl.Create(host.Root).Update(position, size, operation, out var repeated, out _);
+                return repeated.ShaderCode;
+            }
+
+            Assert.Contains("cell.y = pMod1(p.y, size);", Repeat(DomainRepeat3D.RepeatY));
+            Assert.Contains("cell.z = pModMirror1(p.z, size);", Repeat(DomainRepeat3D.MirrorZ));
+            Assert.Contains("cell.xz = pModMirror2(p.xz, size);", Repeat(DomainRepeat3D.MirrorXZ));
+            Assert.Contains("cell.xyz = pMod3(p.xyz, size);", Repeat(DomainRepeat3D.RepeatXYZ));
+            Assert.Contains("cell.yz = pModPolar(p.yz, size);", Repeat(DomainRepeat3D.PolarYZ));
         }
 
         [Fact]

@@ -1,4 +1,7 @@
 using System.Linq;
+using System.Text.RegularExpressions;
+using Fuse.Calculus;
+using Fuse.Calculus.Integration;
 using Fuse;
 using Fuse.function;
 using Fuse.SDF;
@@ -6,6 +9,7 @@ using Stride.Core.Mathematics;
 using VL.Lib.Collections;
 using _Fuse_Calculus_.Fuse.Calculus.Differentiation;
 using _Fuse_Calculus_.Fuse.Calculus.Integration;
+using _Fuse_Calculus_.Fuse.Calculus.Vector;
 using _Fuse_Calculus_.Fuse.Calculus.Vector.Curl3D;
 using _Fuse_SDF_.Fuse.SDF._2D;
 using _Fuse_SDF_.Fuse.SDF._3D;
@@ -13,6 +17,7 @@ using _Fuse_SDF_.Fuse.SDF.Operations;
 using _Fuse_SDF_.Fuse.SDF.Operations.Combine;
 using _Fuse_Transform_.Fuse.Math.Transform;
 using Xunit;
+using AdaptiveCore = _Fuse_Core_.__AdaptiveImplementations__J8AhQWG1RvtM6KyUpO0U5N;
 
 namespace VL.Fuse.Tests
 {
@@ -71,37 +76,87 @@ namespace VL.Fuse.Tests
             Assert.Matches($@"float (\w+) = Function_\d+\({truchet.ID}, {hexGrid.ID}\);[\s\S]*float {combined.ID} = Function_\d+\(\1, {carved.ID}\);", code);
         }
 
+        static Delegate1In1Out<T, TOut> Function<T, TOut>(string name, string intrinsic) where T : struct where TOut : struct
+        {
+            var argument = new FunctionParameter<T>(null, null, InputModifier.None, 0, null);
+            return new Delegate1In1Out<T, TOut>(null, new IntrinsicFunction<TOut>(null, intrinsic, null, new AbstractShaderNode[] { argument }), argument, name, null);
+        }
+
         [Fact]
         public void CalculusDifferentiatesAndIntegratesTheFunctionGiven()
         {
             using var host = new Host();
-            var argument = new FunctionParameter<Vector3>(null, null, InputModifier.None, 0, null);
-            var field = new Delegate1In1Out<Vector3, float>(null, new IntrinsicFunction<float>(null, "length", null, new AbstractShaderNode[] { argument }), argument, "field", null);
-            var flow = new Delegate1In1Out<Vector3, Vector3>(null, new IntrinsicFunction<Vector3>(null, "sin", null, new AbstractShaderNode[] { argument }), argument, "flow", null);
+            var field = Function<Vector3, float>("field", "length");
+            var plane = Function<Vector2, float>("plane", "length");
+            var flow = Function<Vector3, Vector3>("flow", "sin");
             var position = In<Vector3>("Position");
+            var uv = In<Vector2>("UV");
             var epsilon = In<float>("Epsilon");
             var step = In<float>("Step");
 
-            FivePointStencil_KsRBLs2uS7APMSHX4YU5Lp<Vector3>.Create(host.Root).Update(field, position, epsilon, out var gradient);
-            CalcGrad3D_RUkdd2nZB0FMZtpkTak2GD.Create(host.Root).Update(flow, position, epsilon, out var jacobian);
-            RungeKutta4Integrator<Vector3>.Create(host.Root).Update(flow, position, step, out var integrated);
+            FunctionGradient_EJ8X6U6YJ9EMNwQhIeY9Zl<Vector3>.Create(host.Root).Update<AdaptiveCore>(field, position, epsilon, GradientDifferentiationMode.CentralDifference, true, out var gradient);
+            Divergence_BYtxFwpFlW6PoOuNXauKES<Vector3>.Create(host.Root).Update<AdaptiveCore>(field, position, epsilon, GradientDifferentiationMode.CentralDifference, out var divergence);
+            Curl2D_RwpY7CwpNgfPw2hKHAzg1e.Create(host.Root).Update(plane, uv, epsilon, GradientDifferentiationMode.CentralDifference, false, out var curl);
+            Integrate<Vector3>.Create(host.Root).Update<AdaptiveCore>(flow, position, step, IntegrationMode.Euler, out var integrated);
 
+            // central difference along each axis in turn: (f(p + e_i) - f(p - e_i)) / 2 eps, one axis a pass
             var gradientCode = gradient.ShaderCode;
-            Assert.Contains($"float {field.FunctionName}(float3 arg0)", gradientCode);
-            Assert.Contains($"(-{field.FunctionName}(p + 2.0 * h) + 8.0 * {field.FunctionName}(p + h) - 8.0 * {field.FunctionName}(p - h) + {field.FunctionName}(p - 2.0 * h)) / (12.0 * eps)", gradientCode);
-            Assert.Matches($@"float3 {gradient.ID} = FivePointStencil_\w+\({position.ID}, {epsilon.ID}\);", gradientCode);
+            var loop = Regex.Match(gradientCode, @"for \(int (\w+) = \w+; \1 < (\w+); \1\+\+\)\s*\{\s*float3 (\w+) = \w+;\s*\3\[\1\] = " + epsilon.ID + @";\s*float3 (\w+) = \3;"
+                + $@"\s*float3 (\w+) = \({position.ID} \+ \4\);\s*float (\w+) = {field.FunctionName}\(\5\);\s*float3 (\w+) = \({position.ID} - \4\);\s*float (\w+) = {field.FunctionName}\(\7\);\s*float (\w+) = \(\6 - \8\);\s*float \w+ = \(\9 / \w+\);");
+            Assert.True(loop.Success, gradientCode);
+            Assert.Equal(3, ValueOf(gradient, loop.Groups[2].Value));
+            Assert.Matches($@"float3 {gradient.ID} = normalize\(\w+\);", gradientCode);
+            Assert.Matches($@"float {divergence.ID} = sumComponent\(\w+\);", divergence.ShaderCode);
+            // the curl of a 2D scalar field: the gradient turned by a quarter
+            Assert.Matches(@"float2 \w+ = float2\((\w+)\.y, \w+\);|float (\w+) = (\w+)\.y;\s*float (\w+) = \3\.x;\s*float (\w+) = -\4;\s*float2 \w+ = float2\(\2, \5\);", curl.ShaderCode);
+            Assert.Contains($"{plane.FunctionName}(", curl.ShaderCode);
+            Assert.Matches($@"float3 (\w+) = {flow.FunctionName}\({position.ID}\);\s*float3 (\w+) = \(float3\){step.ID};\s*float3 (\w+) = \(\1 \* \2\);\s*float3 {integrated.ID} = \(\3 \+ {position.ID}\);", integrated.ShaderCode);
+        }
 
+        [Fact]
+        public void EachDifferentiationAndIntegrationModeGivesItsOwnFormula()
+        {
+            using var host = new Host();
+            var field = Function<Vector3, float>("field", "length");
+            var flow = Function<Vector3, Vector3>("flow", "sin");
+            var position = In<Vector3>("Position");
+            var epsilon = In<float>("Epsilon");
+            var step = In<float>("Step");
+            string Gradient(GradientDifferentiationMode mode)
+            {
+                FunctionGradient_EJ8X6U6YJ9EMNwQhIeY9Zl<Vector3>.Create(host.Root).Update<AdaptiveCore>(field, position, epsilon, mode, false, out var gradient);
+                return gradient.ShaderCode;
+            }
+            string Integration(IntegrationMode mode)
+            {
+                Integrate<Vector3>.Create(host.Root).Update<AdaptiveCore>(flow, position, step, mode, out var integrated);
+                return integrated.ShaderCode;
+            }
+
+            // forward: (f(p + e_i) - f(p)) / eps, the offset fresh in each pass
+            var forward = Gradient(GradientDifferentiationMode.ForwardDifference);
+            Assert.Matches($@"float (\w+) = {field.FunctionName}\({position.ID}\);", forward);
+            Assert.Matches(@"\{\s*float3 (\w+) = \w+;\s*\1\[\w+\] = " + epsilon.ID + ";", forward);
+            Assert.Matches($@"float (\w+) = \(\w+ - \w+\);\s*float \w+ = \(\1 / {epsilon.ID}\);", forward);
+            var central = Gradient(GradientDifferentiationMode.CentralDifference);
+            Assert.Matches(@"\{\s*float3 (\w+) = \w+;\s*\1\[\w+\] = " + epsilon.ID + ";", central);
+            Assert.Matches($@"float3 \w+ = \({position.ID} - \w+\);", central);
+            Assert.Contains($"(-{field.FunctionName}(p + 2.0 * h) + 8.0 * {field.FunctionName}(p + h) - 8.0 * {field.FunctionName}(p - h) + {field.FunctionName}(p - 2.0 * h)) / (12.0 * eps)", Gradient(GradientDifferentiationMode.FivePointStencil));
+
+            Assert.DoesNotContain("0.5", Integration(IntegrationMode.Euler));
+            Assert.Matches($@"float3 (\w+) = {flow.FunctionName}\({position.ID}\);[\s\S]*float3 (\w+) = {flow.FunctionName}\(\w+\);\s*float3 \w+ = \(\2 \+ \1\);", Integration(IntegrationMode.RungeKutta2));
+            var rungeKutta4 = Integration(IntegrationMode.RungeKutta4);
+            Assert.Contains($"float3 k4 = {flow.FunctionName}(p + k3 * dT);", rungeKutta4);
+            Assert.Contains("return p + (k1 + 2.0 * k2 + 2.0 * k3 + k4) * (dT / 6.0);", rungeKutta4);
+            Assert.Matches($@"= RungeKutta4_\w+\({position.ID}, {step.ID}\);", rungeKutta4);
+
+            // the Jacobian of a vector field: one central difference a column, offset along x, y, z
+            CalcGrad3D_RUkdd2nZB0FMZtpkTak2GD.Create(host.Root).Update(flow, position, epsilon, out var jacobian);
             var jacobianCode = jacobian.ShaderCode;
             Assert.Contains($"return ({flow.FunctionName}(p + o) - {flow.FunctionName}(p - o)) / (2.0 * eps);", jacobianCode);
-            var offsets = System.Text.RegularExpressions.Regex.Matches(jacobianCode, @"float3 \w+ = float3\((\w+), (\w+), (\w+)\);").Select(m => new[] { m.Groups[1].Value, m.Groups[2].Value, m.Groups[3].Value }.Select(v => v == epsilon.ID ? "eps" : "0").ToArray()).ToArray();
-            Assert.Equal(new[] { new[] { "eps", "0", "0" }, new[] { "0", "eps", "0" }, new[] { "0", "0", "eps" } }, offsets);
-            Assert.Matches($@"float3x3 (\w+) = float3x3\(\w+, \w+, \w+\);\s*float3x3 {jacobian.ID} = transpose\(\1\);", jacobianCode);
-
-            var integratedCode = integrated.ShaderCode;
-            Assert.Contains($"float3 k2 = {flow.FunctionName}(p + k1 * halfDT);", integratedCode);
-            Assert.Contains($"float3 k4 = {flow.FunctionName}(p + k3 * dT);", integratedCode);
-            Assert.Contains("return p + (k1 + 2.0 * k2 + 2.0 * k3 + k4) * (dT / 6.0);", integratedCode);
-            Assert.Matches($@"float3 {integrated.ID} = RungeKutta4_\w+\({position.ID}, {step.ID}\);", integratedCode);
+            var offsets = Regex.Matches(jacobianCode, @"float3 \w+ = float3\((\w+), (\w+), (\w+)\);").Select(m => string.Join(",", m.Groups.Values.Skip(1).Select(v => v.Value == epsilon.ID ? "e" : "0"))).ToArray();
+            Assert.Equal(new[] { "e,0,0", "0,e,0", "0,0,e" }, offsets);
+            Assert.Matches($@"float3x3 {jacobian.ID} = transpose\(\w+\);", jacobianCode);
         }
 
         [Fact]

@@ -4,6 +4,7 @@ namespace Stride.Graphics
     [System.Flags]
     public enum BufferFlags
     {
+        IndexBuffer = 2,
         VertexBuffer = 4,
         ShaderResource = 16,
         UnorderedAccess = 32,

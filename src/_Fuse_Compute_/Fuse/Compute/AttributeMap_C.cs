@@ -107,7 +107,8 @@ namespace _Fuse_Compute_.Fuse.Compute
         }
 
         /// <summary>
-        /// Rebuilds the attribute set from the instances handled so far.
+        /// Rebuilds the attribute set from the instances handled so far; every further instance of a
+        /// name takes the binding (input, read and write call) of the first one.
         /// </summary>
         [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "SyncAttributes")]
         [ShowCategory(true)]
@@ -116,7 +117,12 @@ namespace _Fuse_Compute_.Fuse.Compute
             var set = new Dictionary<string, global::Fuse.ComputeSystem.IAttribute>();
             foreach (var pair in AllAttributeInstances)
                 if (pair.Value.Count > 0)
+                {
                     set[pair.Key] = pair.Value[0];
+                    foreach (var instance in pair.Value)
+                        if (instance != pair.Value[0] && pair.Value[0].InputAbstract != null)
+                            (instance.InputAbstract, instance.ReadCall, instance.WriteCall) = (pair.Value[0].InputAbstract, pair.Value[0].ReadCall, pair.Value[0].WriteCall);
+                }
             AttributeSet = set;
             return this;
         }

@@ -357,11 +357,12 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
         public MeshToTexture2_Buffer_C CreateGrid(Stride.Core.Mathematics.Int3 Resolution_In, Stride.Core.Mathematics.BoundingBox Bound_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("1", false)] float Margin_Scale_In)
         {
             _Fuse_SDF_.Fuse.SDF._3D.Grid__3D_C nodeOutput_Out;
-            nodeOutput_Out = this.GridNode.Update(Resolution_In);
-            this.GridNode = nodeOutput_Out;
-            nodeOutput_Out = nodeOutput_Out.SetBound(Bound_In);
+            // bound and margin first: Update computes the grid from them
+            nodeOutput_Out = this.GridNode.SetBound(Bound_In);
             this.GridNode = nodeOutput_Out;
             nodeOutput_Out = nodeOutput_Out.SetMarginScale(Margin_Scale_In);
+            this.GridNode = nodeOutput_Out;
+            nodeOutput_Out = nodeOutput_Out.Update(Resolution_In);
             this.GridNode = nodeOutput_Out;
             this.Grid = nodeOutput_Out;
             return this;

@@ -209,16 +209,16 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
         [VL.Core.CompilerServices.ShowCategory(true)]
         public MeshToTexture_Buffer_C CreateGrid(Stride.Core.Mathematics.Int3 Resolution_In, Stride.Core.Mathematics.BoundingBox Bound_In, [VL.AppServices.CompilerServices.SerializedDefaultValue("1", false)] float Margin_Scale_In)
         {
-            // Grid.Update
-            var op = GridNode.Update(Resolution_In);
+            // Grid.SetBound (bound and margin first: Update computes the grid from them)
+            var op = GridNode.SetBound(Bound_In);
             GridNode = op;
 
-            // Grid.SetBound
-            var op_2 = op.SetBound(Bound_In);
+            // Grid.SetMarginScale
+            var op_2 = op.SetMarginScale(Margin_Scale_In);
             GridNode = op_2;
 
-            // Grid.SetMarginScale
-            var op_3 = op_2.SetMarginScale(Margin_Scale_In);
+            // Grid.Update
+            var op_3 = op_2.Update(Resolution_In);
             GridNode = op_3;
 
             // PropagateDepth and CreateTextures read this grid, so CreateGrid must run before

@@ -37,7 +37,7 @@ namespace _VL_Stride_Graphics_.Stride.Buffers
                 default(TAdaptive).SetGraphicsData(null, Data, 0, 0, Element_Size_In_Bytes, 0, 0, out var provider);
                 var bytes = provider?.Bytes ?? System.ReadOnlyMemory<byte>.Empty;
                 var elementSize = Element_Size_In_Bytes > 0 ? Element_Size_In_Bytes : provider?.ElementSizeInBytes ?? 1;
-                var flags = BufferFlags.None;
+                var flags = default(BufferFlags);
                 if (Shader_Resource)
                     flags |= BufferFlags.ShaderResource;
                 if (Vertex_Buffer)

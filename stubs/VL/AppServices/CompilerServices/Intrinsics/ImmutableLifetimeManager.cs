@@ -51,14 +51,15 @@ namespace VL.AppServices.CompilerServices.Intrinsics
                 return false;
             }
 
-            /// <summary>Adds the state of a new iteration (one MoveNext found none for).</summary>
+            /// <summary>
+            /// Announces the state of a new iteration (one MoveNext found none for); the Update that ends the same
+            /// iteration keeps it, so the iteration holds one slot.
+            /// </summary>
             public void Add(object state)
             {
-                builder.Add(state);
-                position++;
             }
 
-            /// <summary>Keeps the (possibly new) state of the iteration MoveNext found one for.</summary>
+            /// <summary>Keeps the (possibly new) state of the iteration, in its slot.</summary>
             public void Update(object state)
             {
                 builder.Add(state);

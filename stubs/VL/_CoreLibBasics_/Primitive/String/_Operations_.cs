@@ -14,7 +14,8 @@ namespace _CoreLibBasics_.Primitive.String
         public static void ToUpper(string Input_In, out string Result_Out) => Result_Out = Input_In?.ToUpperInvariant();
         public static void IsNullOrEmpty(string Input_In, out bool Result_Out) => Result_Out = string.IsNullOrEmpty(Input_In);
         public static void Length(string Input_In, out int Length_Out) => Length_Out = Input_In?.Length ?? 0;
-        public static void NewLine(out string NewLine_Out) => NewLine_Out = Environment.NewLine;
+        /// <summary>The host's line break ("\r\n"), the one the patches' multi-line texts are written with.</summary>
+        public static void NewLine(out string NewLine_Out) => NewLine_Out = "\r\n";
 
         public static void StartsWith(string Input_In, string Value_In, StringComparison Comparison_In, out bool Result_Out) =>
             Result_Out = Input_In != null && Input_In.StartsWith(Value_In, Comparison_In);
