@@ -4,6 +4,10 @@ using Fuse.compute;
 using Stride.Core.Mathematics;
 using Xunit;
 using _Fuse_IO_.Fuse.IO.PLY;
+using _Fuse_Compute_.Fuse.Compute;
+using _Fuse_Particles_.Fuse.Particles.Attribute;
+using Stride.Rendering;
+using VL.Lib.Collections;
 
 namespace VL.Fuse.Tests
 {
@@ -38,6 +42,155 @@ namespace VL.Fuse.Tests
             Assert.IsType<StructuredBufferAttribute<Vector3>>(n);
             Assert.IsType<StructuredBufferAttribute<float>>(a3);
             Assert.True(((StructuredBufferAttribute<Vector3>)c).DefineSemantic);
+        }
+
+        static string WritePly(string name, string header, byte[] body = null)
+        {
+            var folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "fuse-ply-tests");
+            System.IO.Directory.CreateDirectory(folder);
+            var path = System.IO.Path.Combine(folder, name);
+            var bytes = System.Text.Encoding.ASCII.GetBytes(header).Concat(body ?? new byte[0]).ToArray();
+            System.IO.File.WriteAllBytes(path, bytes);
+            return path;
+        }
+
+        static (PLYToCompute_UWEFbIup3fXNs0jhIDldi6 Node, float[] Vertices, string[] Names, int Count, bool Completed) ReadPly(Host host, string path)
+        {
+            var node = PLYToCompute_UWEFbIup3fXNs0jhIDldi6.Create(host.Root, null, "Cloud");
+            float[] vertices = null; VL.Lib.Collections.Spread<string> names = null; int count = 0; bool completed = false;
+            for (int frame = 0; frame < 3; frame++)
+                node = node.Update(new VL.Lib.IO.Path(path), frame == 0, VL.Lib.Collections.Spread<AbstractShaderNode>.Empty, null, null,
+                    out _, out names, out count, out completed, out vertices);
+            return (node, vertices, names.ToArray(), count, completed);
+        }
+
+        [Fact]
+        public void PlyFilesAreReadIntoVertexFloatsAndBounds()
+        {
+            using var host = new Host();
+            var ascii = WritePly("ascii.ply",
+                "ply\nformat ascii 1.0\ncomment two points\nelement vertex 2\nproperty float x\nproperty float y\nproperty float z\n" +
+                "property uchar red\nelement face 1\nproperty list uchar int vertex_indices\nend_header\n" +
+                "0 2 -1 255\n4 0 5 7\n3 0 1 1\n");
+            var body = new System.IO.MemoryStream();
+            var writer = new System.IO.BinaryWriter(body);
+            foreach (var v in new[] { (1f, 1f, 1f, 0.5), (3f, -3f, 7f, 2.0) })
+            { writer.Write(v.Item1); writer.Write(v.Item2); writer.Write(v.Item3); writer.Write(v.Item4); }
+            var binary = WritePly("binary.ply",
+                "ply\nformat binary_little_endian 1.0\nelement vertex 2\nproperty float x\nproperty float32 y\nproperty float z\nproperty double s\nend_header\n",
+                body.ToArray());
+            var noVertices = WritePly("novertex.ply", "ply\nformat ascii 1.0\nelement face 0\nend_header\n");
+
+            var a = ReadPly(host, ascii);
+            var b = ReadPly(host, binary);
+            var none = ReadPly(host, noVertices);
+
+            Assert.Equal(new[] { "x", "y", "z", "red" }, a.Names);
+            Assert.Equal(2, a.Count);
+            Assert.Equal(new[] { 0f, 2f, -1f, 255f, 4f, 0f, 5f, 7f }, a.Vertices);
+            Assert.False(a.Completed); // true only in the frame a read finished
+            Assert.Equal(new[] { 1f, 1f, 1f, 0.5f, 3f, -3f, 7f, 2f }, b.Vertices);
+            Assert.Equal(new[] { "x", "y", "z", "s" }, b.Names);
+            Assert.Equal(0, none.Count);
+            Assert.Empty(none.Vertices);
+
+            var bounds = GetBounds_MrYZR2H4F3xMDBY95jO62P.Create(host.Root);
+            bounds.Update(a.Node.SpectralCompute, out var centroid, out var center, out var min, out var max, out var size);
+            Assert.Equal(new Vector3(2, 1, 2), centroid);
+            Assert.Equal(new Vector3(2, 1, 2), center);
+            Assert.Equal(new Vector3(0, 0, -1), min);
+            Assert.Equal(new Vector3(4, 2, 5), max);
+            Assert.Equal(new Vector3(4, 2, 6), size);
+        }
+
+        [Fact]
+        public void ComputeSystemCompilesAndDispatchesItsStageOverTheStructuredBufferEveryFrame()
+        {
+            using var host = new Host();
+            var resource = StructuredBufferResource_C.Create(host.Root, "Points");
+            var stage = ComputeStage_C.Create(host.Root, null, resource, "Push");
+            var push = ApplyVelocity.Create(host.Root);
+            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
+            var wind = new ValueInput<Vector3>(null, "Wind");
+            var stages = Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { stage });
+            var dispatches = new System.Collections.Generic.List<Int3>();
+            var sources = new System.Collections.Generic.List<int>();
+            foreach (var count in new[] { 1000, 1000, 2000 })
+            {
+                RenderLog.Clear();
+                push = push.Update(wind, null, true, null, out var write);
+                stage = stage.Update(null, write, false);
+                resource = resource.SetElementCount(count);
+                system = system.Update(false, stages, true, out _, out _);
+                dispatches.AddRange(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (Int3)e.Value));
+                sources.Add(RenderLog.ShaderSources.Count);
+            }
+
+            Assert.Equal(new[] { new Int3(16, 1, 1), new Int3(16, 1, 1), new Int3(32, 1, 1) }, dispatches);
+            Assert.All(sources, n => Assert.Equal(1, n));
+            stage.GetShaderCode(out var code).GetLastError(out var error);
+            Assert.True(string.IsNullOrEmpty(error), error);
+            Assert.Contains("struct Points { float3 Velocity; };", code);
+            Assert.Contains("RWStructuredBuffer<Points>", code);
+            Assert.Contains("streams.DispatchThreadId.x >=", code);
+            var buffer = Assert.Single(RenderLog.Buffers);
+            Assert.Equal((2000 * 12, 12), (buffer.SizeInBytes, buffer.StructureByteStride));
+        }
+
+        [Fact]
+        public void BitonicSortWritesTheKeysThenDispatchesItsPassesOverTheBuffer()
+        {
+            using var host = new Host();
+            var resource = StructuredBufferResource_C.Create(host.Root, "Points");
+            var sort = _Fuse_Compute_.Fuse.Compute.Util.BitonicSort_C.Create(host.Root, resource);
+            var age = _Fuse_Particles_.Fuse.Particles.Attribute.Age_Particle_ArUwr5Zb9cwLknL9XDBbyV.Create(host.Root);
+            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
+            var frames = new System.Collections.Generic.List<string[]>();
+            var created = new System.Collections.Generic.List<(int, int)>();
+            for (int frame = 0; frame < 4; frame++)
+            {
+                RenderLog.Clear();
+                resource = resource.SetElementCount(1000);
+                age = age.Update(null, out var key);
+                sort = sort.Update(key);
+                system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { sort }), true, out _, out _);
+                frames.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => e.Detail.Contains("BitonicShader") ? "sort " + e.Value : "keys " + e.Value).ToArray());
+                created.AddRange(RenderLog.Buffers.Select(b => (b.SizeInBytes / b.StructureByteStride, b.StructureByteStride)));
+            }
+
+            // the element count reaches the sort from the stage's resource; from then on, each frame the keys are
+            // written over 1000 elements and sorted in blocks of 512: one pass per level 2, 4, … 512
+            var keys = "keys " + new Int3(16, 1, 1);
+            Assert.Equal(new[] { keys }, frames[0]);
+            var sorted = new[] { keys }.Concat(Enumerable.Repeat("sort " + new Int3(2, 1, 1), 9)).ToArray();
+            Assert.Equal(sorted, frames[2]);
+            Assert.Equal(sorted, frames[3]);
+            Assert.Equal(new[] { (1000, 4), (1000, 8), (1000, 8), (1000, 16) }, created);
+        }
+
+        [Fact]
+        public void ComputeTextureIsCreatedWithTheSizeAndFormatOfItsValueAndOnlyWhenThoseChange()
+        {
+            using var host = new Host();
+            var scalar = _Fuse_Compute_.Fuse.Compute.ComputeTexture_C.Create(host.Root);
+            var vector = _Fuse_Compute_.Fuse.Compute.ComputeTexture_C.Create(host.Root);
+            var changes = new System.Collections.Generic.List<bool>();
+            var density = new ValueInput<float>(null, "Density");
+            global::Stride.Graphics.Texture first = null, texture = null, volume = null;
+            foreach (var size in new[] { new Int3(64, 32, 1), new Int3(64, 32, 1), new Int3(128, 32, 1) })
+            {
+                scalar = scalar.Update(density, size, out texture, out var changed);
+                first ??= texture;
+                changes.Add(changed);
+            }
+            vector = vector.Update(new ValueInput<Vector4>(null, "Velocity"), new Int3(16, 16, 8), out volume, out _);
+
+            Assert.Equal(new[] { true, false, true }, changes);
+            Assert.Equal((64, 32, global::Stride.Graphics.PixelFormat.R32_Float), (first.Description.Width, first.Description.Height, first.Description.Format));
+            Assert.Equal((128, global::Stride.Graphics.TextureDimension.Texture2D), (texture.Description.Width, texture.Description.Dimension));
+            Assert.Equal((16, 16, 8, global::Stride.Graphics.TextureDimension.Texture3D, global::Stride.Graphics.PixelFormat.R32G32B32A32_Float),
+                (volume.Description.Width, volume.Description.Height, volume.Description.Depth, volume.Description.Dimension, volume.Description.Format));
+            Assert.Equal(3, RenderLog.Textures.Count(t => t.Description.Width > 1));
         }
     }
 }

@@ -33,7 +33,7 @@ namespace VL.Fuse.Tests
         }
 
         [Fact]
-        public void ColourConversionsCallTheColourMixinFunctions()
+        public void ColourConversionsToneMappingAndBrightness()
         {
             using var host = new Host();
             var rgb = Input(host, new Vector3(0.2f, 0.4f, 0.6f));
@@ -42,6 +42,9 @@ namespace VL.Fuse.Tests
             C.OKLabToRgb.Create(host.Root).Update(okLab, out var fromOkLab);
             C.RgbToHslNode.Create(host.Root).Update(fromOkLab, out var hsl);
             C.RGBToSRGB<Vector3>.Create(host.Root).Update(fromHsv, out var sRgb);
+            var exposure = Input(host, 0.5f);
+            C.Tonemap_BoUHDy359PKPrCJ5kt8LvY.Create(host.Root).Update(global::Fuse.Color.Tonemap.ACESFitted, rgb, exposure, out var toned, out var curve);
+            C.Brightness_D6e57Xetrf7M6CddcF2Oxk<Vector3>.Create(host.Root).Update(rgb, out var brightness);
 
             var hslCode = Code(host, hsl);
             var sRgbCode = Code(host, sRgb);
@@ -52,10 +55,17 @@ namespace VL.Fuse.Tests
             Assert.Contains($"float3 {hsl.ID} = RGBtoHSL({fromOkLab.ID});", hslCode);
             Assert.Contains($"float3 {fromHsv.ID} = HSVtoRGB({rgb.ID});", sRgbCode);
             Assert.Contains($"float3 {sRgb.ID} = LinearToSRGB({fromHsv.ID});", sRgbCode);
+            Assert.Equal("ACESFitted", curve);
+            Assert.Contains($"float3 {toned.ID} = ACESFitted({rgb.ID}, {exposure.ID});", Code(host, toned));
+            // brightness: the luma weights 0.3, 0.59, 0.11 of x, y, z
+            var brightnessCode = Code(host, brightness);
+            Assert.Matches($@"float (\w+) = {rgb.ID}\.x;\s*float (\w+) = 0\.3;\s*float (\w+) = \(\1 \* \2\);", brightnessCode);
+            Assert.Contains("0.59", brightnessCode);
+            Assert.Contains("0.11", brightnessCode);
         }
 
         [Fact]
-        public void PaletteIsACosineOfTheInputAndNamedColoursAreConstants()
+        public void PalettesSpectrumAndNamedColours()
         {
             using var host = new Host();
             var x = Input(host, 0.3f);
@@ -63,6 +73,7 @@ namespace VL.Fuse.Tests
             C.Sunset_Palette_LoiFOZcb5fgNpRN021CSRY.Create(host.Root).Update(x, out var sunset);
             C.RED_RSPRp2UyMWWMqwTUTu11mF.Create(host.Root).Update(out var red, out var redRgb);
             C.CYAN_O0hCIURwl4QLcOdYVG3WAX.Create(host.Root).Update(out var cyan, out _);
+            C.Spectrum_FdI6kKvW7JrNMpPmk56eTV.Create(host.Root).Update(x, global::Fuse.Color.Spectrum.SpectralJet, x, out var spectrum, out _);
 
             var rainbowCode = Code(host, rainbow);
 
@@ -73,6 +84,8 @@ namespace VL.Fuse.Tests
             Assert.Contains("float4(1.0, 0.0, 0.0, 1.0)", Code(host, red));
             Assert.Matches($@"float3 {redRgb.ID} = constant_\d+\.xyz;", Code(host, redRgb));
             Assert.Contains("float4(0.0, 1.0, 1.0, 1.0)", Code(host, cyan));
+            // spectrum: the input spread over the wavelengths 400..700
+            Assert.Matches($@"float (\w+) = \({x.ID} \* constant_\d+\);[^;]*;\s*float (\w+) = \(\1 \+ constant_\d+\);\s*float3 {spectrum.ID} = spectral_jet\(\2\);", Code(host, spectrum));
         }
 
         [Fact]
@@ -118,19 +131,73 @@ namespace VL.Fuse.Tests
             Assert.Contains("second", ids);
             Assert.DoesNotContain("nowhere", ids);
         }
-    
+
         [Fact]
-        public void ExploreTonemap()
+        public void PointsBecomeBoxesAndLinesBecomeSolidStrips()
         {
             using var host = new Host();
-            var rgb = Input(host, new Vector3(0.2f, 0.4f, 0.6f));
-            var x = Input(host, 0.5f);
-            C.Tonemap_BoUHDy359PKPrCJ5kt8LvY.Create(host.Root).Update(global::Fuse.Color.Tonemap.ACESFitted, rgb, x, out var t, out var r);
-            System.Console.WriteLine("TONE " + r + "\n" + Code(host, t));
-            C.Spectrum_FdI6kKvW7JrNMpPmk56eTV.Create(host.Root).Update(x, global::Fuse.Color.Spectrum.SpectralJet, x, out var sp, out _);
-            System.Console.WriteLine("SPEC " + Code(host, sp));
-            C.Brightness_D6e57Xetrf7M6CddcF2Oxk<Vector3>.Create(host.Root).Update(rgb, out var br);
-            System.Console.WriteLine("BRIGHT " + Code(host, br));
+            var from = Input(host, new Vector3(1, 2, 3));
+            var to = Input(host, new Vector3(4, 5, 6));
+            var size = Input(host, new Vector3(0.1f));
+            var width = Input(host, 0.05f);
+            G.PointToBox_Geometry_GOrldtEym9eLQ4uL1d3EzG.Create(host.Root).Update(null, from, size,
+                Input(host, Vector3.UnitX), Input(host, Vector3.UnitY), Input(host, Vector3.UnitZ), out var box, out _);
+            G.PointToSolidLine_Geometry_SVR481kvKQcQEzsok01RlY.Create(host.Root).Update(null, from, to, width, false, true, null, true, out var solidLine);
+            G.LineStripWeights_Ehz8g0v5w9VL31pULQf8Jb.Create(host.Root).Update(null, from, null, null, width, true, null, false, true, out _, out var strip);
+
+            var boxCode = box.SourceCode;
+            var lineCode = solidLine.SourceCode;
+            var stripCode = strip.SourceCode;
+
+            // a box: six sides of a strip of four, only those facing the eye
+            Assert.StartsWith("[maxvertexcount(24)]\nvoid GSMain(point Input input[1], inout TriangleStream<Output> triangleStream)", boxCode);
+            Assert.Matches(@"float3 \w+\[24\] = \{", boxCode);
+            Assert.Matches(@"for \(int (index_\d+) = constant_\d+; \1 < constant_\d+; \1\+\+\)", boxCode);
+            Assert.Matches(@"float \w+ = dot\(\w+, (getItem_\d+)\);[\s\S]*streams\.normalWS = \1;", boxCode);
+            Assert.Contains($" * {size.ID});", boxCode);
+            Assert.Equal(1, Count(boxCode, "triangleStream.Append(streams);"));
+            Assert.Contains("triangleStream.RestartStrip();", boxCode);
+            // a solid line: a quad of four vertices around both ends, as wide as asked
+            Assert.StartsWith("[maxvertexcount(4)]\nvoid GSMain(point Input input[1], inout TriangleStream<Output> triangleStream)", lineCode);
+            Assert.Equal(4, Count(lineCode, "triangleStream.Append(streams);"));
+            Assert.Equal(2, Count(lineCode, $"* {width.ID});"));
+            Assert.Contains($"({to.ID} - {from.ID})", lineCode);
+            // a line strip: each segment of the incoming lines widened the same way
+            Assert.StartsWith("[maxvertexcount(4)]\nvoid GSMain(line Input input[2], inout TriangleStream<Output> triangleStream)", stripCode);
+            Assert.Equal(4, Count(stripCode, "triangleStream.Append(streams);"));
+            Assert.Contains("input[constant_", stripCode);
+            Assert.Contains(width.ID, stripCode);
+        }
+
+        [Fact]
+        public void ValuesAreShownAsDigitsGraphsAndColours()
+        {
+            using var host = new Host();
+            var value = Input(host, 1.25f);
+            Vw.DebugValue.Create(host.Root).Update(value, 3, 2, out var digits, out var aspect);
+            Vw.GraphViewer_A5PhziQibs8N1WCrog792F.Create(host.Root).Update(value, Input(host, new Vector2(-1)), Input(host, new Vector2(1)), Input(host, 0.01f), out var graph);
+            var unit = Input(host, Vector3.One);
+            var zero = Input(host, Vector3.Zero);
+            Vw.ColorViewer_C.Create(host.Root).Configure(zero, unit, zero, unit, default).Update(value, out var colour);
+
+            var digitsCode = Code(host, digits);
+            var graphCode = Code(host, graph);
+            var colourCode = Code(host, colour);
+
+            // digits: integral + fractional + sign and point, read from the character sheet per texel
+            Assert.Equal(7f, aspect);
+            Assert.Matches(@"Texture2D<float4> (TextureInput_\d+);[\s\S]*float4 \w+ = \1\.SampleLevel\(SamplerInput_\d+, \w+, constant_\d+\);", digitsCode);
+            Assert.Contains($"abs({value.ID})", digitsCode);
+            Assert.Contains($"{value.ID} < constant_", digitsCode);
+            // graph: the value as a function of x, plotted with its slope from two more taps
+            Assert.Matches($@"float (Function_\d+)\(float arg0\)\s*\{{\s*return {value.ID};\s*\}}", graphCode);
+            Assert.Equal(3, Count(graphCode, " = Function_"));
+            Assert.Contains("smoothstep(", graphCode);
+            // colour: the value widened to float4, mapped, clamped and made linear
+            Assert.Contains($"float4({value.ID}, {value.ID}, {value.ID}, 1.0)", colourCode);
+            Assert.Contains(unit.ID, colourCode);
+            Assert.Matches(@"float4 (\w+) = saturate\(\w+\);\s*float4 \w+ = SRGBToLinear\(\1\);", colourCode);
+            Assert.NotEmpty(colour.Property["ViewerID"]);
         }
     }
 }

@@ -7,6 +7,7 @@ using Stride.Rendering;
 using Xunit;
 using B = _Fuse_Core_.Fuse.Buffer;
 using Cp = _Fuse_Core_.Fuse.Compute;
+using R = _Fuse_Core_.Fuse.Rendering;
 using Tx = _Fuse_Core_.Fuse.Texture;
 using V = _Fuse_Core_.Fuse.Value;
 using GpuBuffer = Stride.Graphics.Buffer;
@@ -131,38 +132,179 @@ namespace VL.Fuse.Tests
             Assert.Matches($@"InterlockedMax\({maxima.ID}\[Input_\d+\], out_\d+, \w+\);", code);
             Assert.Contains($"RWTexture2D<int> {maxima.ID};", code);
         }
-    
+
         [Fact]
-        public void ExploreComputeGraph()
+        public void TriCubicSamplingBlendsEightTapsOfThe3DTexture()
+        {
+            using var host = new Host();
+            var volume = Texture.New(new GraphicsDevice(), new TextureDescription
+            {
+                Dimension = TextureDimension.Texture3D, Width = 4, Height = 8, Depth = 2, Format = PixelFormat.R32_Float, Flags = TextureFlags.ShaderResource,
+            });
+            Tx.TextureIn_Fuse_C.Create(host.Root).Update(volume, false, out var textureIn);
+            Tx.SamplerIn_Fuse_CDJi76c8iqzMWFKHjG0p9d.Create(host.Root).Update(out var sampler);
+            var position = Input(host, new Vector3(0.5f));
+            Tx.SampleTexture3D_TriCubic_KmPsbaH2ii9O2d9dXbEqsL<float>.Create(host.Root).Update(textureIn, sampler, position, Input(host, 1f), out var sample);
+
+            var code = Code(host, sample);
+
+            Assert.Contains($"Texture3D<float> {textureIn.ID};", code);
+            Assert.Equal(8, code.Split($"{textureIn.ID}.SampleLevel({sampler.ID}, ").Length - 1);
+            Assert.Equal(7, code.Split(" = lerp(").Length - 1);
+            Assert.Contains($"float {sample.ID} = lerp(", code);
+            // the texel grid comes from the size of the texture handed over
+            var sizes = RenderLog.OfKind(RenderLog.Parameter).Select(e => e.Value).OfType<float>().ToArray();
+            Assert.Contains(4f, sizes);
+            Assert.Contains(8f, sizes);
+            Assert.Contains(2f, sizes);
+        }
+
+        [Fact]
+        public void ComputeGraphsAreDispatchedEachFrameWithTheirThreadGroups()
         {
             using var host = new Host();
             var counts = BufferIn<int>(host, 8, BufferFlags.StructuredBuffer | BufferFlags.UnorderedAccess);
             Cp.DispatchThreadIdX_FwYREobOxgANBrVhNiVCNK.Create(host.Root).Update(out var threadId);
-            Cp.InterlockedAdd_Buffer_UA3xRTYb0KBPhBSv78Khvf<BufferInput<int>, int>.Create(host.Root).Update(counts, threadId, Input(host, 2), out var add, out _);
-            var graph = Cp.ComputeGraph1D_LFUEbv0IJ2sPVyp4JZ7aMt.Create(host.Root);
-            var draw = new RenderDrawContext(new GraphicsContext(new GraphicsDevice()));
-            for (int frame = 0; frame < 2; frame++)
+            Cp.InterlockedAdd_Buffer_UA3xRTYb0KBPhBSv78Khvf<BufferInput<int>, int>.Create(host.Root).Update(counts, threadId, Input(host, 1), out var add, out _);
+            var graph1D = Cp.ComputeGraph1D_LFUEbv0IJ2sPVyp4JZ7aMt.Create(host.Root);
+            var graph2D = Cp.ComputeGraph2D_FGvbP2wMbHCL0Ov4yZshvt.Create(host.Root);
+            var context = new RenderDrawContext(new GraphicsContext(new GraphicsDevice()));
+
+            string code = null;
+            foreach (var count in new[] { 100, 200 })
             {
-                graph.Update(100, 64, add, true, out var dispatcher, out var error, out var code);
-                dispatcher.Draw(draw);
-                System.Console.WriteLine($"FRAME {frame} err={error}\n{code}");
+                graph1D.Update(count, 64, add, true, out var dispatcher, out var error, out code);
+                dispatcher.Draw(context);
+                Assert.Equal("", error);
             }
-            foreach (var e in RenderLog.Events) System.Console.WriteLine(e.ToString());
-            var g2 = Cp.ComputeGraph2D_FGvbP2wMbHCL0Ov4yZshvt.Create(host.Root);
-            g2.Update(new Int2(20, 10), new Int2(8, 8), add, true, out var d2, out var e2, out var c2);
-            d2.Draw(draw);
-            System.Console.WriteLine(RenderLog.Events.Last().ToString() + " / " + RenderLog.Events.Last().Value);
+            graph2D.Update(new Int2(20, 10), new Int2(8, 8), add, true, out var dispatcher2D, out _, out _);
+            dispatcher2D.Draw(context);
+
+            var dispatches = RenderLog.OfKind(RenderLog.Dispatch).Select(e => (Int3)e.Value).ToArray();
+            Assert.Equal(new[] { new Int3(2, 1, 1), new Int3(4, 1, 1), new Int3(3, 2, 1) }, dispatches);
+            Assert.Equal(2, RenderLog.ShaderSources.Count);
+            Assert.Equal(code, RenderLog.ShaderSources[0]);
+            Assert.Matches(@"shader \w+ : ComputeShaderBase", code);
+            Assert.Contains($"RWStructuredBuffer<int> {counts.ID};", code);
+            Assert.Matches(@"if \(\w+\)\s*\{\s*return;\s*\}\s*int \w+_original; InterlockedAdd\(", code);
         }
-    
+
         [Fact]
-        public void ExploreTriCubic()
+        public void AppendBufferIsConsumedAndDispatchArgumentsAreWritten()
         {
             using var host = new Host();
-            var texture = Texture.New(new GraphicsDevice(), new TextureDescription { Dimension = TextureDimension.Texture3D, Width = 4, Height = 4, Depth = 4, Format = PixelFormat.R32_Float, Flags = TextureFlags.ShaderResource });
-            Tx.TextureIn_Fuse_C.Create(host.Root).Update(texture, false, out var textureIn);
-            var samplerNode = Tx.SamplerIn_Fuse_CDJi76c8iqzMWFKHjG0p9d.Create(host.Root).Update(out var sampler);
-            Tx.SampleTexture3D_TriCubic_KmPsbaH2ii9O2d9dXbEqsL<float>.Create(host.Root).Update(textureIn, sampler, Input(host, new Vector3(0.5f)), Input(host, 0f), out var tc);
-            System.Console.WriteLine("TRI " + Code(host, tc));
+            var appendNode = Cp.AppendBuffer_C<float>.Create(host.Root).Update(16, 0f, GraphicsResourceUsage.Default, true, out var resized);
+            appendNode.GetAppendBuffer(out var appendBuffer).GetDispatchArgsBuffer(out var appendArgs);
+            Cp.DispatchArgsBuffer_OWKk3KKTQOVNesxZZEkg0x.Create(host.Root).Update(false, 6, 10, 0, 0, 0, out var drawArgs, out var changed);
+            B.BufferIn_NEUE8YxaDc2N6fFEXeeGN0<float>.Create(host.Root).Update(appendBuffer, null, out var bufferIn);
+            B.ConsumeItem_Buffer_UHfpw4jUzB1PjROurwlIZf<BufferInput<float>, float>.Create(host.Root).Update(bufferIn, out var consumed);
+
+            var code = Code(host, consumed);
+
+            Assert.True(resized);
+            Assert.Equal(16, appendBuffer.ElementCount);
+            Assert.Equal(BufferFlags.StructuredAppendBuffer, appendBuffer.Flags & BufferFlags.StructuredAppendBuffer);
+            Assert.True((appendArgs.Flags & BufferFlags.ArgumentBuffer) != 0);
+            Assert.True(changed);
+            Assert.Equal(new[] { 6, 10, 0, 0, 0 }, drawArgs.GetData<int>(null));
+            Assert.Contains($"ConsumeStructuredBuffer<float> {bufferIn.ID};", code);
+            Assert.Contains($"float {consumed.ID} = {bufferIn.ID}.Consume();", code);
+        }
+
+        [Fact]
+        public void BufferIsWrittenIntoATextureByAComputePass()
+        {
+            using var host = new Host();
+            var values = GpuBuffer.New<float>(new GraphicsDevice(), 8, BufferFlags.StructuredBuffer | BufferFlags.ShaderResource);
+            var toTexture = B.BufferToTexture_C<float>.Create<Zero<float>>(host.Root);
+
+            toTexture.Update(values, false, 4, false).Draw_(new RenderDrawContext(new GraphicsContext(new GraphicsDevice()))).GetTexture(out var texture);
+
+            Assert.Equal((4, 2, PixelFormat.R32_Float), (texture.Width, texture.Height, texture.Format));
+            var source = Assert.Single(RenderLog.ShaderSources);
+            Assert.Matches(@"RWTexture2D<float> (TextureInput_\d+);", source);
+            Assert.Matches(@"float (\w+) = BufferInput_\d+\[\w+\];\s*float4 (\w+) = cast_float_float4\(\1\);\s*TextureInput_\d+\[\w+\] = \2;", source);
+            Assert.Equal(new Int3(1, 1, 1), Assert.Single(RenderLog.OfKind(RenderLog.Dispatch)).Value);
+            Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => ReferenceEquals(e.Value, values));
+            Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => e.Value is Int2 size && size == new Int2(4, 2));
+        }
+
+        [Fact]
+        public void DrawTransformsAreSetPerViewAndPointsProjectToTheScreen()
+        {
+            using var host = new Host();
+            var view = new RenderView { View = Matrix.Translation(0, 0, -5), Projection = Matrix.PerspectiveFovRH(1f, 1f, 0.1f, 100f) };
+            var extra = new ValueParameterKey<float>("Extra");
+            R.DrawShaderGraph._Operations_.SetTransforms((parameters, renderView, context) => { parameters.Set(extra, 2f); return parameters; }, out var setTransforms);
+
+            var result = setTransforms(new ParameterCollection(), view, new RenderDrawContext(new GraphicsContext(new GraphicsDevice())));
+            R.GetBoundingBoxScreenCoverage._Operations_.ProjectToScreen(new Vector3(1, 1, 0), view.ViewProjection, out var onScreen);
+            R.GetBoundingBoxScreenCoverage._Operations_.ProjectToScreen(new Vector3(0, 0, 5), view.ViewProjection, out var atEye);
+
+            Assert.Equal(view.ViewProjection, result.Get(TransformationKeys.WorldViewProjection));
+            Assert.Equal(view.View, result.Get(TransformationKeys.WorldView));
+            Assert.Equal(2f, result.Get(extra));
+            var clip = Vector3.Transform(new Vector3(1, 1, 0), view.ViewProjection);
+            Assert.Equal(clip.X / clip.W, onScreen.X, 4);
+            Assert.Equal(clip.Y / clip.W, onScreen.Y, 4);
+            // a point with w = 0 (in the eye's plane) is divided by the smallest w, not by zero
+            Assert.True(float.IsFinite(atEye.X) && float.IsFinite(atEye.Y));
+        }
+
+        // Rules and branches the jobs rest on.
+
+        [Fact]
+        public void DeclarationsFollowTheResourceHandedOverEachFrame()
+        {
+            using var host = new Host();
+            var bufferNode = B.BufferIn_NEUE8YxaDc2N6fFEXeeGN0<float>.Create(host.Root);
+            var textureNode = Tx.TextureIn_Fuse_C.Create(host.Root);
+
+            var bufferTypes = new[]
+            {
+                BufferFlags.StructuredBuffer | BufferFlags.UnorderedAccess,
+                BufferFlags.StructuredBuffer | BufferFlags.ShaderResource,
+                BufferFlags.StructuredAppendBuffer,
+            }.Select(flags =>
+            {
+                var buffer = GpuBuffer.New<float>(new GraphicsDevice(), 4, flags);
+                bufferNode.Update(buffer, null, out var input);
+                Assert.Same(buffer, input.Value);
+                return input.TypeName;
+            }).ToArray();
+            var textureTypes = new[] { false, true }.Select(readWrite =>
+            {
+                textureNode.Update(Texture2D(2, 2), readWrite, out var input);
+                return input.TypeName;
+            }).ToArray();
+
+            Assert.Equal(new[] { "RWStructuredBuffer<float>", "StructuredBuffer<float>", "AppendStructuredBuffer<float>" }, bufferTypes);
+            Assert.Equal(new[] { "Texture2D<float4>", "RWTexture2D<float4>" }, textureTypes);
+        }
+
+        [Fact]
+        public void MissingInputsFallBackAndADisabledGraphIsNotDispatched()
+        {
+            using var host = new Host();
+            var values = BufferIn<float>(host, 4, BufferFlags.StructuredBuffer | BufferFlags.UnorderedAccess);
+            B.GetItem_Buffer_G3FiT4EqKrAPD8qb94HwxM<float>.Create(host.Root).Update(null, Input(host, 1), 0f, null, out var fromNoBuffer);
+            B.GetItem_Buffer_G3FiT4EqKrAPD8qb94HwxM<float>.Create(host.Root).Update(values, null, 0f, null, out var atNoIndex);
+            Cp.DispatchThreadIdX_FwYREobOxgANBrVhNiVCNK.Create(host.Root).Update(out var threadId);
+            B.SetItem_Buffer_A8l3s7pcNJaNDVbquSdPiP<BufferInput<float>, float>.Create(host.Root).Update<Zero<float>>(values, threadId, null, out var setNothing);
+            var graph = Cp.ComputeGraph1D_LFUEbv0IJ2sPVyp4JZ7aMt.Create(host.Root);
+            var context = new RenderDrawContext(new GraphicsContext(new GraphicsDevice()));
+
+            string code = null;
+            foreach (var enabled in new[] { false, true })
+            {
+                graph.Update(10, 64, setNothing, enabled, out var dispatcher, out _, out code);
+                dispatcher.Draw(context);
+            }
+
+            Assert.Null(fromNoBuffer);
+            Assert.Matches($@"int (constant_\d+) = 0;\s*float {atNoIndex.ID} = {values.ID}\[\1\];", Code(host, atNoIndex));
+            Assert.Matches($@"float (constant_\d+) = 0\.0;\s*{values.ID}\[streams\.DispatchThreadId\.x\] = \1;", code);
+            Assert.Equal(new Int3(1, 1, 1), Assert.Single(RenderLog.OfKind(RenderLog.Dispatch)).Value);
         }
     }
 }

@@ -51,6 +51,14 @@ namespace VL.Fuse.Tests
             SinNosie__2D_Derivatives_QcImj5YHVAFPIoT8qFrco0.Create(host.Root).Update(uv, out var sine, out var derivatives);
             WaveNoise2_KGELhYupKTvOnFG0Ex9sKl.Create(host.Root).Update(uv, x, x, octaves, gain, gain, out var wave, out _);
             GyroidNoise.Create(host.Root).Update(position, x, gain, gain, NoiseBasisInflection.None, TPMSSDF.Gyroid, null, false, out var gyroid);
+            var basisArgument = new global::Fuse.function.FunctionParameter<Vector3>(null, null, global::Fuse.function.InputModifier.None, 0, null);
+            var basis = new global::Fuse.function.Delegate1In1Out<Vector3, float>(null, new IntrinsicFunction<float>(null, "simplexNoise_float3_float", null, new AbstractShaderNode[] { basisArgument }), basisArgument, "basis", null);
+            var lacunarity = In<float>("Lacunarity");
+            var octaveCount = In<float>("OctaveCount");
+            FBM_Multiplicative_I0lHLQP4NjxQduSjljwRcK<Vector3, float>.Create(host.Root).Update(basis, position, gain, lacunarity, octaveCount, out var fbm);
+            _Fuse_Noise_.Fuse.Noise.Old.WorleyEdgeDistanceAnimated_BUSJ251xvxMOzVqVGnziQT<Vector3, Vector4>.Create(host.Root).Update(position, time, frequency, amplitude, offset, center, bias, gain, null, out var edge, out _, out _);
+            var anisotropy = In<float>("Anisotropy");
+            GaborNoise<Vector2>.Create(host.Root).Update<_Fuse_Noise_.__AdaptiveImplementations__BD5SkdCtTw9Of2E3NBk27x>(uv, gain, x, anisotropy, bias, 2, out var gabor, out _);
 
             Assert.Contains("FuseCommonNoise", simplex.MixinsForTree);
             Assert.Matches($@"float4 (\w+) = float4\({position.ID}, {time.ID}\);\s*float \w+ = 1\.0;\s*float4 (\w+) = float4\({frequency.ID}, \w+\);\s*float4 (\w+) = \(\1 \* \2\);\s*float \w+ = 0\.0;\s*float4 (\w+) = float4\({offset.ID}, \w+\);\s*float4 (\w+) = \(\3 \+ \4\);\s*float \w+ = simplexNoise_float4_float\(\5\);", simplex.ShaderCode);
@@ -71,6 +79,21 @@ namespace VL.Fuse.Tests
             Assert.Matches($@"for \(int (\w+) = \w+; \1 < {octaves.ID}; \1\+\+\)", waveCode);
             Assert.Matches($@"float {wave.ID} = \(\w+ / \w+\);", waveCode);
             Assert.Matches($@"float \w+ = ceil\({x.ID}\);[\s\S]*= fGyroidTPMS\(\w+\);", gyroid.ShaderCode);
+            // Worley edge distance, animated: the cells move with the time as a fourth coordinate
+            Assert.Matches($@"float4 (\w+) = float4\({position.ID}, {time.ID}\);[\s\S]*float \w+ = worleyEdgeDist\(\w+, (\w+), \w+, {gain.ID}\);", edge.ShaderCode);
+            // Gabor: the kernels of the 5 x 5 cells around the position (radius 2), a Gaussian times a cosine wave
+            var gaborCode = gabor.ShaderCode;
+            var cells = Regex.Match(gaborCode, @"float2 (\w+)\[25\] = \{[^}]*\};[\s\S]*for \(int (\w+) = \w+; \2 < (\w+); \2\+\+\)\s*\{\s*float2 \w+ = \1\[\2\];");
+            Assert.True(cells.Success, gaborCode);
+            Assert.Equal(25, ValueOf(gabor, cells.Groups[3].Value));
+            Assert.Matches($@"float (\w+) = -{gain.ID};[\s\S]*float (\w+) = \(\1 \* \w+\);\s*float (\w+) = exp\(\2\);", gaborCode);
+            Assert.Matches(@"float (\w+) = cos\(\w+\);\s*float \w+ = \(\w+ \* \1\);", gaborCode);
+            // octaves of the noise given: the domain scaled by the lacunarity, the amplitude by the gain, each octave multiplied in
+            var fbmCode = fbm.ShaderCode;
+            Assert.Matches($@"float (\w+) = ceil\({octaveCount.ID}\);\s*int (\w+) = cast_float_int\(\1\);[\s\S]*for \(int (\w+) = \w+; \3 < \2; \3\+\+\)", fbmCode);
+            Assert.Matches($@"float3 (\w+) = \(\w+ \* {lacunarity.ID}\);[\s\S]*float3 \w+ = \((\w+) \* \1\);\s*float \w+ = {basis.FunctionName}\(\2\);", fbmCode);
+            Assert.Matches($@"float \w+ = \(\w+ \* {gain.ID}\);", fbmCode);
+            Assert.Matches($@"float {fbm.ID} = \(\w+ - \w+\);$", fbmCode.Trim());
         }
 
         [Fact]
@@ -168,6 +191,35 @@ namespace VL.Fuse.Tests
             Assert.Contains("cell.xz = pModMirror2(p.xz, size);", Repeat(DomainRepeat3D.MirrorXZ));
             Assert.Contains("cell.xyz = pMod3(p.xyz, size);", Repeat(DomainRepeat3D.RepeatXYZ));
             Assert.Contains("cell.yz = pModPolar(p.yz, size);", Repeat(DomainRepeat3D.PolarYZ));
+        }
+
+        [Fact]
+        public void EachNoiseTypeAndInflectionGivesItsOwnFormula()
+        {
+            using var host = new Host();
+            var position = In<Vector3>("Position");
+            var frequency = In<Vector3>("Frequency");
+            var amplitude = In<float>("Amplitude");
+            string Noise(NoiseBasisType type, NoiseBasisInflection inflection = NoiseBasisInflection.None)
+            {
+                Noise__3D_Scalar_MiqYtrtnNbZN69eS4FTbgI.Create(host.Root).Update(position, null, frequency, amplitude, null, null, null, inflection, type, null, out var noise);
+                return noise.ShaderCode;
+            }
+            string Gradient(NoiseBasisType type)
+            {
+                NoiseGradient__3D_Scalar_L8SAX5bxsDPOkoK6qK5FDb.Create(host.Root).Update(position, frequency, amplitude, null, null, type, out _, out var gradient);
+                return gradient.ShaderCode;
+            }
+
+            Assert.Contains("= sineNoise_float3_float(", Noise(NoiseBasisType.SineNoise));
+            Assert.Contains("= worleySimpleNoise_float3_float(", Noise(NoiseBasisType.WorleySimple));
+            Assert.Contains("= randomNoise_float3_float(", Noise(NoiseBasisType.Random));
+            Assert.Contains("= valueNoiseGrad(", Gradient(NoiseBasisType.ValueNoise));
+            Assert.Contains("= worleySimpleNoiseGrad(", Gradient(NoiseBasisType.WorleySimple));
+            // ridged: one minus the folded noise; billow: the folded noise
+            Assert.Matches($@"float (\w+) = abs\(\w+\);\s*float (\w+) = \(\w+ - \1\);\s*float \w+ = \(\2 \* {amplitude.ID}\);", Noise(NoiseBasisType.Simplex, NoiseBasisInflection.Ridged));
+            Assert.Matches($@"float (\w+) = abs\(\w+\);\s*float \w+ = \(\1 \* {amplitude.ID}\);", Noise(NoiseBasisType.Simplex, NoiseBasisInflection.Billow));
+            Assert.DoesNotMatch($@"= abs\(\w+\);\s*float \w+ = \(\w+ \* {amplitude.ID}\);", Noise(NoiseBasisType.Simplex));
         }
 
         [Fact]

@@ -10,11 +10,8 @@ using Xunit;
 using _Fuse_Draw_.Fuse.Draw;
 using _Fuse_Geometry_.Fuse.Geometry;
 using _Fuse_Material_.Fuse.Material;
-using _Fuse_Material_.Fuse.Material.ShadingAttributes;
 using _Fuse_Raymarching_.Fuse.Raymarching;
 using _Fuse_Raymarching_.Fuse.Raymarching.Volume;
-using GpuVoid = Fuse.compute.GpuVoid;
-using Materials = global::Stride.Rendering.Materials;
 
 namespace VL.Fuse.Tests
 {
@@ -57,69 +54,54 @@ namespace VL.Fuse.Tests
             Assert.Matches(@"float4 colorOpacity = density\w*\(origin \+ direction \* t\);", code);
         }
 
-        // Job: material features handed to the material, whose extension source the renderer stand-in receives.
+        // Job: draw effects built from shader graphs, drawn by an entity with a mesh, one draw per effect.
         [Fact]
-        public void MaterialFeaturesReachTheMaterialExtension()
+        public void PointEffectsAreDrawnByAMeshEntity()
         {
             using var host = new Host();
-            var albedo = new ValueInput<Vector4>(null, "Albedo");
-            var diffuse = Diffuse_Fuse_C.Create(host.Root).Update(albedo, true);
-            // Metalness left unassigned: the feature falls back to 0.
-            var metalness = Metalness_Fuse_C.Create(host.Root).Update(null, true);
-            ((IFuseMaterialFeature_I<Materials.MaterialDiffuseMapFeature>)diffuse).GetSemanticSetter(out var setDiffuse);
-            ((IFuseMaterialFeature_I<Materials.IMaterialSpecularFeature>)metalness).GetSemanticSetter(out var setMetalness);
-            ((IFuseMaterialFeature_I<Materials.MaterialDiffuseMapFeature>)diffuse).GetMaterialFeature(out var diffuseFeature);
-            _Fuse_Core_.Fuse.Compute.Group_GpuVoid_UB8zgoFRtRqP99PZ3ohiED.Create(host.Root)
-                .Update(new[] { setDiffuse, setMetalness }.ToSpread(), true, out var semantics);
+            var position = new ValueInput<Vector3>(null, "Position");
+            var red = new ValueInput<Vector4>(null, "Red");
+            var blue = new ValueInput<Vector4>(null, "Blue");
+            PointEffect.Create(host.Root).Update(red, null, position, null, out var redEffect, out _, out _);
+            PointEffect.Create(host.Root).Update(blue, null, position, null, out var blueEffect, out _, out _);
 
-            Material_Fuse_C.Create(host.Root).Update(null, null, null, null, semantics, out _);
+            MeshEntity_QYyu6aoDUFeP8XGZIMaZLJ.Create(host.Root).Update(Matrix.Identity, new IEffect[] { redEffect, blueEffect }.ToSpread(), default, default, default, default,
+                new Mesh(), global::Stride.Graphics.PrimitiveType.PointList, true, out var entity);
+            _VL_Stride_Graphics_.Stride.Utils.GraphicsDevice_V0mXf77TurpOVQNzgviejb.Create(host.Root).Update(out var device);
+            entity.Get<EntityRendererComponent>().Renderer.Draw(new RenderDrawContext(new global::Stride.Graphics.GraphicsContext(device)));
 
-            Assert.NotNull(diffuseFeature);
-            var source = Assert.Single(RenderLog.ShaderSources);
-            Assert.Contains($"streams.MDiffuse = {albedo.ID};", source);
-            Assert.Matches(@"streams\.MMetalness = (0\.0|constant_\d+);", source);
-            Assert.True(source.IndexOf("streams.MDiffuse") < source.IndexOf("streams.MMetalness"));
+            var sources = RenderLog.ShaderSources;
+            Assert.Equal(2, sources.Count);
+            Assert.Contains($"streams.ColorTarget = {red.ID};", sources[0]);
+            Assert.Contains($"streams.ColorTarget = {blue.ID};", sources[1]);
+            Assert.All(sources, source => Assert.Matches($@"float4 (\w+) = float4\({position.ID}, \w+\);\s+streams\.PositionWS = \1;", source));
+            Assert.Contains("void GSMain(point Input input[1], inout PointStream<Output> triangleStream)", sources[0]);
+            var draws = RenderLog.OfKind(RenderLog.Draw);
+            Assert.Equal(2, draws.Count);
+            Assert.All(draws, draw => Assert.Contains("topology PointList, effect DrawShaderGraph_C", draw.Detail));
         }
 
-        sealed class TestEffect : IEffect
-        {
-            public EffectInstance SetParameters(RenderView renderView, RenderDrawContext renderDrawContext) => null;
-        }
-
-        // Job: an entity drawing a mesh with each of the effects given.
+        // Job: the mesh surface moved along its normals by a scalar function, in the material handed to the renderer stand-in.
         [Fact]
-        public void MeshEntityDrawsTheMeshWithEachEffect()
+        public void MeshSurfaceIsDisplacedByAScalarFunction()
         {
             using var host = new Host();
-            var effects = new IEffect[] { new TestEffect(), new TestEffect() };
-            var mesh = new Mesh();
+            var material = Material_Fuse_C.Create(host.Root).Update(null, null, null, null, null, out _);
+            var strength = new ValueInput<float>(null, "Strength");
+            var epsilon = new ValueInput<float>(null, "Epsilon");
 
-            MeshEntity_QYyu6aoDUFeP8XGZIMaZLJ.Create(host.Root).Update(Matrix.Identity, effects.ToSpread(), default, default, default, default,
-                mesh, global::Stride.Graphics.PrimitiveType.TriangleStrip, true, out var entity);
+            ModifyMeshSurfaceFromScalarFunction_JNcd6thkLcGNVMBNweGdj7.Create(host.Root).Update(material, Sphere(), strength, epsilon, out var displaced);
 
-            var group = Assert.IsType<GraphicsRendererGroup>(entity.Get<EntityRendererComponent>().Renderer);
-            var renderers = group.Renderers.Cast<_VL_Stride_Rendering_.Stride.Rendering.MeshRenderer_C>().ToArray();
-            Assert.Equal(effects, renderers.Select(r => r.Effect));
-            Assert.All(renderers, r => Assert.Same(mesh, r.Mesh));
-        }
-
-        // Job: the mesh surface moved to new positions and normals in the material's transform stage.
-        [Fact]
-        public void MeshSurfaceIsDisplacedInTheMaterial()
-        {
-            using var host = new Host();
-            var material = Material_Fuse_C.Create(host.Root);
-            var position = new ValueInput<Vector3>(null, "Displaced");
-            var normal = new ValueInput<Vector3>(null, "Bent");
-
-            ModifyMeshSurface2_Material_NEOWlTysQWNLCbGhPN592z.Create(host.Root).Update(material, position, normal, null, out _, out var code);
-
-            var source = RenderLog.ShaderSources.Last();
-            Assert.Equal(code, source);
+            Assert.NotNull(displaced);
+            var received = RenderLog.OfKind(RenderLog.ShaderSource).Last();
+            Assert.Same(displaced, received.Subject);
+            var source = (string)received.Value;
             Assert.Contains("stage override void TransformPosition()", source);
-            Assert.Matches($@"float4 (\w+) = float4\({position.ID}, \w+\);\s+streams\.PositionWS = \1;", source);
-            Assert.Matches($@"float3 (\w+) = \w+ \? {normal.ID} : streams\.normalWS;\s+streams\.normalWS = \1;", source);
-            Assert.Contains("streams.TexCoord = streams.TexCoord;", source);
+            Assert.Matches(@"float (sphere_\d+)\(float3 p\)", source);
+            Assert.Matches($@"float3 (\w+) = \(constant_\d+ \* {strength.ID}\);\s+float3 (\w+) = \(streams\.normalWS \* \1\);", source);
+            Assert.Matches(@"float4 (\w+) = float4\(\w+, \w+\);\s+streams\.PositionWS = \1;", source);
+            Assert.Matches($@"value_\d+\[(index_\d+)\] = {epsilon.ID};", source);
+            Assert.Matches(@"float3 (\w+) = \w+ \? (function_\d+) : streams\.normalWS;\s+streams\.normalWS = \1;", source);
         }
 
         // Rules the ray rests on: without camera inputs the renderer's own view is used; the ray is rebuilt only for new inputs.
@@ -143,19 +125,22 @@ namespace VL.Fuse.Tests
             Assert.Matches($@"= {{ {eye.ID}, \w+ }};", movedRay.ShaderCode);
         }
 
-        // Branches of the volume march: blue-noise jitter of the first step and a given iteration count.
+        // Branches of marching: blue-noise jitter and a given iteration count in the volume; misses of the SDF march
+        // kept as background instead of discarded.
         [Fact]
-        public void VolumeMarchJittersTheStartAndTakesTheIterationCountGiven()
+        public void MarchingBranchesJitterTheVolumeAndKeepMissesAsBackground()
         {
             using var host = new Host();
-            var ray = CameraRay(host, null, null, null);
             var iterations = new ValueInput<int>(null, "Iterations");
 
-            March_Volume_GByGHiFiMN3PJVHSchYfts.Create(host.Root).Update(Density(), ray, null, null, iterations, true, null, 0.1f, out var color);
+            March_Volume_GByGHiFiMN3PJVHSchYfts.Create(host.Root).Update(Density(), CameraRay(host, null, null, null), null, null, iterations, true, null, 0.1f, out var color);
+            var sdf = MarchSphere(host, false, out var maxDistance, out _).ShaderCode;
 
-            var code = color.ShaderCode;
-            Assert.Contains("float t = arriving + stepLength * frac(sin(dot(direction, float3(12.9898, 78.233, 37.719))) * 43758.5453);", code);
-            Assert.Matches($@"marchVolume_\w+\(\w+, \w+, \w+, \w+, {iterations.ID}, ", code);
+            var volume = color.ShaderCode;
+            Assert.Contains("float t = arriving + stepLength * frac(sin(dot(direction, float3(12.9898, 78.233, 37.719))) * 43758.5453);", volume);
+            Assert.Matches($@"marchVolume_\w+\(\w+, \w+, \w+, \w+, {iterations.ID}, ", volume);
+            Assert.DoesNotContain("discard;", sdf);
+            Assert.Matches($@"bool (\w+) = \w+ > {maxDistance.ID};\s*Struct_dynamicStruct_\d+ \w+ = {{ \w+, \w+, \w+, \1 }};", sdf);
         }
 
         // Branch of the surface change: UVs given are written, where none are given the mesh keeps its own.
@@ -198,19 +183,78 @@ namespace VL.Fuse.Tests
             Assert.Equal(FirstConstantAfter(first, "{ Fill_"), FirstConstantAfter(second, "{ Fill2_"));
         }
 
+        // Job: a PBR material; its shading and misc attributes reach the renderer stand-in with the material, on the frame they are given.
         [Fact]
-        public void Explore()
+        public void PbrMaterialHandsItsShadingToTheRenderer()
         {
             using var host = new Host();
-            var pbr = PBRMaterial_Fuse_C.Create(host.Root);
-            pbr.Update(new ValueInput<Vector4>(null, "Albedo"), new ValueInput<float>(null, "Metal"), new ValueInput<float>(null, "Rough"), out var m, out var fm, out var r);
-            var log = string.Join("\n", RenderLog.Events.Select(e => e.ToString() + (e.Value is string v ? "\n" + v : "")));
-            log += $"\nMATERIAL {m} {fm} {r}\n=== second\n";
-            RenderLog.Clear();
-            pbr.Update(new ValueInput<Vector4>(null, "Albedo2"), new ValueInput<float>(null, "Metal2"), new ValueInput<float>(null, "Rough2"), out m, out fm, out r);
-            log += string.Join("\n", RenderLog.Events.Select(e => e.ToString() + (e.Value is string v ? "\n" + v : "")));
-            log += $"\nMATERIAL {m} {fm} {r}";
-            System.IO.File.WriteAllText("/tmp/t5/pbr.txt", log);
+            var albedo = new ValueInput<Vector4>(null, "Albedo");
+            var metalness = new ValueInput<float>(null, "Metalness");
+            var roughness = new ValueInput<float>(null, "Roughness");
+
+            var occlusion = new ValueInput<float>(null, "Occlusion");
+            var cavity = new ValueInput<float>(null, "Cavity");
+            var misc = _Fuse_Material_.Fuse.Material.MiscAttributes.Occlusion_Fuse_C.Create(host.Root).Update(occlusion, null, cavity, null, null, true);
+
+            PBRMaterial_Fuse_C.Create(host.Root).SetOcclusion(misc).Update(albedo, metalness, roughness, out var material, out _, out _);
+
+            Assert.NotNull(material);
+            var received = Assert.Single(RenderLog.OfKind(RenderLog.ShaderSource));
+            Assert.Same(material, received.Subject);
+            var source = (string)received.Value;
+            Assert.Contains($"streams.MDiffuse = {albedo.ID};", source);
+            Assert.Contains($"streams.MMetalness = {metalness.ID};", source);
+            Assert.Contains($"streams.MRoughness = {roughness.ID};", source);
+            Assert.Contains("stage override float4 Shading()", source);
+            Assert.Contains($"streams.MOcclusion = {occlusion.ID};", source);
+            Assert.Contains($"streams.MCavity = {cavity.ID};", source);
+        }
+
+        static Delegate1In1Out<Vector3, float> Sphere()
+        {
+            var position = new FunctionParameter<Vector3>(null, null, InputModifier.None, 0, "p");
+            return new Delegate1In1Out<Vector3, float>(null, new IntrinsicFunction<float>(null, "length", null, new AbstractShaderNode[] { position }), position, "sphere", null);
+        }
+
+        static ShaderNode<MarchSurface_C<float>> MarchSphere(Host host, bool discardMisses, out ValueInput<float> maxDistance, out ValueInput<int> iterations)
+        {
+            maxDistance = new ValueInput<float>(null, "MaxDistance");
+            iterations = new ValueInput<int>(null, "Iterations");
+            MarchSdf<float>.Create(host.Root).Update<_Fuse_Raymarching_.__AdaptiveImplementations__UpcO9LrNkCUP70s4izHsBD>(Sphere(), CameraRay(host, null, null, null),
+                new ValueInput<float>(null, "MinDistance"), maxDistance, iterations, null, null, discardMisses, out var surface, out _);
+            return surface;
+        }
+
+        // Job: march an SDF scene along camera rays to a surface (position, normal, background), occlude it and shade it
+        // in a material the renderer stand-in receives.
+        [Fact]
+        public void SdfSceneIsMarchedOccludedAndShaded()
+        {
+            using var host = new Host();
+            var surface = MarchSphere(host, true, out var maxDistance, out var iterations);
+            var samples = new ValueInput<int>(null, "Samples");
+            var reach = new ValueInput<float>(null, "Reach");
+            var falloff = new ValueInput<float>(null, "Falloff");
+            AmbientOcclusion_HLaAWLOXj3lL4QzLFwT21F<float, float>.Create(host.Root).Update<_Fuse_Raymarching_.__AdaptiveImplementations__UpcO9LrNkCUP70s4izHsBD>(
+                Sphere(), surface, samples, reach, falloff, false, out var occlusion);
+            var material = Material_Fuse_C.Create(host.Root).Update(null, null, null, null, null, out _);
+            ShadeRayMaterialExtension_DkcbVf7DQGeOi5KjkfejLh<float>.Create(host.Root).Update<_Fuse_Raymarching_.__AdaptiveImplementations__UpcO9LrNkCUP70s4izHsBD>(
+                material, surface, false, null, out var shaded, out _);
+
+            var code = surface.ShaderCode;
+            Assert.Matches(@"float (sphere_\d+)\(float3 p\)", code);
+            Assert.Matches(@"struct Struct_dynamicStruct_\d+ { float3 position; float3 normal; float attribute; bool background; };", code);
+            Assert.Matches($@"for \(int (index_\d+) = \w+; \1 < {iterations.ID}; \1\+\+\)\s*{{\s*float \w+ = sphere_\d+\(value_\d+\);", code);
+            Assert.Matches($@"bool \w+ = {maxDistance.ID} < \w+;", code);
+            Assert.Matches($@"bool (\w+) = \w+ > {maxDistance.ID};\s*if \(\1\)\s*{{\s*discard;", code);
+            Assert.Matches(@"float3 (\w+) = normalize\(value_\d+\);[\s\S]*= { \w+, \w+, \w+, compare_\d+ };", code);
+            var ao = occlusion.ShaderCode;
+            Assert.Matches($@"for \(int (index_\d+) = \w+; \1 < {samples.ID}; \1\+\+\)[^}}]*sphere_\d+\([^}}]*/ {reach.ID}\);[^}}]*\* {falloff.ID}\);", ao);
+            Assert.Matches(@"float \w+ = saturate\(\w+\);\s*$", ao);
+            Assert.NotNull(shaded);
+            var received = RenderLog.OfKind(RenderLog.ShaderSource).Last();
+            Assert.Same(shaded, received.Subject);
+            Assert.Matches($@"stage override float4 Shading\(\)[\s\S]*< {iterations.ID};[\s\S]*streams\.Depth = ", (string)received.Value);
         }
     }
 }

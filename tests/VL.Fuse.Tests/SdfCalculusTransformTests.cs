@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Fuse.Calculus;
@@ -11,6 +12,7 @@ using _Fuse_Calculus_.Fuse.Calculus.Differentiation;
 using _Fuse_Calculus_.Fuse.Calculus.Integration;
 using _Fuse_Calculus_.Fuse.Calculus.Vector;
 using _Fuse_Calculus_.Fuse.Calculus.Vector.Curl3D;
+using _Fuse_Calculus_.Fuse.Calculus.Vector.Viewer;
 using _Fuse_SDF_.Fuse.SDF._2D;
 using _Fuse_SDF_.Fuse.SDF._3D;
 using _Fuse_SDF_.Fuse.SDF.Operations;
@@ -74,6 +76,42 @@ namespace VL.Fuse.Tests
             Assert.Contains($"fHexGrid(", code);
             Assert.Contains($"fOpUnionRound(arg0, arg1, {smoothing.ID})", code);
             Assert.Matches($@"float (\w+) = Function_\d+\({truchet.ID}, {hexGrid.ID}\);[\s\S]*float {combined.ID} = Function_\d+\(\1, {carved.ID}\);", code);
+
+            // extrude a 2D distance along an axis, revolve a 2D profile, falloff of a distance
+            var depth = In<float>("Depth");
+            var profileArgument = new FunctionParameter<Vector2>(null, null, InputModifier.None, 0, null);
+            var profile = new Delegate1In1Out<Vector2, float>(null, new IntrinsicFunction<float>(null, "length", null, new AbstractShaderNode[] { profileArgument }), profileArgument, "profile", null);
+            ExtrudeSDF_GfveJAMeyewOUbm7yvDZvn.Create(host.Root).Update(truchet, position, depth, width, ExtrudeSDF.Round, global::Fuse.Core.Base.PickOneXYZ.Y, out var extruded);
+            RevolveSDF_B06xSukRNpuN3hsJ9v9vs1.Create(host.Root).Update(profile, position, width, Reorder3DMode.XYZ, out var revolved);
+            FalloffSDF_Owe493k4H2xOWuwRDR2BRR.Create(host.Root).Update(extruded, width, density, SDFPolarity.Outside, null, out var falloff, out _);
+            Assert.Matches($@"float (\w+) = {position.ID}\.y;[\s\S]*float {extruded.ID} = fOpExtrudeRound\(\1, {truchet.ID}, {depth.ID}, {width.ID}\);", extruded.ShaderCode);
+            Assert.Matches($@"float2 (\w+) = {position.ID}\.xz;\s*float (\w+) = length\(\1\);\s*float (\w+) = \(\2 - {width.ID}\);\s*float (\w+) = {position.ID}\.y;\s*float2 (\w+) = float2\(\3, \4\);\s*float {revolved.ID} = {profile.FunctionName}\(\5\);", revolved.ShaderCode);
+            Assert.Matches($@"float (\w+) = \({extruded.ID} - (\w+)\);\s*float (\w+) = \({width.ID} - \2\);\s*float (\w+) = \(\1 / \3\);\s*float \w+ = saturate\(\4\);", falloff.ShaderCode);
+        }
+
+        [Fact]
+        public void MeshToSdfTextureBakesTheMeshInComputeDispatches()
+        {
+            using var host = new Host();
+            var device = new global::Stride.Graphics.GraphicsDevice();
+            var positions = global::Stride.Graphics.Buffer.New<Vector3>(device, 3, global::Stride.Graphics.BufferFlags.StructuredBuffer | global::Stride.Graphics.BufferFlags.ShaderResource);
+            var indices = global::Stride.Graphics.Buffer.New<int>(device, 3, global::Stride.Graphics.BufferFlags.StructuredBuffer | global::Stride.Graphics.BufferFlags.ShaderResource);
+            global::Stride.Rendering.RenderLog.Clear();
+
+            MeshToTexture2_Buffer_C.Create(host.Root).Update(positions, indices, 3, new BoundingBox(-Vector3.One, Vector3.One), 1.2f, new Int3(8, 4, 2), false, out var sdf, out _);
+
+            Assert.Equal((8, 4, 2), (sdf.Width, sdf.Height, sdf.Depth));
+            var dispatches = global::Stride.Rendering.RenderLog.OfKind(global::Stride.Rendering.RenderLog.Dispatch).Select(e => e.Detail.Split(':')[0]).ToArray();
+            Assert.Equal(new[] { "FuseSDFInitBufferShader", "FuseSDFBakeSDFShader" }, dispatches.Take(2));
+            Assert.True(dispatches.Length > 3);
+            // the bake gets the mesh, the 8 x 4 x 2 cells of the grid and its size: the bound (2) times the margin, in cubic cells
+            var bake = global::Stride.Rendering.RenderLog.OfKind(global::Stride.Rendering.RenderLog.Parameter).Where(e => e.Detail.StartsWith("FuseSDFBakeSDFShader")).Select(e => e.Value).ToArray();
+            Assert.Same(positions, bake[0]);
+            Assert.Same(indices, bake[1]);
+            Assert.Equal(64 * 4, ((global::Stride.Graphics.Buffer)bake[2]).SizeInBytes);
+            Assert.Contains(new Vector3(9.6f, 4.8f, 2.4f), bake.OfType<Vector3>().Select(v => new Vector3(MathF.Round(v.X, 3), MathF.Round(v.Y, 3), MathF.Round(v.Z, 3))));
+            Assert.Contains(new Vector3(8, 4, 2), bake.OfType<Vector3>());
+            Assert.Contains(1.2f, bake.OfType<float>().Select(v => MathF.Round(v, 3)));
         }
 
         static Delegate1In1Out<T, TOut> Function<T, TOut>(string name, string intrinsic) where T : struct where TOut : struct
@@ -108,9 +146,18 @@ namespace VL.Fuse.Tests
             Assert.Matches($@"float3 {gradient.ID} = normalize\(\w+\);", gradientCode);
             Assert.Matches($@"float {divergence.ID} = sumComponent\(\w+\);", divergence.ShaderCode);
             // the curl of a 2D scalar field: the gradient turned by a quarter
-            Assert.Matches(@"float2 \w+ = float2\((\w+)\.y, \w+\);|float (\w+) = (\w+)\.y;\s*float (\w+) = \3\.x;\s*float (\w+) = -\4;\s*float2 \w+ = float2\(\2, \5\);", curl.ShaderCode);
+            Assert.Matches(@"float (\w+) = (\w+)\.y;\s*float (\w+) = \2\.x;\s*float (\w+) = -\3;\s*float2 \w+ = float2\(\1, \4\);", curl.ShaderCode);
             Assert.Contains($"{plane.FunctionName}(", curl.ShaderCode);
             Assert.Matches($@"float3 (\w+) = {flow.FunctionName}\({position.ID}\);\s*float3 (\w+) = \(float3\){step.ID};\s*float3 (\w+) = \(\1 \* \2\);\s*float3 {integrated.ID} = \(\3 \+ {position.ID}\);", integrated.ShaderCode);
+
+            // the viewer of a 2D vector field: the field at the pixel for the colour, at each cell's centre for the arrow
+            var swirl = Function<Vector2, Vector2>("swirl", "sin");
+            var cells = In<float>("Cells");
+            VF2DViewer_URc7624qph9PhCUvZ2dwnk.Create(host.Root).Update(null, swirl, cells, out var view);
+            var viewCode = view.ShaderCode;
+            Assert.Matches($@"float2 (\w+) = UVToScreen\(streams\.TexCoord\);\s*float2 \w+ = {swirl.FunctionName}\(\1\);", viewCode);
+            Assert.Matches($@"float2 (\w+) = floor\(\w+\);\s*float2 \w+ = float2\(0\.5, 0\.5\);\s*float2 (\w+) = \(\1 \+ \w+\);[\s\S]*float2 (\w+) = \(\w+ \* {cells.ID}\);\s*float2 (\w+) = \(\2 / \3\);\s*float2 \w+ = {swirl.FunctionName}\(\4\);", viewCode);
+            Assert.Contains("fLine(", viewCode);
         }
 
         [Fact]

@@ -135,6 +135,7 @@ namespace _Fuse_Material_.Fuse.Material
             // frame's.
             VL.AppServices.CompilationHelper.ReadPin<Stride.Rendering.Material>(materialNode.Outputs[0], out var Material_Out_);
             MaterialNodeRef = materialNode;
+            Material = Material_Out_;
             Semantics = Semantics_In;
             var Semantics_ = Semantics_In;
             var context = this;
@@ -160,10 +161,9 @@ namespace _Fuse_Material_.Fuse.Material
             // extended material leaves this node.
             extensionNode = extensionNode.Update(context, false, _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Fuse.compute.GpuVoid>(), _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Fuse.compute.GpuVoid>(), _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Fuse.compute.GpuVoid>(), _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Fuse.compute.GpuVoid>(), default, doOutput, false, _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Fuse.compute.GpuVoid>(), out var extendedMaterial, out var shaderCode);
             MaterialExtensionState = extensionNode;
-            // Material keeps the plain Stride material read from the inner node, while
-            // Material_Out returns the extended one; GetMaterial therefore reports the unextended
-            // material, not what Update outputs.
-            Material = Material_Out_;
+            // Material keeps the plain Stride material read from the inner node (set above, before
+            // the extension reads it through GetMaterial), while Material_Out returns the extended
+            // one; GetMaterial therefore reports the unextended material, not what Update outputs.
             Material_Out = extendedMaterial;
             return this;
         }

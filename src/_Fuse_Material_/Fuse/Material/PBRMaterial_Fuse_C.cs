@@ -99,12 +99,6 @@ namespace _Fuse_Material_.Fuse.Material
             Material_Fuse_C VariableResult13;
             Stride.Rendering.Material VariableResult14;
             bool VariableResult15;
-            // The advanced node's outputs are read here, before the glossiness, diffuse, diffuse
-            // model, specular and specular model setters below run on it. Material_Out, Output_Out
-            // and Result_Out therefore hold what advanced produced from the settings it had on
-            // entry. Values set later in this call reach those outputs only on a later Update.
-            VariableResult11 = VariableResult11.Update(out VariableResult13, out VariableResult14, out VariableResult15);
-            this.advanced = VariableResult11;
             VariableResult11 = VariableResult11.SetGlossiness(VariableResult8);
             this.advanced = VariableResult11;
             VariableResult11 = VariableResult11.SetDiffuse(VariableResult2);
@@ -132,6 +126,10 @@ namespace _Fuse_Material_.Fuse.Material
             this.specularModel = VariableResult20;
             Stride.Rendering.Materials.IMaterialSpecularModelFeature VariableResult21 = VariableResult22;
             VariableResult11 = VariableResult11.SetSpecularModel(VariableResult21);
+            this.advanced = VariableResult11;
+            // The advanced node's outputs are read after the setters above ran on it, so they
+            // hold this call's settings.
+            VariableResult11 = VariableResult11.Update(out VariableResult13, out VariableResult14, out VariableResult15);
             this.advanced = VariableResult11;
             Material_Out = VariableResult14;
             Output_Out = VariableResult13;

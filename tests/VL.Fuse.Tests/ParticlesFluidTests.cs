@@ -1,0 +1,91 @@
+using System.Linq;
+using Fuse;
+using Stride.Core.Mathematics;
+using Stride.Rendering;
+using VL.Lib.Collections;
+using Xunit;
+using _Fuse_Compute_.Fuse.Compute;
+using _Fuse_Compute_.Fuse.Compute.Emission;
+using _Fuse_Particles_.Fuse.Particles;
+using _Fuse_Particles_.Fuse.Particles.Attribute;
+
+namespace VL.Fuse.Tests
+{
+    /// <summary>Particle systems (emission, forces, integration, drawing) and the 3D fluid.</summary>
+    public class ParticlesFluidTests
+    {
+        [Fact]
+        public void ParticleSystemEmitsSimulatesAndDispatchesOverTheParticleBuffer()
+        {
+            using var host = new Host();
+            var particles = StructuredBufferResource_C.Create(host.Root, "Particles");
+            var emitter = AmountEmitter_C.Create(host.Root);
+            var emission = EmissionStage_Spectral_C.Create(host.Root, particles);
+            var wind = ApplyVelocity.Create(host.Root);
+            var simulation = SimulationStage_EIlVJq70ygtOE9BfvLnEps.Create(host.Root, particles, "Simulation");
+            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
+            var windDirection = new ValueInput<Vector3>(null, "Wind");
+            var dispatches = new System.Collections.Generic.List<Int3[]>();
+            string code = null, error = null;
+            global::Stride.Graphics.Buffer particleBuffer = null;
+            for (int frame = 0; frame < 3; frame++)
+            {
+                RenderLog.Clear();
+                particles = particles.SetElementCount(4096);
+                emitter = emitter.Update(64, null, true, out _, out _);
+                emission = emission.Update(Spread<IEmitter_I>.Create(new IEmitter_I[] { emitter }), null, true, out var pool);
+                wind = wind.Update(windDirection, null, true, null, out var force);
+                simulation = simulation.Update(force, null, null, null, null, new ConstantValue<bool>(true), true, out var stage, out error, out code);
+                system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { pool, stage }), true, out _, out _);
+                dispatches.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (Int3)e.Value).ToArray());
+                particleBuffer ??= RenderLog.Buffers.FirstOrDefault(b => b.Flags.HasFlag(global::Stride.Graphics.BufferFlags.StructuredBuffer) && !b.Flags.HasFlag(global::Stride.Graphics.BufferFlags.StructuredAppendBuffer));
+            }
+
+            Assert.True(string.IsNullOrEmpty(error), error);
+            Assert.Equal((4096 * 32, 32), (particleBuffer.SizeInBytes, particleBuffer.StructureByteStride));
+            // every frame: 64 emitted particles in one group, then the simulation over all 4096
+            Assert.All(dispatches, frame => Assert.Equal(new[] { new Int3(1, 1, 1), new Int3(64, 1, 1) }, frame.TakeLast(2)));
+            Assert.Contains("struct Particles { float Age; float LifeTime; float3 Velocity; float3 PPosition; };", code);
+            Assert.Contains("+ Wind_", code);
+            // each instance of an attribute reads the particle, none is left at its default
+            Assert.Equal(3, System.Text.RegularExpressions.Regex.Matches(code, @"float3 Velocity_\d+ = velocity;|float3 PPosition_\d+ = pposition;").Count);
+            Assert.DoesNotMatch(@"(Velocity|Age|LifeTime)_\d+ = (float3\(0\.0, 0\.0, 0\.0\)|0\.0);", code);
+        }
+
+        [Fact]
+        public void ParticlesAreDrawnAsInstancesWhoseTransformsAreComputedFromTheParticleBuffer()
+        {
+            using var host = new Host();
+            var particles = StructuredBufferResource_C.Create(host.Root, "Particles");
+            var wind = ApplyVelocity.Create(host.Root);
+            var simulation = SimulationStage_EIlVJq70ygtOE9BfvLnEps.Create(host.Root, particles, "Simulation");
+            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
+            var renderer = _Fuse_Compute_.Fuse.Compute.Draw.InstancedRenderer_AdJK8hLqTsMP8YCilt8cRr.Create(host.Root, particles);
+            var mesh = _Fuse_Particles_.Fuse.Particles.Drawer.NullMesh.Create(host.Root);
+            var material = _Fuse_Material_.Fuse.Material.Material_Fuse_C.Create(host.Root);
+            var windDirection = new ValueInput<Vector3>(null, "Wind");
+            var entities = new System.Collections.Generic.List<global::Stride.Engine.Entity>();
+            var dispatches = new System.Collections.Generic.List<int>();
+            var transformBuffers = 0;
+            for (int frame = 0; frame < 3; frame++)
+            {
+                RenderLog.Clear();
+                particles = particles.SetElementCount(4096);
+                wind = wind.Update(windDirection, null, true, null, out var force);
+                simulation = simulation.Update(force, null, null, null, null, new ConstantValue<bool>(true), true, out var stage, out _, out _);
+                mesh = mesh.Update(64, out var pointMesh);
+                system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { stage }), true, out _, out _);
+                renderer = renderer.Update(system, pointMesh, material, null, null, null, null, new BoundingBox(-Vector3.One, Vector3.One), out var entity);
+                entities.Add(entity);
+                dispatches.Add(RenderLog.OfKind(RenderLog.Dispatch).Count(e => ((Int3)e.Value).Equals(new Int3(64, 1, 1))));
+                transformBuffers += RenderLog.Buffers.Count(b => (b.SizeInBytes, b.StructureByteStride) == (4096 * 64, 64));
+            }
+
+            // one entity, instanced; from the second frame the system runs the simulation and the transform stage
+            Assert.All(entities, e => Assert.Same(entities[0], e));
+            Assert.Contains(entities[0].Components, c => c is global::Stride.Engine.InstancingComponent);
+            Assert.Equal(new[] { 1, 2, 2 }, dispatches);
+            Assert.Equal(2, transformBuffers); // matrices and their inverses, one per particle
+        }
+    }
+}
