@@ -192,5 +192,69 @@ namespace VL.Fuse.Tests
                 (volume.Description.Width, volume.Description.Height, volume.Description.Depth, volume.Description.Dimension, volume.Description.Format));
             Assert.Equal(3, RenderLog.Textures.Count(t => t.Description.Width > 1));
         }
+
+        [Fact]
+        public void SpatialHashSortsThePointsByCellAndBuildsTheGridOfCellRanges()
+        {
+            using var host = new Host();
+            var resource = StructuredBufferResource_C.Create(host.Root, "Points");
+            var hash = _Fuse_Compute_.Fuse.Compute.NeighborGrid.SpatialHash_C.Create(host.Root, resource);
+            var position = _Fuse_Particles_.Fuse.Particles.Attribute.Position_Particle_CEiOnDJHusvPHFCuGCMJpG.Create(host.Root);
+            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
+            var frames = new System.Collections.Generic.List<string[]>();
+            var created = new System.Collections.Generic.List<(int, int)>();
+            for (int frame = 0; frame < 4; frame++)
+            {
+                RenderLog.Clear();
+                resource = resource.SetElementCount(1000);
+                position = position.Update(null, -1, out var p, out _);
+                hash = hash.Update(p, -Vector3.One, Vector3.One, new Int3(8, 8, 8), out _);
+                system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { hash }), true, out _, out _);
+                frames.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (e.Detail.Contains("SpatialHashShader (") ? e.Detail.Split('(', ')')[1] : "cells") + " " + ((Int3)e.Value).X).ToArray());
+                created.AddRange(RenderLog.Buffers.Select(b => (b.SizeInBytes / b.StructureByteStride, b.StructureByteStride)));
+            }
+
+            // each frame once the count has reached it: the cell of each of the 1000 points, the sort by cell in
+            // blocks of 512 (one pass a level), then the grid cleared and each cell's range of sorted points written
+            Assert.Equal(new[] { "cells 16" }, frames[0]);
+            var expected = new[] { "cells 16" }.Concat(Enumerable.Repeat("BitonicSort 2", 9)).Concat(new[] { "ClearGrid 16", "BuildGrid 16" }).ToArray();
+            Assert.Equal(expected, frames[2]);
+            Assert.Equal(expected, frames[3]);
+            Assert.Contains((8 * 8 * 8, 8), created); // a start and end index for each cell
+            Assert.Equal(2, created.Count(c => c == (1000, 8))); // cell and point index pairs, and the sort's scratch
+        }
+
+        [Fact]
+        public void TextureRendererSplatsThePointsIntoATextureOfTheResolutionGiven()
+        {
+            using var host = new Host();
+            var resource = StructuredBufferResource_C.Create(host.Root, "Points");
+            var renderer = _Fuse_Compute_.Fuse.Compute.Draw.TextureRenderer_C.Create(host.Root, resource);
+            var position = _Fuse_Particles_.Fuse.Particles.Attribute.Position_Particle_CEiOnDJHusvPHFCuGCMJpG.Create(host.Root);
+            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
+            var color = new ValueInput<Vector4>(null, "Color");
+            var frames = new System.Collections.Generic.List<Int3[]>();
+            var textures = new System.Collections.Generic.List<global::Stride.Graphics.Texture>();
+            var buffers = new System.Collections.Generic.List<(int, int)>();
+            for (int frame = 0; frame < 3; frame++)
+            {
+                RenderLog.Clear();
+                resource = resource.SetElementCount(1000);
+                position = position.Update(null, -1, out var p, out _);
+                renderer = renderer.Update(new Int2(320, 240), null, null, p, false, null, null, color, null, out var texture);
+                system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { renderer }), true, out _, out _);
+                frames.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (Int3)e.Value).ToArray());
+                textures.Add(texture);
+                buffers.AddRange(RenderLog.Buffers.Select(b => (b.SizeInBytes / b.StructureByteStride, b.StructureByteStride)));
+            }
+
+            // every frame: the per-pixel buffer cleared (76800 pixels), the 1000 points written into it, the texture
+            // resolved from it in 8 x 8 tiles
+            Assert.All(frames, f => Assert.Equal(new[] { new Int3(1200, 1, 1), new Int3(16, 1, 1), new Int3(40, 30, 1) }, f));
+            Assert.All(textures, t => Assert.Same(textures[0], t));
+            Assert.Equal((320, 240), (textures[0].Description.Width, textures[0].Description.Height));
+            Assert.Contains((320 * 240, 32), buffers);
+            Assert.Single(RenderLog.Textures.Concat(new[] { textures[0] }).Distinct());
+        }
     }
 }

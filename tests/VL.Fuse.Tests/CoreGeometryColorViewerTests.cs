@@ -199,5 +199,20 @@ namespace VL.Fuse.Tests
             Assert.Matches(@"float4 (\w+) = saturate\(\w+\);\s*float4 \w+ = SRGBToLinear\(\1\);", colourCode);
             Assert.NotEmpty(colour.Property["ViewerID"]);
         }
+
+        [Fact]
+        public void Explore360()
+        {
+            using var host = new Host();
+            var cam = _Fuse_Core_.Fuse.Util._360Renderer.Slice360Camera_C.Create(host.Root);
+            cam.Update(Matrix.Identity, 0.25f, 0f, new Vector2(1, 1), 0.05f, 100f, out var camEntity, out var camComp);
+            System.Console.WriteLine("CAM " + camEntity + " " + camComp);
+            var tex = _Fuse_Core_.Fuse.Util._360Renderer.Slice360SceneTexture_C.Create(host.Root);
+            tex.Update(new Stride.Engine.SceneInstance(), cam, new Int2(64, 32), null, true, false, 10f, 0f, new Color4(0, 0, 0, 1), true, out var t, out var d);
+            System.Console.WriteLine("TEX " + t + " D " + d);
+            _Fuse_Core_.Fuse.Rendering.CoverageQuadMesh_MUXoeV2mLlZPgPx0TPcLqA.Create(host.Root).Update(new BoundingBox(new Vector3(-1), new Vector3(1)), null, false, out var mesh);
+            System.Console.WriteLine("MESH " + mesh);
+            foreach (var e in Stride.Rendering.RenderLog.Events) System.Console.WriteLine(e);
+        }
     }
 }

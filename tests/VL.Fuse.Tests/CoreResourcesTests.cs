@@ -212,21 +212,24 @@ namespace VL.Fuse.Tests
         }
 
         [Fact]
-        public void BufferIsWrittenIntoATextureByAComputePass()
+        public void BufferAndTextureAreCopiedIntoEachOtherByComputePasses()
         {
             using var host = new Host();
             var values = GpuBuffer.New<float>(new GraphicsDevice(), 8, BufferFlags.StructuredBuffer | BufferFlags.ShaderResource);
-            var toTexture = B.BufferToTexture_C<float>.Create<Zero<float>>(host.Root);
+            var context = new RenderDrawContext(new GraphicsContext(new GraphicsDevice()));
 
-            toTexture.Update(values, false, 4, false).Draw_(new RenderDrawContext(new GraphicsContext(new GraphicsDevice()))).GetTexture(out var texture);
+            B.BufferToTexture_C<float>.Create<Zero<float>>(host.Root).Update(values, false, 4, false).Draw_(context).GetTexture(out var texture);
+            B.TextureToBuffer_C<float>.Create<Zero<float>>(host.Root).Update(texture, false, false).Draw_(context).GetBuffer(out var back);
 
             Assert.Equal((4, 2, PixelFormat.R32_Float), (texture.Width, texture.Height, texture.Format));
-            var source = Assert.Single(RenderLog.ShaderSources);
-            Assert.Matches(@"RWTexture2D<float> (TextureInput_\d+);", source);
-            Assert.Matches(@"float (\w+) = BufferInput_\d+\[\w+\];\s*float4 (\w+) = cast_float_float4\(\1\);\s*TextureInput_\d+\[\w+\] = \2;", source);
-            Assert.Equal(new Int3(1, 1, 1), Assert.Single(RenderLog.OfKind(RenderLog.Dispatch)).Value);
+            Assert.Equal(8, back.ElementCount);
+            Assert.Equal(2, RenderLog.ShaderSources.Count);
+            Assert.Matches(@"float (\w+) = BufferInput_\d+\[\w+\];\s*float4 (\w+) = cast_float_float4\(\1\);\s*TextureInput_\d+\[\w+\] = \2;", RenderLog.ShaderSources[0]);
+            Assert.Matches(@"float4 (\w+) = TextureInput_\d+\[\w+\];\s*float (\w+) = cast_float4_float\(\1\);\s*BufferInput_\d+\[\w+\] = \2;", RenderLog.ShaderSources[1]);
+            Assert.All(RenderLog.OfKind(RenderLog.Dispatch), e => Assert.Equal(new Int3(1, 1, 1), e.Value));
             Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => ReferenceEquals(e.Value, values));
-            Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => e.Value is Int2 size && size == new Int2(4, 2));
+            Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => ReferenceEquals(e.Value, texture));
+            Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => ReferenceEquals(e.Value, back));
         }
 
         [Fact]
@@ -251,7 +254,96 @@ namespace VL.Fuse.Tests
             Assert.True(float.IsFinite(atEye.X) && float.IsFinite(atEye.Y));
         }
 
-        // Rules and branches the jobs rest on.
+[Fact]
+        public void SubBufferCopiesARegionOfTheGridInAComputePass()
+        {
+            using var host = new Host();
+            var source = GpuBuffer.New<float>(new GraphicsDevice(), 16, BufferFlags.StructuredBuffer | BufferFlags.ShaderResource);
+
+            B.SubBuffer2D_C<float>.Create<Zero<float>>(host.Root).Update(source, 4, 4, 1, 1, 2, 3, false)
+                .Draw_(new RenderDrawContext(new GraphicsContext(new GraphicsDevice()))).GetBuffer(out var region);
+
+            Assert.Equal(6, region.ElementCount);
+            var code = Assert.Single(RenderLog.ShaderSources);
+            Assert.Matches(@"int2 (\w+) = \(\w+ \+ (Input_\d+)\);[\s\S]*float (\w+) = (BufferInput_\d+)\[\w+\];\s*BufferInput_\d+\[\w+\] = \3;", code);
+            Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => ReferenceEquals(e.Value, source));
+            Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => e.Value is Int2 offset && offset == new Int2(1, 1));
+            Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => e.Value is Int2 size && size == new Int2(2, 3));
+        }
+
+        [Fact]
+        public void NeighbourIndicesFollowTheGridLayout()
+        {
+            using var host = new Host();
+            var cell = Input(host, new Int2(1, 2));
+            var width = Input(host, 4);
+            var neighbours = new[] { false, true }.Select(columnMajor =>
+            {
+                Cp.Neighborhood_Buffer_2D__4_Pixel_AMCDrwrhBWGMsdnpQAN6K5.Create(host.Root).Update(cell, width, columnMajor, out var all, out var left, out _, out _, out var bottom);
+                Assert.Equal(4, all.Count);
+                return (Code(host, left), Code(host, bottom));
+            }).ToArray();
+
+            // row-major: left of (1, 2) is (0, 2), below it (1, 3); index x + y * width
+            Assert.Matches($@"int (\w+) = {cell.ID}\.x;\s*int2 (constant_\d+) = int2\(-1, 0\);\s*int (\w+) = \2\.x;\s*int (\w+) = \(\1 \+ \3\);", neighbours[0].Item1);
+            Assert.Matches($@"int (\w+) = \((\w+) \* {width.ID}\);\s*int \w+ = \(operator_\d+ \+ \1\);", neighbours[0].Item1);
+            Assert.Contains("int2(0, 1)", neighbours[0].Item2);
+            Assert.Matches($@"int (\w+) = {cell.ID}\.y;\s*int (\w+) = constant_\d+\.y;\s*int (\w+) = \(\1 \+ \2\);\s*int \w+ = \(\3 \* {width.ID}\);", neighbours[0].Item2);
+            // column-major: index y + x * width
+            Assert.Matches($@"int (\w+) = {cell.ID}\.x;\s*int (\w+) = constant_\d+\.x;\s*int (\w+) = \(\1 \+ \2\);\s*int \w+ = \(\3 \* {width.ID}\);", neighbours[1].Item1);
+        }
+
+[Fact]
+        public void ValuesAreGatheredByIdEachFrameAndReadBack()
+        {
+            using var host = new Host();
+            var source = GpuBuffer.New<float>(new GraphicsDevice(), 16, BufferFlags.StructuredBuffer | BufferFlags.ShaderResource);
+            var reader = B.ReadValues_C<float>.Create<Zero<float>>(host.Root);
+            var context = new RenderDrawContext(new GraphicsContext(new GraphicsDevice()));
+
+            float[] values = null;
+            for (int frame = 0; frame < 2; frame++)
+                reader.Update(source, VL.Lib.Collections.Spread.ToSpread(new[] { 1, 3 }), out values).Draw_(context);
+
+            Assert.Equal(2, values.Length);
+            var code = Assert.Single(RenderLog.ShaderSources);
+            Assert.Matches(@"int (\w+) = (BufferInput_\d+)\[streams\.DispatchThreadId\.x\];\s*float (\w+) = BufferInput_\d+\[\1\];\s*BufferInput_\d+\[streams\.DispatchThreadId\.x\] = \3;", code);
+            Assert.Equal(2, RenderLog.OfKind(RenderLog.Dispatch).Count);
+            Assert.Contains(RenderLog.Buffers, buffer => buffer.GetData<int>(null).SequenceEqual(new[] { 1, 3 }));
+            Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => ReferenceEquals(e.Value, source));
+        }
+
+        [Fact]
+        public void ShaderGraphIsDrawnIndirectlyWithItsEffect()
+        {
+            using var host = new Host();
+            var position = Input(host, new Vector4(1, 2, 3, 1));
+            var colour = Input(host, new Vector4(1, 0, 0, 1));
+            var from = Input(host, new Vector3(1, 2, 3));
+            _Fuse_Core_.Fuse.Geometry.PointToLine_Geometry_KknWDXnt4i8LZST9uhn5oF.Create(host.Root).Update(null, from, Input(host, new Vector3(4, 5, 6)), out var lines);
+            R.DrawShaderGraph_Simple_LUlGhh77esoOBf7x2wsID3.Create(host.Root).Update(position, lines, colour, true, out var effect, out var error, out var code);
+            Cp.DispatchArgsBuffer_OWKk3KKTQOVNesxZZEkg0x.Create(host.Root).Update(false, 6, 10, 0, 0, 0, out var arguments, out _);
+            var renderer = R.IndirectRenderer_C.Create(host.Root).Update(arguments, "lines").SetTopology(PrimitiveType.PointList);
+            var context = new RenderDrawContext(new GraphicsContext(new GraphicsDevice()));
+            context.RenderContext.RenderView = new RenderView { View = Matrix.Translation(0, 0, -5) };
+
+            renderer.Draw(context); // no effect handed over yet: nothing is drawn
+            renderer.SetEffect(effect).Draw(context);
+
+            Assert.Equal("", error);
+            Assert.Equal(code, Assert.Single(RenderLog.ShaderSources));
+            Assert.Matches($@"stage override void VSMain\(\)\s*\{{\s*float4 \w+ = mul\({position.ID}, World\);", code);
+            Assert.Contains("[maxvertexcount(2)]", code);
+            Assert.Matches($@"stage override void PSMain\(\)\s*\{{\s*streams\.ColorTarget = {colour.ID};", code);
+            var draw = Assert.Single(RenderLog.Draws);
+            Assert.Equal(new[] { 6, 10, 0, 0 }, draw.Arguments);
+            Assert.Same(arguments, draw.ArgumentsBuffer);
+            Assert.Equal(PrimitiveType.PointList, draw.PipelineState.Description.PrimitiveType);
+            Assert.Equal(Matrix.Translation(0, 0, -5), draw.Effect.Parameters.Get(TransformationKeys.WorldView));
+            Assert.Equal(new Vector4(1, 0, 0, 1), ParameterValue(colour.ID));
+        }
+
+                // Rules and branches the jobs rest on.
 
         [Fact]
         public void DeclarationsFollowTheResourceHandedOverEachFrame()

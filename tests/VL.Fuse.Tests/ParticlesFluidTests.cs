@@ -87,5 +87,30 @@ namespace VL.Fuse.Tests
             Assert.Equal(new[] { 1, 2, 2 }, dispatches);
             Assert.Equal(2, transformBuffers); // matrices and their inverses, one per particle
         }
+
+        [Fact]
+        public void EmitterAndSystemSwitchTheirDispatchesOffAndOn()
+        {
+            using var host = new Host();
+            var particles = StructuredBufferResource_C.Create(host.Root, "Particles");
+            var emitter = AmountEmitter_C.Create(host.Root);
+            var emission = EmissionStage_Spectral_C.Create(host.Root, particles);
+            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
+            var frames = new System.Collections.Generic.List<string>();
+            // (amount, emitter enabled, system enabled); an amount of 0 is not above the emitter's threshold
+            foreach (var (amount, emitterEnabled, systemEnabled) in new[] { (64, true, true), (64, true, true), (0, true, true), (64, false, true), (64, true, false), (128, true, true) })
+            {
+                RenderLog.Clear();
+                particles = particles.SetElementCount(4096);
+                emitter = emitter.Update(amount, null, emitterEnabled, out _, out _);
+                emission = emission.Update(Spread<IEmitter_I>.Create(new IEmitter_I[] { emitter }), null, true, out var pool);
+                system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { pool }), systemEnabled, out _, out _);
+                var groups = RenderLog.OfKind(RenderLog.Dispatch).Select(e => ((Int3)e.Value).X).ToArray();
+                // the pool's stages run over all 4096 particles (64 groups), the emitter over the amount (64 a group)
+                frames.Add((groups.Length > 0 ? "pool" : "") + string.Concat(groups.Where(x => x < 64).Select(x => " emit " + x)));
+            }
+
+            Assert.Equal(new[] { "pool emit 1", "pool emit 1", "pool", "pool", "", "pool emit 2" }, frames);
+        }
     }
 }

@@ -256,5 +256,27 @@ namespace VL.Fuse.Tests
             Assert.Same(shaded, received.Subject);
             Assert.Matches($@"stage override float4 Shading\(\)[\s\S]*< {iterations.ID};[\s\S]*streams\.Depth = ", (string)received.Value);
         }
+
+        // Job: a vertex layout packed and split again, its texture coordinates drawn as a checker pattern.
+        [Fact]
+        public void LayoutTexCoordsMakeACheckerPattern()
+        {
+            using var host = new Host();
+            var position = new ValueInput<Vector3>(null, "Position");
+            var normal = new ValueInput<Vector3>(null, "Normal");
+            var uv = new ValueInput<Vector2>(null, "UV");
+            _Fuse_Draw_.Fuse.Draw.Layouts.MakePosNormTex.Create(host.Root).Update(position, normal, uv, out var layout);
+            _Fuse_Draw_.Fuse.Draw.Layouts.SplitPosNormTex_Flq88ZPitw2LtXv47vzQYU.Create(host.Root).Update(layout, out var splitPosition, out var splitNormal, out var splitUV);
+
+            _Fuse_Draw_.Fuse.Draw.Pattern.CheckerBoard_CIO7w4XOcy5LqDa1SIFYmG.Create(host.Root).Update(splitUV, out var checker);
+
+            var code = checker.ShaderCode;
+            Assert.Matches($@"(dynamicStruct_\d+) = {{ {position.ID}, {normal.ID}, {uv.ID} }};", code);
+            Assert.EndsWith(".position;", splitPosition.BuildSourceCode().TrimEnd());
+            Assert.EndsWith(".normal;", splitNormal.BuildSourceCode().TrimEnd());
+            Assert.Matches(@"float2 (\w+) = dynamicStruct_\d+\.texcoord;\s+float2 (\w+) = floor\(\1\);\s+float (\w+) = sumComponent\(\2\);", code);
+            Assert.Matches(@"float (\w+) = \((\w+) / (constant_\d+)\);\s+float (\w+) = floor\(\1\);\s+float (\w+) = \(\4 \* \3\);\s+float \w+ = \(\2 - \5\);", code);
+            Assert.Contains(" = 2.0;", code);
+        }
     }
 }

@@ -33,6 +33,8 @@ namespace VL.Stride.Core
             "BitonicSortShader (MatrixTranspose)",
             "SpatialHashShader (BitonicSort)",
             "SpatialHashShader (MatrixTranspose)",
+            "SpatialHashShader (ClearGrid)",
+            "SpatialHashShader (BuildGrid)",
             "FuseSDFBakeSDFShader",
             "FuseSDFInitBufferShader",
         };

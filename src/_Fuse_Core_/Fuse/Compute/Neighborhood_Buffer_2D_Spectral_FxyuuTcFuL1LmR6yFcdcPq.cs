@@ -129,10 +129,9 @@ namespace _Fuse_Core_.Fuse.Compute
                         }
                         var neighborSplit = item.NeighborSplit;
                         neighborSplit = neighborSplit.Update(neighbor, out var neighborX, out var neighborY);
-                        // Column_Major_In picks which neighbour component goes into the first sum.
-                        // The switch at the second sum takes the opposite component, so each
-                        // neighbour component is used exactly once.
-                        _CoreLibBasics_.Control._Operations_.Switch_Boolean<global::Fuse.ShaderNode<int>>(Column_Major_In, neighborY, neighborX, out var offsetFirst);
+                        // The neighbour's x offsets the centre's x and its y the centre's y; the
+                        // layout is chosen only by the index switch below.
+                        var offsetFirst = neighborX;
 
                         var addFirst = item.AddFirst;
                         // Each operator gets a two-element input spread built against the previous
@@ -145,7 +144,7 @@ namespace _Fuse_Core_.Fuse.Compute
                         // sumFirst = inputX + offsetFirst.
                         addFirst = addFirst.Update(addFirstInputs, out var sumFirst);
 
-                        _CoreLibBasics_.Control._Operations_.Switch_Boolean<global::Fuse.ShaderNode<int>>(Column_Major_In, neighborX, neighborY, out var offsetSecond);
+                        var offsetSecond = neighborY;
 
                         var addSecond = item.AddSecond;
                         var addSecondBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<int>>(item.AddSecondInputs, 2);

@@ -29,13 +29,13 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             this.CachedMatrixWidth = 0;
             this.VectorSlot = _CoreLibBasics_.Spatial3D.Vector3._Operations_.CreateDefault();
             this.ExtraLimit = 0;
-            this.Bitonic_Block_Size = 0;
-            this.Transpose_Block_Size = 0;
+            this.Bitonic_Block_Size = Sort_C.DefaultBitonicBlockSize;
+            this.Transpose_Block_Size = Sort_C.DefaultTransposeBlockSize;
             this.Element_Count = 0;
             this.Grid_Buffer = default;
             this.Grid_Temp_Buffer = default;
             this.Grid_Indices_Buffer = default;
-            this.Matrix_Width = 0;
+            this.Matrix_Width = Sort_C.DefaultBitonicBlockSize;
             this.Matrix_Height = 0;
             this.Grid_Min = _CoreLibBasics_.Spatial3D.Vector3._Operations_.CreateDefault();
             this.Grid_Size = _CoreLibBasics_.Spatial3D.Vector3._Operations_.CreateDefault();
@@ -75,6 +75,10 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             this.JoinXyOperator = _Fuse_Core_.Fuse.Value.Join.XYInt2Join.Create(Node_Context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "QkRmbGH6aJMLk23uq2l6wn"));
             this.SetBufferItemOperator = _Fuse_Core_.Fuse.Buffer.SetItem_Buffer_A8l3s7pcNJaNDVbquSdPiP<global::Fuse.BufferInput<Stride.Core.Mathematics.Int2>, Stride.Core.Mathematics.Int2>.Create(Node_Context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "BPE2ghEY81fMPL5CiMgvHs"));
             this.GpuVoidGroupOperator = _Fuse_Core_.Fuse.Compute.Group_GpuVoid_UB8zgoFRtRqP99PZ3ohiED.Create(Node_Context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "BpkVSsmOuM3PXVpxvPfPpN"));
+            this.DirectDispatcherA = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "EATIN5k6FbaP3pNTyvcLw2"), "DirectDispatcher", "Stride.Rendering.Advanced");
+            this.DirectDispatcherB = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "G42M7DKCXpNL0fzLGivjao"), "DirectDispatcher", "Stride.Rendering.Advanced");
+            this.DirectDispatcherC = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "NV2OjYBRkWUPC2gpacuOkX"), "DirectDispatcher", "Stride.Rendering.Advanced");
+            this.DirectDispatcherD = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "EbcWyTuAlC9OI9G2uvXFuG"), "DirectDispatcher", "Stride.Rendering.Advanced");
             this.DirectDispatcherE = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Q7u0wozHM6ROMqvZOhA4aE"), "DirectDispatcher", "Stride.Rendering.Advanced");
             this.ClearGridShader = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "QgAOKi1vs3xPscx3ZglkFA"), "SpatialHashShader (ClearGrid)", "Stride.Rendering.ComputeShaders");
             this.BuildGridShader = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "G0pabn2dU4KOHzDlQGAwe2"), "SpatialHashShader (BuildGrid)", "Stride.Rendering.ComputeShaders");
