@@ -256,5 +256,44 @@ namespace VL.Fuse.Tests
             Assert.Contains((320 * 240, 32), buffers);
             Assert.Single(RenderLog.Textures.Concat(new[] { textures[0] }).Distinct());
         }
+
+        [Fact]
+        public void PresenceTextureCountsThePointsPerCellIntoAVolumeOfTheGridAndFadeKeepsItInASwappedPair()
+        {
+            using var host = new Host();
+            var resource = StructuredBufferResource_C.Create(host.Root, "Points");
+            var presence = _Fuse_Compute_.Fuse.Compute.Util.PresenceTexture_C.Create(host.Root, resource);
+            var position = _Fuse_Particles_.Fuse.Particles.Attribute.Position_Particle_CEiOnDJHusvPHFCuGCMJpG.Create(host.Root);
+            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
+            var fade = _Fuse_Compute_.Fuse.Compute.Util.Fade_Texture_C<float>.Create(host.Root);
+            var grid = _Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R.Create(host.Root);
+            grid.Grid_Resolution = new Int3(30, 16, 8);
+            var frames = new System.Collections.Generic.List<Int3[]>();
+            global::Stride.Graphics.Texture texture = null;
+            global::Stride.Graphics.Buffer counts = null, max = null;
+            var faded = new System.Collections.Generic.List<global::Stride.Graphics.Texture>();
+            for (int frame = 0; frame < 3; frame++)
+            {
+                RenderLog.Clear();
+                resource = resource.SetElementCount(1000);
+                position = position.Update(null, -1, out var p, out _);
+                presence = presence.Update(grid, p, null, true, null, out texture, out counts, out max, out _);
+                fade = fade.Update(presence, new ValueInput<float>(null, "Fade"), null, out var trail);
+                system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { fade }), true, out _, out _);
+                faded.Add(trail.Value);
+                frames.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (Int3)e.Value).ToArray());
+            }
+
+            // every frame: the 30 x 16 x 8 = 3840 cell counts cleared, the 1000 points counted into their cells,
+            // the volume written in groups of 4 x 4 x 4 cells, then the fade over it; the fade writes into the
+            // other texture of its pair each frame and reads the last one
+            Assert.All(frames, f => Assert.Equal(new[] { new Int3(60, 1, 1), new Int3(16, 1, 1), new Int3(8, 4, 2), new Int3(8, 4, 2) }, f));
+            Assert.Equal((faded[0], faded[1]), (faded[2], faded[1]));
+            Assert.NotSame(faded[0], faded[1]);
+            Assert.All(faded, t => Assert.Equal((30, 16, 8), (t.Description.Width, t.Description.Height, t.Description.Depth)));
+            Assert.Equal((30, 16, 8, global::Stride.Graphics.TextureDimension.Texture3D, global::Stride.Graphics.PixelFormat.R32_Float),
+                (texture.Description.Width, texture.Description.Height, texture.Description.Depth, texture.Description.Dimension, texture.Description.Format));
+            Assert.Equal((30 * 16 * 8, 1), (counts.ElementCount, max.ElementCount));
+        }
     }
 }

@@ -201,18 +201,23 @@ namespace VL.Fuse.Tests
         }
 
         [Fact]
-        public void Explore360()
+        public void SceneIsRenderedThroughTheSliceCameraAndProjectedTo360()
         {
             using var host = new Host();
-            var cam = _Fuse_Core_.Fuse.Util._360Renderer.Slice360Camera_C.Create(host.Root);
-            cam.Update(Matrix.Identity, 0.25f, 0f, new Vector2(1, 1), 0.05f, 100f, out var camEntity, out var camComp);
-            System.Console.WriteLine("CAM " + camEntity + " " + camComp);
-            var tex = _Fuse_Core_.Fuse.Util._360Renderer.Slice360SceneTexture_C.Create(host.Root);
-            tex.Update(new Stride.Engine.SceneInstance(), cam, new Int2(64, 32), null, true, false, 10f, 0f, new Color4(0, 0, 0, 1), true, out var t, out var d);
-            System.Console.WriteLine("TEX " + t + " D " + d);
-            _Fuse_Core_.Fuse.Rendering.CoverageQuadMesh_MUXoeV2mLlZPgPx0TPcLqA.Create(host.Root).Update(new BoundingBox(new Vector3(-1), new Vector3(1)), null, false, out var mesh);
-            System.Console.WriteLine("MESH " + mesh);
-            foreach (var e in Stride.Rendering.RenderLog.Events) System.Console.WriteLine(e);
+            var camera = _Fuse_Core_.Fuse.Util._360Renderer.Slice360Camera_C.Create(host.Root)
+                .Update(Matrix.Translation(0, 0, -5), 0.25f, 0f, new Vector2(1, 1), 0.05f, 100f, out var cameraEntity, out var cameraComponent);
+            var scene = new global::Stride.Engine.Scene();
+            _Fuse_Core_.Fuse.Util._360Renderer.Slice360SceneTexture_C.Create(host.Root)
+                .Update(new global::Stride.Engine.SceneInstance(scene), camera, new Int2(64, 32), null, true, false, 10f, 0f, new Color4(0, 0, 0, 1), true, out var panorama, out _);
+
+            Assert.Same(cameraComponent, cameraEntity.Get<global::Stride.Engine.CameraComponent>());
+            Assert.Equal((64, 32), (panorama.Width, panorama.Height));
+            var draws = global::Stride.Rendering.RenderLog.OfKind(global::Stride.Rendering.RenderLog.Draw);
+            Assert.Contains(draws, e => e.Detail.Contains($"seen by {cameraEntity}") && e.Detail.Contains("64x32"));
+            var projection = Assert.Single(global::Stride.Rendering.RenderLog.ShaderSources);
+            Assert.Matches(@"Texture2D<float4> (TextureInput_\d+);[\s\S]*\1\.Sample", projection);
+            Assert.Contains("6.283185", projection);
+            Assert.Contains("3.141593", projection);
         }
     }
 }

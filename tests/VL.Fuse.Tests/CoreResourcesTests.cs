@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using Fuse;
 using Fuse.compute;
@@ -98,6 +99,7 @@ namespace VL.Fuse.Tests
             B.GetItem_Buffer_G3FiT4EqKrAPD8qb94HwxM<float>.Create(host.Root).Update(values, index, 0f, null, out var item);
             B.SetItem_Buffer_A8l3s7pcNJaNDVbquSdPiP<BufferInput<float>, float>.Create(host.Root).Update<Zero<float>>(values, index, item, out var set);
             B.AppendItem_Buffer_VDlCq3hgYRcLIXG4wqEPQu<BufferInput<float>, float>.Create(host.Root).Update(appendTo, item, out var append);
+            B.GetDimensions_NZ92Tp6NOiAN71FjRMpChj<float>.Create(host.Root).Update(values, out var dimensions);
 
             var setCode = Code(host, set);
             var appendCode = Code(host, append);
@@ -109,6 +111,8 @@ namespace VL.Fuse.Tests
             Assert.Contains($"{appendTo.ID}.Append({item.ID});", appendCode);
             Assert.Same(values.Value, ParameterValue(values.ID));
             Assert.Equal(3, ParameterValue(index.ID));
+            var count = (ShaderNode<int>)dimensions[0];
+            Assert.Matches($@"{values.ID}\.GetDimensions\((\w+)_count, \1_stride\);\s*int {count.ID} = \(int\)\1_count;", Code(host, count));
         }
 
         [Fact]
@@ -341,6 +345,29 @@ namespace VL.Fuse.Tests
             Assert.Equal(PrimitiveType.PointList, draw.PipelineState.Description.PrimitiveType);
             Assert.Equal(Matrix.Translation(0, 0, -5), draw.Effect.Parameters.Get(TransformationKeys.WorldView));
             Assert.Equal(new Vector4(1, 0, 0, 1), ParameterValue(colour.ID));
+        }
+
+        [Fact]
+        public void CoverageQuadSpansTheBoxOnScreenOrTheWholeScreenWithoutACamera()
+        {
+            using var host = new Host();
+            var box = new BoundingBox(new Vector3(-1), new Vector3(1));
+            var camera = new global::Stride.Engine.Entity("camera");
+            camera.Add(new global::Stride.Engine.CameraComponent { ViewMatrix = Matrix.Translation(0, 0, -5), VerticalFieldOfView = 90, AspectRatio = 1 });
+
+            float[] Corners(global::Stride.Engine.Entity withCamera)
+            {
+                R.CoverageQuadMesh_MUXoeV2mLlZPgPx0TPcLqA.Create(host.Root).Update(box, withCamera, false, out var mesh);
+                Assert.NotNull(mesh);
+                var vertices = RenderLog.Buffers.Last(b => (b.Flags & BufferFlags.VertexBuffer) != 0).GetData<float>(null);
+                return Enumerable.Range(0, 4).SelectMany(v => new[] { vertices[v * 8], vertices[v * 8 + 1] }).ToArray();
+            }
+
+            var fullscreen = Corners(null);
+            var covered = Corners(camera);
+
+            Assert.Equal(new float[] { 1, -1, -1, -1, 1, 1, -1, 1 }, fullscreen);
+            Assert.All(covered, c => Assert.InRange(MathF.Abs(c), 0.2f, 0.5f));
         }
 
                 // Rules and branches the jobs rest on.
