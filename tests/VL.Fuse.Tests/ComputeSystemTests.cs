@@ -295,5 +295,45 @@ namespace VL.Fuse.Tests
                 (texture.Description.Width, texture.Description.Height, texture.Description.Depth, texture.Description.Dimension, texture.Description.Format));
             Assert.Equal((30 * 16 * 8, 1), (counts.ElementCount, max.ElementCount));
         }
+
+        [Fact]
+        public void LineStripEntityDrawsThePointBufferAsAMeshOfLinesWithItsMaterial()
+        {
+            using var host = new Host();
+            var resource = StructuredBufferResource_C.Create(host.Root, "Points");
+            var stage = ComputeStage_C.Create(host.Root, null, resource, "Push");
+            var push = ApplyVelocity.Create(host.Root);
+            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
+            var lines = _Fuse_Compute_.Fuse.Compute.Draw.LineStripEntity_GxCZjDHzMifOyCiQDbl3Ch.Create(host.Root);
+            var position = _Fuse_Particles_.Fuse.Particles.Attribute.Position_Particle_CEiOnDJHusvPHFCuGCMJpG.Create(host.Root);
+            var material = _Fuse_Material_.Fuse.Material.Material_Fuse_C.Create(host.Root);
+            var entities = new System.Collections.Generic.List<global::Stride.Engine.Entity>();
+            var shaders = new System.Collections.Generic.List<string>();
+            foreach (var count in new[] { 1000, 1000, 2000 })
+            {
+                RenderLog.Clear();
+                resource = resource.SetElementCount(count);
+                push = push.Update(new ValueInput<Vector3>(null, "Wind"), null, true, null, out var write);
+                stage = stage.Update(null, write, false);
+                system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { stage }), true, out _, out _);
+                position = position.Update(null, -1, out var p, out _);
+                material = material.Update(null, null, null, null, null, out _);
+                lines = lines.Update(resource, Matrix.Identity, material, true, "Lines", null, p, new BoundingBox(-Vector3.One, Vector3.One), null, null, true, out var entity);
+                entities.Add(entity);
+                shaders.AddRange(RenderLog.ShaderSources.Where(s => s.Contains("GSMain")));
+            }
+
+            // one entity, its mesh the points buffer bound as vertex buffer, drawn as a list of lines over all points;
+            // the material gets the line geometry shader once
+            var meshEntity = lines.BufferToEntity.__p_IJBoiayTYltNKk2wx3S6Y4;
+            resource.GetBuffer(out var buffer);
+            Assert.All(entities, e => Assert.Same(entities[0], e));
+            Assert.Equal("Lines", entities[0].Name);
+            var draw = meshEntity.Mesh.Draw;
+            Assert.Equal((global::Stride.Graphics.PrimitiveType.LineList, 2000), (draw.PrimitiveType, draw.DrawCount));
+            Assert.Same(buffer, Assert.Single(draw.VertexBuffers).Buffer);
+            Assert.NotNull(meshEntity.Material);
+            Assert.Contains("void GSMain(line Input input[2], inout LineStream<Output> triangleStream)", Assert.Single(shaders));
+        }
     }
 }

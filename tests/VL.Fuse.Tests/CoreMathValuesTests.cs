@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Fuse;
 using Stride.Core.Mathematics;
 using VL.AppServices.CompilerServices.CustomRegion;
@@ -14,16 +15,12 @@ namespace VL.Fuse.Tests
     /// <summary>What the host hands the core's nodes in these tests: inputs, the shader code read through ToShaderFX, regions.</summary>
     static class CoreNodes
     {
-        /// <summary>The adaptive defaults the host compiles for the generic nodes used here.</summary>
-        public struct Adaptive : _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<float>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<object>,
-            _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Vector3>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Vector4>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Tuple<object, ShaderNode<float>>>,
+        /// <summary>The adaptive defaults the host compiles for the tuple join used here (the project's own struct has no tuple of float and Vector3).</summary>
+        public struct Adaptive : _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<float>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Vector3>,
             _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<V.Tuple.Tuple2_C<float, Vector3>>
         {
             public void CreateDefault(out float output) => output = 0;
-            public void CreateDefault(out object output) => output = null;
             public void CreateDefault(out Vector3 output) => output = default;
-            public void CreateDefault(out Vector4 output) => output = default;
-            public void CreateDefault(out Tuple<object, ShaderNode<float>> output) => output = Tuple.Create<object, ShaderNode<float>>(null, null);
             public void CreateDefault(out V.Tuple.Tuple2_C<float, Vector3> output) => output = null;
         }
 
@@ -35,13 +32,13 @@ namespace VL.Fuse.Tests
 
         public static string Code(Host host, ShaderNode<float> node)
         {
-            V.Util.ToShaderFX<float>.Create(host.Root).Update<Adaptive>(node, out _, out var code);
+            V.Util.ToShaderFX<float>.Create(host.Root).Update<_Fuse_Core_.__AdaptiveImplementations__J8AhQWG1RvtM6KyUpO0U5N>(node, out _, out var code);
             return code;
         }
 
         public static string Code(Host host, ShaderNode<Vector4> node)
         {
-            V.Util.ToShaderFX<Vector4>.Create(host.Root).Update<Adaptive>(node, out _, out var code);
+            V.Util.ToShaderFX<Vector4>.Create(host.Root).Update<_Fuse_Core_.__AdaptiveImplementations__J8AhQWG1RvtM6KyUpO0U5N>(node, out _, out var code);
             return code;
         }
 
@@ -147,6 +144,44 @@ namespace VL.Fuse.Tests
             Assert.Contains($"float {item1.ID} = {tuple.ID}.Item0;", code);
             Assert.Contains($"float3 {item2.ID} = {tuple.ID}.Item1;", code);
             Assert.Contains($"float4 {result.ID} = float4({item1.ID}, {item2.ID});", code);
+        }
+
+        [Fact]
+        public void NeighbourGridsHoldTheirPoints()
+        {
+            using var host = new Host();
+            var index = CoreNodes.Input(host, 3);
+            V.Neighborhood.NeighborHood2D_UCIu7ZFTxhuO5IAlUhF9eL.Create(host.Root).Update(1, out var around, out _, out var aroundCount);
+            V.Neighborhood.Grid2D_Ltf00REFzCMPmvR5xe8ON6.Create(host.Root).Update(out var grid2, out _, out var count2, out _);
+            V.Neighborhood.Grid3D_UOssRhLVIIWO59bOFxZDT5.Create(host.Root).Update(out _, out _, out var count3, out var corners3);
+            V.Neighborhood.Grid4D_PnRWQbs7ed8LE6w6AwnPFd.Create(host.Root).Update(out var grid4, out _, out var count4, out _);
+            V.GetItem_Array_VNv2zN4II86O8R1fJ8mEwG<Vector2>.Create(host.Root).Update(around, index, out var near);
+            V.GetItem_Array_VNv2zN4II86O8R1fJ8mEwG<Vector2>.Create(host.Root).Update(grid2, index, out var corner2);
+            M.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<Vector2>.Create(host.Root).Update(CoreNodes.List(near, corner2), out var offset);
+            V.Conversion.ToFloat<Vector2>.Create(host.Root).Update(offset, out var first);
+            V.Join.JoinXyzwFloat.Create(host.Root).Update(first, corners3[6], out var joined);
+            V.GetItem_Array_VNv2zN4II86O8R1fJ8mEwG<Vector4>.Create(host.Root).Update(grid4, index, out var corner4);
+            M.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<Vector4>.Create(host.Root).Update(CoreNodes.List(joined, corner4), out var sum);
+
+            var code = CoreNodes.Code(host, sum);
+
+            Assert.Equal((9, 4, 8, 16), (aroundCount, count2, count3, count4));
+            // the neighbours one unit apart around the centre, X running fastest; the corners of the unit square and hypercube
+            Assert.Matches(ConstantArray("float2", around.ID, from y in new[] { -1, 0, 1 } from x in new[] { -1, 0, 1 } select $"{x}.0, {y}.0"), code);
+            Assert.Matches(ConstantArray("float2", grid2.ID, from i in Enumerable.Range(0, 4) select $"{i >> 1}.0, {i & 1}.0"), code);
+            Assert.Matches(ConstantArray("float4", grid4.ID, from i in Enumerable.Range(0, 16) select $"{i >> 3}.0, {i >> 2 & 1}.0, {i >> 1 & 1}.0, {i & 1}.0"), code);
+            Assert.Contains($"float2 {near.ID} = {around.ID}[{index.ID}];", code);
+            Assert.Contains($"float2 {corner2.ID} = {grid2.ID}[{index.ID}];", code);
+            Assert.Contains($"float3 {corners3[6].ID} = float3(1.0, 1.0, 0.0);", code);
+            Assert.Contains($"float4 {corner4.ID} = {grid4.ID}[{index.ID}];", code);
+        }
+
+        /// <summary>The constants of the values in order, then the array of them.</summary>
+        static string ConstantArray(string type, string array, IEnumerable<string> values)
+        {
+            var items = values.ToList();
+            return string.Concat(items.Select((value, i) => $@"{type} (?<c{i}>\w+) = {type}\({value}\);\n")) +
+                $@"{type} {array}\[{items.Count}\] = \{{ {string.Join(", ", items.Select((_, i) => $@"\k<c{i}>"))} \}};";
         }
 
         [Fact]

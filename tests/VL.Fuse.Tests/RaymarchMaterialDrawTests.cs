@@ -12,6 +12,8 @@ using _Fuse_Geometry_.Fuse.Geometry;
 using _Fuse_Material_.Fuse.Material;
 using _Fuse_Raymarching_.Fuse.Raymarching;
 using _Fuse_Raymarching_.Fuse.Raymarching.Volume;
+using ShadingRegion = _Fuse_Core_.Fuse.Control.Region__4MG2_C<object, Fuse.function.Delegate1In1Out<Stride.Core.Mathematics.Vector3, float>, Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>,
+    Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Fuse.ShaderNode<float>, Fuse.ShaderNode<Stride.Core.Mathematics.Vector4>, Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>;
 
 namespace VL.Fuse.Tests
 {
@@ -52,6 +54,45 @@ namespace VL.Fuse.Tests
             Assert.Matches(@"float4 marchVolume_\w+\(float3 origin, float3 direction, float arriving, float exiting, int maxIterations, float checkDistance, float fadeRange\)", code);
             Assert.Contains("float t = arriving + stepLength * 0.0;", code);
             Assert.Matches(@"float4 colorOpacity = density\w*\(origin \+ direction \* t\);", code);
+        }
+
+        /// <summary>Defaults the host hands a shading region (4 in, 2 out) and the transparent march.</summary>
+        struct ShadingRegionDefaults : _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<object>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Delegate1In1Out<Vector3, float>>,
+            _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<ShaderNode<Vector3>>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<ShaderNode<float>>,
+            _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<ShaderNode<Vector4>>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<System.Tuple<object, ShaderNode<Vector4>, ShaderNode<Vector3>>>
+        {
+            public void CreateDefault(out object output) => output = null;
+            public void CreateDefault(out Delegate1In1Out<Vector3, float> output) => output = null;
+            public void CreateDefault(out ShaderNode<Vector3> output) => output = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Vector3>();
+            public void CreateDefault(out ShaderNode<float> output) => output = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>();
+            public void CreateDefault(out ShaderNode<Vector4> output) => output = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Vector4>();
+            public void CreateDefault(out System.Tuple<object, ShaderNode<Vector4>, ShaderNode<Vector3>> output) => output = System.Tuple.Create<object, ShaderNode<Vector4>, ShaderNode<Vector3>>(null, null, null);
+        }
+
+        // Job: march transparent surfaces of an SDF; at each crossing the shading region's colour for the marched position
+        // is added, the march stops past the layer count or the check distance, and the sum is saturated.
+        [Fact]
+        public void TransparentSurfacesAreSummedFromTheShadingRegion()
+        {
+            using var host = new Host();
+            var shading = ShadingRegion.Create<ShadingRegionDefaults>(host.Root).Update<ShadingRegionDefaults>(() => null,
+                (state, sdf, position, direction, depth) => System.Tuple.Create(state, (ShaderNode<Vector4>)new ToFloat4(null, position), direction));
+            var near = new ValueInput<float>(null, "Near");
+            var iterations = new ValueInput<int>(null, "Iterations");
+            var check = new ValueInput<float>(null, "Check");
+            var layers = new ValueInput<int>(null, "Layers");
+
+            March_Transparent_G9yWIUzYBu3MbyXI6Nuq7K<ShadingRegion, object, Vector4>.Create(host.Root).Update<ShadingRegionDefaults>(Sphere(), CameraRay(host, null, null, null),
+                near, new ValueInput<float>(null, "Far"), iterations, check, 0.0125f, shading, layers, out var color);
+
+            var code = color.ShaderCode;
+            Assert.Matches($@"float (\w+) = \({near.ID} \+ \w+\);\s+float value_\d+ = \1;", code);
+            Assert.Matches($@"for \(int (index_\d+) = \w+; \1 < {iterations.ID}; \1\+\+\)", code);
+            Assert.Matches(@"float3 (?<p>\w+) = \(\w+ \+ \w+\);\s+float \w+ = sphere_\d+\(\k<p>\);[\s\S]*float4 (?<a>value_\d+) = (?<sum>value_\d+);[\s\S]*"
+                + @"float4 (?<c>\w+) = float4\(\k<p>, 1\.0\);[\s\S]*if \(\w+\)\s*{\s*float4 (?<s>\w+) = \(\k<a> \+ \k<c>\);[\s\S]*\k<a> = \k<s>;[\s\S]*\k<sum> = \k<a>;[\s\S]*"
+                + @"float4 \w+ = saturate\(\k<sum>\);\s*$", code);
+            Assert.Matches($@"float (?<next>\w+) = \(value_\d+ \+ function_\d+\);[\s\S]*bool (?<l>\w+) = value_\d+ > {layers.ID};\s+bool (?<o>\w+) = \(\w+ \|\| \k<l>\);\s+"
+                + $@"bool (?<d>\w+) = \k<next> >= {check.ID};\s+bool (?<b>\w+) = \(\k<o> \|\| \k<d>\);\s+if \(\k<b>\)\s*{{\s*break;", code);
         }
 
         // Job: draw effects built from shader graphs, drawn by an entity with a mesh, one draw per effect.
@@ -102,6 +143,31 @@ namespace VL.Fuse.Tests
             Assert.Matches(@"float4 (\w+) = float4\(\w+, \w+\);\s+streams\.PositionWS = \1;", source);
             Assert.Matches($@"value_\d+\[(index_\d+)\] = {epsilon.ID};", source);
             Assert.Matches(@"float3 (\w+) = \w+ \? (function_\d+) : streams\.normalWS;\s+streams\.normalWS = \1;", source);
+        }
+
+        // Job: the mesh surface moved by a vector function (not along the normal); the normal is rebuilt from two displaced
+        // neighbours an epsilon away along tangent and bitangent.
+        [Fact]
+        public void MeshSurfaceIsDisplacedByAVectorFunctionWithNormalsFromItsNeighbours()
+        {
+            using var host = new Host();
+            var material = Material_Fuse_C.Create(host.Root).Update(null, null, null, null, null, out _);
+            var position = new FunctionParameter<Vector3>(null, null, InputModifier.None, 0, "p");
+            var wave = new Delegate1In1Out<Vector3, Vector3>(null, new IntrinsicFunction<Vector3>(null, "sin", null, new AbstractShaderNode[] { position }), position, "wave", null);
+            var strength = new ValueInput<float>(null, "Strength");
+            var epsilon = new ValueInput<float>(null, "Epsilon");
+
+            ModifyMeshSurfaceFromVectorFunction_HBrSsfVolviLeNfpBdAxt1.Create(host.Root).Update(material, wave, strength, epsilon, out var displaced, out _);
+
+            var received = RenderLog.OfKind(RenderLog.ShaderSource).Last();
+            Assert.Same(displaced, received.Subject);
+            var source = (string)received.Value;
+            Assert.Matches($@"float3 (?<p>\w+) = streams\.PositionWS\.xyz;\s+float3 (?<f>\w+) = wave_\d+\(\k<p>\);\s+float3 constant_\d+ = [^;]+;\s+float3 (?<k>\w+) = \(constant_\d+ \* {strength.ID}\);\s+"
+                + @"float3 (?<s>\w+) = \(\k<f> \* \k<k>\);\s+float3 (?<d>\w+) = \(\k<p> \+ \k<s>\);\s+float \w+ = streams\.PositionWS\.w;\s+float4 (?<j>\w+) = float4\(\k<d>, \w+\);\s+streams\.PositionWS = \k<j>;"
+                + @"[\s\S]*float3 (?<t>\w+) = \(\k<p> \+ \w+\);\s+float3 \w+ = wave_\d+\(\k<t>\);[\s\S]*float3 (?<a>\w+) = \(\w+ - \k<d>\);"
+                + @"[\s\S]*float3 (?<b2>\w+) = \(\k<p> \+ \w+\);\s+float3 \w+ = wave_\d+\(\k<b2>\);[\s\S]*float3 (?<b>\w+) = \(\w+ - \k<d>\);\s+"
+                + @"float3 (?<c>\w+) = cross\(\k<a>, \k<b>\);\s+float3 (?<n>\w+) = normalize\(\k<c>\);[\s\S]*float3 (?<w>\w+) = \w+ \? \k<n> : streams\.normalWS;\s+streams\.normalWS = \k<w>;", source);
+            Assert.Equal(2, Regex.Matches(source, $@"float3 \w+ = \(constant_\d+ \* {epsilon.ID}\);").Count);
         }
 
         // Rules the ray rests on: without camera inputs the renderer's own view is used; the ray is rebuilt only for new inputs.

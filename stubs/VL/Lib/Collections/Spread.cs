@@ -13,8 +13,8 @@ namespace VL.Lib.Collections
             /// <summary>How the values of a linear spread sit in their range.</summary>
             public enum LinearSpreadAlignment
             {
-                Block,
                 Centered,
+                Block,
             }
         }
     }

@@ -18,10 +18,10 @@ namespace _VL_Stride_Graphics_.Stride.Buffers
         [CreateNew]
         public static VertexBufferView_FbLI4KQBLiqPWqVmsjtSvI Create(NodeContext Node_Context) => new VertexBufferView_FbLI4KQBLiqPWqVmsjtSvI(Node_Context, NewIdentity());
 
-        /// <summary>A view is only made of a buffer that can be bound as vertex buffer.</summary>
+        /// <summary>The view binds the buffer handed in (e.g. a structured buffer of a compute resource) as vertex buffer.</summary>
         public VertexBufferView_FbLI4KQBLiqPWqVmsjtSvI Update(Buffer Input, bool Recreate, out Buffer Output)
         {
-            Output = Input != null && (Input.Flags & BufferFlags.VertexBuffer) != 0 ? Input : null;
+            Output = Input;
             return this;
         }
 
