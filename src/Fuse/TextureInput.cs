@@ -21,6 +21,9 @@ namespace Fuse
 
         public TextureTypeTracker TextureTypeTracker { get; }
 
+        /// <summary>The texture attribute this is the texture of, so the resource storing the attribute sets it.</summary>
+        public ComputeSystem.IAttribute Attribute { get; set; }
+
         void Declare()
         {
             OverrideType = TextureTypeTracker.ComputeGpuType;

@@ -112,5 +112,52 @@ namespace VL.Fuse.Tests
 
             Assert.Equal(new[] { "pool emit 1", "pool emit 1", "pool", "pool", "", "pool emit 2" }, frames);
         }
+    
+        [Fact]
+        public void FluidStagesDispatchOverTheGridAndReadAndWriteItsTextures()
+        {
+            using var host = new Host();
+            var textures = TextureResource_C.Create(host.Root, new Int3(32, 16, 8));
+            var entity = _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Entities.TemperatureFluidEntity_OpW4uu4ACpUPyIlYorLw9b.Create(host.Root);
+            var advection = ComputeStage_C.Create(host.Root, null, null, "Advection");
+            var vorticity = _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Vorticity3D_N5vMxt4fn76NK1nLKpovoL.Create(host.Root);
+            var confinement = _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Confinement3D_FUvMIuj99kOMn1vhHZYgpv.Create(host.Root);
+            var pressure = _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Pressure3D_HO6FHFRZu4ZLnjGOJm1z9b.Create(host.Root);
+            var group = Group_ComputeStage_TN2ZhYLVq1DPEe1uBPz52U.Create(host.Root, textures);
+            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
+            var dispatches = new System.Collections.Generic.List<Int3[]>();
+            var created = new System.Collections.Generic.List<global::Stride.Graphics.Texture>();
+            string errors = "", vorticityCode = null, pressureCode = null;
+            for (int frame = 0; frame < 3; frame++)
+            {
+                RenderLog.Clear();
+                // the entity (temperature with buoyancy) is left at its defaults: no operators, forward, dissipation or reset given
+                entity = entity.Update(Spread<_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators.IFluidOperator_I<float>>.Empty, null, null, null, null, null, null, null, null, null, null, null, out var fluid);
+                ((_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Entities.IFluidEntity_NonGeneric_I)fluid).GetSimulation(0.016f, null, out var simulation, out _);
+                advection = advection.Update(null, simulation, false);
+                vorticity = vorticity.Update(true, out var vorticityStage, out var vorticityError, out vorticityCode);
+                confinement = confinement.Update(null, true, out var confinementStage, out var confinementError, out _);
+                pressure = pressure.Update(4, true, out var pressureStage, out var pressureError, out pressureCode);
+                group = group.Update(Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { advection, vorticityStage, confinementStage, pressureStage }), out var stages);
+                system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { stages }), true, out _, out _);
+                dispatches.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (Int3)e.Value).ToArray());
+                created.AddRange(RenderLog.Textures);
+                errors += vorticityError + confinementError + pressureError;
+            }
+
+            Assert.Equal("", errors);
+            // every frame advection, vorticity and confinement once and pressure 4 times, one thread a cell in groups of 4x4x4
+            Assert.All(dispatches, frame => Assert.Equal(Enumerable.Repeat(new Int3(8, 4, 2), 7), frame));
+            // made once: for each of the six attributes (temperature, velocity, obstacle, vorticity, pressure, divergence)
+            // its texture and the second one it is written to and swapped with, sized by the grid
+            var gridTextures = created.Where(t => t.Dimension == global::Stride.Graphics.TextureDimension.Texture3D).ToArray();
+            Assert.Equal(12, gridTextures.Length);
+            Assert.All(gridTextures, t => Assert.Equal((32, 16, 8), (t.Width, t.Height, t.Depth)));
+            // vorticity: the velocity's six neighbours are read from its 3D texture; the curl goes to the vorticity's second texture
+            Assert.DoesNotContain("Texture2D", vorticityCode);
+            Assert.Equal(6, System.Text.RegularExpressions.Regex.Matches(vorticityCode, @"float4 textureGet_\d+ = TextureInput_\d+\[operator_\d+\];").Count);
+            Assert.Matches(@"RWTexture3D<float4> (TextureInput_\d+);[\s\S]*Vorticity_(\d+) = floatJoin_\d+;[\s\S]*\1\[dynamicIndex_\d+\] = Vorticity_\2;", vorticityCode);
+            Assert.Matches(@"RWTexture3D<float> (TextureInput_\d+);[\s\S]*\1\[dynamicIndex_\d+\] = Pressure_\d+;", pressureCode);
+        }
     }
 }

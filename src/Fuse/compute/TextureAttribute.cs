@@ -3,8 +3,9 @@ using VL.Core;
 namespace Fuse.compute
 {
     /// <summary>
-    /// An attribute a texture resource stores, one texel per element. OverRideByTexture makes the attribute read
-    /// a given texture at a given index instead of waiting for a resource to bind it.
+    /// An attribute a texture resource stores, one texel per element. Its texture input exists from the start, so
+    /// graphs can sample it before the resource that stores the attribute sets the texture. OverRideByTexture makes
+    /// the attribute read a given texture at a given index instead of waiting for a resource to bind it.
     /// </summary>
     public class TextureAttribute<T> : ITextureAttributeNode<T>
     {
@@ -12,6 +13,7 @@ namespace Fuse.compute
             : base(nodeContext, name, defaultValue)
         {
             IsDoubleBuffered = isDoubleBuffered;
+            textureInput = new TextureInput(nodeContext, null) { Attribute = this };
         }
 
         TextureInput textureInput;

@@ -314,6 +314,8 @@ namespace _Fuse_Compute_.Fuse.Compute
             foreach (var node in BuiltInput.Tree)
                 if (node is global::Fuse.ComputeSystem.IAttribute attribute)
                     MainResource.HandleAttribute(attribute);
+                else if (node is global::Fuse.TextureInput { Attribute: { } textureAttribute })
+                    MainResource.HandleAttribute(textureAttribute);
             return this;
         }
 
