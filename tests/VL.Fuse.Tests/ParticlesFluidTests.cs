@@ -127,7 +127,7 @@ namespace VL.Fuse.Tests
             var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
             var dispatches = new System.Collections.Generic.List<Int3[]>();
             var created = new System.Collections.Generic.List<global::Stride.Graphics.Texture>();
-            string errors = "", vorticityCode = null, pressureCode = null;
+            string errors = "", vorticityCode = null, confinementCode = null, pressureCode = null;
             for (int frame = 0; frame < 3; frame++)
             {
                 RenderLog.Clear();
@@ -136,7 +136,7 @@ namespace VL.Fuse.Tests
                 ((_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Entities.IFluidEntity_NonGeneric_I)fluid).GetSimulation(0.016f, null, out var simulation, out _);
                 advection = advection.Update(null, simulation, false);
                 vorticity = vorticity.Update(true, out var vorticityStage, out var vorticityError, out vorticityCode);
-                confinement = confinement.Update(null, true, out var confinementStage, out var confinementError, out _);
+                confinement = confinement.Update(null, true, out var confinementStage, out var confinementError, out confinementCode);
                 pressure = pressure.Update(4, true, out var pressureStage, out var pressureError, out pressureCode);
                 group = group.Update(Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { advection, vorticityStage, confinementStage, pressureStage }), out var stages);
                 system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { stages }), true, out _, out _);
@@ -158,6 +158,8 @@ namespace VL.Fuse.Tests
             Assert.Equal(6, System.Text.RegularExpressions.Regex.Matches(vorticityCode, @"float4 textureGet_\d+ = TextureInput_\d+\[operator_\d+\];").Count);
             Assert.Matches(@"RWTexture3D<float4> (TextureInput_\d+);[\s\S]*Vorticity_(\d+) = floatJoin_\d+;[\s\S]*\1\[dynamicIndex_\d+\] = Vorticity_\2;", vorticityCode);
             Assert.Matches(@"RWTexture3D<float> (TextureInput_\d+);[\s\S]*\1\[dynamicIndex_\d+\] = Pressure_\d+;", pressureCode);
+            // confinement: the velocity with the confinement force added is what goes to the velocity's second texture
+            Assert.Matches(@"RWTexture3D<float4> (TextureInput_\d+);[\s\S]*Velocity_(\d+) = operator_\d+;[\s\S]*\1\[dynamicIndex_\d+\] = Velocity_\2;", confinementCode);
         }
     }
 }

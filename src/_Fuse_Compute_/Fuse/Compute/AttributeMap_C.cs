@@ -10,7 +10,7 @@ namespace _Fuse_Compute_.Fuse.Compute
     /// <summary>
     /// Collects the attributes a resource is asked to handle during one round (Prepare, then
     /// HandleAttribute for each, then Finish). Keeps every instance per attribute name and one
-    /// representative attribute per name (the first one handled).
+    /// representative attribute per name (the first of its instances).
     /// </summary>
     [Serializable]
     [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "AttributeMap")]
@@ -125,6 +125,27 @@ namespace _Fuse_Compute_.Fuse.Compute
                 }
             AttributeSet = set;
             return this;
+        }
+
+        /// <summary>
+        /// Before a stage is bound: for each name the instance that stage writes (else one it reads, else, for a name
+        /// the stage does not use, an instance no stage writes) goes first and so becomes the one bound in the set.
+        /// </summary>
+        [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "PutStageFirst")]
+        [ShowCategory(true)]
+        public AttributeMap_C PutStageFirst(List<global::Fuse.ComputeSystem.IAttribute> Stage_Attributes_In)
+        {
+            if (Stage_Attributes_In == null)
+                return this;
+            foreach (var instances in AllAttributeInstances.Values)
+            {
+                var first = instances.Find(instance => Stage_Attributes_In.Contains(instance) && instance.ShaderNode?.WriteCounter > 0)
+                    ?? instances.Find(Stage_Attributes_In.Contains)
+                    ?? instances.Find(instance => !(instance.ShaderNode?.WriteCounter > 0));
+                if (first != null && instances.Remove(first))
+                    instances.Insert(0, first);
+            }
+            return SyncAttributes();
         }
 
         [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "GetAttributeSet")]

@@ -88,6 +88,12 @@ namespace _Fuse_Compute_.Fuse.Compute
         [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "Built Input")]
         public global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> BuiltInput;
 
+        /// <summary>
+        /// The attribute instances found in this stage's own graph (filled by HandleAttributes).
+        /// </summary>
+        [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "Stage Attributes")]
+        public List<global::Fuse.ComputeSystem.IAttribute> StageAttributes;
+
         [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "Collected Input")]
         public global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> CollectedInput;
 
@@ -309,13 +315,16 @@ namespace _Fuse_Compute_.Fuse.Compute
         public ComputeStage_C HandleAttributes_()
         {
             BuiltInput = CollectInput();
+            StageAttributes = new List<global::Fuse.ComputeSystem.IAttribute>();
             if (MainResource == null || BuiltInput == null)
                 return this;
             foreach (var node in BuiltInput.Tree)
                 if (node is global::Fuse.ComputeSystem.IAttribute attribute)
-                    MainResource.HandleAttribute(attribute);
+                    StageAttributes.Add(attribute);
                 else if (node is global::Fuse.TextureInput { Attribute: { } textureAttribute })
-                    MainResource.HandleAttribute(textureAttribute);
+                    StageAttributes.Add(textureAttribute);
+            foreach (var attribute in StageAttributes)
+                MainResource.HandleAttribute(attribute);
             return this;
         }
 
@@ -410,6 +419,8 @@ namespace _Fuse_Compute_.Fuse.Compute
             if (MainResource != null)
             {
                 MainResource.GetAttributeMap(out var attributeMap);
+                // The attribute map is shared by every stage of the system: this stage's own instances go first.
+                attributeMap.PutStageFirst(StageAttributes);
                 MainResource.BindComputeStage(attributeMap, ResourcePostRenderers, out var read, out write);
                 if (read != null)
                     parts.Add(read);
