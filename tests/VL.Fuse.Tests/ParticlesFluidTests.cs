@@ -123,35 +123,42 @@ namespace VL.Fuse.Tests
             var vorticity = _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Vorticity3D_N5vMxt4fn76NK1nLKpovoL.Create(host.Root);
             var confinement = _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Confinement3D_FUvMIuj99kOMn1vhHZYgpv.Create(host.Root);
             var pressure = _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Pressure3D_HO6FHFRZu4ZLnjGOJm1z9b.Create(host.Root);
+            var grid = _Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R.Create(host.Root);
+            var obstacles = _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.GlobalsAndObstacles3D<_Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R>.Create(host.Root);
             var group = Group_ComputeStage_TN2ZhYLVq1DPEe1uBPz52U.Create(host.Root, textures);
             var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
             var dispatches = new System.Collections.Generic.List<Int3[]>();
             var created = new System.Collections.Generic.List<global::Stride.Graphics.Texture>();
+            var sources = System.Array.Empty<string>() as System.Collections.Generic.IReadOnlyList<string>;
             string errors = "", vorticityCode = null, confinementCode = null, pressureCode = null;
             for (int frame = 0; frame < 3; frame++)
             {
                 RenderLog.Clear();
-                // the entity (temperature with buoyancy) is left at its defaults: no operators, forward, dissipation or reset given
-                entity = entity.Update(Spread<_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators.IFluidOperator_I<float>>.Empty, null, null, null, null, null, null, null, null, null, null, null, out var fluid);
+                // the entity (temperature with buoyancy): up, ambient temperature, buoyancy and weight given; no operators, forward, dissipation or reset
+                entity = entity.Update(Spread<_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators.IFluidOperator_I<float>>.Empty, null, null, null, null, new ConstantValue<Vector4>(Vector4.UnitY), new ConstantValue<float>(0.5f), new ConstantValue<float>(2f), new ConstantValue<float>(0.25f), null, null, null, out var fluid);
                 ((_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Entities.IFluidEntity_NonGeneric_I)fluid).GetSimulation(0.016f, null, out var simulation, out _);
+                ((_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Entities.IFluidEntity_NonGeneric_I)fluid).GetPostSimulationStage(null, out _, out var buoyancyStage);
+                obstacles = obstacles.Update(null, null, grid.Update(), out var obstacleStage);
                 advection = advection.Update(null, simulation, false);
                 vorticity = vorticity.Update(true, out var vorticityStage, out var vorticityError, out vorticityCode);
                 confinement = confinement.Update(null, true, out var confinementStage, out var confinementError, out confinementCode);
                 pressure = pressure.Update(4, true, out var pressureStage, out var pressureError, out pressureCode);
-                group = group.Update(Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { advection, vorticityStage, confinementStage, pressureStage }), out var stages);
+                group = group.Update(Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { obstacleStage, advection, vorticityStage, confinementStage, pressureStage, buoyancyStage }), out var stages);
                 system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { stages }), true, out _, out _);
                 dispatches.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (Int3)e.Value).ToArray());
                 created.AddRange(RenderLog.Textures);
+                sources = RenderLog.ShaderSources;
                 errors += vorticityError + confinementError + pressureError;
             }
 
             Assert.Equal("", errors);
-            // every frame advection, vorticity and confinement once and pressure 4 times, one thread a cell in groups of 4x4x4
-            Assert.All(dispatches, frame => Assert.Equal(Enumerable.Repeat(new Int3(8, 4, 2), 7), frame));
-            // made once: for each of the six attributes (temperature, velocity, obstacle, vorticity, pressure, divergence)
+            // every frame obstacles, advection, vorticity and confinement once, pressure 4 times and the entity's buoyancy,
+            // one thread a cell in groups of 4x4x4
+            Assert.All(dispatches, frame => Assert.Equal(Enumerable.Repeat(new Int3(8, 4, 2), 9), frame));
+            // made once: for each of the seven attributes (temperature, velocity, obstacle, vorticity, pressure, divergence, density)
             // its texture and the second one it is written to and swapped with, sized by the grid
             var gridTextures = created.Where(t => t.Dimension == global::Stride.Graphics.TextureDimension.Texture3D).ToArray();
-            Assert.Equal(12, gridTextures.Length);
+            Assert.Equal(14, gridTextures.Length);
             Assert.All(gridTextures, t => Assert.Equal((32, 16, 8), (t.Width, t.Height, t.Depth)));
             // vorticity: the velocity's six neighbours are read from its 3D texture; the curl goes to the vorticity's second texture
             Assert.DoesNotContain("Texture2D", vorticityCode);
@@ -160,6 +167,12 @@ namespace VL.Fuse.Tests
             Assert.Matches(@"RWTexture3D<float> (TextureInput_\d+);[\s\S]*\1\[dynamicIndex_\d+\] = Pressure_\d+;", pressureCode);
             // confinement: the velocity with the confinement force added is what goes to the velocity's second texture
             Assert.Matches(@"RWTexture3D<float4> (TextureInput_\d+);[\s\S]*Velocity_(\d+) = operator_\d+;[\s\S]*\1\[dynamicIndex_\d+\] = Velocity_\2;", confinementCode);
+            // obstacles: outside the grid's border box a cell is an obstacle, written to the obstacle's second texture;
+            // advection reads the obstacle
+            Assert.Matches(@"RWTexture3D<float> (TextureInput_\d+);[\s\S]*fRBox[\s\S]*Obstacle_(\d+) = function_\d+;\s*\1\[dynamicIndex_\d+\] = Obstacle_\2;", sources[0]);
+            Assert.Matches(@"bool compare_\d+ = Obstacle_\d+ > ", sources[1]);
+            // buoyancy: above the ambient temperature (0.5) the velocity gets up * (time * 2 * (temperature - 0.5) - density * 0.25)
+            Assert.Matches(@"RWTexture3D<float4> (TextureInput_\d+);[\s\S]*float4 (Velocity_\d+) = [\s\S]*= (Temperature_\d+) > (constant_\d+);[\s\S]*float4 (constant_\d+) = float4\(0\.0, 1\.0, 0\.0, 0\.0\);[\s\S]*\(Input_\d+ \* constant_\d+\)[\s\S]*\(\3 - \4\)[\s\S]*\(Density_\d+ \* constant_\d+\)[\s\S]*\(\5 \* operator_\d+\);[\s\S]*float4 (operator_\d+) = \(floatJoin_\d+ \+ value_\d+\);\s*\2 = \6;[\s\S]*\1\[dynamicIndex_\d+\] = \2;", sources[^1]);
         }
     }
 }

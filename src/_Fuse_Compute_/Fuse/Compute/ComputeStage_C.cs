@@ -321,7 +321,9 @@ namespace _Fuse_Compute_.Fuse.Compute
             foreach (var node in BuiltInput.Tree)
                 if (node is global::Fuse.ComputeSystem.IAttribute attribute)
                     StageAttributes.Add(attribute);
-                else if (node is global::Fuse.TextureInput { Attribute: { } textureAttribute })
+            // a texture input holds the instance bound first, which may be another stage's: only for names the stage has no instance of
+            foreach (var node in BuiltInput.Tree)
+                if (node is global::Fuse.TextureInput { Attribute: { } textureAttribute } && !StageAttributes.Exists(attribute => attribute.Name == textureAttribute.Name))
                     StageAttributes.Add(textureAttribute);
             foreach (var attribute in StageAttributes)
                 MainResource.HandleAttribute(attribute);
