@@ -37,7 +37,7 @@
 // they declare themselves with SetDeclaration(typeName) (a Declaration object; DeclarationList()[0].TypeName is read
 // by CheckTexture — text lines "TYPE NAME;" are parsed too).
 // Nodes typed only at run time: AbstractCreation.* and FunctionOutput<T>.Like(ctx, node, name) (reflection on T).
-// Fuse.compute.GpuVoid (marker type for statement nodes) is in src/Fuse/compute/GpuVoid.cs, written by Core-A.
+// Fuse.compute.GpuVoid (marker type for statement nodes) is in src/Fuse/compute/GpuVoid.cs.
 using System;
 using System.Collections;
 using System.Collections.Generic;

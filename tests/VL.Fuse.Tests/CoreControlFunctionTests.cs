@@ -12,7 +12,7 @@ using Adaptive = _Fuse_Core_.__AdaptiveImplementations__J8AhQWG1RvtM6KyUpO0U5N;
 
 namespace VL.Fuse.Tests
 {
-    /// <summary>Issue 7: control flow (regions, comparisons, logic, switches) and functions (custom, delegates, invocation).</summary>
+    /// <summary>Control flow (regions, comparisons, logic, switches) and functions (custom, delegates, invocation).</summary>
     public class CoreControlFunctionTests
     {
         [Fact]

@@ -9,7 +9,7 @@ using Vw = _Fuse_Core_.Fuse.Viewer;
 
 namespace VL.Fuse.Tests
 {
-    /// <summary>Issue 9: the geometry stage, colour conversions and the viewers, through the first commit's nodes.</summary>
+    /// <summary>The geometry stage, colour conversions and the viewers, through the first commit's nodes.</summary>
     public class CoreGeometryColorViewerTests
     {
         static int Count(string text, string part) => text.Split(part).Length - 1;

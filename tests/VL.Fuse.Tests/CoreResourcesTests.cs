@@ -15,7 +15,7 @@ using GpuBuffer = Stride.Graphics.Buffer;
 
 namespace VL.Fuse.Tests
 {
-    /// <summary>Issue 8: textures, buffers, compute graphs and rendering, through the first commit's nodes.</summary>
+    /// <summary>Textures, buffers, compute graphs and rendering, through the first commit's nodes.</summary>
     public class CoreResourcesTests
     {
         static ShaderNode<T> Input<T>(Host host, T value) where T : struct
