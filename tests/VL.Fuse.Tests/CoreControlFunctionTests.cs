@@ -75,6 +75,7 @@ namespace VL.Fuse.Tests
             C.OR_Spectral_S39oM8zefxxOLtelkomoqj.Create(host.Root).Update(CoreNodes.List(both, greaterOrEqual), out var either);
             C.Switch_Boolean_N7fgczGW7lUMlapt8THtH5<float>.Create(host.Root).Update<Adaptive>(either, x, y, out var chosen);
             C.Switch<float>.Create(host.Root).Update(choice, CoreNodes.List(x, y, chosen), x, out var picked);
+            C.OutsideRange_Inclusive_QVwJozYklRdNQ1YD3qfEbq<float>.Create(host.Root).Update(x, x, y, out var outside);
 
             var code = CoreNodes.Code(host, picked);
 
@@ -84,6 +85,7 @@ namespace VL.Fuse.Tests
             Assert.Contains($"bool {both.ID} = ({less.ID} && {notLess.ID});", code);
             Assert.Contains($"bool {either.ID} = ({both.ID} || {greaterOrEqual.ID});", code);
             Assert.Contains($"float {chosen.ID} = {either.ID} ? {y.ID} : {x.ID};", code);
+            Assert.Matches($@"bool (\w+) = \(\w+ && \w+\);\s+bool {outside.ID} = !\1;", outside.ShaderCode);
             Assert.Contains($"float {picked.ID} = {x.ID};\nswitch ({choice.ID})\n{{\n    case 0: {picked.ID} = {x.ID}; break;\n" +
                 $"    case 1: {picked.ID} = {y.ID}; break;\n    case 2: {picked.ID} = {chosen.ID}; break;\n}}\n", code);
         }

@@ -44,10 +44,10 @@ namespace _Fuse_Core_.Fuse.Control {
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId="J8AhQWG1RvtM6KyUpO0U5N", PersistentId="IeWzi1nxoN1M8y5EQm0xmI", Name="Update")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public OutsideRange_Inclusive_QVwJozYklRdNQ1YD3qfEbq<T> Update(global::Fuse.ShaderNode<T> Input_In, global::Fuse.ShaderNode<T> Min_In, global::Fuse.ShaderNode<T> Max_In, out global::Fuse.ShaderNode<bool> Result_Out) {
-            // Input, Min and Max are passed through unchanged. Of the two outputs, only the first
-            // is forwarded.
+            // Input, Min and Max are passed through unchanged. Of the two outputs, only the
+            // negated one is forwarded.
             var Range = this.Range.Update(Input_In, Min_In, Max_In, out var withinRange, out var notWithinRange);
-            Result_Out = withinRange;
+            Result_Out = notWithinRange;
             var node = this;
             // When immutable, a copy is made only if the nested node instance changed. The caller
             // must keep the returned node.
