@@ -82,6 +82,10 @@ namespace VL.Fuse.Tests
             M.Cubic_Interpolate_AAZWrTWVGAaLfAXS1C0fus<float>.Create(host.Root).Update(screen, out var eased, out _);
             M.LerpNode<float>.Create(host.Root).Update(eased, y, x, out var lerp);
             M.Spline<float>.Create(host.Root).Update(global::Fuse.Math.SplineMode.CatmullRom, x, y, lerp, sin, x, out var spline);
+            var m3 = CoreNodes.Input(host, new global::Fuse.Matrix3());
+            var m2 = CoreNodes.Input(host, new global::Fuse.Matrix2());
+            M.Mul_Matrix3_Matrix3_ItI5Fh4a6IdNNCyE1wlqo4.Create(host.Root).Update(m3, m3, out var m3x3);
+            M.Mul_Matrix2_Matrix2_MjcbRK7bvRRN5eHbo4XLxn.Create(host.Root).Update(m2, m2, out var m2x2);
 
             var code = CoreNodes.Code(host, spline);
 
@@ -96,6 +100,8 @@ namespace VL.Fuse.Tests
             Assert.Contains($"float {lerp.ID} = lerp({eased.ID}, {y.ID}, {x.ID});", code);
             Assert.Equal(1, CoreNodes.Count(code, "// Catmull-Rom Spline"));
             Assert.Matches($@"float {spline.ID} = Spline_\w+\({x.ID}, {y.ID}, {lerp.ID}, {sin.ID}, {x.ID}\);", code);
+            Assert.Contains($"float3x3 {m3x3.ID} = mul({m3.ID}, {m3.ID});", m3x3.ShaderCode);
+            Assert.Contains($"float2x2 {m2x2.ID} = mul({m2.ID}, {m2.ID});", m2x2.ShaderCode);
         }
 
         [Fact]
@@ -192,6 +198,7 @@ namespace VL.Fuse.Tests
             VA.Normal.Create(host.Root).Update(null, out var normal);
             VA.DepthVS.Create(host.Root).Update(null, out var depth);
             VA.World_Pch6JUq7Um3M8OxYR48YyE.Create(host.Root).Update(out var world);
+            VA.WorldInverseTranspose.Create(host.Root).Update(out var worldInverseTranspose);
             VA.ColorTarget.Create(host.Root).Update(out var target);
             V.Swizzle.XyzSwizzleNode.Create(host.Root).Update(position, out var xyz);
             M.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<Vector3>.Create(host.Root).Update(CoreNodes.List(xyz, normal), out var moved);
@@ -209,6 +216,7 @@ namespace VL.Fuse.Tests
             Assert.Contains($"float4 {joined.ID} = float4({moved.ID}, streams.DepthVS);", code);
             Assert.Contains($"float4 {placed.ID} = mul({joined.ID}, World);", code);
             Assert.EndsWith($"streams.ColorTarget = {placed.ID};", code.TrimEnd());
+            Assert.StartsWith("// mixins: Transformation", worldInverseTranspose.ShaderCode);
         }
     }
 }

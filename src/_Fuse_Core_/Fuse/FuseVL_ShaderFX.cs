@@ -111,9 +111,7 @@ namespace Variables
 			// supplies.
 			var argument0 = @__slot_ArNbggI7OtDOmFNzaTPKI2;
 			DefaultIn_ChUis4V4jAlQHHSHHM7Mc6<Stride.Core.Mathematics.Matrix> argument1 = this.__p_SQVcUOb4sWZMCh3TofXCol;
-			// This node passes an empty string as the second argument, where the other two nodes
-			// pass "Transformation"; keep that difference when editing.
-			var argument2 = "";
+			var argument2 = "Transformation";
 			var result = argument1.Update(argument0, argument2,out Output_Out);
 			var this1 = this;
 			// In an immutable context the node must not be changed in place once others may hold
