@@ -6,7 +6,7 @@ namespace Fuse
 {
     /// <summary>
     /// Calls a method of a texture: "float4 textureFunction_9 = TextureInput_2.SampleLevel(SamplerInput_4, uv_6, 0.0);".
-    /// The arguments are passed in the given order (sampler, coordinates, extras).
+    /// The arguments are passed in the given order (sampler, coordinates, extras); Load takes no sampler.
     /// </summary>
     public class TextureFunction<T> : ShaderNode<T>
     {
@@ -15,7 +15,7 @@ namespace Fuse
         {
             Function = function;
             Texture = texture?.GetTextureInput();
-            Arguments = arguments?.Where(a => a != null).ToList() ?? new List<AbstractShaderNode>();
+            Arguments = arguments?.Where(a => a != null && !(function == "Load" && a is ShaderNode<Stride.Graphics.SamplerState>)).ToList() ?? new List<AbstractShaderNode>();
             SetInputs(new[] { Texture as AbstractShaderNode }.Concat(Arguments));
         }
 

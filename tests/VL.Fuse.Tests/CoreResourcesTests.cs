@@ -63,6 +63,8 @@ namespace VL.Fuse.Tests
             var uv = Input(host, new Vector2(0.25f, 0.5f));
             Tx.Sample_PZ2g7PdnVasMFyNGmtPPfs<Vector4, Vector2>.Create(host.Root).Update(textureIn, sampler, uv, out var sample);
             Tx.SampleLevelNode<Vector4, Vector2>.Create(host.Root).Update(textureIn, sampler, uv, Input(host, 2f), out var level);
+            var texel = Input(host, new Int3(1, 0, 0));
+            Tx.Load_RcHDOkbDxWeOLAPBaBYAS4<Vector4, Int3>.Create(host.Root).Update(textureIn, sampler, texel, null, out var load);
 
             var sampleCode = Code(host, sample);
             var levelCode = Code(host, level);
@@ -71,6 +73,7 @@ namespace VL.Fuse.Tests
             Assert.Contains($"SamplerState {sampler.ID};", sampleCode);
             Assert.Contains($"= {textureIn.ID}.Sample({sampler.ID}, {uv.ID});", sampleCode);
             Assert.Matches($@"float4 \w+ = {textureIn.ID}\.SampleLevel\({sampler.ID}, {uv.ID}, Input_\d+\);", levelCode);
+            Assert.Contains($"float4 {load.ID} = {textureIn.ID}.Load({texel.ID});", Code(host, load));
             Assert.Same(texture, ParameterValue(textureIn.ID));
             Assert.Same(samplerState, ParameterValue(sampler.ID));
         }
@@ -145,15 +148,17 @@ namespace VL.Fuse.Tests
             {
                 Dimension = TextureDimension.Texture3D, Width = 4, Height = 8, Depth = 2, Format = PixelFormat.R32_Float, Flags = TextureFlags.ShaderResource,
             });
-            Tx.TextureIn_Fuse_C.Create(host.Root).Update(volume, false, out var textureIn);
+            var textureInNode = Tx.TextureIn_Fuse_C.Create(host.Root).Update(volume, false, out var textureIn);
             Tx.SamplerIn_Fuse_CDJi76c8iqzMWFKHjG0p9d.Create(host.Root).Update(out var sampler);
             var position = Input(host, new Vector3(0.5f));
-            Tx.SampleTexture3D_TriCubic_KmPsbaH2ii9O2d9dXbEqsL<float>.Create(host.Root).Update(textureIn, sampler, position, Input(host, 1f), out var sample);
+            var level = Input(host, 1f);
+            var triCubic = Tx.SampleTexture3D_TriCubic_KmPsbaH2ii9O2d9dXbEqsL<float>.Create(host.Root).Update(textureIn, sampler, position, level, out var sample);
 
             var code = Code(host, sample);
 
             Assert.Contains($"Texture3D<float> {textureIn.ID};", code);
             Assert.Equal(8, code.Split($"{textureIn.ID}.SampleLevel({sampler.ID}, ").Length - 1);
+            Assert.Equal(8, code.Split($", {level.ID});").Length - 1);
             Assert.Equal(7, code.Split(" = lerp(").Length - 1);
             Assert.Contains($"float {sample.ID} = lerp(", code);
             // the texel grid comes from the size of the texture handed over
@@ -161,6 +166,15 @@ namespace VL.Fuse.Tests
             Assert.Contains(4f, sizes);
             Assert.Contains(8f, sizes);
             Assert.Contains(2f, sizes);
+            // a volume of the same format and another size in the same texture input gives its own grid
+            RenderLog.Clear();
+            textureInNode.Update(Texture.New(new GraphicsDevice(), new TextureDescription
+            {
+                Dimension = TextureDimension.Texture3D, Width = 12, Height = 10, Depth = 6, Format = PixelFormat.R32_Float, Flags = TextureFlags.ShaderResource,
+            }), false, out textureIn);
+            triCubic.Update(textureIn, sampler, position, level, out sample);
+            sizes = RenderLog.OfKind(RenderLog.Parameter).Select(e => e.Value).OfType<float>().ToArray();
+            Assert.Equal(new[] { 12f, 10f, 6f }, new[] { 12f, 10f, 6f }.Intersect(sizes));
         }
 
         [Fact]
@@ -191,6 +205,8 @@ namespace VL.Fuse.Tests
             Assert.Matches(@"shader \w+ : ComputeShaderBase", code);
             Assert.Contains($"RWStructuredBuffer<int> {counts.ID};", code);
             Assert.Matches(@"if \(\w+\)\s*\{\s*return;\s*\}\s*int \w+_original; InterlockedAdd\(", code);
+            Cp.ThreadCountY.Create(host.Root).Update(out var threadCountY);
+            Assert.Contains("stream int ThreadCountY;", threadCountY.ShaderCode);
         }
 
         [Fact]

@@ -29,8 +29,8 @@ namespace _Fuse_Core_.Fuse.Compute
         /// </summary>
         public static ShaderNode<int> IndexNode = ShaderNode._Operations_.CreateDefault<int>();
         
-        public ShaderNode<Int3> Output;
-        public Variables.SemanticVariable<Int3> Int3Semantic;
+        public ShaderNode<int> Output;
+        public Variables.SemanticVariable<int> Int3Semantic;
 
         [CreateNew]
         [ShowCategory(true)]
@@ -64,7 +64,7 @@ namespace _Fuse_Core_.Fuse.Compute
         }
 
         [ShowCategory(true)]
-        public ThreadCountY Update(out ShaderNode<Int3> Output_Out)
+        public ThreadCountY Update(out ShaderNode<int> Output_Out)
         {
             Output_Out = Output;
             return this;
@@ -75,10 +75,10 @@ namespace _Fuse_Core_.Fuse.Compute
             // Throws InsufficientExecutionStackException before deep construction chains overflow
             // the stack.
             RuntimeHelpers.EnsureSufficientExecutionStack();
-            var semantic = Variables.SemanticVariable<Int3>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "NdxKqcE52eKOOtCSE5DIYR"));
+            var semantic = Variables.SemanticVariable<int>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "NdxKqcE52eKOOtCSE5DIYR"));
             // The semantic is named by NodeName and indexed by the shared default IndexNode; the
             // output node it produces is what Update hands out.
-            semantic = semantic.Update(NodeName, IndexNode, true, "", "", out ShaderNode<Int3> output, out _);
+            semantic = semantic.Update(NodeName, IndexNode, true, "", "", out ShaderNode<int> output, out _);
             Int3Semantic = semantic;
             Output = output;
             return this;
@@ -88,8 +88,8 @@ namespace _Fuse_Core_.Fuse.Compute
         {
             // Default instances get default output and semantic objects instead of a registered
             // semantic, so they have no sub-context.
-            Output = ShaderNode._Operations_.CreateDefault<Int3>();
-            Int3Semantic = Variables.SemanticVariable<Int3>.CreateDefault();
+            Output = ShaderNode._Operations_.CreateDefault<int>();
+            Int3Semantic = Variables.SemanticVariable<int>.CreateDefault();
             return this;
         }
 
@@ -131,18 +131,18 @@ namespace _Fuse_Core_.Fuse.Compute
             // The dictionary keys must match those in __ReadProperty__; a missing key keeps the
             // current field value.
             return __WITH__(
-                CompilationHelper.GetValueOrExisting<ShaderNode<Int3>>(values, "__slot_IKVldHMucblM218uax1S2x", ref Output),
-                CompilationHelper.GetValueOrExisting<Variables.SemanticVariable<Int3>>(values, "__p_NdxKqcE52eKOOtCSE5DIYR", ref Int3Semantic));
+                CompilationHelper.GetValueOrExisting<ShaderNode<int>>(values, "__slot_IKVldHMucblM218uax1S2x", ref Output),
+                CompilationHelper.GetValueOrExisting<Variables.SemanticVariable<int>>(values, "__p_NdxKqcE52eKOOtCSE5DIYR", ref Int3Semantic));
         }
 
-        internal ThreadCountY __WITH__(ShaderNode<Int3> output, Variables.SemanticVariable<Int3> int3Semantic)
+        internal ThreadCountY __WITH__(ShaderNode<int> output, Variables.SemanticVariable<int> int3Semantic)
         {
             // In an immutable context the node is never mutated: unchanged values return the same
             // instance, otherwise a copy carries the new values. In a mutable context the fields
             // are overwritten in place.
             if (__GetContext__().IsImmutable)
             {
-                if (EqualityComparer<ShaderNode<Int3>>.Default.Equals(output, Output) && EqualityComparer<Variables.SemanticVariable<Int3>>.Default.Equals(int3Semantic, Int3Semantic))
+                if (EqualityComparer<ShaderNode<int>>.Default.Equals(output, Output) && EqualityComparer<Variables.SemanticVariable<int>>.Default.Equals(int3Semantic, Int3Semantic))
                     return this;
                 var copy = new ThreadCountY(this);
                 copy.Output = output;
@@ -222,7 +222,7 @@ namespace _Fuse_Core_.Fuse.Compute
         {
             RuntimeHelpers.EnsureSufficientExecutionStack();
             var semantic = Variables.SemanticVariable<int>.Create(Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "NtqDH46vKFICIQ7sgCUcYd"));
-            // Unlike ThreadCountY, this semantic is typed int, so the output is a single integer
+            // As for ThreadCountY, this semantic is typed int, so the output is a single integer
             // instead of an Int3.
             semantic = semantic.Update(NodeName, IndexNode, true, "", "", out ShaderNode<int> output, out _);
             IntSemantic = semantic;

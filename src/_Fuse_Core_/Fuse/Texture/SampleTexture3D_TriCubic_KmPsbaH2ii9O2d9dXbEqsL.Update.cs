@@ -237,7 +237,7 @@ namespace _Fuse_Core_.Fuse.Texture
             global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<Vector3>> @position0Spread = @position0Inputs.Commit();
             OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<Vector3> @position0Node = MultiplyD.Update(@position0Spread, out global::Fuse.ShaderNode<Vector3> position0);
 
-            SampleLevelNode<T, Vector3> @sample000Node = SampleLevelA.Update(@texture, Sampler_In, position0, LevelInput1, out global::Fuse.ShaderNode<T> sample000);
+            SampleLevelNode<T, Vector3> @sample000Node = SampleLevelA.Update(@texture, Sampler_In, position0, Level_In, out global::Fuse.ShaderNode<T> sample000);
 
             global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Fuse.ShaderNode<Vector3>> @fractionCubedInputs = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<Vector3>>(__pin_group_Input_In_A78QNCXAMGvND0ViMr1tcb, 3);
             @fractionCubedInputs.Add(fraction);
@@ -313,17 +313,17 @@ namespace _Fuse_Core_.Fuse.Texture
             xMyMz_split_EnUyU0RnSGsOfuvKdjDL7r @split1Node = SplitB.Update(position1, out global::Fuse.ShaderNode<float> x1, out global::Fuse.ShaderNode<float> y1, out global::Fuse.ShaderNode<float> z1);
             // The remaining six corners of the 2x2x2 tap grid; 000 and 111 are position0 and position1.
             XYZJoinNode @coord100Node = JoinA.Update(x1, y0, z0, out global::Fuse.ShaderNode<Vector3> coord100);
-            SampleLevelNode<T, Vector3> @sample100Node = SampleLevelB.Update(@texture, Sampler_In, coord100, LevelInput2, out global::Fuse.ShaderNode<T> sample100);
+            SampleLevelNode<T, Vector3> @sample100Node = SampleLevelB.Update(@texture, Sampler_In, coord100, Level_In, out global::Fuse.ShaderNode<T> sample100);
             XYZJoinNode @coord010Node = JoinB.Update(x0, y1, z0, out global::Fuse.ShaderNode<Vector3> coord010);
             XYZJoinNode @coord110Node = JoinC.Update(x1, y1, z0, out global::Fuse.ShaderNode<Vector3> coord110);
-            SampleLevelNode<T, Vector3> @sample110Node = SampleLevelC.Update(@texture, Sampler_In, coord110, LevelInput3, out global::Fuse.ShaderNode<T> sample110);
+            SampleLevelNode<T, Vector3> @sample110Node = SampleLevelC.Update(@texture, Sampler_In, coord110, Level_In, out global::Fuse.ShaderNode<T> sample110);
             XYZJoinNode @coord001Node = JoinD.Update(x0, y0, z1, out global::Fuse.ShaderNode<Vector3> coord001);
             XYZJoinNode @coord101Node = JoinE.Update(x1, y0, z1, out global::Fuse.ShaderNode<Vector3> coord101);
-            SampleLevelNode<T, Vector3> @sample101Node = SampleLevelD.Update(@texture, Sampler_In, coord101, LevelInput4, out global::Fuse.ShaderNode<T> sample101);
+            SampleLevelNode<T, Vector3> @sample101Node = SampleLevelD.Update(@texture, Sampler_In, coord101, Level_In, out global::Fuse.ShaderNode<T> sample101);
             XYZJoinNode @coord011Node = JoinF.Update(x0, y1, z1, out global::Fuse.ShaderNode<Vector3> coord011);
-            SampleLevelNode<T, Vector3> @sample011Node = SampleLevelE.Update(@texture, Sampler_In, coord011, LevelInput5, out global::Fuse.ShaderNode<T> sample011);
-            SampleLevelNode<T, Vector3> @sample001Node = SampleLevelF.Update(@texture, Sampler_In, coord001, LevelInput6, out global::Fuse.ShaderNode<T> sample001);
-            SampleLevelNode<T, Vector3> @sample010Node = SampleLevelG.Update(@texture, Sampler_In, coord010, LevelInput7, out global::Fuse.ShaderNode<T> sample010);
+            SampleLevelNode<T, Vector3> @sample011Node = SampleLevelE.Update(@texture, Sampler_In, coord011, Level_In, out global::Fuse.ShaderNode<T> sample011);
+            SampleLevelNode<T, Vector3> @sample001Node = SampleLevelF.Update(@texture, Sampler_In, coord001, Level_In, out global::Fuse.ShaderNode<T> sample001);
+            SampleLevelNode<T, Vector3> @sample010Node = SampleLevelG.Update(@texture, Sampler_In, coord010, Level_In, out global::Fuse.ShaderNode<T> sample010);
             SampleLevelNode<T, Vector3> @sample111Node = SampleLevelH.Update(@texture, Sampler_In, position1, Level_In, out global::Fuse.ShaderNode<T> sample111);
 
             // Blend by g0: first along X (four lerps), then Y (two), then Z (one).

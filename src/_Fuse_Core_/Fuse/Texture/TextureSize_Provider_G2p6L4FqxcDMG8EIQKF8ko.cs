@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using Stride.Core.Mathematics;
 using global::Fuse;
 using VL.AppServices;
-using TextureSizeCache = VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::Fuse.ITextureInputProvider>, System.ValueTuple<Stride.Core.Mathematics.Int3, global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>>;
+using TextureSizeCache = VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::Fuse.ITextureInputProvider, Stride.Core.Mathematics.Int3>, System.ValueTuple<Stride.Core.Mathematics.Int3, global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>>;
 
 [Serializable]
 [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 404810u, DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "G2i4B1YwwoREM6PCXPU7wi", Name = "TextureSize (Provider)")]
@@ -68,11 +68,11 @@ public sealed class TextureSize_Provider_G2p6L4FqxcDMG8EIQKF8ko : VL.Core.Patche
         if ((object)cache == null)
             cache = new TextureSizeCache(new ValueTuple<Int3, ShaderNode<Vector3>>(default(Int3), _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Vector3>()));
 
-        var inputs = ValueTuple.Create<ITextureInputProvider>(Texture_In);
+        var inputs = ValueTuple.Create<ITextureInputProvider, Int3>(Texture_In, Texture_In?.GetTextureInput()?.TextureSize() ?? default);
         var outputs = cache.Outputs;
 
-        // All node state is rebuilt only when the provider reference changes; with the same
-        // provider the cached outputs are returned even if the texture behind it has been resized.
+        // All node state is rebuilt only when the provider reference or the size of the texture
+        // behind it changes; otherwise the cached outputs are returned.
         if (cache.InputsChanged(inputs))
         {
             // State is restored from the cache and only created when absent, so the ONE node and
