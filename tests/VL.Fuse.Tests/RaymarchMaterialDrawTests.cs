@@ -120,6 +120,7 @@ namespace VL.Fuse.Tests
             var draws = RenderLog.OfKind(RenderLog.Draw);
             Assert.Equal(2, draws.Count);
             Assert.All(draws, draw => Assert.Contains("topology PointList, effect DrawShaderGraph_C", draw.Detail));
+            Assert.Equal(2, RenderLog.Draws.Count(draw => draw.PipelineState.Description.PrimitiveType == global::Stride.Graphics.PrimitiveType.PointList));
         }
 
         // Job: the mesh surface moved along its normals by a scalar function, in the material handed to the renderer stand-in.

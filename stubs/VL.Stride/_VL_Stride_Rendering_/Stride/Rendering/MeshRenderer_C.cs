@@ -74,7 +74,9 @@ namespace _VL_Stride_Rendering_.Stride.Rendering
             if (Mesh is null || InstanceCount <= 0)
                 return;
             RenderLog.Add(RenderLog.Draw, this,
-                $"{Name}: {Mesh.Draw?.DrawCount ?? 0} elements x {InstanceCount} instances, topology {Topology?.ToString() ?? "of the mesh"}, effect {Effect?.GetType().Name ?? "none"}", Mesh);
+                $"{Name}: {Mesh.Draw?.DrawCount ?? 0} elements x {InstanceCount} instances, topology {Topology?.ToString() ?? "of the mesh"}, effect {Effect?.GetType().Name ?? "none"}",
+                new RenderLog.DrawCall(new PipelineState(new PipelineStateDescription { BlendState = BlendState, RasterizerState = RasterizerState, DepthStencilState = DepthStencilState,
+                    PrimitiveType = Topology ?? Mesh.Draw?.PrimitiveType ?? default }), null, null, new[] { Mesh.Draw?.DrawCount ?? 0, InstanceCount, 0, 0 }));
         }
 
         public void Dispose()
