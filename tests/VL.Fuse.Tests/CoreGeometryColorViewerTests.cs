@@ -111,6 +111,9 @@ namespace VL.Fuse.Tests
             Assert.Equal(1, Count(pointCode, "triangleStream.Append(streams);"));
             Assert.Contains($"if ({skip.ID})", pointCode);
             Assert.Contains($"streams.normalWS = {target.ID};", pointCode);
+            // a screen-aligned quad: its four corners, two numbers each
+            G.PointToScreenAlignedQuad_Geometry_Gxq4DFTXFfWOdug8rK1sMb.Create(host.Root).Update(null, position, null, null, null, out var quad);
+            Assert.Matches(@"float2 (constant_\d+) = float2\(-1\.0, 1\.0\);[\s\S]*float2 \w+\[4\] = \{ \1,", quad.SourceCode);
         }
 
         [Fact]
