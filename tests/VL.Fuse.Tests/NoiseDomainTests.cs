@@ -70,6 +70,9 @@ namespace VL.Fuse.Tests
             Assert.Matches($@"float4 (\w+) = simplexNoiseGrad\(\w+\);[\s\S]*float3 {noiseGradient.ID} = \w+\.yzw;", noiseGradient.ShaderCode);
             Assert.Matches($@"float (\w+) = \w+\.x;\s*float {noiseValue.ID} = \(\1 \+ {center.ID}\);", noiseValue.ShaderCode);
             Assert.Matches(@"float3 (\w+) = \(arg0 - arg1\);\s*float3 (\w+) = abs\(\1\);\s*float \w+ = sumComponent\(\2\);", f1.ShaderCode);
+            // edge distance: the midpoint of the vectors to the two nearest points, along the direction between them
+            WorleyNoise3DScalarNode.Create(host.Root).Update(position, frequency, amplitude, offset, center, bias, amplitude, center, bias, gain, gain, 1, WorleyCellFunction.EdgeDistance, global::Fuse.math.DistanceMetricsSelector.Manhattan, null, gain, out var edgeDistance, out _, out _, out _, out _, out _);
+            Assert.Matches(@"float3 (\w+) = \(\w+ \+ \w+\);\s*float3 (\w+) = \(\1 \* \w+\);\s*float3 (\w+) = normalize\(\w+\);\s*float \w+ = dot\(\2, \3\);", edgeDistance.ShaderCode);
 
             var sineCode = sine.ShaderCode;
             Assert.Matches($@"float2 (\w+) = \({uv.ID} \* \w+\);\s*float2 (\w+) = sin\(\1\);\s*float (\w+) = sumComponent\(\2\);", sineCode);
