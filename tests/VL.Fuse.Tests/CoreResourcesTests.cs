@@ -345,6 +345,13 @@ namespace VL.Fuse.Tests
             Assert.Equal(PrimitiveType.PointList, draw.PipelineState.Description.PrimitiveType);
             Assert.Equal(Matrix.Translation(0, 0, -5), draw.Effect.Parameters.Get(TransformationKeys.WorldView));
             Assert.Equal(new Vector4(1, 0, 0, 1), ParameterValue(colour.ID));
+            // a full-window quad is drawn with the blend state handed to it, alpha blending when none is
+            foreach (var blend in new object[] { BlendStates.Additive, null })
+            {
+                R.FullWindowRenderer_SHysJ7RWT0fMFzTB0Z115y.Create(host.Root).Update(colour, default, default, blend, new Vector2(2), Vector3.Zero, Vector2.One, out var window, out _, out _);
+                window.Draw(context);
+            }
+            Assert.Equal(new[] { BlendStates.Additive, BlendStates.NonPremultiplied }, RenderLog.Draws.Skip(1).Select(d => d.PipelineState.Description.BlendState));
         }
 
         [Fact]

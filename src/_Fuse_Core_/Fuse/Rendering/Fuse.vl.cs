@@ -144,12 +144,12 @@ namespace _Fuse_Core_.Fuse.Rendering
             var meshRenderer = this.MeshRendererNode;
             meshRenderer = meshRenderer.SetEffect(MeshRenderer_Effect);
             bool isAssigned;
-            bool isAssignedVerified;
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Blend_State_In, out isAssigned, out isAssignedVerified);
+            bool isNotAssigned;
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Blend_State_In, out isAssigned, out isNotAssigned);
             Stride.Graphics.BlendStateDescription MeshRenderer_BlendStateDescription;
-            // A non-null Blend_State_In only selects alpha blending; its own value is never read.
-            // Null (unassigned) falls back to the default blend state.
-            if(isAssignedVerified)
+            // Null (unassigned) Blend_State_In falls back to alpha blending; an assigned one is
+            // used as given.
+            if(isNotAssigned)
             {
                 Stride.Graphics.BlendStateDescription alphaBlend;
                 _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.BlendStateDescription._Operations_.AlphaBlend(out alphaBlend);
@@ -157,7 +157,7 @@ namespace _Fuse_Core_.Fuse.Rendering
             }
             else
             {
-                MeshRenderer_BlendStateDescription = _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.BlendStateDescription._Operations_.CreateDefault_H();
+                _CoreLibBasics_.Primitive.Object._Operations_.CastAs(Blend_State_In, _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.BlendStateDescription._Operations_.CreateDefault_H(), out MeshRenderer_BlendStateDescription, out _);
             }
             meshRenderer = meshRenderer.SetBlendState(MeshRenderer_BlendStateDescription);
             meshRenderer = meshRenderer.SetRasterizerState(Rasterizer_State_In);
