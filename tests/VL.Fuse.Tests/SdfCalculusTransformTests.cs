@@ -112,6 +112,12 @@ namespace VL.Fuse.Tests
             Assert.Contains(new Vector3(9.6f, 4.8f, 2.4f), bake.OfType<Vector3>().Select(v => new Vector3(MathF.Round(v.X, 3), MathF.Round(v.Y, 3), MathF.Round(v.Z, 3))));
             Assert.Contains(new Vector3(8, 4, 2), bake.OfType<Vector3>());
             Assert.Contains(1.2f, bake.OfType<float>().Select(v => MathF.Round(v, 3)));
+            // the depth is propagated a cell of the grid (1.2 on each axis) at a time
+            Assert.Contains(new Vector3(1.2f), global::Stride.Rendering.RenderLog.OfKind(global::Stride.Rendering.RenderLog.Parameter).Select(e => e.Value).OfType<Vector3>().Select(v => new Vector3(MathF.Round(v.X, 3), MathF.Round(v.Y, 3), MathF.Round(v.Z, 3))));
+            // the volume is placed about the centre of the grid's bound
+            var grid = Grid__3D_C.Create(host.Root).SetBound(new BoundingBox(Vector3.Zero, new Vector3(2, 1, 1))).SetMarginScale(1).Update(new Int3(8, 4, 4));
+            TransformFromGrid_FJo22BSOGhoMHY4reRfY7y.Create(host.Root).Update(grid, Matrix.Identity, out var transform);
+            Assert.Equal(new Vector3(1, 0.5f, 0.5f), transform.TranslationVector);
         }
 
         static Delegate1In1Out<T, TOut> Function<T, TOut>(string name, string intrinsic) where T : struct where TOut : struct

@@ -26,7 +26,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             updateContext.NodeContext = this.__GetContext__();
             Stride.Core.Mathematics.Int3 resolution = ThreadGroupSizeB;
             _Fuse_SDF_.Fuse.SDF._3D.Grid__3D_C grid = this.Grid /*Grid*/;
-            Stride.Core.Mathematics.Vector3 bound = DefaultVector;
+            Stride.Core.Mathematics.Vector3 bound;
             float margin_Scale = InitialDistance;
             int pass_Count = NeighbourCount;
             _Fuse_Core_.Fuse.Compute.Texture.SwapTexture3D_C depth_Swap = this.Depth_Swap /*Depth_Swap*/;
@@ -34,11 +34,10 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             VL.Lib.Collections.Spread<Stride.Core.Mathematics.Int3> neighbor_Offsets = NeighbourOffsets;
             Stride.Core.Mathematics.Int3 depth_Swap_Resolution_Out;
             int depth_Swap_Mip_Count_Out;
-            Stride.Core.Mathematics.Vector3 boundMin_Out;
             Stride.Core.Mathematics.Vector3 boundMax_Out;
             Stride.Core.Mathematics.Vector3 dist_Out;
             float marginScale_Out;
-            grid.Split(out depth_Swap_Resolution_Out, out depth_Swap_Mip_Count_Out, out boundMin_Out, out boundMax_Out, out dist_Out, out marginScale_Out);
+            grid.Split(out depth_Swap_Resolution_Out, out depth_Swap_Mip_Count_Out, out bound, out boundMax_Out, out dist_Out, out marginScale_Out);
             global::Fuse.TextureInput Texture_3D_In;
             depth_Swap.GetWriteIn(out Texture_3D_In);
             // Two DispatchThreadId nodes are kept as separate fields. This one supplies the read
@@ -116,9 +115,8 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             constantArray2 = this.ConstantArrayNode;
             constantArray2 = constantArray2.Update(neighbor_Offsets, out fuse4);
             this.ConstantArrayNode = constantArray2;
-            // Cell size per axis: bound divided componentwise by the grid resolution. For example,
-            // (2,2,2) / (64,64,64) gives 0.03125 per cell. The bound is this node's own slot, not
-            // the grid's bound min and max.
+            // Cell size per axis: the grid's size divided componentwise by its resolution. For
+            // example, (2,2,2) / (64,64,64) gives 0.03125 per cell.
             normalizedDist0 = (Stride.Core.Mathematics.Vector3)depth_Swap_Resolution_Out;
             _CoreLibBasics_.Spatial3D.Vector3._Operations_.OperatorDivide(bound, normalizedDist0, out normalizedDist);
             fuse5 = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(this.VectorInput, normalizedDist);

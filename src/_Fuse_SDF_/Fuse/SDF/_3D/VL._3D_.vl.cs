@@ -102,9 +102,10 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     Stride.Core.Mathematics.Vector3 Item_QpmBKGSjDIgAD4JxP72IBj;
                     _CoreLibBasics_.Spatial3D.AlignedBox._Operations_.Maximum(Minimum_3OfUfJkuFsAO7KYU1Y4ozk, out Item_QpmBKGSjDIgAD4JxP72IBj);
                     Stride.Core.Mathematics.Vector3 Translation_WG7MBAtwQhOA2v9adu0Zwc;
-                    // The translation is the sum of the bound corners, not their midpoint. For
-                    // example, min (-1,0,0) and max (3,2,2) give a translation of (2,2,2).
+                    // The translation is the midpoint of the bound corners. For example, min
+                    // (-1,0,0) and max (3,2,2) give a translation of (1,1,1).
                     _CoreLibBasics_.Spatial3D.Vector3._Operations_.OperatorPlus(Item_dqzhS9CRvZWPFkTckUO0rZ, Item_QpmBKGSjDIgAD4JxP72IBj, out Translation_WG7MBAtwQhOA2v9adu0Zwc);
+                    _CoreLibBasics_.Spatial3D.Vector3._Operations_.OperatorDivide_Scale(Translation_WG7MBAtwQhOA2v9adu0Zwc, 2f, out Translation_WG7MBAtwQhOA2v9adu0Zwc);
                     Stride.Core.Mathematics.Vector3 GetSize_Own_FEGh4OBoU5LPNr8S7HfRZ1;
                     _CoreLibBasics_.Spatial3D.Vector3._Operations_.OperatorMinus(Item_QpmBKGSjDIgAD4JxP72IBj, Item_dqzhS9CRvZWPFkTckUO0rZ, out GetSize_Own_FEGh4OBoU5LPNr8S7HfRZ1);
                     float Item1_FylPLtHYUoTQKSvKOaEamN;
