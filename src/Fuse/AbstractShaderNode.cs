@@ -237,12 +237,17 @@ namespace Fuse
         /// <summary>
         /// Emits the nodes of a region body. Value nodes that depend neither on the region's local nodes (index,
         /// loop variables, region inputs) nor on statements are emitted before the region at the outer indent,
-        /// the rest inside.
+        /// and so are variables written in the body that code outside the region uses; the rest inside.
         /// Call it once with inside == false before writing the region header and once with inside == true.
         /// </summary>
         protected static void EmitBody(IEnumerable<AbstractShaderNode> body, IEnumerable<AbstractShaderNode> locals, HashSet<AbstractShaderNode> emitted, StringBuilder builder, string indent, bool inside)
         {
             var localSet = new HashSet<AbstractShaderNode>(locals.Where(l => l != null));
+            var inBody = new HashSet<AbstractShaderNode>();
+            foreach (var root in body)
+                Collect(root, inBody, new List<AbstractShaderNode>());
+            // variables that code outside the region uses
+            var usedOutside = new HashSet<string>((program ?? new List<AbstractShaderNode>()).Where(p => !inBody.Contains(p)).SelectMany(p => p.Ins).Select(i => i.ID));
             var memo = new Dictionary<AbstractShaderNode, bool>();
             bool DependsOnLocal(AbstractShaderNode node)
             {
@@ -258,6 +263,8 @@ namespace Fuse
                 memo[node] = result;
                 return result;
             }
+            // a variable written in the body that code outside the region uses is declared before it
+            bool DeclaredBefore(AbstractShaderNode node) => node.WriteCounter > 0 && usedOutside.Contains(node.ID) && !node.Children.Any(DependsOnLocal);
             foreach (var local in localSet)
                 emitted.Add(local);
             foreach (var root in body.Where(b => b != null))
@@ -266,7 +273,7 @@ namespace Fuse
                 CollectInputs(root, new HashSet<AbstractShaderNode>(), order);
                 foreach (var node in order)
                 {
-                    if (emitted.Contains(node) || DependsOnLocal(node) != inside)
+                    if (emitted.Contains(node) || (!inside && DependsOnLocal(node) && !DeclaredBefore(node)))
                         continue;
                     if (!inside)
                         Emit(node, emitted, builder, indent);
@@ -281,18 +288,26 @@ namespace Fuse
         {
             var builder = new StringBuilder();
             var emitted = new HashSet<AbstractShaderNode>(alreadyDefined.Where(n => n != null));
-            foreach (var root in roots)
-                Emit(root, emitted, builder, indent);
+            var outer = program;
+            program = roots.Where(r => r != null).SelectMany(r => r.Tree).ToList();
+            try
+            {
+                foreach (var root in roots)
+                    Emit(root, emitted, builder, indent);
+            }
+            finally
+            {
+                program = outer;
+            }
             return builder.ToString();
         }
 
+        /// <summary>The nodes of the code being emitted (regions read who uses their variables after them).</summary>
+        [ThreadStatic]
+        static List<AbstractShaderNode> program;
+
         /// <summary>Statements of this node and all it depends on, each shared node once, inputs first.</summary>
-        public string BuildSourceCode()
-        {
-            var builder = new StringBuilder();
-            Emit(this, new HashSet<AbstractShaderNode>(), builder, "");
-            return builder.ToString();
-        }
+        public string BuildSourceCode() => EmitNodes(new[] { this }, Enumerable.Empty<AbstractShaderNode>(), "");
 
         /// <summary>Declarations of this node only; lines given as text ("TYPE NAME;") are read into Declarations.</summary>
         public List<Declaration> DeclarationList()

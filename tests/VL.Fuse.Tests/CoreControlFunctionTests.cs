@@ -35,6 +35,11 @@ namespace VL.Fuse.Tests
 
             Assert.Contains($"bool {less.ID} = {x.ID} < {y.ID};\nfloat {value.ID} = {x.ID};\n" +
                 $"if ({less.ID})\n{{\n    float {sin.ID} = sin({value.ID});\n    {value.ID} = {sin.ID};\n}}\n", code);
+            // a statement linked into a region runs in its branch
+            var copy = new DeclareValue<float>(host.Root, y);
+            var linked = CoreNodes.Region(x, inside => inside, new AssignValue<float>(host.Root, copy, x));
+            C.If_Fuse_C.Create(host.Root).Update(linked, less, false);
+            Assert.Matches($@"if \({less.ID}\)\n\{{\n    float {copy.ID} = {y.ID};\n    {copy.ID} = {x.ID};\n", CoreNodes.Code(host, (ShaderNode<float>)linked.OutputValues[0]));
         }
 
         [Fact]

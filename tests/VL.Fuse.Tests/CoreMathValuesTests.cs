@@ -47,13 +47,18 @@ namespace VL.Fuse.Tests
         public static int Count(string text, string part) => text.Split(part).Length - 1;
 
         /// <summary>A region as the host hands it to a region node: one float value through it, the body built from the value inside.</summary>
-        public static CustomRegion Region(ShaderNode<float> value, Func<ShaderNode<float>, ShaderNode<float>> body)
+        public static CustomRegion Region(ShaderNode<float> value, Func<ShaderNode<float>, ShaderNode<float>> body, AbstractShaderNode link = null)
         {
             var region = new CustomRegion();
             region.BeginChanges();
             region.AddInput("Value", typeof(ShaderNode<float>), 0);
             region.AddOutput("Value", typeof(ShaderNode<float>), 0);
             region.SetInputValues(value);
+            if (link != null)
+            {
+                region.AddIncomingLink(link.GetType(), 0);
+                region.SetIncomingLinkValues(link);
+            }
             region.EndChanges();
             region.PatchCreator = (IReadOnlyList<object> inputs, out object state, out Spread<object> outputs) => { state = null; outputs = Spread<object>.Empty; };
             region.PatchUpdator = (object state, IReadOnlyList<object> inputs, IReadOnlyList<object> links, out object newState, out Spread<object> outputs) =>

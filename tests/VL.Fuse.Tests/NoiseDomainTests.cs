@@ -48,6 +48,7 @@ namespace VL.Fuse.Tests
             Noise__3D_Vector_IfMa5FzLvMkLUTUBn5nO6x.Create(host.Root).Update(position, time, frequency, frequency, offset, offset, offset, NoiseBasisInflection.None, NoiseBasisType.GradientNoise, null, out var vector);
             NoiseGradient__3D_Scalar_L8SAX5bxsDPOkoK6qK5FDb.Create(host.Root).Update(position, frequency, amplitude, offset, center, NoiseBasisType.Simplex, out var noiseValue, out var noiseGradient);
             WorleyNoise3DScalarNode.Create(host.Root).Update(position, frequency, amplitude, offset, center, bias, amplitude, center, bias, gain, gain, 1, WorleyCellFunction.F1, global::Fuse.math.DistanceMetricsSelector.Manhattan, null, gain, out var f1, out _, out _, out _, out _, out _);
+            WorleyNoise3DScalarNode.Create(host.Root).Update(position, frequency, amplitude, offset, center, bias, amplitude, center, bias, gain, gain, 1, WorleyCellFunction.F2, global::Fuse.math.DistanceMetricsSelector.Euclidian, null, gain, out _, out _, out _, out var f2, out _, out _);
             SinNosie__2D_Derivatives_QcImj5YHVAFPIoT8qFrco0.Create(host.Root).Update(uv, out var sine, out var derivatives);
             WaveNoise2_KGELhYupKTvOnFG0Ex9sKl.Create(host.Root).Update(uv, x, x, octaves, gain, gain, out var wave, out _);
             GyroidNoise.Create(host.Root).Update(position, x, gain, gain, NoiseBasisInflection.None, TPMSSDF.Gyroid, null, false, out var gyroid);
@@ -70,6 +71,9 @@ namespace VL.Fuse.Tests
             Assert.Matches($@"float4 (\w+) = simplexNoiseGrad\(\w+\);[\s\S]*float3 {noiseGradient.ID} = \w+\.yzw;", noiseGradient.ShaderCode);
             Assert.Matches($@"float (\w+) = \w+\.x;\s*float {noiseValue.ID} = \(\1 \+ {center.ID}\);", noiseValue.ShaderCode);
             Assert.Matches(@"float3 (\w+) = \(arg0 - arg1\);\s*float3 (\w+) = abs\(\1\);\s*float \w+ = sumComponent\(\2\);", f1.ShaderCode);
+            // F2: the old F1 cell moves to F2 before F1 takes the new one; the "F1 found" flag is reset in each pass of the loop
+            Assert.DoesNotMatch(@"\n\s+(\w+) = getItem_\d+;[^}]*\n\s+\w+ = \1;", f2.ShaderCode);
+            Assert.Matches(@"\n    bool (\w+) = \w+;[\s\S]*\n    bool \w+ = !\1;", f2.ShaderCode);
 
             var sineCode = sine.ShaderCode;
             Assert.Matches($@"float2 (\w+) = \({uv.ID} \* \w+\);\s*float2 (\w+) = sin\(\1\);\s*float (\w+) = sumComponent\(\2\);", sineCode);

@@ -50,6 +50,9 @@ namespace VL.Fuse.Tests
             // each instance of an attribute reads the particle, none is left at its default
             Assert.Equal(3, System.Text.RegularExpressions.Regex.Matches(code, @"float3 Velocity_\d+ = velocity;|float3 PPosition_\d+ = pposition;").Count);
             Assert.DoesNotMatch(@"(Velocity|Age|LifeTime)_\d+ = (float3\(0\.0, 0\.0, 0\.0\)|0\.0);", code);
+            // each value written back is declared in the method's scope, not inside a branch (integration enabled is connected)
+            foreach (System.Text.RegularExpressions.Match written in System.Text.RegularExpressions.Regex.Matches(code, @"\n        \w+\.\w+ = (\w+);"))
+                Assert.Matches($@"\n        \w+ {written.Groups[1].Value} = ", code);
         }
 
         [Fact]

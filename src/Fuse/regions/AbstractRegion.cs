@@ -28,7 +28,10 @@ namespace Fuse.regions
             var ins = new List<AbstractShaderNode>();
             ins.AddRange(headerInputs.Where(i => i != null));
             ins.AddRange(RegionInputs.Where(i => i != null));
-            ins.AddRange((crossLinks ?? Enumerable.Empty<AbstractShaderNode>()).Where(i => i != null));
+            // statements linked into the region are placed in its body, values are computed before it
+            var links = (crossLinks ?? Enumerable.Empty<AbstractShaderNode>()).Where(i => i != null).ToList();
+            ins.AddRange(links.Where(l => l.TypeName != "void"));
+            body.AddRange(links.Where(l => l.TypeName == "void"));
             SetInputs(ins);
 
             for (var i = 0; i < RegionResults.Count; i++)
@@ -45,7 +48,10 @@ namespace Fuse.regions
                 body.Add(result);
                 var output = FunctionOutput<float>.Like(nodeContext, result, "regionOutput");
                 if (input != null && input.TypeName != "void")
+                {
                     output.Rename(input.ID);
+                    CountWrite(input);
+                }
                 else
                     declarations.Add($"{result.TypeName} {output.ID} = {TypeHelpers.DefaultGpuValue(result.TypeName)};");
                 assignments.Add(new KeyValuePair<AbstractShaderNode, AbstractShaderNode>((AbstractShaderNode)output, result));
@@ -89,8 +95,13 @@ namespace Fuse.regions
             AppendLines(builder, indent + new string(' ', 4 * (Depth - 1)), "{");
             AppendLines(builder, inner, BodyPrologue());
             EmitBody(body, locals, emitted, builder, inner, true);
-            foreach (var assignment in assignments.Where(a => a.Key.ID != a.Value.ID))
-                AppendLines(builder, inner, $"{assignment.Key.ID} = {assignment.Value.ID};");
+            // results that are variables of the block are read before any variable is written
+            var pending = assignments.Where(a => a.Key.ID != a.Value.ID).ToList();
+            var read = pending.Where(a => pending.Any(b => b.Key.ID == a.Value.ID)).ToDictionary(a => a.Key, a => a.Key.ID + "_next");
+            foreach (var assignment in pending.Where(a => read.ContainsKey(a.Key)))
+                AppendLines(builder, inner, $"{assignment.Value.TypeName} {read[assignment.Key]} = {assignment.Value.ID};");
+            foreach (var assignment in pending)
+                AppendLines(builder, inner, $"{assignment.Key.ID} = {(read.TryGetValue(assignment.Key, out var next) ? next : assignment.Value.ID)};");
             for (var level = Depth - 1; level >= 0; level--)
                 AppendLines(builder, indent + new string(' ', 4 * level), "}");
         }
