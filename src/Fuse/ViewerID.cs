@@ -10,6 +10,10 @@ namespace Fuse
 
         public string ID { get; }
 
+        public override bool Equals(object obj) => obj is ViewerID other && other.ID == ID;
+
+        public override int GetHashCode() => ID?.GetHashCode() ?? 0;
+
         public override string ToString() => ID;
     }
 }

@@ -130,6 +130,12 @@ namespace VL.Fuse.Tests
             Assert.Contains("first", ids);
             Assert.Contains("second", ids);
             Assert.DoesNotContain("nowhere", ids);
+            // a value input updated each frame keeps one viewer id
+            var input = V.GpuInput<float>.Create(host.Root);
+            ShaderNode<float> node = null;
+            for (int frame = 0; frame < 5; frame++)
+                input.Update(frame, out node);
+            Assert.Single(node.Property["ViewerID"]);
         }
 
         [Fact]
