@@ -58,7 +58,11 @@ namespace Fuse
             var lines = new List<string>();
             foreach (var (argument, output, modifier) in passed.Where(p => p.Output != null))
                 lines.Add(modifier == InputModifier.InOut ? $"{argument.TypeName} {output.ID} = {argument.ID};" : $"{argument.TypeName} {output.ID};");
-            var call = $"{FunctionName}({string.Join(", ", passed.Select(p => p.Output?.ID ?? p.Argument?.ID ?? "0"))})";
+            var ids = passed.Select(p => p.Output?.ID ?? p.Argument?.ID ?? "0").ToList();
+            // a groupable function takes two arguments: over more it nests, max(max(a, b), c)
+            var call = IsGroupable && ids.Count > 2
+                ? ids.Skip(1).Aggregate(ids[0], (group, id) => $"{FunctionName}({group}, {id})")
+                : $"{FunctionName}({string.Join(", ", ids)})";
             lines.Add(IsVoid ? call + ";" : $"{TypeName} {ID} = {call};");
             return string.Join("\n", lines);
         }

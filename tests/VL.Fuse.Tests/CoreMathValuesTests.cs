@@ -83,6 +83,8 @@ namespace VL.Fuse.Tests
             M.LerpNode<float>.Create(host.Root).Update(eased, y, x, out var lerp);
             M.Spline<float>.Create(host.Root).Update(global::Fuse.Math.SplineMode.CatmullRom, x, y, lerp, sin, x, out var spline);
 
+            M.MaxNode<float>.Create(host.Root).Update(CoreNodes.List(x, y, sin), out var max);
+
             var code = CoreNodes.Code(host, spline);
 
             Assert.Contains($"float {sin.ID} = sin({x.ID});", code);
@@ -96,6 +98,7 @@ namespace VL.Fuse.Tests
             Assert.Contains($"float {lerp.ID} = lerp({eased.ID}, {y.ID}, {x.ID});", code);
             Assert.Equal(1, CoreNodes.Count(code, "// Catmull-Rom Spline"));
             Assert.Matches($@"float {spline.ID} = Spline_\w+\({x.ID}, {y.ID}, {lerp.ID}, {sin.ID}, {x.ID}\);", code);
+            Assert.Contains($"float {max.ID} = max(max({x.ID}, {y.ID}), {sin.ID});", CoreNodes.Code(host, max));
         }
 
         [Fact]
