@@ -124,6 +124,8 @@ namespace VL.Fuse.Tests
             Assert.Contains($"float3 {xyz.ID} = {color.ID}.xyz;", code);
             Assert.Contains($"float {w.ID} = {color.ID}.w;", code);
             Assert.Contains($"float {first.ID} = cast_float2_float({yx.ID});", code);
+            V.Conversion.ToVector4<float>.Create(host.Root).Update(x, out _, out var conversion);
+            Assert.Equal("float4(p,p,p,1)", conversion);
             Assert.Contains($"float4 {result.ID} = float4({first.ID}, {xyz.ID});", code);
             // the scalar is widened to the vector (one * scalar) before it scales it
             Assert.Matches($@"float4 (\w+) = \(\w+ \* {w.ID}\);\s+float4 {scaled.ID} = \({result.ID} \* \1\);", code);

@@ -29,9 +29,11 @@ namespace _Fuse_Core_.Fuse.Value.Conversion
                 // shared by every instance of this generic type.
                 var Input = ShaderConversion<TIn, TOut>.__slot_MlgUk8FA0blP0qnjbIWKXn;
                 _Operations_.FuseCoreBaseCast_Mixin(out var FunctionTable_FunctionSelection);
-                // Conversion is the name of the conversion the adaptive node picked; it is stored
-                // in the slot below and later used as the key for GetConversionInfo.
-                var @__PlaceholderT_ = this.__p_UYIfJDL7CtpMDAv1L1M6hd.Update(Input, FunctionTable_FunctionSelection, x_In, out var Output, out var Conversion);
+                // Conversion is the key of the conversion in the function map, "castAB" with A
+                // components out of B in; it is stored in the slot below and later used as the
+                // key for GetConversionInfo.
+                var @__PlaceholderT_ = this.__p_UYIfJDL7CtpMDAv1L1M6hd.Update(Input, FunctionTable_FunctionSelection, x_In, out var Output, out _);
+                var Conversion = Input + global::Fuse.TypeHelpers.GetDimension(Output) + global::Fuse.TypeHelpers.GetDimension(x_In);
                 Output_Out = Output;
                 var @this = this;
                 if (__GetContext__().IsImmutable)
