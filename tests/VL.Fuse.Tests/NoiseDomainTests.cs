@@ -63,6 +63,10 @@ namespace VL.Fuse.Tests
             Assert.Contains("FuseCommonNoise", simplex.MixinsForTree);
             Assert.Matches($@"float4 (\w+) = float4\({position.ID}, {time.ID}\);\s*float \w+ = 1\.0;\s*float4 (\w+) = float4\({frequency.ID}, \w+\);\s*float4 (\w+) = \(\1 \* \2\);\s*float \w+ = 0\.0;\s*float4 (\w+) = float4\({offset.ID}, \w+\);\s*float4 (\w+) = \(\3 \+ \4\);\s*float \w+ = simplexNoise_float4_float\(\5\);", simplex.ShaderCode);
             Assert.Matches($@"= \(\w+ \* {amplitude.ID}\);\s*float {simplex.ID} = \(\w+ \+ {center.ID}\);$", simplex.ShaderCode.Trim());
+            // handed to a material's roughness: the noise's code, then the variable given its value
+            _Fuse_Core_.Fuse.Value.Util.ToShaderFX<float>.Create(host.Root).Update<_Fuse_Core_.__AdaptiveImplementations__J8AhQWG1RvtM6KyUpO0U5N>(simplex, out var roughness, out var simplexCode);
+            _VL_Stride_Rendering_ShaderFX_.Stride.Materials.PBRMaterial_C.Create(host.Root).SetRoughness(roughness);
+            Assert.Equal($"{simplexCode.TrimEnd()}\nToShaderFX = {simplex.ID};", global::Stride.Rendering.RenderLog.ShaderSources.Last());
             Assert.Matches($@"float3 (\w+) = \({position.ID} \* {frequency.ID}\);\s*float3 (\w+) = \(\1 \+ {offset.ID}\);\s*float \w+ = valueNoise_float3_float\(\2\);", value.ShaderCode);
             Assert.Matches(@"= gradientNoise_float3_float\(\w+\);", gradientNoise.ShaderCode);
             Assert.Matches($@"float2 \w+ = float2\({x.ID}, {time.ID}\);[\s\S]*= worleySimpleNoise_float2_float\(\w+\);", worley1D.ShaderCode);

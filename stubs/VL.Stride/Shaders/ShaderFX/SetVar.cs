@@ -1,5 +1,5 @@
 // Stand-in for the engine VL layer's shader-graph variable assignment (VL.Stride.Shaders.ShaderFX.SetVar<T>):
-// declares a named shader variable and assigns to it either the source of a value node or a value held on the CPU.
+// declares a named shader variable and assigns to it either the result of a value node (after the node's code) or a value held on the CPU.
 // As a monadic value (made by its factory, set with SetValue) it holds a value the graph reads by reference.
 using System.Collections.Generic;
 using System.Threading;
@@ -46,8 +46,9 @@ namespace VL.Stride.Shaders.ShaderFX
                 yield return Value;
         }
 
+        /// <summary>The value node's code (its mixins, declarations and statements), then the assignment of its result.</summary>
         public string GenerateShaderSource() => Value != null
-            ? $"{Name} = {Value.GenerateShaderSource()};"
+            ? $"{Value.GenerateShaderSource().TrimEnd()}\n{Name} = {Value};"
             : $"{Name} = {HeldValue};";
 
         public override string ToString() => $"SetVar<{typeof(T).Name}> {Name}";
