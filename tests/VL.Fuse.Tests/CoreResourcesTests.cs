@@ -113,6 +113,9 @@ namespace VL.Fuse.Tests
             Assert.Equal(3, ParameterValue(index.ID));
             var count = (ShaderNode<int>)dimensions[0];
             Assert.Matches($@"{values.ID}\.GetDimensions\((\w+)_count, \1_stride\);\s*int {count.ID} = \(int\)\1_count;", Code(host, count));
+            // no buffer: the count is zero
+            B.GetDimensions_NZ92Tp6NOiAN71FjRMpChj<float>.Create(host.Root).Update(null, out var none);
+            Assert.Matches($@"uint (\w+)_count = 0; uint \1_stride = 0;\s*int {none[0].ID} = \(int\)\1_count;", Code(host, (ShaderNode<int>)none[0]));
         }
 
         [Fact]

@@ -23,7 +23,7 @@ namespace Fuse.compute
         public BufferInput<T> Buffer { get; }
 
         protected override string Expression() => Buffer == null
-            ? null
+            ? $"uint {ID}_count = 0; uint {ID}_stride = 0;"
             : $"uint {ID}_count; uint {ID}_stride; {Buffer.ID}.GetDimensions({ID}_count, {ID}_stride);";
     }
 }
