@@ -32,11 +32,24 @@ namespace Fuse
             SetProperty(Declarations, $"{TypeName} {ID};");
         }
 
-        /// <summary>Declares an append buffer as consume buffer when a graph consumes from it (and back).</summary>
-        public void UseAs(BufferType bufferType)
+        /// <summary>
+        /// The buffer as one graph uses it: an append buffer is declared as append or consume buffer in the graph
+        /// that appends to or consumes from it, under the same name; the declaration of other graphs stays.
+        /// </summary>
+        public AbstractShaderNode UseAs(BufferType bufferType) => TypeTracker.BufferType == BufferType.Normal ? this : new Use(this, bufferType);
+
+        sealed class Use : ShaderNode<T>
         {
-            TypeTracker.UseAs(bufferType);
-            Declare();
+            public Use(BufferInput<T> buffer, BufferType bufferType) : base(buffer.NodeContext, buffer.ID)
+            {
+                IsVariable = true;
+                ID = buffer.ID;
+                OverrideType = (bufferType == BufferType.Consume ? "Consume" : "Append") + $"StructuredBuffer<{buffer.ElementType}>";
+                SetProperty(Declarations, $"{TypeName} {ID};");
+                AddProperty(Inputs, buffer);
+                foreach (var structDeclaration in buffer.StructsForTree)
+                    AddProperty(Structs, structDeclaration);
+            }
         }
 
         public string ElementType => TypeTracker.ElementType;

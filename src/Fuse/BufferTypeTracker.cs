@@ -32,13 +32,6 @@ namespace Fuse
             }
         }
 
-        /// <summary>An append buffer is declared for how a graph uses it: appended to or consumed from.</summary>
-        public void UseAs(BufferType bufferType)
-        {
-            if (BufferType != BufferType.Normal && bufferType != BufferType.Normal)
-                BufferType = bufferType;
-        }
-
         /// <summary>Takes the flags of the buffer; true when the declaration changed.</summary>
         public bool CheckDeclaration(Buffer buffer)
         {

@@ -204,6 +204,7 @@ namespace VL.Fuse.Tests
             appendNode.GetAppendBuffer(out var appendBuffer).GetDispatchArgsBuffer(out var appendArgs);
             Cp.DispatchArgsBuffer_OWKk3KKTQOVNesxZZEkg0x.Create(host.Root).Update(false, 6, 10, 0, 0, 0, out var drawArgs, out var changed);
             B.BufferIn_NEUE8YxaDc2N6fFEXeeGN0<float>.Create(host.Root).Update(appendBuffer, null, out var bufferIn);
+            B.AppendItem_Buffer_VDlCq3hgYRcLIXG4wqEPQu<BufferInput<float>, float>.Create(host.Root).Update(bufferIn, Input(host, 1f), out var append);
             B.ConsumeItem_Buffer_UHfpw4jUzB1PjROurwlIZf<BufferInput<float>, float>.Create(host.Root).Update(bufferIn, out var consumed);
 
             var code = Code(host, consumed);
@@ -216,6 +217,10 @@ namespace VL.Fuse.Tests
             Assert.Equal(new[] { 6, 10, 0, 0, 0 }, drawArgs.GetData<int>(null));
             Assert.Contains($"ConsumeStructuredBuffer<float> {bufferIn.ID};", code);
             Assert.Contains($"float {consumed.ID} = {bufferIn.ID}.Consume();", code);
+            // the graph appending to the same buffer declares it as append buffer
+            var appendCode = Code(host, append);
+            Assert.Contains($"AppendStructuredBuffer<float> {bufferIn.ID};", appendCode);
+            Assert.DoesNotContain("ConsumeStructuredBuffer", appendCode);
         }
 
         [Fact]

@@ -9,9 +9,8 @@ namespace Fuse.compute
             : base(nodeContext, "bufferAppend")
         {
             Buffer = buffer;
-            (buffer as BufferInput<T>)?.UseAs(BufferType.Append);
             Value = OrDefault(value);
-            SetInputs(new[] { buffer as AbstractShaderNode, Value });
+            SetInputs(new[] { (buffer as BufferInput<T>)?.UseAs(BufferType.Append) ?? buffer as AbstractShaderNode, Value });
         }
 
         public IBufferInput<T> Buffer { get; }

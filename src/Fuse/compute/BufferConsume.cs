@@ -9,12 +9,11 @@ namespace Fuse.compute
             : base(nodeContext, "bufferConsume", defaultValue)
         {
             Buffer = buffer;
-            (buffer as BufferInput<T>)?.UseAs(BufferType.Consume);
             // struct elements take their type name from the buffer (or the default node)
             var elementType = buffer?.ElementType ?? defaultValue?.TypeName;
             if (elementType != null && elementType != TypeHelpers.GetGpuType<T>())
                 OverrideType = elementType;
-            SetInputs(new[] { buffer as AbstractShaderNode });
+            SetInputs(new[] { (buffer as BufferInput<T>)?.UseAs(BufferType.Consume) ?? buffer as AbstractShaderNode });
         }
 
         public IBufferInput<T> Buffer { get; }
