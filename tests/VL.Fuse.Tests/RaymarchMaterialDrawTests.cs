@@ -321,6 +321,8 @@ namespace VL.Fuse.Tests
             var received = RenderLog.OfKind(RenderLog.ShaderSource).Last();
             Assert.Same(shaded, received.Subject);
             Assert.Matches($@"stage override float4 Shading\(\)[\s\S]*< {iterations.ID};[\s\S]*streams\.Depth = ", (string)received.Value);
+            // a pixel-only extension is named after its pixel stage
+            Assert.Matches(@"^shader MaterialExtension_(?!Empty\b)\w+ : MaterialExtension", (string)received.Value);
         }
 
         // Job: a vertex layout packed and split again, its texture coordinates drawn as a checker pattern.

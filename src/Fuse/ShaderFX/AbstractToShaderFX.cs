@@ -18,10 +18,11 @@ namespace Fuse.ShaderFX
     {
         string shaderCode;
 
-        protected AbstractToShaderFX(ShaderNode<T> shaderNode, string prefix, string template)
+        protected AbstractToShaderFX(ShaderNode<T> shaderNode, string prefix, string template, AbstractShaderNode otherStage = null)
         {
             ShaderNode = shaderNode;
-            ShaderName = prefix + "_" + (shaderNode?.ID ?? "Empty");
+            // named after the shader node, or after the other stage given when there is none
+            ShaderName = prefix + "_" + ((shaderNode ?? otherStage)?.ID ?? "Empty");
             Template = template;
         }
 

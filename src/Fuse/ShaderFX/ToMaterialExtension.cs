@@ -37,7 +37,8 @@ ${stages}
 
         public ToMaterialExtension(ShaderNode<GpuVoid> generateNormalVertexStage, ShaderNode<GpuVoid> preTransformStage, ShaderNode<GpuVoid> transformStage,
             ShaderNode<GpuVoid> postTransformStage, GeometryStage geometryStage, ShaderNode<Vector4> pixelStage)
-            : base(transformStage ?? preTransformStage ?? postTransformStage ?? generateNormalVertexStage, "MaterialExtension", MaterialTemplate)
+            : base(transformStage ?? preTransformStage ?? postTransformStage ?? generateNormalVertexStage, "MaterialExtension", MaterialTemplate,
+                  (AbstractShaderNode)geometryStage?.StageNode ?? pixelStage)
         {
             GenerateNormalVertexStage = generateNormalVertexStage;
             PreTransformStage = preTransformStage;
