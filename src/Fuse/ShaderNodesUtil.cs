@@ -13,10 +13,30 @@ namespace Fuse
     /// </summary>
     public static class ShaderNodesUtil
     {
-        /// <summary>Hands the compute shader of a graph to the renderer as a compute effect named after the shader class.</summary>
+        /// <summary>
+        /// Hands the compute shader of a graph to the renderer as a compute effect named after the shader class, with
+        /// the current values of the graph's inputs in its parameters, at each draw.
+        /// </summary>
         public static VLComputeEffectShader RegisterComputeShader<T>(ToComputeFx<T> computeFx)
         {
-            return new VLComputeEffectShader(computeFx.ShaderName, computeFx.ShaderCode);
+            return new ComputeEffect<T>(computeFx);
+        }
+
+        sealed class ComputeEffect<T> : VLComputeEffectShader
+        {
+            readonly ToComputeFx<T> computeFx;
+
+            public ComputeEffect(ToComputeFx<T> computeFx) : base(computeFx.ShaderName, computeFx.ShaderCode)
+            {
+                this.computeFx = computeFx;
+                computeFx.SetParameters(Parameters);
+            }
+
+            public override void Draw(RenderDrawContext context)
+            {
+                computeFx.SetParameters(Parameters);
+                base.Draw(context);
+            }
         }
 
         /// <summary>

@@ -172,7 +172,9 @@ namespace VL.Fuse.Tests
             using var host = new Host();
             var counts = BufferIn<int>(host, 8, BufferFlags.StructuredBuffer | BufferFlags.UnorderedAccess);
             Cp.DispatchThreadIdX_FwYREobOxgANBrVhNiVCNK.Create(host.Root).Update(out var threadId);
-            Cp.InterlockedAdd_Buffer_UA3xRTYb0KBPhBSv78Khvf<BufferInput<int>, int>.Create(host.Root).Update(counts, threadId, Input(host, 1), out var add, out _);
+            var amountNode = V.GpuInput<int>.Create(host.Root);
+            amountNode.Update(1, out var amount);
+            Cp.InterlockedAdd_Buffer_UA3xRTYb0KBPhBSv78Khvf<BufferInput<int>, int>.Create(host.Root).Update(counts, threadId, amount, out var add, out _);
             var graph1D = Cp.ComputeGraph1D_LFUEbv0IJ2sPVyp4JZ7aMt.Create(host.Root);
             var graph2D = Cp.ComputeGraph2D_FGvbP2wMbHCL0Ov4yZshvt.Create(host.Root);
             var context = new RenderDrawContext(new GraphicsContext(new GraphicsDevice()));
@@ -181,8 +183,12 @@ namespace VL.Fuse.Tests
             foreach (var count in new[] { 100, 200 })
             {
                 graph1D.Update(count, 64, add, true, out var dispatcher, out var error, out code);
+                amountNode.Update(count, out _);
                 dispatcher.Draw(context);
                 Assert.Equal("", error);
+                // the effect is dispatched with the current values of the graph's inputs
+                Assert.Equal(count, dispatcher.Parameters.GetObject(((ValueInput<int>)amount).ParameterKey));
+                Assert.Same(counts.Value, dispatcher.Parameters.GetObject(counts.ParameterKey));
             }
             graph2D.Update(new Int2(20, 10), new Int2(8, 8), add, true, out var dispatcher2D, out _, out _);
             dispatcher2D.Draw(context);

@@ -1,6 +1,6 @@
 // Stand-in for the engine VL layer's compute effect renderer (VL.Stride.Rendering.ComputeEffect.VLComputeEffectShader).
 // No shader compiler here: the effect keeps the effect name and shader source it was made with (written to
-// Stride.Rendering.RenderLog), and each draw records the dispatch its dispatcher makes.
+// Stride.Rendering.RenderLog) and the parameters it is dispatched with, and each draw records the dispatch its dispatcher makes.
 using Stride.Core.Mathematics;
 using Stride.Rendering;
 
@@ -25,10 +25,13 @@ namespace VL.Stride.Rendering.ComputeEffect
 
         public bool Enabled { get; set; } = true;
 
+        /// <summary>The parameters the effect is dispatched with.</summary>
+        public ParameterCollection Parameters { get; } = new ParameterCollection();
+
         /// <summary>The last error of compiling the effect; no compiler runs here, so it stays empty.</summary>
         public string LastError { get; set; } = "";
 
-        public void Draw(RenderDrawContext context)
+        public virtual void Draw(RenderDrawContext context)
         {
             if (!Enabled)
                 return;
