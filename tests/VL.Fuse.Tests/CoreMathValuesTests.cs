@@ -75,6 +75,7 @@ namespace VL.Fuse.Tests
             var x = CoreNodes.Input(host, 0.5f);
             var y = CoreNodes.Input(host, 2f);
             M.SinNode<float>.Create(host.Root).Update(x, out var sin);
+            M.MaxNode<float>.Create(host.Root).Update(CoreNodes.List(x, y, sin), out var max);
             M.Pow_TB22DIc4pQALKOmj5PFwb0<float>.Create(host.Root).Update(sin, y, out var pow);
             M.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<float>.Create(host.Root).Update(CoreNodes.List(pow, x, y), out var sum);
             M.Clamp_NngZz99uUcoLalRiomxoaL<float>.Create(host.Root).Update(sum, x, y, out var clamp);
@@ -83,11 +84,10 @@ namespace VL.Fuse.Tests
             M.LerpNode<float>.Create(host.Root).Update(eased, y, x, out var lerp);
             M.Spline<float>.Create(host.Root).Update(global::Fuse.Math.SplineMode.CatmullRom, x, y, lerp, sin, x, out var spline);
 
-            M.MaxNode<float>.Create(host.Root).Update(CoreNodes.List(x, y, sin), out var max);
-
             var code = CoreNodes.Code(host, spline);
 
             Assert.Contains($"float {sin.ID} = sin({x.ID});", code);
+            Assert.Contains($"float {max.ID} = max(max({x.ID}, {y.ID}), {sin.ID});", CoreNodes.Code(host, max));
             Assert.Contains($"float {pow.ID} = pow({sin.ID}, {y.ID});", code);
             Assert.Contains($"float {sum.ID} = ({pow.ID} + {x.ID} + {y.ID});", code);
             Assert.Contains($"float {clamp.ID} = clamp({sum.ID}, {x.ID}, {y.ID});", code);
@@ -98,7 +98,6 @@ namespace VL.Fuse.Tests
             Assert.Contains($"float {lerp.ID} = lerp({eased.ID}, {y.ID}, {x.ID});", code);
             Assert.Equal(1, CoreNodes.Count(code, "// Catmull-Rom Spline"));
             Assert.Matches($@"float {spline.ID} = Spline_\w+\({x.ID}, {y.ID}, {lerp.ID}, {sin.ID}, {x.ID}\);", code);
-            Assert.Contains($"float {max.ID} = max(max({x.ID}, {y.ID}), {sin.ID});", CoreNodes.Code(host, max));
         }
 
         [Fact]
