@@ -80,6 +80,7 @@ namespace VL.Fuse.Tests
             var x = CoreNodes.Input(host, 0.5f);
             var y = CoreNodes.Input(host, 2f);
             M.SinNode<float>.Create(host.Root).Update(x, out var sin);
+            M.MaxNode<float>.Create(host.Root).Update(CoreNodes.List(x, y, sin), out var max);
             M.Pow_TB22DIc4pQALKOmj5PFwb0<float>.Create(host.Root).Update(sin, y, out var pow);
             M.OperatorPlus_OVTxmzeKa8gLqljuXoVH3N<float>.Create(host.Root).Update(CoreNodes.List(pow, x, y), out var sum);
             M.Clamp_NngZz99uUcoLalRiomxoaL<float>.Create(host.Root).Update(sum, x, y, out var clamp);
@@ -95,6 +96,7 @@ namespace VL.Fuse.Tests
             var code = CoreNodes.Code(host, spline);
 
             Assert.Contains($"float {sin.ID} = sin({x.ID});", code);
+            Assert.Contains($"float {max.ID} = max(max({x.ID}, {y.ID}), {sin.ID});", CoreNodes.Code(host, max));
             Assert.Contains($"float {pow.ID} = pow({sin.ID}, {y.ID});", code);
             Assert.Contains($"float {sum.ID} = ({pow.ID} + {x.ID} + {y.ID});", code);
             Assert.Contains($"float {clamp.ID} = clamp({sum.ID}, {x.ID}, {y.ID});", code);
@@ -132,6 +134,8 @@ namespace VL.Fuse.Tests
             Assert.Contains($"float3 {xyz.ID} = {color.ID}.xyz;", code);
             Assert.Contains($"float {w.ID} = {color.ID}.w;", code);
             Assert.Contains($"float {first.ID} = cast_float2_float({yx.ID});", code);
+            V.Conversion.ToVector4<float>.Create(host.Root).Update(x, out _, out var conversion);
+            Assert.Equal("float4(p,p,p,1)", conversion);
             Assert.Contains($"float4 {result.ID} = float4({first.ID}, {xyz.ID});", code);
             // the scalar is widened to the vector (one * scalar) before it scales it
             Assert.Matches($@"float4 (\w+) = \(\w+ \* {w.ID}\);\s+float4 {scaled.ID} = \({result.ID} \* \1\);", code);

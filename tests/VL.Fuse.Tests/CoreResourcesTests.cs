@@ -116,6 +116,9 @@ namespace VL.Fuse.Tests
             Assert.Equal(3, ParameterValue(index.ID));
             var count = (ShaderNode<int>)dimensions[0];
             Assert.Matches($@"{values.ID}\.GetDimensions\((\w+)_count, \1_stride\);\s*int {count.ID} = \(int\)\1_count;", Code(host, count));
+            // no buffer: the count is zero
+            B.GetDimensions_NZ92Tp6NOiAN71FjRMpChj<float>.Create(host.Root).Update(null, out var none);
+            Assert.Matches($@"uint (\w+)_count = 0; uint \1_stride = 0;\s*int {none[0].ID} = \(int\)\1_count;", Code(host, (ShaderNode<int>)none[0]));
         }
 
         [Fact]
@@ -183,7 +186,9 @@ namespace VL.Fuse.Tests
             using var host = new Host();
             var counts = BufferIn<int>(host, 8, BufferFlags.StructuredBuffer | BufferFlags.UnorderedAccess);
             Cp.DispatchThreadIdX_FwYREobOxgANBrVhNiVCNK.Create(host.Root).Update(out var threadId);
-            Cp.InterlockedAdd_Buffer_UA3xRTYb0KBPhBSv78Khvf<BufferInput<int>, int>.Create(host.Root).Update(counts, threadId, Input(host, 1), out var add, out _);
+            var amountNode = V.GpuInput<int>.Create(host.Root);
+            amountNode.Update(1, out var amount);
+            Cp.InterlockedAdd_Buffer_UA3xRTYb0KBPhBSv78Khvf<BufferInput<int>, int>.Create(host.Root).Update(counts, threadId, amount, out var add, out _);
             var graph1D = Cp.ComputeGraph1D_LFUEbv0IJ2sPVyp4JZ7aMt.Create(host.Root);
             var graph2D = Cp.ComputeGraph2D_FGvbP2wMbHCL0Ov4yZshvt.Create(host.Root);
             var context = new RenderDrawContext(new GraphicsContext(new GraphicsDevice()));
@@ -192,8 +197,12 @@ namespace VL.Fuse.Tests
             foreach (var count in new[] { 100, 200 })
             {
                 graph1D.Update(count, 64, add, true, out var dispatcher, out var error, out code);
+                amountNode.Update(count, out _);
                 dispatcher.Draw(context);
                 Assert.Equal("", error);
+                // the effect is dispatched with the current values of the graph's inputs
+                Assert.Equal(count, dispatcher.Parameters.GetObject(((ValueInput<int>)amount).ParameterKey));
+                Assert.Same(counts.Value, dispatcher.Parameters.GetObject(counts.ParameterKey));
             }
             graph2D.Update(new Int2(20, 10), new Int2(8, 8), add, true, out var dispatcher2D, out _, out _);
             dispatcher2D.Draw(context);
@@ -217,6 +226,7 @@ namespace VL.Fuse.Tests
             appendNode.GetAppendBuffer(out var appendBuffer).GetDispatchArgsBuffer(out var appendArgs);
             Cp.DispatchArgsBuffer_OWKk3KKTQOVNesxZZEkg0x.Create(host.Root).Update(false, 6, 10, 0, 0, 0, out var drawArgs, out var changed);
             B.BufferIn_NEUE8YxaDc2N6fFEXeeGN0<float>.Create(host.Root).Update(appendBuffer, null, out var bufferIn);
+            B.AppendItem_Buffer_VDlCq3hgYRcLIXG4wqEPQu<BufferInput<float>, float>.Create(host.Root).Update(bufferIn, Input(host, 1f), out var append);
             B.ConsumeItem_Buffer_UHfpw4jUzB1PjROurwlIZf<BufferInput<float>, float>.Create(host.Root).Update(bufferIn, out var consumed);
 
             var code = Code(host, consumed);
@@ -229,6 +239,10 @@ namespace VL.Fuse.Tests
             Assert.Equal(new[] { 6, 10, 0, 0, 0 }, drawArgs.GetData<int>(null));
             Assert.Contains($"ConsumeStructuredBuffer<float> {bufferIn.ID};", code);
             Assert.Contains($"float {consumed.ID} = {bufferIn.ID}.Consume();", code);
+            // the graph appending to the same buffer declares it as append buffer
+            var appendCode = Code(host, append);
+            Assert.Contains($"AppendStructuredBuffer<float> {bufferIn.ID};", appendCode);
+            Assert.DoesNotContain("ConsumeStructuredBuffer", appendCode);
         }
 
         [Fact]
