@@ -147,15 +147,15 @@ namespace VL.Fuse.Tests
             var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
             var frames = new System.Collections.Generic.List<string[]>();
             var created = new System.Collections.Generic.List<(int, int)>();
-            for (int frame = 0; frame < 4; frame++)
+            for (int frame = 0; frame < 6; frame++)
             {
                 RenderLog.Clear();
-                resource = resource.SetElementCount(1000);
+                resource = resource.SetElementCount(frame < 4 ? 1000 : 2048);
                 age = age.Update(null, out var key);
                 sort = sort.Update(key);
                 system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { sort }), true, out _, out _);
-                frames.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => e.Detail.Contains("BitonicShader") ? "sort " + e.Value : "keys " + e.Value).ToArray());
-                created.AddRange(RenderLog.Buffers.Select(b => (b.SizeInBytes / b.StructureByteStride, b.StructureByteStride)));
+                frames.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (e.Detail.Contains("Transpose") ? "transpose " : e.Detail.Contains("BitonicShader") ? "sort " : "keys ") + e.Value).ToArray());
+                created.AddRange(RenderLog.Buffers.Where(b => frame < 4).Select(b => (b.SizeInBytes / b.StructureByteStride, b.StructureByteStride)));
             }
 
             // the element count reaches the sort from the stage's resource; from then on, each frame the keys are
@@ -166,6 +166,11 @@ namespace VL.Fuse.Tests
             Assert.Equal(sorted, frames[2]);
             Assert.Equal(sorted, frames[3]);
             Assert.Equal(new[] { (1000, 4), (1000, 8), (1000, 8), (1000, 16) }, created);
+            // 2048 elements: the four sorted blocks are merged at the levels 1024 and 2048 (transpose, sort, back, sort)
+            var merge = new[] { "transpose " + new Int3(32, 1, 1), "sort " + new Int3(4, 1, 1), "transpose " + new Int3(1, 32, 1), "sort " + new Int3(4, 1, 1) };
+            Assert.Equal(Enumerable.Repeat("sort " + new Int3(4, 1, 1), 9).Concat(merge).Concat(merge), frames[5].Skip(1));
+            sort.GetElementIndices(out var keyBuffer); // the in-block passes sort the keys' buffer itself
+            Assert.Same(keyBuffer, RenderLog.OfKind(RenderLog.Parameter).First(e => e.Detail.StartsWith("BitonicShader (Sort) input 2")).Value);
         }
 
         [Fact]

@@ -329,7 +329,20 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
                     __groupState = new GroupState() { GroupInput = null };
                 }
                 __self.Sort(out var Output_2);
-                Stride.Rendering.IGraphicsRendererBase __sortRenderer = Output_2;
+                Stride.Rendering.IGraphicsRendererBase __spectralA = SpectralGroupA;
+                Stride.Rendering.IGraphicsRendererBase __spectralB = SpectralGroupB;
+                var __groupNode = RenderGroupNode;
+                // Both spectral groups are combined here: A holds the per-level sort passes and B
+                // holds the transpose stages. Sort fills both and must have run earlier for them to be
+                // current.
+                var __groupBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Rendering.IGraphicsRendererBase>(RenderGroupInput, 2);
+                __groupBuilder.Add(__spectralA);
+                __groupBuilder.Add(__spectralB);
+                var __groupInput = __groupBuilder.Commit();
+                RenderGroupInput = __groupInput;
+                __groupNode = __groupNode.Update(__groupInput, out var Group_Out);
+                RenderGroupNode = __groupNode;
+                Stride.Rendering.IGraphicsRendererBase __sortRenderer = Group_Out;
                 Stride.Rendering.IGraphicsRendererBase __emptyRenderer = null;
                 var __builder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Rendering.IGraphicsRendererBase>(__groupState.GroupInput, 2);
                 __builder.Add(__sortRenderer);
@@ -347,20 +360,6 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
             // 0, and any remainder is dropped.
             _CoreLibBasics_.Primitive.Integer32._Operations_.DIV(__local_bufferCount, __local_blockSize, out var Height_Out);
             Matrix_Height = Height_Out;
-
-            Stride.Rendering.IGraphicsRendererBase __spectralA = SpectralGroupA;
-            Stride.Rendering.IGraphicsRendererBase __spectralB = SpectralGroupB;
-            var __groupNode = RenderGroupNode;
-            // Both spectral groups are combined here: A holds the per-level sort passes and B
-            // holds the transpose stages. Sort fills both and must have run earlier for them to be
-            // current.
-            var __groupBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Rendering.IGraphicsRendererBase>(RenderGroupInput, 2);
-            __groupBuilder.Add(__spectralA);
-            __groupBuilder.Add(__spectralB);
-            var __groupInput = __groupBuilder.Commit();
-            RenderGroupInput = __groupInput;
-            __groupNode = __groupNode.Update(__groupInput, out var Group_Out);
-            RenderGroupNode = __groupNode;
 
             MatrixWidthSlot = __local_matrixWidth;
 
@@ -396,7 +395,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
             var __local_sortLogBase = SortLogBase;
             var __local_sortCount = Element_Count;
             var __local_sortBlockSize = Bitonic_Block_Size;
-            var __local_sortTarget = Sort_Temp_Buffer;
+            var __local_sortTarget = Sort_Buffer;
             var __local_blockCountTotal = Element_Count;
             var __local_blockCountSize = Bitonic_Block_Size;
             var __local_transposeLogBase = TransposeLogBase;
@@ -469,7 +468,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
                     var __shaderNode = __state.SortShaderNode;
                     VL.AppServices.CompilationHelper.WritePin<VL.Stride.Rendering.ComputeEffect.IComputeEffectDispatcher>(__shaderNode.Inputs[0], ref __dispatcher);
                     VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Int3>(__shaderNode.Inputs[1], ref __threadGroupSize);
-                    // The in-block passes use Sort_Temp_Buffer as their target.
+                    // The in-block passes sort the keys in Sort_Buffer.
                     VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Buffer>(__shaderNode.Inputs[2], ref __local_sortTarget);
                     VL.AppServices.CompilationHelper.ReadPin<Stride.Rendering.IGraphicsRendererBase>(__shaderNode.Outputs[0], out var __renderer);
                     __state.LevelSlot = __levelUInt;
