@@ -208,25 +208,31 @@ namespace VL.Fuse.Tests
             var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
             var frames = new System.Collections.Generic.List<string[]>();
             var created = new System.Collections.Generic.List<(int, int)>();
-            for (int frame = 0; frame < 4; frame++)
+            var cellSizes = new System.Collections.Generic.List<Vector3>();
+            for (int frame = 0; frame < 5; frame++)
             {
                 RenderLog.Clear();
-                resource = resource.SetElementCount(1000);
+                resource = resource.SetElementCount(frame < 4 ? 1000 : 2048);
                 position = position.Update(null, -1, out var p, out _);
-                hash = hash.Update(p, -Vector3.One, Vector3.One, new Int3(8, 8, 8), out _);
+                hash = hash.Update(p, -Vector3.One, Vector3.One, new Int3(8, 8, 8), out var cellSize);
+                cellSizes.Add(cellSize);
                 system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { hash }), true, out _, out _);
                 frames.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (e.Detail.Contains("SpatialHashShader (") ? e.Detail.Split('(', ')')[1] : "cells") + " " + ((Int3)e.Value).X).ToArray());
                 created.AddRange(RenderLog.Buffers.Select(b => (b.SizeInBytes / b.StructureByteStride, b.StructureByteStride)));
             }
 
             // each frame once the count has reached it: the cell of each of the 1000 points, the sort by cell in
-            // blocks of 512 (one pass a level), then the grid cleared and each cell's range of sorted points written
+            // blocks of 512 (one pass a level), then the grid's 512 cells cleared and each cell's range of sorted points written
             Assert.Equal(new[] { "cells 16" }, frames[0]);
-            var expected = new[] { "cells 16" }.Concat(Enumerable.Repeat("BitonicSort 2", 9)).Concat(new[] { "ClearGrid 16", "BuildGrid 16" }).ToArray();
+            var expected = new[] { "cells 16" }.Concat(Enumerable.Repeat("BitonicSort 2", 9)).Concat(new[] { "ClearGrid 8", "BuildGrid 16" }).ToArray();
             Assert.Equal(expected, frames[2]);
             Assert.Equal(expected, frames[3]);
             Assert.Contains((8 * 8 * 8, 8), created); // a start and end index for each cell
             Assert.Equal(2, created.Count(c => c == (1000, 8))); // cell and point index pairs, and the sort's scratch
+            Assert.All(cellSizes, c => Assert.Equal(new Vector3(0.25f), c)); // extent 2 over 8 cells, from the first frame
+            // a new count reaches the buffers and the sort in the frame it is set: 2048 pairs, a matrix of 512 x 4
+            Assert.Equal(2048, hash.Grid_Buffer.ElementCount);
+            Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => e.Detail == "SpatialHashShader (MatrixTranspose) input 5 = 4");
         }
 
         [Fact]

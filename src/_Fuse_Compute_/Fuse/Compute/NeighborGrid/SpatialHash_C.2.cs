@@ -44,18 +44,23 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
         {
             var self = this;
             var context = __GetContext__();
-            // Counts and sizes are read here, before ConfigGrid and BuildGrid run and before
-            // Element_Count is reassigned below. The buffers therefore use the element count from
-            // the previous update, and the new count only takes effect on the next call.
+            // The element count is taken from the resource of the compute stage first, so the
+            // buffers and the sort use the count of this update.
+            var resourceElementCount = Element_Count;
+            global::_Fuse_Compute_.Fuse.Compute.Buffer._Operations_.StructuredBufferResourceCount(ComputeStageNode, resourceElementCount, out var ElementCount_out);
+            Element_Count = ElementCount_out;
             var elementCount = Element_Count;
             var compareCount = Element_Count;
             var sortThreshold = __slot_H6mmexgdczGORlHKpOS15y;
             var blockSize = Bitonic_Block_Size;
-            var gridSize = Grid_Size;
-            var gridLineCount = Grid_Line_Count;
-            var resourceElementCount = Element_Count;
             var matrixWidth = Matrix_Width;
+            // This is integer division, so it truncates: 1000 elements with a block size of 256
+            // give a height of 3.
+            _CoreLibBasics_.Primitive.Integer32._Operations_.DIV(elementCount, blockSize, out var matrixHeight);
+            Matrix_Height = matrixHeight;
             this.ConfigGrid(Grid_Min_In, Grid_Max_In, Grid_Resolution_In).BuildGrid(Position_In, Grid_Min_In, Grid_Max_In, Grid_Resolution_In, out var Output_out);
+            var gridSize = Grid_Size;
+            var gridResolution = Grid_Res;
             _CoreLibBasics_.Primitive.Int3._Operations_.Int3_Split(Grid_Resolution_In, out var x_out, out var y_out, out var z_out);
             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMultiply(x_out, y_out, out var Result_out);
             // This gives one entry per cell: x*y*z, so 64*64*64 = 262144. It is plain int
@@ -83,10 +88,10 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             // it is empty.
             var stage = Stage_out.GetLastError(out var ErrorDescription_out);
             ComputeStageNode = stage;
-            // The cell size is the grid extent divided per axis by the line count. For example, a
-            // size of (10,10,10) over (5,5,5) gives cells of (2,2,2). An axis with a zero line
-            // count gives a non-finite component.
-            _CoreLibBasics_.Spatial3D.Vector3._Operations_.OperatorDivide(gridSize, (global::Stride.Core.Mathematics.Vector3)gridLineCount, out var cellSize);
+            // The cell size is the grid extent divided per axis by the resolution. For example, a
+            // size of (10,10,10) over (5,5,5) gives cells of (2,2,2). An axis with a zero
+            // resolution gives a non-finite component.
+            _CoreLibBasics_.Spatial3D.Vector3._Operations_.OperatorDivide(gridSize, (global::Stride.Core.Mathematics.Vector3)gridResolution, out var cellSize);
             VectorSlot = cellSize;
             StringSlot = ErrorDescription_out;
             // The comparison is strictly greater. A count equal to the threshold skips sorting and
@@ -128,13 +133,7 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
                 ifInstance_out = stage;
             }
             Output = ifInstance_out;
-            // This is integer division, so it truncates: 1000 elements with a block size of 256
-            // give a height of 3.
-            _CoreLibBasics_.Primitive.Integer32._Operations_.DIV(elementCount, blockSize, out var matrixHeight);
-            Matrix_Height = matrixHeight;
             CachedMatrixWidth = matrixWidth;
-            global::_Fuse_Compute_.Fuse.Compute.Buffer._Operations_.StructuredBufferResourceCount(stage, resourceElementCount, out var ElementCount_out);
-            Element_Count = ElementCount_out;
             Output_2_Out = cellSize;
             return this;
         }

@@ -214,9 +214,10 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
         #endregion
         {
             #region Input
-            // Element count sets how many threads run. If it is zero, the dispatch arguments come
-            // from a zero count.
+            // Element count sets how many threads build the grid, the cell count how many clear
+            // it. If it is zero, the dispatch arguments come from a zero count.
             var Count_In_1 = Element_Count;
+            var cellCount = Grid_Res.X * Grid_Res.Y * Grid_Res.Z;
             var Ranks_In = ThreadGroupSize;
             var scratch = Grid_Indices_Buffer;
             #endregion
@@ -229,9 +230,8 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             #region EvaluateAndSort
             Int3 threadGroupCount;
             Int3 threadNumbers;
-            // Thread groups are computed from the element count and the group size. Both shaders
-            // share this one dispatcher and thread count, so the clear and the build cover the
-            // same range.
+            // Thread groups are computed from the element count and the group size for the build,
+            // and from the cell count for the clear, so the clear covers every cell.
             _VL_Stride_Rendering_.Stride.Rendering.Utils._Operations_.CalcDispatchArgs1D(Count_In_1, Ranks_In, out threadGroupCount, out threadNumbers);
             VL.Core.IVLNode dispatcherNode = DirectDispatcherE;
             VL.AppServices.CompilationHelper.WritePin<Int3>(dispatcherNode.Inputs[0], ref threadGroupCount);
@@ -239,10 +239,15 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             VL.Stride.Rendering.ComputeEffect.IComputeEffectDispatcher dispatcher;
             VL.AppServices.CompilationHelper.ReadPin<VL.Stride.Rendering.ComputeEffect.IComputeEffectDispatcher>(dispatcherNode.Outputs[0], out dispatcher);
             DirectDispatcherE = dispatcherNode;
+            _VL_Stride_Rendering_.Stride.Rendering.Utils._Operations_.CalcDispatchArgs1D(cellCount, Ranks_In, out var clearGroupCount, out var clearThreadNumbers);
+            VL.Core.IVLNode clearDispatcherNode = DirectDispatcherF;
+            VL.AppServices.CompilationHelper.WritePin<Int3>(clearDispatcherNode.Inputs[0], ref clearGroupCount);
+            VL.AppServices.CompilationHelper.ReadPin<VL.Stride.Rendering.ComputeEffect.IComputeEffectDispatcher>(clearDispatcherNode.Outputs[0], out var clearDispatcher);
+            DirectDispatcherF = clearDispatcherNode;
             VL.Core.IVLNode clearNode = ClearGridShader;
-            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Rendering.ComputeEffect.IComputeEffectDispatcher>(clearNode.Inputs[0], ref dispatcher);
+            VL.AppServices.CompilationHelper.WritePin<VL.Stride.Rendering.ComputeEffect.IComputeEffectDispatcher>(clearNode.Inputs[0], ref clearDispatcher);
             ClearGridShader = clearNode;
-            VL.AppServices.CompilationHelper.WritePin<Int3>(clearNode.Inputs[1], ref threadNumbers);
+            VL.AppServices.CompilationHelper.WritePin<Int3>(clearNode.Inputs[1], ref clearThreadNumbers);
             ClearGridShader = clearNode;
             // The clear shader gets the grid-indices buffer, which the build shader then fills. It
             // must not be given the grid buffer, or the entries written in BuildGrid would be

@@ -139,6 +139,7 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(RenderGroupB);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(BuildGridShader);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DirectDispatcherE);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DirectDispatcherF);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(ClearGridShader);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(RenderGroup);
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(DirectDispatcherD);
@@ -310,6 +311,7 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             this.GpuVoidGroupOperator = other.GpuVoidGroupOperator;
             this.GpuVoidGroupInputs = other.GpuVoidGroupInputs;
             this.DirectDispatcherE = other.DirectDispatcherE;
+            this.DirectDispatcherF = other.DirectDispatcherF;
             this.ClearGridShader = other.ClearGridShader;
             this.BuildGridShader = other.BuildGridShader;
             this.RenderGroupB = other.RenderGroupB;
