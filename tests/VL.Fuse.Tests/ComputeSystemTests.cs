@@ -174,6 +174,29 @@ namespace VL.Fuse.Tests
         }
 
         [Fact]
+        public void IdwLoopsOverTheReferencePointsOfTheFrame()
+        {
+            using var host = new Host();
+            var probes = StructuredBufferResource_C.Create(host.Root, "Probes");
+            var anchors = StructuredBufferResource_C.Create(host.Root, "Anchors");
+            var idw = _Fuse_Compute_.Fuse.Compute.Util.IDW_Buffer_C.Create(host.Root, probes);
+            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
+            foreach (var count in new[] { 5, 5, 8 })
+            {
+                RenderLog.Clear();
+                probes = probes.SetElementCount(12);
+                anchors = anchors.SetElementCount(count);
+                idw = idw.Update(anchors, out var stages);
+                system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { stages }), true, out _, out _);
+            }
+
+            // the weight and normalize loops of each probe run over the 8 anchors in the frame the count changes
+            var bounds = RenderLog.ShaderSources.SelectMany(s => System.Text.RegularExpressions.Regex.Matches(s, @"index_\d+ < (Input_\d+)").Select(m => m.Groups[1].Value + " =")).ToArray();
+            Assert.Equal(2, bounds.Length);
+            Assert.All(RenderLog.OfKind(RenderLog.Parameter).Where(e => bounds.Any(e.Detail.StartsWith)), e => Assert.Equal(8, e.Value));
+        }
+
+        [Fact]
         public void ComputeTextureIsCreatedWithTheSizeAndFormatOfItsValueAndOnlyWhenThoseChange()
         {
             using var host = new Host();

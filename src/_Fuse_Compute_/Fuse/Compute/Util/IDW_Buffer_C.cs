@@ -210,10 +210,9 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
             bufferIn = bufferIn.Update(buffer, FloatTypeNode, out var weights);
             WeightBufferIn = bufferIn;
         
-            // Reads Reference_Count from the field, so the value stored on the next line is what
-            // later calls see.
-            ComputeWeights(weights, referenceProvider, out var computeOutput);
+            // ComputeWeights reads Reference_Count from the field, so it is stored first.
             Reference_Count = referenceCount;
+            ComputeWeights(weights, referenceProvider, out var computeOutput);
 
             // Runs after the weights are built so every attribute blend reads the same weight
             // buffer input.
