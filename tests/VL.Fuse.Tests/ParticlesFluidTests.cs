@@ -123,7 +123,7 @@ namespace VL.Fuse.Tests
             var vorticity = _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Vorticity3D_N5vMxt4fn76NK1nLKpovoL.Create(host.Root);
             var confinement = _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Confinement3D_FUvMIuj99kOMn1vhHZYgpv.Create(host.Root);
             var pressure = _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Pressure3D_HO6FHFRZu4ZLnjGOJm1z9b.Create(host.Root);
-            var grid = _Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R.Create(host.Root);
+            var grid = _Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R.Create(host.Root).SetGridResolution(new Int3(32, 16, 8));
             var obstacles = _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.GlobalsAndObstacles3D<_Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R>.Create(host.Root);
             var group = Group_ComputeStage_TN2ZhYLVq1DPEe1uBPz52U.Create(host.Root, textures);
             var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
@@ -171,6 +171,9 @@ namespace VL.Fuse.Tests
             // advection reads the obstacle
             Assert.Matches(@"RWTexture3D<float> (TextureInput_\d+);[\s\S]*fRBox[\s\S]*Obstacle_(\d+) = function_\d+;\s*\1\[dynamicIndex_\d+\] = Obstacle_\2;", sources[0]);
             Assert.Matches(@"bool compare_\d+ = Obstacle_\d+ > ", sources[1]);
+            // the border box of the unit grid of 32 x 16 x 8 cells ends one cell inside each face
+            var boxSize = System.Text.RegularExpressions.Regex.Match(sources[0], @"float3 (\w+) = \((Input_\d+) \* \w+\);[\s\S]*fRBox\(\w+, \1,").Groups[2].Value;
+            Assert.Equal(new Vector3(0.9375f, 0.875f, 0.75f), RenderLog.OfKind(RenderLog.Parameter).Last(e => e.Detail.StartsWith(boxSize + " =")).Value);
             // buoyancy: above the ambient temperature (0.5) the velocity gets up * (time * 2 * (temperature - 0.5) - density * 0.25)
             Assert.Matches(@"RWTexture3D<float4> (TextureInput_\d+);[\s\S]*float4 (Velocity_\d+) = [\s\S]*= (Temperature_\d+) > (constant_\d+);[\s\S]*float4 (constant_\d+) = float4\(0\.0, 1\.0, 0\.0, 0\.0\);[\s\S]*\(Input_\d+ \* constant_\d+\)[\s\S]*\(\3 - \4\)[\s\S]*\(Density_\d+ \* constant_\d+\)[\s\S]*\(\5 \* operator_\d+\);[\s\S]*float4 (operator_\d+) = \(floatJoin_\d+ \+ value_\d+\);\s*\2 = \6;[\s\S]*\1\[dynamicIndex_\d+\] = \2;", sources[^1]);
         }

@@ -50,6 +50,18 @@ namespace _Fuse_Domain_.Fuse.Domain.GridSpace
             return new GridSpace__3D_R(this) { Transformation = Transformation_In, Flip_Y_Coord = Flip_Y_Coord_In };
         }
 
+        /// <summary>
+        /// Returns a copy with the given cell count per axis; the record itself is never changed.
+        /// </summary>
+        [Element(DocumentId = "GTcCvmbdzHAL9vdXaT4a62", Name = "SetGridResolution")]
+        [ShowCategory(true)]
+        public GridSpace__3D_R SetGridResolution(Int3 Grid_Resolution_In)
+        {
+            if (Grid_Resolution_In == Grid_Resolution)
+                return this;
+            return new GridSpace__3D_R(this) { Grid_Resolution = Grid_Resolution_In };
+        }
+
         [Element(DocumentId = "GTcCvmbdzHAL9vdXaT4a62", Name = "Update")]
         [ShowCategory(true)]
         public GridSpace__3D_R Update()
