@@ -101,6 +101,17 @@ namespace VL.Fuse.Tests
             Assert.Equal(new Vector3(0, 0, -1), min);
             Assert.Equal(new Vector3(4, 2, 5), max);
             Assert.Equal(new Vector3(4, 2, 6), size);
+
+            // as a stage of a compute system, the attributes given take the vertex properties in their order: the
+            // resource's buffer holds the file's values
+            var cloud = StructuredBufferResource_C.Create(host.Root, "Cloud");
+            PLYPosition3_CJEQ22uqsNdPyfIFSyhOU9.Create(host.Root).Update(null, out var position);
+            PLYAttrib0_EMB4fcYAAnbOexN8vc2vt9.Create(host.Root).Update(null, out var red);
+            PLYToCompute_UWEFbIup3fXNs0jhIDldi6.Create(host.Root, cloud, "Cloud").Update(new VL.Lib.IO.Path(ascii), true,
+                Spread<AbstractShaderNode>.Create(new AbstractShaderNode[] { position, red }), null, null, out var stage, out _, out _, out _, out _);
+            ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty).Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { stage }), true, out _, out _);
+            cloud.GetBuffer(out var buffer);
+            Assert.Equal(a.Vertices, buffer.GetData<float>(null));
         }
 
         [Fact]
