@@ -180,6 +180,7 @@ namespace VL.Fuse.Tests
             // 2048 elements: the four sorted blocks are merged at the levels 1024 and 2048 (transpose, sort, back, sort)
             var merge = new[] { "transpose " + new Int3(32, 1, 1), "sort " + new Int3(4, 1, 1), "transpose " + new Int3(1, 32, 1), "sort " + new Int3(4, 1, 1) };
             Assert.Equal(Enumerable.Repeat("sort " + new Int3(4, 1, 1), 9).Concat(merge).Concat(merge), frames[5].Skip(1));
+            Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => e.Detail == "BitonicSortShader (MatrixTranspose) input 5 = 4"); // 512 x 4
             sort.GetElementIndices(out var keyBuffer); // the in-block passes sort the keys' buffer itself
             Assert.Same(keyBuffer, RenderLog.OfKind(RenderLog.Parameter).First(e => e.Detail.StartsWith("BitonicShader (Sort) input 2")).Value);
         }

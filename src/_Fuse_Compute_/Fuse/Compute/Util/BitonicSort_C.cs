@@ -314,6 +314,11 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
             IndicesBufferNode = __indicesBufferNode;
             Sort_Indices_Buffer = ComputeBuffer_Out_3;
 
+            // Integer division, for example 4096 / 512 = 8 rows. Counts below the block size give
+            // 0, and any remainder is dropped.
+            _CoreLibBasics_.Primitive.Integer32._Operations_.DIV(__local_bufferCount, __local_blockSize, out var Height_Out);
+            Matrix_Height = Height_Out;
+
             var __self = this;
             // MinSortCount is 0, so sorting is attached only when the stored count is at least 1.
             // With an empty input no post-graph renderer is set, and the one from an earlier call
@@ -355,11 +360,6 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
                 __groupState.GroupInput = __renderers;
                 IfGreaterState = __groupState;
             }
-
-            // Integer division, for example 4096 / 512 = 8 rows. Counts below the block size give
-            // 0, and any remainder is dropped.
-            _CoreLibBasics_.Primitive.Integer32._Operations_.DIV(__local_bufferCount, __local_blockSize, out var Height_Out);
-            Matrix_Height = Height_Out;
 
             MatrixWidthSlot = __local_matrixWidth;
 
