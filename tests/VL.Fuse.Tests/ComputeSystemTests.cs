@@ -101,6 +101,17 @@ namespace VL.Fuse.Tests
             Assert.Equal(new Vector3(0, 0, -1), min);
             Assert.Equal(new Vector3(4, 2, 5), max);
             Assert.Equal(new Vector3(4, 2, 6), size);
+
+            // as a stage of a compute system, the attributes given take the vertex properties in their order: the
+            // resource's buffer holds the file's values
+            var cloud = StructuredBufferResource_C.Create(host.Root, "Cloud");
+            PLYPosition3_CJEQ22uqsNdPyfIFSyhOU9.Create(host.Root).Update(null, out var position);
+            PLYAttrib0_EMB4fcYAAnbOexN8vc2vt9.Create(host.Root).Update(null, out var red);
+            PLYToCompute_UWEFbIup3fXNs0jhIDldi6.Create(host.Root, cloud, "Cloud").Update(new VL.Lib.IO.Path(ascii), true,
+                Spread<AbstractShaderNode>.Create(new AbstractShaderNode[] { position, red }), null, null, out var stage, out _, out _, out _, out _);
+            ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty).Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { stage }), true, out _, out _);
+            cloud.GetBuffer(out var buffer);
+            Assert.Equal(a.Vertices, buffer.GetData<float>(null));
         }
 
         [Fact]
@@ -147,15 +158,15 @@ namespace VL.Fuse.Tests
             var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
             var frames = new System.Collections.Generic.List<string[]>();
             var created = new System.Collections.Generic.List<(int, int)>();
-            for (int frame = 0; frame < 4; frame++)
+            for (int frame = 0; frame < 6; frame++)
             {
                 RenderLog.Clear();
-                resource = resource.SetElementCount(1000);
+                resource = resource.SetElementCount(frame < 4 ? 1000 : 2048);
                 age = age.Update(null, out var key);
                 sort = sort.Update(key);
                 system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { sort }), true, out _, out _);
-                frames.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => e.Detail.Contains("BitonicShader") ? "sort " + e.Value : "keys " + e.Value).ToArray());
-                created.AddRange(RenderLog.Buffers.Select(b => (b.SizeInBytes / b.StructureByteStride, b.StructureByteStride)));
+                frames.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (e.Detail.Contains("Transpose") ? "transpose " : e.Detail.Contains("BitonicShader") ? "sort " : "keys ") + e.Value).ToArray());
+                created.AddRange(RenderLog.Buffers.Where(b => frame < 4).Select(b => (b.SizeInBytes / b.StructureByteStride, b.StructureByteStride)));
             }
 
             // the element count reaches the sort from the stage's resource; from then on, each frame the keys are
@@ -166,6 +177,35 @@ namespace VL.Fuse.Tests
             Assert.Equal(sorted, frames[2]);
             Assert.Equal(sorted, frames[3]);
             Assert.Equal(new[] { (1000, 4), (1000, 8), (1000, 8), (1000, 16) }, created);
+            // 2048 elements: the four sorted blocks are merged at the levels 1024 and 2048 (transpose, sort, back, sort)
+            var merge = new[] { "transpose " + new Int3(32, 1, 1), "sort " + new Int3(4, 1, 1), "transpose " + new Int3(1, 32, 1), "sort " + new Int3(4, 1, 1) };
+            Assert.Equal(Enumerable.Repeat("sort " + new Int3(4, 1, 1), 9).Concat(merge).Concat(merge), frames[5].Skip(1));
+            Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => e.Detail == "BitonicSortShader (MatrixTranspose) input 5 = 4"); // 512 x 4
+            sort.GetElementIndices(out var keyBuffer); // the in-block passes sort the keys' buffer itself
+            Assert.Same(keyBuffer, RenderLog.OfKind(RenderLog.Parameter).First(e => e.Detail.StartsWith("BitonicShader (Sort) input 2")).Value);
+        }
+
+        [Fact]
+        public void IdwLoopsOverTheReferencePointsOfTheFrame()
+        {
+            using var host = new Host();
+            var probes = StructuredBufferResource_C.Create(host.Root, "Probes");
+            var anchors = StructuredBufferResource_C.Create(host.Root, "Anchors");
+            var idw = _Fuse_Compute_.Fuse.Compute.Util.IDW_Buffer_C.Create(host.Root, probes);
+            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
+            foreach (var count in new[] { 5, 5, 8 })
+            {
+                RenderLog.Clear();
+                probes = probes.SetElementCount(12);
+                anchors = anchors.SetElementCount(count);
+                idw = idw.Update(anchors, out var stages);
+                system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { stages }), true, out _, out _);
+            }
+
+            // the weight and normalize loops of each probe run over the 8 anchors in the frame the count changes
+            var bounds = RenderLog.ShaderSources.SelectMany(s => System.Text.RegularExpressions.Regex.Matches(s, @"index_\d+ < (Input_\d+)").Select(m => m.Groups[1].Value + " =")).ToArray();
+            Assert.Equal(2, bounds.Length);
+            Assert.All(RenderLog.OfKind(RenderLog.Parameter).Where(e => bounds.Any(e.Detail.StartsWith)), e => Assert.Equal(8, e.Value));
         }
 
         [Fact]
@@ -203,25 +243,31 @@ namespace VL.Fuse.Tests
             var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
             var frames = new System.Collections.Generic.List<string[]>();
             var created = new System.Collections.Generic.List<(int, int)>();
-            for (int frame = 0; frame < 4; frame++)
+            var cellSizes = new System.Collections.Generic.List<Vector3>();
+            for (int frame = 0; frame < 5; frame++)
             {
                 RenderLog.Clear();
-                resource = resource.SetElementCount(1000);
+                resource = resource.SetElementCount(frame < 4 ? 1000 : 2048);
                 position = position.Update(null, -1, out var p, out _);
-                hash = hash.Update(p, -Vector3.One, Vector3.One, new Int3(8, 8, 8), out _);
+                hash = hash.Update(p, -Vector3.One, Vector3.One, new Int3(8, 8, 8), out var cellSize);
+                cellSizes.Add(cellSize);
                 system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { hash }), true, out _, out _);
                 frames.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (e.Detail.Contains("SpatialHashShader (") ? e.Detail.Split('(', ')')[1] : "cells") + " " + ((Int3)e.Value).X).ToArray());
                 created.AddRange(RenderLog.Buffers.Select(b => (b.SizeInBytes / b.StructureByteStride, b.StructureByteStride)));
             }
 
             // each frame once the count has reached it: the cell of each of the 1000 points, the sort by cell in
-            // blocks of 512 (one pass a level), then the grid cleared and each cell's range of sorted points written
+            // blocks of 512 (one pass a level), then the grid's 512 cells cleared and each cell's range of sorted points written
             Assert.Equal(new[] { "cells 16" }, frames[0]);
-            var expected = new[] { "cells 16" }.Concat(Enumerable.Repeat("BitonicSort 2", 9)).Concat(new[] { "ClearGrid 16", "BuildGrid 16" }).ToArray();
+            var expected = new[] { "cells 16" }.Concat(Enumerable.Repeat("BitonicSort 2", 9)).Concat(new[] { "ClearGrid 8", "BuildGrid 16" }).ToArray();
             Assert.Equal(expected, frames[2]);
             Assert.Equal(expected, frames[3]);
             Assert.Contains((8 * 8 * 8, 8), created); // a start and end index for each cell
             Assert.Equal(2, created.Count(c => c == (1000, 8))); // cell and point index pairs, and the sort's scratch
+            Assert.All(cellSizes, c => Assert.Equal(new Vector3(0.25f), c)); // extent 2 over 8 cells, from the first frame
+            // a new count reaches the buffers and the sort in the frame it is set: 2048 pairs, a matrix of 512 x 4
+            Assert.Equal(2048, hash.Grid_Buffer.ElementCount);
+            Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => e.Detail == "SpatialHashShader (MatrixTranspose) input 5 = 4");
         }
 
         [Fact]
