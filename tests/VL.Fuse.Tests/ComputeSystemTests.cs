@@ -236,6 +236,7 @@ namespace VL.Fuse.Tests
             var frames = new System.Collections.Generic.List<Int3[]>();
             var textures = new System.Collections.Generic.List<global::Stride.Graphics.Texture>();
             var buffers = new System.Collections.Generic.List<(int, int)>();
+            var shaders = new System.Collections.Generic.List<string>();
             for (int frame = 0; frame < 3; frame++)
             {
                 RenderLog.Clear();
@@ -246,6 +247,7 @@ namespace VL.Fuse.Tests
                 frames.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (Int3)e.Value).ToArray());
                 textures.Add(texture);
                 buffers.AddRange(RenderLog.Buffers.Select(b => (b.SizeInBytes / b.StructureByteStride, b.StructureByteStride)));
+                shaders.AddRange(RenderLog.ShaderSources);
             }
 
             // every frame: the per-pixel buffer cleared (76800 pixels), the 1000 points written into it, the texture
@@ -253,7 +255,12 @@ namespace VL.Fuse.Tests
             Assert.All(frames, f => Assert.Equal(new[] { new Int3(1200, 1, 1), new Int3(16, 1, 1), new Int3(40, 30, 1) }, f));
             Assert.All(textures, t => Assert.Same(textures[0], t));
             Assert.Equal((320, 240), (textures[0].Description.Width, textures[0].Description.Height));
-            Assert.Contains((320 * 240, 32), buffers);
+            Assert.Contains((320 * 240, 16), buffers);
+            // projected by view then projection; int4 pixels added per component (HLSL's atomics take int only)
+            var splat = shaders.First(s => s.Contains("InterlockedAdd"));
+            Assert.Matches(@"mul\(\w+, View\);\s+float4 \w+ = mul\(\w+, Projection\);", splat);
+            Assert.Matches(@"InterlockedAdd\(BufferInput_\d+\[\w+\]\.x, \w+\.x, \w+\.x\);", splat);
+            Assert.DoesNotMatch(@"InterlockedAdd\(\w+\[\w+\],", splat);
             Assert.Single(RenderLog.Textures.Concat(new[] { textures[0] }).Distinct());
         }
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using VL.Core;
 
 namespace Fuse.compute
@@ -29,8 +30,12 @@ namespace Fuse.compute
 
         public ShaderNode<T> Value { get; }
 
+        /// <summary>HLSL's interlocked functions take int/uint only: a vector value is applied per component.</summary>
         protected override string Expression() => Buffer == null
             ? null
-            : $"{TypeHelpers.GetGpuType(Value)} {ID}_original; {Function}({Buffer.ID}[{Index.ID}], {Value.ID}, {ID}_original);";
+            : TypeHelpers.GetDimension(Value) <= 1
+                ? $"{TypeHelpers.GetGpuType(Value)} {ID}_original; {Function}({Buffer.ID}[{Index.ID}], {Value.ID}, {ID}_original);"
+                : $"{TypeHelpers.GetGpuType(Value)} {ID}_original;" + string.Concat("xyzw".Take(TypeHelpers.GetDimension(Value))
+                    .Select(c => $" {Function}({Buffer.ID}[{Index.ID}].{c}, {Value.ID}.{c}, {ID}_original.{c});"));
     }
 }

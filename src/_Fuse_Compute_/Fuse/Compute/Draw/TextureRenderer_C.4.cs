@@ -75,12 +75,12 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
 			CheckDefaultVector3 = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Vector3>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Bf89InnV7wyDIfjOxDok5q"));
 			ParticlePosition = _Fuse_Particles_.Fuse.Particles.Attribute.Position_Particle_CEiOnDJHusvPHFCuGCMJpG.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Dwqbqel1JVnObnNxJ16ftM"));
 			// CheckDefaultMatrixA and CheckDefaultMatrixB are both created with the adaptive
-			// implementations for this patch's id, paired with the two view nodes below. Each one
+			// implementations for this patch's id, paired with the view and projection nodes below. Each one
 			// handles a matrix input that may be left at its default.
 			CheckDefaultMatrixA = _Fuse_Core_.Fuse.Util.CheckDefault_Lwi3fdiuezsP3ddLvrOZng<global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix>>.Create<__AdaptiveImplementations__MmjJmOJpSi5MQ4PE76v2SF>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "VCZaZdNrJg0YDMIrblF3Sl"));
 			ViewFirst = _Fuse_Core_.Fuse.Variables.ViewNode.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "NA4OtjDQtiJGWtxubru8PF"));
 			CheckDefaultMatrixB = _Fuse_Core_.Fuse.Util.CheckDefault_Lwi3fdiuezsP3ddLvrOZng<global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix>>.Create<__AdaptiveImplementations__MmjJmOJpSi5MQ4PE76v2SF>(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "HUDILiuyw7kCPzIumT1N8h"));
-			ViewSecond = _Fuse_Core_.Fuse.Variables.ViewNode.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "MyB82EEpdYYHgjIVg0XK6o"));
+			ViewSecond = _Fuse_Core_.Fuse.Variables.ProjectionNode.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "MyB82EEpdYYHgjIVg0XK6o"));
 			DivideScalarVector4B = _Fuse_Core_.Fuse.Math.OperatorDivide_Scalar_Clnl4pIDCB0OqgLZU2mfHN<Stride.Core.Mathematics.Vector4>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "E3T9fFVXqbVOOOPrcsdy5F"));
 			MultiplyScalarVector4A = _Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Stride.Core.Mathematics.Vector4>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "QJ9m0FTKYQbXb0JO8ayFQs"));
 			CheckDefaultVector4 = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Vector4>.Create(context.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "Dcr8PP3q75lEJV0r7prgsY"));

@@ -49,7 +49,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
 			CheckDefaultVector3 = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Vector3>.CreateDefault();
 			ParticlePosition = _Fuse_Particles_.Fuse.Particles.Attribute.Position_Particle_CEiOnDJHusvPHFCuGCMJpG.CreateDefault();
 			ViewFirst = _Fuse_Core_.Fuse.Variables.ViewNode.CreateDefault();
-			ViewSecond = _Fuse_Core_.Fuse.Variables.ViewNode.CreateDefault();
+			ViewSecond = _Fuse_Core_.Fuse.Variables.ProjectionNode.CreateDefault();
 			DivideScalarVector4B = _Fuse_Core_.Fuse.Math.OperatorDivide_Scalar_Clnl4pIDCB0OqgLZU2mfHN<Stride.Core.Mathematics.Vector4>.CreateDefault();
 			MultiplyScalarVector4A = _Fuse_Core_.Fuse.Math.OperatorMultiply_Scalar_Vx7jTRYcUVjLTKSQmsKeWG<Stride.Core.Mathematics.Vector4>.CreateDefault();
 			CheckDefaultVector4 = _Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<Stride.Core.Mathematics.Vector4>.CreateDefault();
@@ -144,7 +144,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting<@_Fuse_Core_.@Fuse.Value.Util.CheckDefault_ShaderNode<global::Stride.Core.Mathematics.Vector3>>(values, "__p_Bf56CfjY6unPDvcFmSif8y", ref CheckDefaultVector3),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting<@_Fuse_Core_.@Fuse.Variables.ViewNode>(values, "__p_NA3RqpSIugTMHoucorw2FI", ref ViewFirst),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting<@_Fuse_Core_.@Fuse.Util.CheckDefault_Lwi3fdiuezsP3ddLvrOZng<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Matrix>>>(values, "__p_VCQbClJlXp6MCIOwtxJ1Va", ref CheckDefaultMatrixA),
-                global::VL.AppServices.CompilationHelper.GetValueOrExisting<@_Fuse_Core_.@Fuse.Variables.ViewNode>(values, "__p_MyF52LCtuJKOrlCBr1YE7c", ref ViewSecond),
+                global::VL.AppServices.CompilationHelper.GetValueOrExisting<@_Fuse_Core_.@Fuse.Variables.ProjectionNode>(values, "__p_MyF52LCtuJKOrlCBr1YE7c", ref ViewSecond),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting<@_Fuse_Core_.@Fuse.Util.CheckDefault_Lwi3fdiuezsP3ddLvrOZng<global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Matrix>>>(values, "__p_HUTNIqvpb5eMQiUccR6C5w", ref CheckDefaultMatrixB),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting<object>(values, "__if_SOw5o2GMUqQL1goKytJLIp", ref IfState),
                 global::VL.AppServices.CompilationHelper.GetValueOrExisting<@_Fuse_Transform_.@Fuse.Math.Transform.XYZToScreenSpaceUV>(values, "__p_Rfj6hTwelwkNUE0eVKPjQ8", ref XyzToScreenSpaceUv),
