@@ -67,6 +67,7 @@ namespace VL.Fuse.Tests
             var entities = new System.Collections.Generic.List<global::Stride.Engine.Entity>();
             var dispatches = new System.Collections.Generic.List<int>();
             var transformBuffers = 0;
+            var shaders = new System.Collections.Generic.List<string>();
             for (int frame = 0; frame < 3; frame++)
             {
                 RenderLog.Clear();
@@ -79,6 +80,7 @@ namespace VL.Fuse.Tests
                 entities.Add(entity);
                 dispatches.Add(RenderLog.OfKind(RenderLog.Dispatch).Count(e => ((Int3)e.Value).Equals(new Int3(64, 1, 1))));
                 transformBuffers += RenderLog.Buffers.Count(b => (b.SizeInBytes, b.StructureByteStride) == (4096 * 64, 64));
+                shaders.AddRange(RenderLog.ShaderSources);
             }
 
             // one entity, instanced; from the second frame the system runs the simulation and the transform stage
@@ -86,6 +88,9 @@ namespace VL.Fuse.Tests
             Assert.Contains(entities[0].Components, c => c is global::Stride.Engine.InstancingComponent);
             Assert.Equal(new[] { 1, 2, 2 }, dispatches);
             Assert.Equal(2, transformBuffers); // matrices and their inverses, one per particle
+            // each transform buffer is typed with the struct written into it
+            var transforms = shaders.Last(s => s.Contains("InstanceMatrix"));
+            Assert.All(System.Text.RegularExpressions.Regex.Matches(transforms, @"RWStructuredBuffer<(\w+)>"), m => Assert.Contains($"struct {m.Groups[1].Value} {{", transforms));
         }
 
         [Fact]

@@ -271,8 +271,6 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
          // written back at the end of this call, so the buffer lags one Update behind a change in
          // the resource's count.
          transformComputeBuffer = transformComputeBuffer.Update(transformElementCount, transformMatrixSize, transformData, true, BufferTypeIn, false, false, false, out Stride.Graphics.Buffer transformBuffer, out bool transformBufferChanged);
-         var transformBufferIn = TransformBufferIn;
-         transformBufferIn = transformBufferIn.Update(transformBuffer, _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<InstanceTransform_C>(), out global::Fuse.BufferInput<InstanceTransform_C> transformInput);
          var indexNodeA = IndexNodeA;
          indexNodeA = indexNodeA.Update(out global::Fuse.ShaderNode<int> transformIndex);
          var unitY = UnitYField;
@@ -300,6 +298,8 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
          transform = transform.Update(Position_In, safeRotation, Size_In, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> transformStage, out global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix> worldMatrix, out global::Fuse.ShaderNode<Stride.Core.Mathematics.Matrix> inverseMatrix);
          var instanceMakerA = InstanceMakerA;
          instanceMakerA = instanceMakerA.Update(worldMatrix, out global::Fuse.ShaderNode<InstanceTransform_C> worldTransform);
+         var transformBufferIn = TransformBufferIn;
+         transformBufferIn = transformBufferIn.Update(transformBuffer, worldTransform, out global::Fuse.BufferInput<InstanceTransform_C> transformInput);
          var setItemA = SetItemFieldA;
          setItemA = setItemA.Update<__AdaptiveImplementations__MmjJmOJpSi5MQ4PE76v2SF>(transformInput, transformIndex, worldTransform, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> writeWorldStage);
          
@@ -309,12 +309,12 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
          // must stay the same size because the instancing component reads entry i of each for
          // instance i.
          inverseComputeBuffer = inverseComputeBuffer.Update(inverseElementCount, inverseMatrixSize, inverseData, true, BufferTypeOut, false, false, false, out Stride.Graphics.Buffer inverseBuffer, out bool inverseBufferChanged);
-         var inverseBufferIn = TransformBufferInAlt;
-         inverseBufferIn = inverseBufferIn.Update(inverseBuffer, _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<InstanceTransform_C>(), out global::Fuse.BufferInput<InstanceTransform_C> inverseInput);
          var indexNodeB = IndexNodeB;
          indexNodeB = indexNodeB.Update(out global::Fuse.ShaderNode<int> inverseIndex);
          var instanceMakerB = InstanceMakerB;
          instanceMakerB = instanceMakerB.Update(inverseMatrix, out global::Fuse.ShaderNode<InstanceTransform_C> inverseTransform);
+         var inverseBufferIn = TransformBufferInAlt;
+         inverseBufferIn = inverseBufferIn.Update(inverseBuffer, inverseTransform, out global::Fuse.BufferInput<InstanceTransform_C> inverseInput);
          var setItemB = SetItemFieldB;
          setItemB = setItemB.Update<__AdaptiveImplementations__MmjJmOJpSi5MQ4PE76v2SF>(inverseInput, inverseIndex, inverseTransform, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> writeInverseStage);
          
