@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Text;
 using Fuse.compute;
 
 namespace Fuse
@@ -46,12 +48,27 @@ namespace Fuse
         /// <summary>HLSL stream type of the output (PointStream, LineStream, TriangleStream).</summary>
         public string OutputStreamType => OutputPrimitive + "Stream";
 
-        /// <summary>The geometry shader entry point with the stage node's code as its body.</summary>
+        /// <summary>
+        /// The geometry shader entry point with the stage node's code as its body. Each input vertex made current
+        /// ("streams = input[i];") opens a block of its own, so what is read from the streams is read again there.
+        /// </summary>
         public string SourceCode
         {
             get
             {
-                var body = StageNode?.BuildSourceCode() ?? "";
+                var builder = new StringBuilder();
+                var outside = new HashSet<AbstractShaderNode>();
+                var emitted = outside;
+                foreach (var node in StageNode is Group ? StageNode.Ins : new AbstractShaderNode[] { StageNode })
+                {
+                    if (node is SetStreams)
+                    {
+                        builder.Append(emitted == outside ? "{\n" : "}\n{\n");
+                        emitted = new HashSet<AbstractShaderNode>(outside);
+                    }
+                    AbstractShaderNode.Emit(node, emitted, builder, "");
+                }
+                var body = builder.Append(emitted == outside ? "" : "}\n").ToString();
                 return $"[maxvertexcount({MaxVertexCount})]\n" +
                        $"void GSMain({InputKeyword} Input input[{InputVertexCount}], inout {OutputStreamType}<Output> triangleStream)\n" +
                        "{\n" + body + "}\n";

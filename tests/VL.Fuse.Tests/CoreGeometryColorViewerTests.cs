@@ -111,6 +111,10 @@ namespace VL.Fuse.Tests
             Assert.Equal(1, Count(pointCode, "triangleStream.Append(streams);"));
             Assert.Contains($"if ({skip.ID})", pointCode);
             Assert.Contains($"streams.normalWS = {target.ID};", pointCode);
+            // a line to a line: each end takes the position read from its own input vertex
+            _Fuse_Core_.Fuse.Variables.PositionWS.Create(host.Root).Update(null, out var positionWS);
+            G.LineToLine_Geometry_NCnvMhIc6FtLywXqDSbxMP.Create(host.Root).Update(null, new GetMember<Vector4, Vector3>(null, positionWS, "xyz"), out var lines);
+            Assert.All(lines.SourceCode.Split("streams = input[").Skip(1), end => Assert.Contains("= streams.PositionWS.xyz;", end));
         }
 
         [Fact]
@@ -167,6 +171,8 @@ namespace VL.Fuse.Tests
             Assert.Equal(4, Count(stripCode, "triangleStream.Append(streams);"));
             Assert.Contains("input[constant_", stripCode);
             Assert.Contains(width.ID, stripCode);
+            // the segment direction is the tangent of the vertices appended after it
+            Assert.InRange(stripCode.IndexOf("streams.meshTangent = "), 0, stripCode.IndexOf("triangleStream.Append(streams);"));
         }
 
         [Fact]

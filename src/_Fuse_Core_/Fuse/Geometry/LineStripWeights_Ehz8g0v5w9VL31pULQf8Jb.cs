@@ -261,16 +261,16 @@ namespace _Fuse_Core_.Fuse.Geometry
                 var setDirectionNode = state.SetVector4NodeB.Update(tangentStream, direction, out var setDirection, out _);
                 
                 // The order of the geometry body is significant. Stream 0 is made current, then
-                // the optional skip return, then the pair for vertex 0, then stream 1 and the pair
-                // for vertex 1, and finally the tangent assignment. If the skip moves after a
+                // the optional skip return, then the tangent assignment, then the pair for vertex 0,
+                // then stream 1 and the pair for vertex 1. If the skip moves after a
                 // strip pair, a skipped segment still emits a half quad.
                 var geometryBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<GpuVoidNode>(state.GroupInputsA, 6);
                 geometryBuilder.Add(setFirstStream);
                 geometryBuilder.Add(skipStage);
+                geometryBuilder.Add(setDirection);
                 geometryBuilder.Add(firstStripPair);
                 geometryBuilder.Add(setSecondStream);
                 geometryBuilder.Add(secondStripPair);
-                geometryBuilder.Add(setDirection);
                 var geometryInputs = geometryBuilder.Commit();
                 var geometryGroupNode = state.GroupGpuVoidNodeA.Update(geometryInputs, true, out var geometryBody);
                 // The stage reads Line input primitives and writes Triangle output. Its vertex
