@@ -262,7 +262,12 @@ namespace VL.Fuse.Tests
             var cavity = new ValueInput<float>(null, "Cavity");
             var misc = _Fuse_Material_.Fuse.Material.MiscAttributes.Occlusion_Fuse_C.Create(host.Root).Update(occlusion, null, cavity, null, null, true);
 
-            PBRMaterial_Fuse_C.Create(host.Root).SetOcclusion(misc).Update(albedo, metalness, roughness, out var material, out _, out _);
+            var glow = new ValueInput<Vector4>(null, "Glow");
+            var thickness = new ValueInput<float>(null, "Thickness");
+            var emissive = _Fuse_Material_.Fuse.Material.ShadingAttributes.Emissive_Fuse_C.Create(host.Root).Update(glow, true);
+            var subsurface = _Fuse_Material_.Fuse.Material.ShadingAttributes.SubsurfaceScattering_Fuse_C.Create(host.Root).Update(0.015f, 0.83f, thickness, null, null, true);
+
+            PBRMaterial_Fuse_C.Create(host.Root).SetOcclusion(misc).SetEmissive(emissive).SetSubsurfaceScattering(subsurface).Update(albedo, metalness, roughness, out var material, out _, out _);
 
             Assert.NotNull(material);
             var received = Assert.Single(RenderLog.OfKind(RenderLog.ShaderSource));
@@ -274,6 +279,8 @@ namespace VL.Fuse.Tests
             Assert.Contains("stage override float4 Shading()", source);
             Assert.Contains($"streams.MOcclusion = {occlusion.ID};", source);
             Assert.Contains($"streams.MCavity = {cavity.ID};", source);
+            Assert.Contains($"streams.MEmissive = {glow.ID};", source);
+            Assert.Contains($"streams.MTranslucency = {thickness.ID};", source);
         }
 
         static Delegate1In1Out<Vector3, float> Sphere()

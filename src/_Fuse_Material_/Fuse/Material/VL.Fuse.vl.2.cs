@@ -309,18 +309,19 @@ IFuseMaterialFeature_I<Stride.Rendering.Materials.IMaterialSpecularFeature>, Str
             MiscNode = node_Misc;
             var node_InputGroup = InputGroup;
             var pin_Occlusion_Semantics_17 = input_Occlusion_Semantics_17;
-            // The builder reuses InputGroupPins when possible and holds exactly seven entries.
-            // Their order is normal, glossiness, diffuse, specular, emissive, occlusion,
-            // transparency. Reordering the Add calls changes the grouped shader and will make
+            // The builder reuses InputGroupPins when possible and holds exactly eight entries.
+            // Their order is normal, glossiness, diffuse, specular, emissive, subsurface scattering,
+            // occlusion, transparency. Reordering the Add calls changes the grouped shader and will make
             // Result_Out report a change.
-            var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>(InputGroupPins, 7);
-            // Only these seven semantics feed the group. Displacement_Semantics and
-            // Subsurface_Scattering_Semantics are set by their setters but never added here.
+            var builder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>(InputGroupPins, 8);
+            // Only these eight semantics feed the group. Displacement_Semantics is set by its
+            // setter but never added here.
             builder.Add(input_Normal_Semantics_2);
             builder.Add(input_Glossiness_Semantics_2);
             builder.Add(input_Diffuse_Semantics_12);
             builder.Add(input_Specular_Semantics_22);
             builder.Add(input_Emissive_Semantics_5);
+            builder.Add(Subsurface_Scattering_Semantics);
             builder.Add(pin_Occlusion_Semantics_17);
             builder.Add(input_Transparency_Semantics_7);
             var pin_neighbor_Input_InputGroup = builder.Commit();
