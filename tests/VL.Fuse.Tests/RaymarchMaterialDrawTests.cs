@@ -281,6 +281,10 @@ namespace VL.Fuse.Tests
             Assert.Contains($"streams.MCavity = {cavity.ID};", source);
             Assert.Contains($"streams.MEmissive = {glow.ID};", source);
             Assert.Contains($"streams.MTranslucency = {thickness.ID};", source);
+            // a cel material hands its toon inputs on the first frame too
+            RenderLog.Clear();
+            CelMaterial_RF8EWA5ZT4lLMBpP4hibSc.Create(host.Root).Update(null, albedo, roughness, 0, out _);
+            Assert.Contains($"streams.MDiffuse = {albedo.ID};", (string)Assert.Single(RenderLog.OfKind(RenderLog.ShaderSource)).Value);
         }
 
         static Delegate1In1Out<Vector3, float> Sphere()

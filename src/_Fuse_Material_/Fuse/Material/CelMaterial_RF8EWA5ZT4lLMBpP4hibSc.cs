@@ -128,11 +128,6 @@ namespace _Fuse_Material_.Fuse.Material
             global::_Fuse_Material_.Fuse.Material.Material_Fuse_C _outputPbrMaterial = default(global::_Fuse_Material_.Fuse.Material.Material_Fuse_C);
             global::Stride.Rendering.Material _underlyingObject = default(global::Stride.Rendering.Material);
             bool _isValid = default(bool);
-            // The outgoing material is read before the glossiness, diffuse and shading models
-            // below are set, so Output_Out carries whatever the PBR node held from the previous
-            // Update; changes made in this call show up one frame later unless the material is a
-            // shared reference that the setters mutate.
-            _pbrMaterial = _pbrMaterial.Update(out _outputPbrMaterial, out _underlyingObject, out _isValid);
             _pbrMaterial = _pbrMaterial.SetGlossiness(_glossiness);
             _pbrMaterial = _pbrMaterial.SetDiffuse(_diffuse);
             global::Stride.Rendering.Materials.IMaterialDiffuseModelFeature _diffuseModelFeature = DiffuseModel;
@@ -150,6 +145,9 @@ namespace _Fuse_Material_.Fuse.Material
             global::VL.AppServices.CompilationHelper.ReadPin(_specularCelShading.Outputs[0], out global::Stride.Rendering.Materials.MaterialSpecularCelShadingModelFeature SpecularModel);
             global::Stride.Rendering.Materials.IMaterialSpecularModelFeature _specularModelFeature = SpecularModel;
             _pbrMaterial = _pbrMaterial.SetSpecularModel(_specularModelFeature);
+            // The outgoing material is read after the glossiness, diffuse and shading models are
+            // set, so Output_Out carries the changes made in this call.
+            _pbrMaterial = _pbrMaterial.Update(out _outputPbrMaterial, out _underlyingObject, out _isValid);
             // The output is the material taken from the PBR node, not the CelMaterial node itself,
             // so downstream consumers see only the underlying physically based material.
             Output_Out = _outputPbrMaterial;
