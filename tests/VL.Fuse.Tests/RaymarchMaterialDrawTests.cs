@@ -249,6 +249,16 @@ namespace VL.Fuse.Tests
             Assert.Equal(FirstConstantAfter(first, "{ Fill_"), FirstConstantAfter(second, "{ Fill2_"));
         }
 
+        // Job: a light studio preset; each of its lights is set up with the preset's settings.
+        [Fact]
+        public void LightStudioPresetSetsUpItsLights()
+        {
+            using var host = new Host();
+            var preset = _Fuse_Draw_.Fuse.Draw.LightStudios.LightPreset2_CetCnjbqwgMP53ky9G51AT.Create(host.Root).Update(true, out var group);
+            Assert.NotNull(group);
+            Assert.Equal(Vector3.Normalize(-new Vector3(3.45f, 3.8f, -3.3f)), preset.DirectionalLightTwo.Direction);
+        }
+
         // Job: a PBR material; its shading and misc attributes reach the renderer stand-in with the material, on the frame they are given.
         [Fact]
         public void PbrMaterialHandsItsShadingToTheRenderer()

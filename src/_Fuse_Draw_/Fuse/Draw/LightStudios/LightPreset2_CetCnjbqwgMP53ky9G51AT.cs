@@ -152,9 +152,10 @@ namespace _Fuse_Draw_.Fuse.Draw.LightStudios
             ambient = ambient.SetupLight(ambientColor, ambientIntensity);
             Stride.Engine.Entity ambientEntity;
             ambient = ambient.Update(out ambientEntity);
-            // The second directional light gets no SetupLight call here. It only receives Update,
-            // so its direction, color and intensity are whatever the instance already holds.
+            // The second directional light is set up from the same direction, target, color and
+            // intensity as the first.
             _VL_Stride_Engine_.Stride.Lights.DirectionalLight_C secondDirectional = this.DirectionalLightTwo;
+            secondDirectional = secondDirectional.SetupLight(direction, target, color, intensity);
             bool secondUpdate = true;
             Stride.Engine.Entity secondEntity;
             secondDirectional = secondDirectional.Update(secondUpdate, out secondEntity);
