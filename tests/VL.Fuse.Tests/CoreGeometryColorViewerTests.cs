@@ -114,6 +114,10 @@ namespace VL.Fuse.Tests
             // a screen-aligned quad: its four corners, two numbers each
             G.PointToScreenAlignedQuad_Geometry_Gxq4DFTXFfWOdug8rK1sMb.Create(host.Root).Update(null, position, null, null, null, out var quad);
             Assert.Matches(@"float2 (constant_\d+) = float2\(-1\.0, 1\.0\);[\s\S]*float2 \w+\[4\] = \{ \1,", quad.SourceCode);
+            // a line to a line: each end takes the position read from its own input vertex
+            _Fuse_Core_.Fuse.Variables.PositionWS.Create(host.Root).Update(null, out var positionWS);
+            G.LineToLine_Geometry_NCnvMhIc6FtLywXqDSbxMP.Create(host.Root).Update(null, new GetMember<Vector4, Vector3>(null, positionWS, "xyz"), out var lines);
+            Assert.All(lines.SourceCode.Split("streams = input[").Skip(1), end => Assert.Contains("= streams.PositionWS.xyz;", end));
         }
 
         [Fact]
@@ -176,6 +180,8 @@ namespace VL.Fuse.Tests
             Assert.Equal(4, Count(stripCode, "triangleStream.Append(streams);"));
             Assert.Contains("input[constant_", stripCode);
             Assert.Contains(width.ID, stripCode);
+            // the segment direction is the tangent of the vertices appended after it
+            Assert.InRange(stripCode.IndexOf("streams.meshTangent = "), 0, stripCode.IndexOf("triangleStream.Append(streams);"));
         }
 
         [Fact]

@@ -250,6 +250,16 @@ namespace VL.Fuse.Tests
             Assert.Equal(FirstConstantAfter(first, "{ Fill_"), FirstConstantAfter(second, "{ Fill2_"));
         }
 
+        // Job: a light studio preset; each of its lights is set up with the preset's settings.
+        [Fact]
+        public void LightStudioPresetSetsUpItsLights()
+        {
+            using var host = new Host();
+            var preset = _Fuse_Draw_.Fuse.Draw.LightStudios.LightPreset2_CetCnjbqwgMP53ky9G51AT.Create(host.Root).Update(true, out var group);
+            Assert.NotNull(group);
+            Assert.Equal(Vector3.Normalize(-new Vector3(3.45f, 3.8f, -3.3f)), preset.DirectionalLightTwo.Direction);
+        }
+
         // Job: a PBR material; its shading and misc attributes reach the renderer stand-in with the material, on the frame they are given.
         [Fact]
         public void PbrMaterialHandsItsShadingToTheRenderer()
@@ -263,7 +273,12 @@ namespace VL.Fuse.Tests
             var cavity = new ValueInput<float>(null, "Cavity");
             var misc = _Fuse_Material_.Fuse.Material.MiscAttributes.Occlusion_Fuse_C.Create(host.Root).Update(occlusion, null, cavity, null, null, true);
 
-            PBRMaterial_Fuse_C.Create(host.Root).SetOcclusion(misc).Update(albedo, metalness, roughness, out var material, out _, out _);
+            var glow = new ValueInput<Vector4>(null, "Glow");
+            var thickness = new ValueInput<float>(null, "Thickness");
+            var emissive = _Fuse_Material_.Fuse.Material.ShadingAttributes.Emissive_Fuse_C.Create(host.Root).Update(glow, true);
+            var subsurface = _Fuse_Material_.Fuse.Material.ShadingAttributes.SubsurfaceScattering_Fuse_C.Create(host.Root).Update(0.015f, 0.83f, thickness, null, null, true);
+
+            PBRMaterial_Fuse_C.Create(host.Root).SetOcclusion(misc).SetEmissive(emissive).SetSubsurfaceScattering(subsurface).Update(albedo, metalness, roughness, out var material, out _, out _);
 
             Assert.NotNull(material);
             var received = Assert.Single(RenderLog.OfKind(RenderLog.ShaderSource));
@@ -275,6 +290,12 @@ namespace VL.Fuse.Tests
             Assert.Contains("stage override float4 Shading()", source);
             Assert.Contains($"streams.MOcclusion = {occlusion.ID};", source);
             Assert.Contains($"streams.MCavity = {cavity.ID};", source);
+            Assert.Contains($"streams.MEmissive = {glow.ID};", source);
+            Assert.Contains($"streams.MTranslucency = {thickness.ID};", source);
+            // a cel material hands its toon inputs on the first frame too
+            RenderLog.Clear();
+            CelMaterial_RF8EWA5ZT4lLMBpP4hibSc.Create(host.Root).Update(null, albedo, roughness, 0, out _);
+            Assert.Contains($"streams.MDiffuse = {albedo.ID};", (string)Assert.Single(RenderLog.OfKind(RenderLog.ShaderSource)).Value);
         }
 
         static Delegate1In1Out<Vector3, float> Sphere()
