@@ -76,15 +76,14 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
     		var elementCount = Element_Count;
 
     		var appendBuffer = __p_KpJNZImFu0EO53vaGxeFIv;
-    		// Takes the GPU buffer before Update, so the buffer handed to both BufferIn nodes
-    		// below is the one held at the start of this frame. On a frame where Update replaces
-    		// it, those nodes still see the earlier buffer until the next call.
-    		appendBuffer = appendBuffer.GetAppendBuffer(out Stride.Graphics.Buffer<int> buffer);
-    		__p_KpJNZImFu0EO53vaGxeFIv = appendBuffer;
     		// Recreates or resizes the append buffer to Element_Count ints. bufferChanged is true
     		// only on a frame where the buffer was replaced, and that flag is what gates the init
     		// stage further down.
     		appendBuffer = appendBuffer.Update(elementCount, type, __v_FC0OSQyedIsPC1naiVml07, true, out bool bufferChanged);
+    		__p_KpJNZImFu0EO53vaGxeFIv = appendBuffer;
+    		// Takes the GPU buffer after Update, so both BufferIn nodes below get the buffer of
+    		// this frame, also on the frame where Update replaced it.
+    		appendBuffer = appendBuffer.GetAppendBuffer(out Stride.Graphics.Buffer<int> buffer);
     		__p_KpJNZImFu0EO53vaGxeFIv = appendBuffer;
 
     		var cache = __cache_Hqp2giDCL2hQMj4LNSMXkg;
