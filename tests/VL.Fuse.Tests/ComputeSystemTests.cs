@@ -127,7 +127,7 @@ namespace VL.Fuse.Tests
             }
 
             Assert.Equal(new[] { new Int3(16, 1, 1), new Int3(16, 1, 1), new Int3(32, 1, 1) }, dispatches);
-            Assert.All(sources, n => Assert.Equal(1, n));
+            Assert.Equal(new[] { 1, 0, 1 }, sources); // compiled again only when the element count changes
             stage.GetShaderCode(out var code).GetLastError(out var error);
             Assert.True(string.IsNullOrEmpty(error), error);
             Assert.Contains("struct Points { float3 Velocity; };", code);

@@ -26,19 +26,21 @@ namespace VL.Fuse.Tests
             var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
             var windDirection = new ValueInput<Vector3>(null, "Wind");
             var dispatches = new System.Collections.Generic.List<Int3[]>();
-            string code = null, error = null;
+            string code = null, error = null, emitCode = null;
+            var poolBound = new System.Collections.Generic.List<bool>();
             global::Stride.Graphics.Buffer particleBuffer = null;
             for (int frame = 0; frame < 3; frame++)
             {
                 RenderLog.Clear();
                 particles = particles.SetElementCount(4096);
-                emitter = emitter.Update(64, null, true, out _, out _);
+                emitter = emitter.Update(64, null, true, out _, out emitCode);
                 emission = emission.Update(Spread<IEmitter_I>.Create(new IEmitter_I[] { emitter }), null, true, out var pool);
                 wind = wind.Update(windDirection, null, true, null, out var force);
                 simulation = simulation.Update(force, null, null, null, null, new ConstantValue<bool>(true), true, out var stage, out error, out code);
                 system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { pool, stage }), true, out _, out _);
                 dispatches.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (Int3)e.Value).ToArray());
                 particleBuffer ??= RenderLog.Buffers.FirstOrDefault(b => b.Flags.HasFlag(global::Stride.Graphics.BufferFlags.StructuredBuffer) && !b.Flags.HasFlag(global::Stride.Graphics.BufferFlags.StructuredAppendBuffer));
+                poolBound.Add(RenderLog.OfKind(RenderLog.Parameter).Select(e => e.Value as global::Stride.Graphics.Buffer).FirstOrDefault(b => b?.Flags.HasFlag(global::Stride.Graphics.BufferFlags.StructuredAppendBuffer) == true) is { IsDisposed: false });
             }
 
             Assert.True(string.IsNullOrEmpty(error), error);
@@ -50,6 +52,10 @@ namespace VL.Fuse.Tests
             // each instance of an attribute reads the particle, none is left at its default
             Assert.Equal(3, System.Text.RegularExpressions.Regex.Matches(code, @"float3 Velocity_\d+ = velocity;|float3 PPosition_\d+ = pposition;").Count);
             Assert.DoesNotMatch(@"(Velocity|Age|LifeTime)_\d+ = (float3\(0\.0, 0\.0, 0\.0\)|0\.0);", code);
+            // the pool's stages get its buffer of the frame; the emitter writes the particle at each slot it takes from the pool
+            Assert.All(poolBound, Assert.True);
+            Assert.Matches(@"int (bufferConsume_\d+) = (BufferInput_\d+)\.Consume\(\);[\s\S]*int3 (int3Join_\d+) = int3\(\1, [\s\S]*int3 (dynamicIndex_\d+) = \3;\s*int (getMember_\d+) = \4\.x;[\s\S]*BufferInput_\d+\[\5\] = bufferGet_\d+;", emitCode);
+            Assert.Contains("ConsumeStructuredBuffer<int> ", emitCode);
         }
 
         [Fact]
@@ -130,12 +136,14 @@ namespace VL.Fuse.Tests
             var dispatches = new System.Collections.Generic.List<Int3[]>();
             var created = new System.Collections.Generic.List<global::Stride.Graphics.Texture>();
             var sources = System.Array.Empty<string>() as System.Collections.Generic.IReadOnlyList<string>;
+            var (up, ambient, buoyancy, weight) = (new ConstantValue<Vector4>(Vector4.UnitY), new ConstantValue<float>(0.5f), new ConstantValue<float>(2f), new ConstantValue<float>(0.25f));
+            var laterSources = 0;
             string errors = "", vorticityCode = null, confinementCode = null, pressureCode = null;
             for (int frame = 0; frame < 3; frame++)
             {
                 RenderLog.Clear();
                 // the entity (temperature with buoyancy): up, ambient temperature, buoyancy and weight given; no operators, forward, dissipation or reset
-                entity = entity.Update(Spread<_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators.IFluidOperator_I<float>>.Empty, null, null, null, null, new ConstantValue<Vector4>(Vector4.UnitY), new ConstantValue<float>(0.5f), new ConstantValue<float>(2f), new ConstantValue<float>(0.25f), null, null, null, out var fluid);
+                entity = entity.Update(Spread<_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Operators.IFluidOperator_I<float>>.Empty, null, null, null, null, up, ambient, buoyancy, weight, null, null, null, out var fluid);
                 ((_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Entities.IFluidEntity_NonGeneric_I)fluid).GetSimulation(0.016f, null, out var simulation, out _);
                 ((_Fuse_Simulation_.Fuse.Simulation.Fluid._3D.Entities.IFluidEntity_NonGeneric_I)fluid).GetPostSimulationStage(null, out _, out var buoyancyStage);
                 obstacles = obstacles.Update(null, null, grid.Update(), out var obstacleStage);
@@ -147,11 +155,12 @@ namespace VL.Fuse.Tests
                 system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { stages }), true, out _, out _);
                 dispatches.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (Int3)e.Value).ToArray());
                 created.AddRange(RenderLog.Textures);
-                sources = RenderLog.ShaderSources;
+                if (frame == 0) sources = RenderLog.ShaderSources; else laterSources += RenderLog.ShaderSources.Count;
                 errors += vorticityError + confinementError + pressureError;
             }
 
             Assert.Equal("", errors);
+            Assert.Equal(0, laterSources); // unchanged stages keep their shaders
             // every frame obstacles, advection, vorticity and confinement once, pressure 4 times and the entity's buoyancy,
             // one thread a cell in groups of 4x4x4
             Assert.All(dispatches, frame => Assert.Equal(Enumerable.Repeat(new Int3(8, 4, 2), 9), frame));

@@ -82,6 +82,22 @@ namespace _Fuse_Compute_.Fuse.Compute
         [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "Resource Post Renderers")]
         public List<Stride.Rendering.IGraphicsRendererBase> ResourcePostRenderers;
 
+        /// <summary>
+        /// What the resource bound the stage with last (see BuildComputeGraph), the attribute instances' bindings
+        /// then, and the read and write nodes it gave.
+        /// </summary>
+        [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "Binding Key")]
+        public List<object> BindingKey;
+
+        [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "Bindings")]
+        public List<(global::Fuse.ComputeSystem.IAttribute Instance, global::Fuse.AbstractShaderNode Input, global::Fuse.AbstractShaderNode Read, global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Write)> Bindings;
+
+        [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "Resource Read")]
+        public global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> ResourceRead;
+
+        [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "Resource Write")]
+        public global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> ResourceWrite;
+
         [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "Pre Render Command")]
         public Stride.Rendering.IGraphicsRendererBase PreRenderCommand;
 
@@ -96,6 +112,12 @@ namespace _Fuse_Compute_.Fuse.Compute
 
         [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "Collected Input")]
         public global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> CollectedInput;
+
+        /// <summary>
+        /// The parts the compute graph was joined from last; the same parts give the same graph.
+        /// </summary>
+        [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "Graph Parts")]
+        public VL.Lib.Collections.Spread<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>> GraphParts;
 
         [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "Compute Graph")]
         public global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> ComputeGraph;
@@ -405,7 +427,7 @@ namespace _Fuse_Compute_.Fuse.Compute
         public ComputeStage_C BuildComputeGraph_()
         {
             BuiltInput = CollectInput();
-            var parts = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>(null, 4);
+            var parts = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>>(GraphParts, 4);
             VL.Stride.Rendering.ComputeEffect.IComputeEffectDispatcher dispatcher = null;
             var threadGroupSize = new Stride.Core.Mathematics.Int3(1, 1, 1);
             var dispatchInfo = GetDispatchInfo();
@@ -416,22 +438,50 @@ namespace _Fuse_Compute_.Fuse.Compute
                 if (skipOutsideRange != null)
                     parts.Add(skipOutsideRange);
             }
-            ResourcePostRenderers = new List<Stride.Rendering.IGraphicsRendererBase>();
             global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> write = null;
             if (MainResource != null)
             {
                 MainResource.GetAttributeMap(out var attributeMap);
                 // The attribute map is shared by every stage of the system: this stage's own instances go first.
                 attributeMap.PutStageFirst(StageAttributes);
-                MainResource.BindComputeStage(attributeMap, ResourcePostRenderers, out var read, out write);
-                if (read != null)
-                    parts.Add(read);
+                // The stage's dispatcher hands the resource its index (an emitter's the slot it takes from the pool).
+                IDispatcher_I indexDispatcher = null;
+                DispatcherProvider?.GetDispatcher(out indexDispatcher);
+                global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3> readIndex = null, writeIndex = null;
+                indexDispatcher?.Index(__GetContext__(), out readIndex, out writeIndex);
+                // While the resource, its size, the index and the attribute instances (and which are written) stay,
+                // the stage keeps its read and write nodes and their bindings, so its graph and shader stay too.
+                attributeMap.GetAllAttributeInstances(out var instances);
+                MainResource.GetSize(out var size);
+                var bindingKey = new List<object> { MainResource, size, indexDispatcher, readIndex, writeIndex };
+                foreach (var pair in instances)
+                    foreach (var instance in pair.Value)
+                        bindingKey.AddRange(new object[] { pair.Key, instance, instance.ShaderNode?.WriteCounter > 0 });
+                if (BindingKey != null && System.Linq.Enumerable.SequenceEqual(bindingKey, BindingKey))
+                    foreach (var binding in Bindings)
+                        (binding.Instance.InputAbstract, binding.Instance.ReadCall, binding.Instance.WriteCall) = (binding.Input, binding.Read, binding.Write);
+                else
+                {
+                    ResourcePostRenderers = new List<Stride.Rendering.IGraphicsRendererBase>();
+                    MainResource.BindComputeStage(attributeMap, ResourcePostRenderers, indexDispatcher, out ResourceRead, out ResourceWrite);
+                    BindingKey = bindingKey;
+                    Bindings = new List<(global::Fuse.ComputeSystem.IAttribute, global::Fuse.AbstractShaderNode, global::Fuse.AbstractShaderNode, global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>)>();
+                    foreach (var pair in instances)
+                        foreach (var instance in pair.Value)
+                            Bindings.Add((instance, instance.InputAbstract, instance.ReadCall, instance.WriteCall));
+                }
+                if (ResourceRead != null)
+                    parts.Add(ResourceRead);
+                write = ResourceWrite;
             }
+            else
+                ResourcePostRenderers = new List<Stride.Rendering.IGraphicsRendererBase>();
             if (BuiltInput != null)
                 parts.Add(BuiltInput);
             if (write != null)
                 parts.Add(write);
-            Group = Group.Update(parts.Commit(), true, out var graph);
+            GraphParts = parts.Commit();
+            Group = Group.Update(GraphParts, true, out var graph);
             if (!ReferenceEquals(graph, ComputeGraph))
             {
                 ComputeGraph = graph;
@@ -676,9 +726,14 @@ namespace _Fuse_Compute_.Fuse.Compute
             ChangeGraphs = other.ChangeGraphs;
             MainResource = other.MainResource;
             ResourcePostRenderers = other.ResourcePostRenderers;
+            BindingKey = other.BindingKey;
+            Bindings = other.Bindings;
+            ResourceRead = other.ResourceRead;
+            ResourceWrite = other.ResourceWrite;
             PreRenderCommand = other.PreRenderCommand;
             BuiltInput = other.BuiltInput;
             CollectedInput = other.CollectedInput;
+            GraphParts = other.GraphParts;
             ComputeGraph = other.ComputeGraph;
             Group = other.Group;
             ShaderGraph = other.ShaderGraph;

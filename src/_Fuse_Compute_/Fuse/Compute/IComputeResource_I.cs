@@ -31,7 +31,7 @@ namespace _Fuse_Compute_.Fuse.Compute {
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId="MmjJmOJpSi5MQ4PE76v2SF", Name="BindComputeStage")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
-        IComputeResource_I BindComputeStage(AttributeMap_C Attribute_Map_In, System.Collections.Generic.List<Stride.Rendering.IGraphicsRendererBase> Post_Graph_Renderer_In, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Read_Out, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Write_Out);
+        IComputeResource_I BindComputeStage(AttributeMap_C Attribute_Map_In, System.Collections.Generic.List<Stride.Rendering.IGraphicsRendererBase> Post_Graph_Renderer_In, global::Fuse.compute.IIndexProvider Index_Provider_In, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Read_Out, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Write_Out);
         
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId="MmjJmOJpSi5MQ4PE76v2SF", Name="Prepare")]
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]

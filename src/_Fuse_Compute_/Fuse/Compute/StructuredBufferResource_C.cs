@@ -285,7 +285,7 @@ namespace _Fuse_Compute_.Fuse.Compute
         [global::VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", PersistentId = "PfZchjdrem8O0WvhceQXYz", Name = "BindComputeStage")]
         [global::VL.Core.CompilerServices.ShowCategory(true)]
         [global::VL.Core.CompilerServices.Name("BindComputeStage")]
-        public StructuredBufferResource_C BindComputeStage_(global::_Fuse_Compute_.Fuse.Compute.AttributeMap_C Attribute_Map_In, System.Collections.Generic.List<global::Stride.Rendering.IGraphicsRendererBase> Post_Graph_Renderer_In, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Read_Out, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Write_Out)
+        public StructuredBufferResource_C BindComputeStage_(global::_Fuse_Compute_.Fuse.Compute.AttributeMap_C Attribute_Map_In, System.Collections.Generic.List<global::Stride.Rendering.IGraphicsRendererBase> Post_Graph_Renderer_In, global::Fuse.compute.IIndexProvider Index_Provider_In, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Read_Out, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Write_Out)
         {
             global::Fuse.NodeSubContextFactory factory = Node_Subcontext_Factory;
             global::Fuse.compute.IBufferInput<global::Fuse.GpuStruct> bufferInput = Buffer_Input;
@@ -295,10 +295,10 @@ namespace _Fuse_Compute_.Fuse.Compute
             factory.Reset();
             VL.Core.NodeContext indexContext = factory.NextSubContext();
             VL.Core.NodeContext getContext = factory.NextSubContext();
-            global::Fuse.compute.IIndexProvider indexProvider = null;
-            // With a null provider, the index is whatever DynamicIndex yields by default. Only its
-            // X component is used below, matching the one-dimensional buffer.
-            global::Fuse.compute.DynamicIndex index = new global::Fuse.compute.DynamicIndex(indexContext, indexProvider, false);
+            // The index comes from the stage's dispatcher (for example the slot an emitter takes
+            // from the pool); without one, DynamicIndex yields the thread id. Only its X component
+            // is used below, matching the one-dimensional buffer.
+            global::Fuse.compute.DynamicIndex index = new global::Fuse.compute.DynamicIndex(indexContext, Index_Provider_In, false);
             global::Fuse.ShaderNode<int> indexX;
             XIntSwizzleState = XIntSwizzleState.Update(index, out indexX);
             global::Fuse.ShaderNode<global::Fuse.GpuStruct> defaultValue = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Fuse.GpuStruct>();
@@ -1371,10 +1371,10 @@ namespace _Fuse_Compute_.Fuse.Compute
                 return this.HandleAttribute_(Attribute_In);
         }
         
-        IComputeResource_I IComputeResource_I.BindComputeStage(global::_Fuse_Compute_.Fuse.Compute.AttributeMap_C Attribute_Map_In, System.Collections.Generic.List<global::Stride.Rendering.IGraphicsRendererBase> Post_Graph_Renderer_In, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Read_Out, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Write_Out)
+        IComputeResource_I IComputeResource_I.BindComputeStage(global::_Fuse_Compute_.Fuse.Compute.AttributeMap_C Attribute_Map_In, System.Collections.Generic.List<global::Stride.Rendering.IGraphicsRendererBase> Post_Graph_Renderer_In, global::Fuse.compute.IIndexProvider Index_Provider_In, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Read_Out, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Write_Out)
         {
             using (VL.Core.AppHost.Frame __f = base.__GetAppHost__().MakeCurrentIfNone())
-                return this.BindComputeStage_(Attribute_Map_In, Post_Graph_Renderer_In, out Read_Out, out Write_Out);
+                return this.BindComputeStage_(Attribute_Map_In, Post_Graph_Renderer_In, Index_Provider_In, out Read_Out, out Write_Out);
         }
         
         IComputeResource_I IComputeResource_I.Prepare()

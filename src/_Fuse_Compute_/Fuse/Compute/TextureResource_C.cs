@@ -233,11 +233,11 @@ namespace _Fuse_Compute_.Fuse.Compute
         [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "BindComputeStage")]
         [ShowCategory(true)]
         [Name("BindComputeStage")]
-        public TextureResource_C BindComputeStage_(AttributeMap_C Attribute_Map_In, List<Stride.Rendering.IGraphicsRendererBase> Post_Graph_Renderer_In, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Read_Out, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Write_Out)
+        public TextureResource_C BindComputeStage_(AttributeMap_C Attribute_Map_In, List<Stride.Rendering.IGraphicsRendererBase> Post_Graph_Renderer_In, global::Fuse.compute.IIndexProvider Index_Provider_In, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Read_Out, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Write_Out)
         {
             var factory = Node_Subcontext_Factory;
             factory.Reset();
-            var index = new global::Fuse.compute.DynamicIndex(factory.NextSubContext(), null, false);
+            var index = new global::Fuse.compute.DynamicIndex(factory.NextSubContext(), Index_Provider_In, false);
             Attribute_Map_In.GetAttributeSet(out var attributeSet);
             Attribute_Map_In.GetAllAttributeInstances(out var instances);
             var writes = new List<global::Fuse.AbstractShaderNode>();
@@ -295,7 +295,7 @@ namespace _Fuse_Compute_.Fuse.Compute
         IComputeResource_I IComputeResource_I.GetSize(out Stride.Core.Mathematics.Int3 Size_Out) { using (__GetAppHost__().MakeCurrentIfNone()) return GetSize_(out Size_Out); }
         IComputeResource_I IComputeResource_I.GetDispatchInfo(out IDispatchInfo_I Dispatch_Info_Out) { using (__GetAppHost__().MakeCurrentIfNone()) return GetDispatchInfo_(out Dispatch_Info_Out); }
         IComputeResource_I IComputeResource_I.HandleAttribute(global::Fuse.ComputeSystem.IAttribute Attribute_In) { using (__GetAppHost__().MakeCurrentIfNone()) return HandleAttribute_(Attribute_In); }
-        IComputeResource_I IComputeResource_I.BindComputeStage(AttributeMap_C Attribute_Map_In, List<Stride.Rendering.IGraphicsRendererBase> Post_Graph_Renderer_In, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Read_Out, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Write_Out) { using (__GetAppHost__().MakeCurrentIfNone()) return BindComputeStage_(Attribute_Map_In, Post_Graph_Renderer_In, out Read_Out, out Write_Out); }
+        IComputeResource_I IComputeResource_I.BindComputeStage(AttributeMap_C Attribute_Map_In, List<Stride.Rendering.IGraphicsRendererBase> Post_Graph_Renderer_In, global::Fuse.compute.IIndexProvider Index_Provider_In, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Read_Out, out global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> Write_Out) { using (__GetAppHost__().MakeCurrentIfNone()) return BindComputeStage_(Attribute_Map_In, Post_Graph_Renderer_In, Index_Provider_In, out Read_Out, out Write_Out); }
         IComputeResource_I IComputeResource_I.Prepare() { using (__GetAppHost__().MakeCurrentIfNone()) return Prepare_(); }
         IComputeResource_I IComputeResource_I.Finish() { using (__GetAppHost__().MakeCurrentIfNone()) return Finish_(); }
         IComputeResource_I IComputeResource_I.GetAttributeMap(out AttributeMap_C AttributeMap_Out) { using (__GetAppHost__().MakeCurrentIfNone()) return GetAttributeMap_(out AttributeMap_Out); }
