@@ -115,9 +115,19 @@ namespace VL.Fuse.Tests
             var stages = Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { stage });
             var dispatches = new System.Collections.Generic.List<Int3>();
             var sources = new System.Collections.Generic.List<int>();
+            var pebble = _Fuse_Compute_.Fuse.Compute.Attribute.Buffer.GetObject.Create(host.Root);
+            pebble.StructInputs = new() { ["Weight"] = new ValueInput<float>(null, "Weight"), ["Spin"] = new ValueInput<Vector3>(null, "Spin") };
+            var store = _Fuse_Compute_.Fuse.Compute.Attribute.Buffer.SetObject_Rf6mJpfnixDMNDfzGOn29k.Create(host.Root);
+            store.__pin_group_Input_In_VAomJBsRTO5MaEZMhMfmYV = pebble.StructInputs;
+            var pebbles = new System.Collections.Generic.List<ShaderNode<GpuStruct>>();
+            var stored = new System.Collections.Generic.List<string>();
             foreach (var count in new[] { 1000, 1000, 2000 })
             {
                 RenderLog.Clear();
+                pebble = pebble.Update(null, null, out var value);
+                pebbles.Add(value);
+                store = store.Update(resource, null, null, out var storeWrite);
+                stored.Add(System.Text.RegularExpressions.Regex.Match(storeWrite.ShaderCode, @"struct Struct_\w+ \{[^}]*\};").Value);
                 push = push.Update(wind, null, true, null, out var write);
                 stage = stage.Update(null, write, false);
                 resource = resource.SetElementCount(count);
@@ -128,6 +138,11 @@ namespace VL.Fuse.Tests
 
             Assert.Equal(new[] { new Int3(16, 1, 1), new Int3(16, 1, 1), new Int3(32, 1, 1) }, dispatches);
             Assert.Equal(new[] { 1, 0, 1 }, sources); // compiled again only when the element count changes
+            // without a resource the object is the struct of its inputs, the same while they stay
+            Assert.All(pebbles, p => Assert.Same(pebbles[0], p));
+            Assert.Matches(@"struct (Struct_dynamicStruct_\d+) \{ float Weight; float3 Spin; \};[\s\S]*\1 dynamicStruct_\d+ = \{ Weight_\d+, Spin_\d+ \};", pebbles[0].ShaderCode);
+            Assert.All(stored, code => Assert.Equal(stored[0], code));
+            Assert.EndsWith("{ float Weight; float3 Spin; };", stored[0]);
             stage.GetShaderCode(out var code).GetLastError(out var error);
             Assert.True(string.IsNullOrEmpty(error), error);
             Assert.Contains("struct Points { float3 Velocity; };", code);

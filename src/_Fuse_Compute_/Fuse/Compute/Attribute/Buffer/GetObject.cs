@@ -142,11 +142,10 @@ namespace _Fuse_Compute_.Fuse.Compute.Attribute.Buffer
         global::_Fuse_Core_.Fuse.Value.DynamicStruct_VxNrjcYK6WdOorHcl9YgEB<global::Fuse.GpuStruct> Temp_Create_00000011 = StructValue;
         global::Fuse.ShaderNode<global::Fuse.GpuStruct> Temp_SubOut_00000036;
         global::Fuse.GpuStruct Temp_SubType_00000353_Input = null;
-        // StructInputs is passed through a builder with nothing added, so it is committed as it
-        // stands. On immutable contexts the equality check below then sees the same instance and
-        // does not clone for it alone.
-        VL.Core.Utils.CollectionBuilders.DictionaryBuilder<global::System.String, global::Fuse.AbstractShaderNode> VL_Core_Utils_CollectionBuilders_GetBuilder_00000351 = VL.Core.Utils.CollectionBuilders.GetBuilder<global::System.String, global::Fuse.AbstractShaderNode>(StructInputs, 0);
-        System.Collections.Generic.Dictionary<global::System.String, global::Fuse.AbstractShaderNode> Builder_Result_00000352 = new(VL_Core_Utils_CollectionBuilders_GetBuilder_00000351.Commit());
+        // StructInputs is used as it stands: its entries, and the same instance while they stay,
+        // so the fallback struct keeps its type. On immutable contexts the equality check below
+        // then sees the same instance and does not clone for it alone.
+        System.Collections.Generic.Dictionary<global::System.String, global::Fuse.AbstractShaderNode> Builder_Result_00000352 = StructInputs;
         // The sub-type is passed as null, so the fallback struct's layout comes only from the
         // named entries in StructInputs. If the dictionary is empty or null, the fallback has no
         // members.

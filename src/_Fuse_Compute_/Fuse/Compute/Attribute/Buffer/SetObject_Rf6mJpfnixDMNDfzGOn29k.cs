@@ -114,11 +114,10 @@ namespace _Fuse_Compute_.Fuse.Compute.Attribute.Buffer
                 Index_In, 
                 DispatchThreadIdX_pBzE0_Output_K, 
                 out global::Fuse.ShaderNode<System.Int32> CheckDefault_ShaderNode_pBzE0_Output_Out);
-            // The pin group dictionary is built with zero entries, so DynamicStruct always gets an
-            // empty member set and a default GpuStruct, giving the fallback value when no instance
-            // is wired.
-            var temp = VL.Core.Utils.CollectionBuilders.GetBuilder<string, global::Fuse.AbstractShaderNode>(__pin_group_Input_In_VAomJBsRTO5MaEZMhMfmYV, 0);
-            Dictionary<string, global::Fuse.AbstractShaderNode> Input_In = new(temp.Commit());
+            // The pin group dictionary is used as it stands (the same instance while its entries
+            // stay), so DynamicStruct builds the fallback struct from its members and a default
+            // GpuStruct, the value written when no instance is wired.
+            Dictionary<string, global::Fuse.AbstractShaderNode> Input_In = __pin_group_Input_In_VAomJBsRTO5MaEZMhMfmYV;
             var DynamicStruct_pBzE0 = this.DynamicStruct.Update(Input_In, default(global::Fuse.GpuStruct), out global::Fuse.ShaderNode<global::Fuse.GpuStruct> DynamicStruct_pBzE0_Struct_Out);
             // CheckDefaultStruct chooses between Instance_In and the default struct from
             // DynamicStruct, mirroring the index fallback above.
