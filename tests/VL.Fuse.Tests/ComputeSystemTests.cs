@@ -320,7 +320,7 @@ namespace VL.Fuse.Tests
             var push = ApplyVelocity.Create(host.Root);
             var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
             var lines = _Fuse_Compute_.Fuse.Compute.Draw.LineStripEntity_GxCZjDHzMifOyCiQDbl3Ch.Create(host.Root);
-            var position = _Fuse_Particles_.Fuse.Particles.Attribute.Position_Particle_CEiOnDJHusvPHFCuGCMJpG.Create(host.Root);
+            var position = _Fuse_Particles_.Fuse.Particles.Attribute.Velocity_Particle_FNzncEeal0TOz5GkuI7t5I.Create(host.Root);
             var material = _Fuse_Material_.Fuse.Material.Material_Fuse_C.Create(host.Root);
             var entities = new System.Collections.Generic.List<global::Stride.Engine.Entity>();
             var shaders = new System.Collections.Generic.List<string>();
@@ -331,7 +331,7 @@ namespace VL.Fuse.Tests
                 push = push.Update(new ValueInput<Vector3>(null, "Wind"), null, true, null, out var write);
                 stage = stage.Update(null, write, false);
                 system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { stage }), true, out _, out _);
-                position = position.Update(null, -1, out var p, out _);
+                position = position.Update(null, out var p);
                 material = material.Update(null, null, null, null, null, out _);
                 lines = lines.Update(resource, Matrix.Identity, material, true, "Lines", null, p, new BoundingBox(-Vector3.One, Vector3.One), null, null, true, out var entity);
                 entities.Add(entity);
@@ -349,6 +349,8 @@ namespace VL.Fuse.Tests
             Assert.Same(buffer, Assert.Single(draw.VertexBuffers).Buffer);
             Assert.NotNull(meshEntity.Material);
             Assert.Contains("void GSMain(line Input input[2], inout LineStream<Output> triangleStream)", Assert.Single(shaders));
+            // the line ends are read from the points buffer at their vertex id (the drawn attribute here: the velocity)
+            Assert.Matches(@"streams = input\[constant_\d+\];[\s\S]*int3 (index_\d+) = int3\(streams\.VertexID, 0, 0\);[\s\S]*int (getMember_\d+) = dynamicIndex_\d+\.x;\s*Points (bufferGet_\d+) = BufferInput_\d+\[\2\];\s*float3 (getMember_\d+) = \3\.Velocity;\s*float3 Velocity_\d+ = \4;", shaders[0]);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Stride.Core.Mathematics;
 using VL.Core;
 
@@ -10,6 +11,21 @@ namespace Fuse.compute
         {
             theReadIndex = new StreamIndex(nodeContext, "int3(streams.VertexID, 0, 0)");
             theWriteIndex = theReadIndex;
+        }
+
+        /// <summary>
+        /// Binds the attributes the buffer stores in graphs drawn from it to the element at the vertex id, as the
+        /// vertex and geometry stages have no compute thread id.
+        /// </summary>
+        public static void BindAttributes(IBufferInput<GpuStruct> buffer, params AbstractShaderNode[] graphs)
+        {
+            if (buffer == null)
+                return;
+            var index = new GetMember<Int3, int>(null, new DynamicIndex(null, new VertexIdIndexProvider(), true), "x");
+            var element = new BufferGet<GpuStruct>(null, buffer, index);
+            foreach (var attribute in graphs.Where(graph => graph != null).SelectMany(graph => graph.Tree).OfType<ComputeSystem.IAttribute>().Distinct().ToList())
+                if (attribute is IStructureBufferAttribute stored && stored.StructuredBufferAttributeType() == StructuredBufferAttributeType.Attribute)
+                    attribute.InputAbstract = attribute.ReadCall = AbstractCreation.AbstractGetMember(null, element, attribute.ShaderNode);
         }
     }
 }

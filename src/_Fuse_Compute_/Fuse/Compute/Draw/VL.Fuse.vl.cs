@@ -67,6 +67,10 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
 		public LineStripEntity_GxCZjDHzMifOyCiQDbl3Ch Update(IComputeResourceProvider_I Resource_In, Matrix Transformation_In, Material_Fuse_C Material_In, [SerializedDefaultValue("True", false)]bool Is_Shadow_Caster_In, string Name_In, global::Fuse.ShaderNode<bool> Skip_In, global::Fuse.ShaderNode<Vector3> Position_In, BoundingBox Bounding_Box_In, Mesh Mesh_In, IIndicesProvider_I Indices_In, [SerializedDefaultValue("True", false)]bool Enabled_In, out Entity Entity_Out)
 		{
 			var primitiveType = EntityPrimitiveType;
+			// The drawn attributes are read from the resource at each line end's vertex id.
+			IComputeResource_I drawnResource = null;
+			Resource_In?.GetComputeResource(out drawnResource);
+			global::Fuse.compute.VertexIdIndexProvider.BindAttributes((drawnResource as StructuredBufferResource_C)?.Buffer_Input, Skip_In, Position_In);
 			// The material extension must run first, because its Material_Out, not the incoming
 			// Material_In, is what BufferToEntity receives; passing Material_In would drop the
 			// Skip and Position shader inputs.
@@ -299,6 +303,10 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
 		public LineStripRenderer_O5OdbSQJVE9PEIvxoZaIm8 Update(IComputeResourceProvider_I Resource_In, Matrix Transformation_In, global::Fuse.ShaderNode<bool> Skip_In, global::Fuse.ShaderNode<Vector3> Position_In, global::Fuse.ShaderNode<Vector4> Color_In, [SerializedDefaultValue("Opaque", false)]DrawerRenderStage Render_Stage_In, BlendStateDescription Blend_State_In, RasterizerStateDescription Rasterizer_State_In, DepthStencilStateDescription Depth_Stencil_State_In, IIndicesProvider_I Indices_In, BoundingBox Bounding_Box_In, Mesh Mesh_In, [SerializedDefaultValue("True", false)]bool Enabled_In, out Entity Entity_Out)
 		{
 			var primitiveType = RendererPrimitiveType;
+			// The drawn attributes are read from the resource at each line end's vertex id.
+			IComputeResource_I drawnResource = null;
+			Resource_In?.GetComputeResource(out drawnResource);
+			global::Fuse.compute.VertexIdIndexProvider.BindAttributes((drawnResource as StructuredBufferResource_C)?.Buffer_Input, Skip_In, Position_In, Color_In);
 			// The effect is rebuilt from Skip, Color and Position every update, and only its
 			// shader output is used; the other two outputs are discarded.
 			var lineStripEffect = this.LineStripEffect.Update(Skip_In, Color_In, Position_In, out var shader, out _, out _);
