@@ -28,6 +28,8 @@ namespace VL.Fuse.Tests
             var dispatches = new System.Collections.Generic.List<Int3[]>();
             string code = null, error = null, emitCode = null;
             var poolBound = new System.Collections.Generic.List<bool>();
+            var sources = new System.Collections.Generic.List<int>();
+            var integrate = new ConstantValue<bool>(true);
             global::Stride.Graphics.Buffer particleBuffer = null;
             for (int frame = 0; frame < 3; frame++)
             {
@@ -36,10 +38,11 @@ namespace VL.Fuse.Tests
                 emitter = emitter.Update(64, null, true, out _, out emitCode);
                 emission = emission.Update(Spread<IEmitter_I>.Create(new IEmitter_I[] { emitter }), null, true, out var pool);
                 wind = wind.Update(windDirection, null, true, null, out var force);
-                simulation = simulation.Update(force, null, null, null, null, new ConstantValue<bool>(true), true, out var stage, out error, out code);
+                simulation = simulation.Update(force, null, null, null, null, integrate, true, out var stage, out error, out code);
                 system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { pool, stage }), true, out _, out _);
                 dispatches.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (Int3)e.Value).ToArray());
                 particleBuffer ??= RenderLog.Buffers.FirstOrDefault(b => b.Flags.HasFlag(global::Stride.Graphics.BufferFlags.StructuredBuffer) && !b.Flags.HasFlag(global::Stride.Graphics.BufferFlags.StructuredAppendBuffer));
+                sources.Add(RenderLog.ShaderSources.Count);
                 poolBound.Add(RenderLog.OfKind(RenderLog.Parameter).Select(e => e.Value as global::Stride.Graphics.Buffer).FirstOrDefault(b => b?.Flags.HasFlag(global::Stride.Graphics.BufferFlags.StructuredAppendBuffer) == true) is { IsDisposed: false });
             }
 
@@ -54,6 +57,7 @@ namespace VL.Fuse.Tests
             Assert.DoesNotMatch(@"(Velocity|Age|LifeTime)_\d+ = (float3\(0\.0, 0\.0, 0\.0\)|0\.0);", code);
             // the pool's stages get its buffer of the frame; the emitter writes the particle at each slot it takes from the pool
             Assert.All(poolBound, Assert.True);
+            Assert.Equal(0, sources[2]); // unchanged: no stage compiled again (the emitter took the pool's buffer in frame 1)
             Assert.Matches(@"int (bufferConsume_\d+) = (BufferInput_\d+)\.Consume\(\);[\s\S]*int3 (int3Join_\d+) = int3\(\1, [\s\S]*int3 (dynamicIndex_\d+) = \3;\s*int (getMember_\d+) = \4\.x;[\s\S]*BufferInput_\d+\[\5\] = bufferGet_\d+;", emitCode);
             Assert.Contains("ConsumeStructuredBuffer<int> ", emitCode);
         }

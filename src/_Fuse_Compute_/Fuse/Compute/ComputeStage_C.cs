@@ -487,7 +487,8 @@ namespace _Fuse_Compute_.Fuse.Compute
                 ComputeGraph = graph;
                 Ticket = ++TicketCounter;
             }
-            ShaderGraph = ShaderGraph.Update(dispatcher, threadGroupSize, ComputeGraph, Enabled, out _, out var shader, out var lastError, out var shaderCode);
+            // A disabled stage is not drawn (DrawStage), so switching Enabled does not compile the shader again.
+            ShaderGraph = ShaderGraph.Update(dispatcher, threadGroupSize, ComputeGraph, true, out _, out var shader, out var lastError, out var shaderCode);
             Shader = shader;
             LastError = lastError;
             ShaderCode = shaderCode;
