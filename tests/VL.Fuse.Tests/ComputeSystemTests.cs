@@ -126,9 +126,19 @@ namespace VL.Fuse.Tests
             var stages = Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { stage });
             var dispatches = new System.Collections.Generic.List<Int3>();
             var sources = new System.Collections.Generic.List<int>();
+            var pebble = _Fuse_Compute_.Fuse.Compute.Attribute.Buffer.GetObject.Create(host.Root);
+            pebble.StructInputs = new() { ["Weight"] = new ValueInput<float>(null, "Weight"), ["Spin"] = new ValueInput<Vector3>(null, "Spin") };
+            var store = _Fuse_Compute_.Fuse.Compute.Attribute.Buffer.SetObject_Rf6mJpfnixDMNDfzGOn29k.Create(host.Root);
+            store.__pin_group_Input_In_VAomJBsRTO5MaEZMhMfmYV = pebble.StructInputs;
+            var pebbles = new System.Collections.Generic.List<ShaderNode<GpuStruct>>();
+            var stored = new System.Collections.Generic.List<string>();
             foreach (var count in new[] { 1000, 1000, 2000 })
             {
                 RenderLog.Clear();
+                pebble = pebble.Update(null, null, out var value);
+                pebbles.Add(value);
+                store = store.Update(resource, null, null, out var storeWrite);
+                stored.Add(System.Text.RegularExpressions.Regex.Match(storeWrite.ShaderCode, @"struct Struct_\w+ \{[^}]*\};").Value);
                 push = push.Update(wind, null, true, null, out var write);
                 stage = stage.Update(null, write, false);
                 resource = resource.SetElementCount(count);
@@ -138,7 +148,12 @@ namespace VL.Fuse.Tests
             }
 
             Assert.Equal(new[] { new Int3(16, 1, 1), new Int3(16, 1, 1), new Int3(32, 1, 1) }, dispatches);
-            Assert.All(sources, n => Assert.Equal(1, n));
+            Assert.Equal(new[] { 1, 0, 1 }, sources); // compiled again only when the element count changes
+            // without a resource the object is the struct of its inputs, the same while they stay
+            Assert.All(pebbles, p => Assert.Same(pebbles[0], p));
+            Assert.Matches(@"struct (Struct_dynamicStruct_\d+) \{ float Weight; float3 Spin; \};[\s\S]*\1 dynamicStruct_\d+ = \{ Weight_\d+, Spin_\d+ \};", pebbles[0].ShaderCode);
+            Assert.All(stored, code => Assert.Equal(stored[0], code));
+            Assert.EndsWith("{ float Weight; float3 Spin; };", stored[0]);
             stage.GetShaderCode(out var code).GetLastError(out var error);
             Assert.True(string.IsNullOrEmpty(error), error);
             Assert.Contains("struct Points { float3 Velocity; };", code);
@@ -193,6 +208,7 @@ namespace VL.Fuse.Tests
             var anchors = StructuredBufferResource_C.Create(host.Root, "Anchors");
             var idw = _Fuse_Compute_.Fuse.Compute.Util.IDW_Buffer_C.Create(host.Root, probes);
             var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
+            var sources = new System.Collections.Generic.List<string>();
             foreach (var count in new[] { 5, 5, 8 })
             {
                 RenderLog.Clear();
@@ -200,10 +216,11 @@ namespace VL.Fuse.Tests
                 anchors = anchors.SetElementCount(count);
                 idw = idw.Update(anchors, out var stages);
                 system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { stages }), true, out _, out _);
+                sources.AddRange(RenderLog.ShaderSources);
             }
 
             // the weight and normalize loops of each probe run over the 8 anchors in the frame the count changes
-            var bounds = RenderLog.ShaderSources.SelectMany(s => System.Text.RegularExpressions.Regex.Matches(s, @"index_\d+ < (Input_\d+)").Select(m => m.Groups[1].Value + " =")).ToArray();
+            var bounds = sources.SelectMany(s => System.Text.RegularExpressions.Regex.Matches(s, @"index_\d+ < (Input_\d+)").Select(m => m.Groups[1].Value + " =")).ToArray();
             Assert.Equal(2, bounds.Length);
             Assert.All(RenderLog.OfKind(RenderLog.Parameter).Where(e => bounds.Any(e.Detail.StartsWith)), e => Assert.Equal(8, e.Value));
         }
@@ -358,7 +375,7 @@ namespace VL.Fuse.Tests
             var push = ApplyVelocity.Create(host.Root);
             var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
             var lines = _Fuse_Compute_.Fuse.Compute.Draw.LineStripEntity_GxCZjDHzMifOyCiQDbl3Ch.Create(host.Root);
-            var position = _Fuse_Particles_.Fuse.Particles.Attribute.Position_Particle_CEiOnDJHusvPHFCuGCMJpG.Create(host.Root);
+            var position = _Fuse_Particles_.Fuse.Particles.Attribute.Velocity_Particle_FNzncEeal0TOz5GkuI7t5I.Create(host.Root);
             var material = _Fuse_Material_.Fuse.Material.Material_Fuse_C.Create(host.Root);
             var entities = new System.Collections.Generic.List<global::Stride.Engine.Entity>();
             var shaders = new System.Collections.Generic.List<string>();
@@ -369,7 +386,7 @@ namespace VL.Fuse.Tests
                 push = push.Update(new ValueInput<Vector3>(null, "Wind"), null, true, null, out var write);
                 stage = stage.Update(null, write, false);
                 system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { stage }), true, out _, out _);
-                position = position.Update(null, -1, out var p, out _);
+                position = position.Update(null, out var p);
                 material = material.Update(null, null, null, null, null, out _);
                 lines = lines.Update(resource, Matrix.Identity, material, true, "Lines", null, p, new BoundingBox(-Vector3.One, Vector3.One), null, null, true, out var entity);
                 entities.Add(entity);
@@ -387,6 +404,8 @@ namespace VL.Fuse.Tests
             Assert.Same(buffer, Assert.Single(draw.VertexBuffers).Buffer);
             Assert.NotNull(meshEntity.Material);
             Assert.Contains("void GSMain(line Input input[2], inout LineStream<Output> triangleStream)", Assert.Single(shaders));
+            // the line ends are read from the points buffer at their vertex id (the drawn attribute here: the velocity)
+            Assert.Matches(@"streams = input\[constant_\d+\];[\s\S]*int3 (index_\d+) = int3\(streams\.VertexID, 0, 0\);[\s\S]*int (getMember_\d+) = dynamicIndex_\d+\.x;\s*Points (bufferGet_\d+) = BufferInput_\d+\[\2\];\s*float3 (getMember_\d+) = \3\.Velocity;\s*float3 Velocity_\d+ = \4;", shaders[0]);
         }
     }
 }
