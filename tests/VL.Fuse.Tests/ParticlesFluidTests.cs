@@ -20,35 +20,53 @@ namespace VL.Fuse.Tests
             using var host = new Host();
             var particles = StructuredBufferResource_C.Create(host.Root, "Particles");
             var emitter = AmountEmitter_C.Create(host.Root);
+            var sparkle = ProbabilityEmitter_C.Create(host.Root);
             var emission = EmissionStage_Spectral_C.Create(host.Root, particles);
             var wind = ApplyVelocity.Create(host.Root);
+            var push = AddToForce_Gm4nXBHy2SXOkKho5hLDi4.Create(host.Root);
+            var applyForce = _Fuse_Particles_.Fuse.Particles.Force.ApplyForce_C.Create(host.Root);
+            var drag = _Fuse_Particles_.Fuse.Particles.Force.Drag_S9AXBZJlAViNkVADYcxoFw.Create(host.Root);
             var simulation = SimulationStage_EIlVJq70ygtOE9BfvLnEps.Create(host.Root, particles, "Simulation");
-            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
+            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Create(new AbstractShaderNode[] { new ValueInput<float>(null, "DeltaTime") }));
             var windDirection = new ValueInput<Vector3>(null, "Wind");
             var dispatches = new System.Collections.Generic.List<Int3[]>();
-            string code = null, error = null;
+            string code = null, error = null, sparkleCode = null;
             global::Stride.Graphics.Buffer particleBuffer = null;
             for (int frame = 0; frame < 3; frame++)
             {
                 RenderLog.Clear();
                 particles = particles.SetElementCount(4096);
                 emitter = emitter.Update(64, null, true, out _, out _);
-                emission = emission.Update(Spread<IEmitter_I>.Create(new IEmitter_I[] { emitter }), null, true, out var pool);
+                sparkle = sparkle.Update(new ConstantValue<float>(0.1f), null, 1000, true, out _, out sparkleCode);
+                emission = emission.Update(Spread<IEmitter_I>.Create(new IEmitter_I[] { sparkle, emitter }), null, true, out var pool);
                 wind = wind.Update(windDirection, null, true, null, out var force);
-                simulation = simulation.Update(force, null, null, null, null, new ConstantValue<bool>(true), true, out var stage, out error, out code);
+                // wind also pushed as a force (added to the force where enabled), the force applied, drag, a max speed of 3
+                push = push.Update(windDirection, null, new ConstantValue<bool>(true), out var pushed);
+                applyForce = applyForce.Update(new ConstantValue<bool>(true), out var applied);
+                drag = drag.Update(new ConstantValue<float>(0.2f), new ConstantValue<bool>(true), true, out var dragged);
+                var forces = new Group(null, new AbstractShaderNode[] { force, pushed, applied, dragged });
+                simulation = simulation.Update(forces, null, null, null, new ConstantValue<float>(3f), new ConstantValue<bool>(true), true, out var stage, out error, out code);
                 system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { pool, stage }), true, out _, out _);
                 dispatches.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (Int3)e.Value).ToArray());
                 particleBuffer ??= RenderLog.Buffers.FirstOrDefault(b => b.Flags.HasFlag(global::Stride.Graphics.BufferFlags.StructuredBuffer) && !b.Flags.HasFlag(global::Stride.Graphics.BufferFlags.StructuredAppendBuffer));
             }
 
             Assert.True(string.IsNullOrEmpty(error), error);
-            Assert.Equal((4096 * 32, 32), (particleBuffer.SizeInBytes, particleBuffer.StructureByteStride));
+            Assert.Equal((4096 * 48, 48), (particleBuffer.SizeInBytes, particleBuffer.StructureByteStride));
             // every frame: 64 emitted particles in one group, then the simulation over all 4096
             Assert.All(dispatches, frame => Assert.Equal(new[] { new Int3(1, 1, 1), new Int3(64, 1, 1) }, frame.TakeLast(2)));
-            Assert.Contains("struct Particles { float Age; float LifeTime; float3 Velocity; float3 PPosition; };", code);
+            Assert.Contains("struct Particles { float Age; float LifeTime; float3 Velocity; float3 Force; float Mass; float3 PPosition; };", code);
             Assert.Contains("+ Wind_", code);
-            // each instance of an attribute reads the particle, none is left at its default
-            Assert.Equal(3, System.Text.RegularExpressions.Regex.Matches(code, @"float3 Velocity_\d+ = velocity;|float3 PPosition_\d+ = pposition;").Count);
+            // the global DeltaTime (drag, applying the force) takes the value given to the system
+            Assert.Matches(@"deltatime = DeltaTime_\d+;[\s\S]*float DeltaTime_\d+ = deltatime;", code);
+            // the first instance of an attribute reads the particle, later ones follow the previous writer,
+            // and the last writer's value is stored: the velocity the max speed limits
+            Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(code, @"float3 Velocity_\d+ = velocity;|float3 PPosition_\d+ = pposition;").Count);
+            Assert.Matches(@"(Velocity_\d+) = value_\d+;[\s\S]*bufferGet_\d+\.Velocity = \1;", code);
+            // with Enabled given, the wind is added to the force
+            Assert.Matches(@"float3 (operator_\d+) = \(Force_\d+ \+ Wind_\d+\);[\s\S]*Force_\d+ = \1;", code);
+            // the probability emitter's random value hashes the slot and the frame
+            Assert.Matches(@"int3\(streams\.DispatchThreadId\.x, constant_\d+, Frame_\d+\)", sparkleCode);
             Assert.DoesNotMatch(@"(Velocity|Age|LifeTime)_\d+ = (float3\(0\.0, 0\.0, 0\.0\)|0\.0);", code);
         }
 

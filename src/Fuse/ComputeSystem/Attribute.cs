@@ -5,7 +5,7 @@ namespace Fuse.ComputeSystem
 {
     /// <summary>
     /// Base of attribute nodes: until a resource binds it the attribute has its default value; once bound its
-    /// value is the bound read ("float3 Position_4 = getMember_9;").
+    /// value is the bound read ("float3 Position_4 = getMember_9;"), or the variable an assignment it is bound to sets.
     /// </summary>
     public abstract class Attribute<T> : ShaderNode<T>, IAttribute
     {
@@ -41,7 +41,7 @@ namespace Fuse.ComputeSystem
         protected override string Expression()
         {
             if (InputAbstract != null)
-                return InputAbstract.ID;
+                return (InputAbstract as SetAbstract)?.Target.ID ?? InputAbstract.ID;
             return Default != null ? Default.ID : TypeHelpers.DefaultGpuValue(TypeName);
         }
     }

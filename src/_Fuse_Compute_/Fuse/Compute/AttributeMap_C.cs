@@ -33,6 +33,12 @@ namespace _Fuse_Compute_.Fuse.Compute
         [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "AttributeNames")]
         public HashSet<string> AttributeNames;
 
+        /// <summary>
+        /// The attribute instances of the stage being bound, in the order of its graph (set by PutStageFirst).
+        /// </summary>
+        [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "StageAttributes")]
+        public List<global::Fuse.ComputeSystem.IAttribute> StageAttributes;
+
         [CreateNew]
         [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "Create")]
         [ShowCategory(true)]
@@ -108,7 +114,9 @@ namespace _Fuse_Compute_.Fuse.Compute
 
         /// <summary>
         /// Rebuilds the attribute set from the instances handled so far; every further instance of a
-        /// name takes the binding (input, read and write call) of the first one.
+        /// name takes the binding (input, read and write call) of the first one. The instances of the
+        /// stage being bound follow the previous writer in the stage's order instead of reading on their
+        /// own. An instance given an override instance keeps reading that instance.
         /// </summary>
         [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "SyncAttributes")]
         [ShowCategory(true)]
@@ -118,18 +126,30 @@ namespace _Fuse_Compute_.Fuse.Compute
             foreach (var pair in AllAttributeInstances)
                 if (pair.Value.Count > 0)
                 {
-                    set[pair.Key] = pair.Value[0];
+                    var first = pair.Value[0];
+                    set[pair.Key] = first;
+                    if (first.InputAbstract == null)
+                        continue;
+                    var previous = first.ReadCall ?? first.InputAbstract;
                     foreach (var instance in pair.Value)
-                        if (instance != pair.Value[0] && pair.Value[0].InputAbstract != null)
-                            (instance.InputAbstract, instance.ReadCall, instance.WriteCall) = (pair.Value[0].InputAbstract, pair.Value[0].ReadCall, pair.Value[0].WriteCall);
+                        if (!IsOverride(instance))
+                            (instance.InputAbstract, instance.ReadCall, instance.WriteCall) = (previous, first.ReadCall, first.WriteCall);
+                    foreach (var instance in StageAttributes ?? new List<global::Fuse.ComputeSystem.IAttribute>())
+                        if (pair.Value.Contains(instance) && !IsOverride(instance))
+                        {
+                            instance.InputAbstract = previous;
+                            if (instance.ShaderNode?.WriteCounter > 0)
+                                previous = instance.ShaderNode;
+                        }
                 }
             AttributeSet = set;
             return this;
         }
 
         /// <summary>
-        /// Before a stage is bound: for each name the instance that stage writes (else one it reads, else, for a name
-        /// the stage does not use, an instance no stage writes) goes first and so becomes the one bound in the set.
+        /// Before a stage is bound: for each name the last instance that stage writes (else one it reads, else, for a
+        /// name the stage does not use, an instance no stage writes) goes first and so becomes the one bound in the set,
+        /// whose value is stored. Instances given an override instance are never bound.
         /// </summary>
         [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "PutStageFirst")]
         [ShowCategory(true)]
@@ -137,16 +157,24 @@ namespace _Fuse_Compute_.Fuse.Compute
         {
             if (Stage_Attributes_In == null)
                 return this;
+            StageAttributes = Stage_Attributes_In;
             foreach (var instances in AllAttributeInstances.Values)
             {
-                var first = instances.Find(instance => Stage_Attributes_In.Contains(instance) && instance.ShaderNode?.WriteCounter > 0)
-                    ?? instances.Find(Stage_Attributes_In.Contains)
-                    ?? instances.Find(instance => !(instance.ShaderNode?.WriteCounter > 0));
+                var own = instances.FindAll(instance => !IsOverride(instance));
+                var first = own.FindLast(instance => Stage_Attributes_In.Contains(instance) && instance.ShaderNode?.WriteCounter > 0)
+                    ?? own.Find(Stage_Attributes_In.Contains)
+                    ?? own.Find(instance => !(instance.ShaderNode?.WriteCounter > 0));
                 if (first != null && instances.Remove(first))
                     instances.Insert(0, first);
             }
             return SyncAttributes();
         }
+
+        /// <summary>
+        /// Whether the attribute reads an override instance of its own rather than the resource.
+        /// </summary>
+        public static bool IsOverride(global::Fuse.ComputeSystem.IAttribute Attribute_In) =>
+            (Attribute_In as global::Fuse.compute.IStructureBufferAttribute)?.StructuredBufferAttributeType() == global::Fuse.compute.StructuredBufferAttributeType.Override;
 
         [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "GetAttributeSet")]
         [ShowCategory(true)]
@@ -205,6 +233,7 @@ namespace _Fuse_Compute_.Fuse.Compute
             AllAttributeInstances = other.AllAttributeInstances;
             AttributeSet = other.AttributeSet;
             AttributeNames = other.AttributeNames;
+            StageAttributes = other.StageAttributes;
         }
 
         protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)

@@ -306,8 +306,8 @@ namespace _Fuse_Compute_.Fuse.Compute
         }
 
         /// <summary>
-        /// Hands every attribute found in the stage's graph to the main resource, so the resource
-        /// can lay out its storage for them.
+        /// Hands the attributes found in the stage's graph that a resource stores to the main resource, so
+        /// the resource can lay out its storage for them.
         /// </summary>
         [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "HandleAttributes")]
         [ShowCategory(true)]
@@ -325,8 +325,10 @@ namespace _Fuse_Compute_.Fuse.Compute
             foreach (var node in BuiltInput.Tree)
                 if (node is global::Fuse.TextureInput { Attribute: { } textureAttribute } && !StageAttributes.Exists(attribute => attribute.Name == textureAttribute.Name))
                     StageAttributes.Add(textureAttribute);
+            // the attributes no resource stores (globals such as DeltaTime) go to the system's global attribute handler
             foreach (var attribute in StageAttributes)
-                MainResource.HandleAttribute(attribute);
+                if (attribute is global::Fuse.compute.IStructureBufferAttribute or global::Fuse.compute.ITextureAttribute)
+                    MainResource.HandleAttribute(attribute);
             return this;
         }
 

@@ -106,6 +106,8 @@ namespace _Fuse_Compute_.Fuse.Compute
             GlobalAttributes.Prepare();
             foreach (var stage in stages)
                 stage.HandleAttributes();
+            foreach (var stage in stages)
+                HandleGlobalAttributes(stage);
             foreach (var resource in resources)
                 resource.Finish();
             GlobalAttributes.Finish();
@@ -181,6 +183,21 @@ namespace _Fuse_Compute_.Fuse.Compute
             provider.GetComputeStage(out var stage);
             if (stage != null)
                 stages.Add(stage);
+        }
+
+        /// <summary>
+        /// Hands the attributes of the stage and its children that no resource stores (globals such as
+        /// DeltaTime) to the global attribute handler.
+        /// </summary>
+        public void HandleGlobalAttributes(IComputeStage_I stage)
+        {
+            if (stage is ComputeStage_C { StageAttributes: { } attributes })
+                foreach (var attribute in attributes)
+                    if (attribute is not (global::Fuse.compute.IStructureBufferAttribute or global::Fuse.compute.ITextureAttribute))
+                        GlobalAttributes.HandleAttribute(attribute);
+            stage.GetChildren(out var children);
+            foreach (var child in children)
+                HandleGlobalAttributes(child);
         }
 
         public bool SameStages(List<IComputeStage_I> stages, List<int> tickets)

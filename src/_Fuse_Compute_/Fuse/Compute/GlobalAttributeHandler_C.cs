@@ -195,8 +195,8 @@ namespace _Fuse_Compute_.Fuse.Compute
             
             var index = 0;
             
-            // Only entries that cast to IGlobalAttribute_I contribute; other nodes in
-            // AttributeValues, including nulls, are skipped without error.
+            // Entries that cast to IGlobalAttribute_I contribute their name and value; any other
+            // node is the value of the global attribute of its name. Nulls are skipped.
             foreach (global::Fuse.AbstractShaderNode Node2 in Self)
             {
                 IGlobalAttribute_I Link1413_38 = null;
@@ -217,6 +217,8 @@ namespace _Fuse_Compute_.Fuse.Compute
                 }
                 else
                 {
+                    if (Node2 != null)
+                        value_187.Add(Node2.Name, Node2);
                     false187 = value_187;
                 }
                 // Both branches hold the same dictionary, so this selection never changes which

@@ -226,10 +226,9 @@ namespace _Fuse_Particles_.Fuse.Particles.Attribute
                 // index 0 for each.
                 region_35.SetInputValues(new object[]{
                     emptyOutput});
-                // Inside the region the incoming link is the scaled vector, not the sum computed
-                // above.
+                // Inside the region the incoming link is the sum computed above.
                 region_35.SetIncomingLinkValues(new object[]{
-                    scaledVector});
+                    sum});
                 region_35.EndChanges();
                 // The callbacks run when the If node updates, which may happen with no current app
                 // host, so they fall back to the one active now.
