@@ -138,6 +138,34 @@ namespace VL.Fuse.Tests
         }
 
         [Fact]
+        public void IdwWeighsEachProbeByItsDistanceToEachAnchor()
+        {
+            using var host = new Host();
+            var probes = StructuredBufferResource_C.Create(host.Root, "Probes");
+            var anchors = StructuredBufferResource_C.Create(host.Root, "Anchors");
+            var idw = _Fuse_Compute_.Fuse.Compute.Util.IDW_Buffer_C.Create(host.Root, probes);
+            var place = ComputeStage_C.Create(host.Root, null, anchors, "Place");
+            _Fuse_Compute_.Fuse.Compute.StructuredBufferAttribute._Operations_.Create<float>(host.Root, "Heat", true, null, null, out var heat);
+            var position = Position_Particle_CEiOnDJHusvPHFCuGCMJpG.Create(host.Root);
+            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
+            foreach (var count in new[] { 5, 8, 8 })
+            {
+                RenderLog.Clear();
+                probes = probes.SetElementCount(12);
+                anchors = anchors.SetElementCount(count);
+                position = position.Update(null, -1, out var p, out _);
+                place = place.Update(null, new Group(null, new AbstractShaderNode[] { new SetAbstract(null, heat, new ConstantValue<float>(1f)), new SetAbstract(null, p, new ConstantValue<Vector3>(Vector3.One)) }), false);
+                idw = idw.Update(anchors, out var stages);
+                system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { place, stages }), true, out _, out _);
+            }
+
+            // the probes keep their position; the weight is the distance of the anchor's position (read from the anchor) to the probe's
+            var weights = RenderLog.ShaderSources[1];
+            Assert.Contains("struct Probes { float3 PPosition; float Heat; };", weights);
+            Assert.Matches(@"float3 (PPosition_\d+) = getMember_\d+;\s*float function_\d+ = distance\(\1, PPosition_\d+\);", weights);
+        }
+
+        [Fact]
         public void BitonicSortWritesTheKeysThenDispatchesItsPassesOverTheBuffer()
         {
             using var host = new Host();

@@ -5,7 +5,7 @@ namespace Fuse.compute
 {
     /// <summary>
     /// An attribute a structured buffer stores as a member of its element struct. With DefineSemantic the member
-    /// also gets a vertex semantic; an override instance makes the buffer leave the attribute to that instance.
+    /// also gets a vertex semantic; an override instance makes the buffer leave the attribute to that instance, which the attribute reads.
     /// </summary>
     public class StructuredBufferAttribute<T> : Attribute<T>, IStructureBufferAttribute
     {
@@ -14,6 +14,8 @@ namespace Fuse.compute
         {
             DefineSemantic = defineSemantic;
             OverrideInstance = overrideInstance;
+            if (overrideInstance != null)
+                InputAbstract = new GetMember<GpuStruct, T>(nodeContext, overrideInstance, name);
         }
 
         public bool DefineSemantic { get; }

@@ -114,9 +114,10 @@ namespace _Fuse_Compute_.Fuse.Compute
 
         /// <summary>
         /// Rebuilds the attribute set from the instances handled so far; every further instance of a
-        /// name takes the binding (input, read and write call) of the first one. The instances of the
-        /// stage being bound follow the previous writer in the stage's order instead of reading on their
-        /// own. An instance given an override instance keeps reading that instance.
+        /// name takes the binding (input, read and write call) of the first one not given an override
+        /// instance. The instances of the stage being bound follow the previous writer in the stage's
+        /// order instead of reading on their own. An instance given an override instance keeps reading
+        /// that instance.
         /// </summary>
         [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "SyncAttributes")]
         [ShowCategory(true)]
@@ -126,7 +127,7 @@ namespace _Fuse_Compute_.Fuse.Compute
             foreach (var pair in AllAttributeInstances)
                 if (pair.Value.Count > 0)
                 {
-                    var first = pair.Value[0];
+                    var first = pair.Value.Find(instance => !IsOverride(instance)) ?? pair.Value[0];
                     set[pair.Key] = first;
                     if (first.InputAbstract == null)
                         continue;
