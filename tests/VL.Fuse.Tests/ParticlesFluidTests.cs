@@ -144,7 +144,8 @@ namespace VL.Fuse.Tests
             var grid = _Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R.Create(host.Root);
             var obstacles = _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.GlobalsAndObstacles3D<_Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R>.Create(host.Root);
             var group = Group_ComputeStage_TN2ZhYLVq1DPEe1uBPz52U.Create(host.Root, textures);
-            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
+            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Create(new AbstractShaderNode[] { new ValueInput<Vector3>(null, "ResourceScale") }));
+            var events = System.Array.Empty<RenderLog.Event>();
             var dispatches = new System.Collections.Generic.List<Int3[]>();
             var created = new System.Collections.Generic.List<global::Stride.Graphics.Texture>();
             var sources = System.Array.Empty<string>() as System.Collections.Generic.IReadOnlyList<string>;
@@ -166,6 +167,7 @@ namespace VL.Fuse.Tests
                 dispatches.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (Int3)e.Value).ToArray());
                 created.AddRange(RenderLog.Textures);
                 sources = RenderLog.ShaderSources;
+                events = RenderLog.Events.ToArray();
                 errors += vorticityError + confinementError + pressureError;
             }
 
@@ -189,6 +191,16 @@ namespace VL.Fuse.Tests
             // advection reads the obstacle
             Assert.Matches(@"RWTexture3D<float> (TextureInput_\d+);[\s\S]*fRBox[\s\S]*Obstacle_(\d+) = function_\d+;\s*\1\[dynamicIndex_\d+\] = Obstacle_\2;", sources[0]);
             Assert.Matches(@"bool compare_\d+ = Obstacle_\d+ > ", sources[1]);
+            // advection: the velocity is divided by the global resource scale, given to the system; the sizes of the 3D textures are asked for as 3D
+            Assert.Matches(@"resourcescale = ResourceScale_\d+;\s*float3 (ResourceScale_\d+) = resourcescale;\s*float3 operator_\d+ = \(operator_\d+ / \1\);", sources[1]);
+            Assert.Matches(@"TextureInput_\d+\.GetDimensions\(constant_\d+, (getDimensions_\d+)_x, \1_y, \1_z, \1_levels\);", sources[1]);
+            // confinement: the vorticity's neighbours are read from its 3D texture, bound at dispatch
+            Assert.DoesNotContain("Texture2D", confinementCode);
+            // pressure: each pass reads what the one before wrote, the textures are swapped in between
+            var passes = events.Select((e, i) => (e, i)).Where(x => x.e.Kind == RenderLog.Dispatch).GroupBy(x => x.e.Detail).Single(g => g.Count() == 4).Select(x => x.i).ToArray();
+            System.Collections.Generic.Dictionary<object, object> Bound(int before) => events.Take(before).Where(e => e.Value is global::Stride.Graphics.Texture).GroupBy(e => e.Subject).ToDictionary(g => g.Key, g => g.Last().Value);
+            var (first, second, third) = (Bound(passes[0]), Bound(passes[1]), Bound(passes[2]));
+            Assert.Contains(first, p => second[p.Key] != p.Value && third[p.Key] == p.Value);
             // buoyancy: above the ambient temperature (0.5) the velocity gets up * (time * 2 * (temperature - 0.5) - density * 0.25)
             Assert.Matches(@"RWTexture3D<float4> (TextureInput_\d+);[\s\S]*float4 (Velocity_\d+) = [\s\S]*= (Temperature_\d+) > (constant_\d+);[\s\S]*float4 (constant_\d+) = float4\(0\.0, 1\.0, 0\.0, 0\.0\);[\s\S]*\(Input_\d+ \* constant_\d+\)[\s\S]*\(\3 - \4\)[\s\S]*\(Density_\d+ \* constant_\d+\)[\s\S]*\(\5 \* operator_\d+\);[\s\S]*float4 (operator_\d+) = \(floatJoin_\d+ \+ value_\d+\);\s*\2 = \6;[\s\S]*\1\[dynamicIndex_\d+\] = \2;", sources[^1]);
         }

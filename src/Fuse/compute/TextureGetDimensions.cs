@@ -7,7 +7,9 @@ namespace Fuse.compute
     /// <summary>
     /// Asks a texture for its size: "uint d_4_x; uint d_4_y; uint d_4_levels; TextureInput_2.GetDimensions(mip_3, d_4_x, d_4_y, d_4_levels);".
     /// The optional outputs (ShaderNode&lt;int&gt;) are the size per dimension (x, y, z) followed by the mip level count;
-    /// a read-write texture has no mip levels, its level count is 1.
+    /// a read-write texture has no mip levels, its level count is 1. The texture is asked for the sizes of its own
+    /// dimension, as declared when the source is written (a texture's type follows the texture bound to it); sizes
+    /// asked for beyond that dimension are 1.
     /// </summary>
     public class TextureGetDimensions : ShaderNode<GpuVoid>
     {
@@ -37,11 +39,14 @@ namespace Fuse.compute
         {
             if (Texture == null)
                 return null;
-            var sizes = Axes.Take(Dimension).Select(axis => $"{ID}_{axis}").ToList();
-            var declarations = string.Concat(sizes.Concat(new[] { ID + "_levels" }).Select(v => $"uint {v}; "));
+            var own = Texture.TypeName.Contains("3D") ? 3 : Texture.TypeName.Contains("1D") ? 1 : 2;
+            var sizes = Axes.Take(System.Math.Max(Dimension, own)).Select(axis => $"{ID}_{axis}").ToList();
+            var declarations = string.Concat(sizes.Concat(new[] { ID + "_levels" }).Select(v => $"uint {v}; "))
+                + string.Concat(sizes.Skip(own).Select(v => $"{v} = 1; "));
+            var queried = string.Join(", ", sizes.Take(own));
             if (ReadWrite)
-                return declarations + $"{ID}_levels = 1; {Texture.ID}.GetDimensions({string.Join(", ", sizes)});";
-            return declarations + $"{Texture.ID}.GetDimensions({MipLevel.ID}, {string.Join(", ", sizes)}, {ID}_levels);";
+                return declarations + $"{ID}_levels = 1; {Texture.ID}.GetDimensions({queried});";
+            return declarations + $"{Texture.ID}.GetDimensions({MipLevel.ID}, {queried}, {ID}_levels);";
         }
     }
 }

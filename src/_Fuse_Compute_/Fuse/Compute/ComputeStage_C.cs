@@ -329,6 +329,10 @@ namespace _Fuse_Compute_.Fuse.Compute
             foreach (var attribute in StageAttributes)
                 if (attribute is global::Fuse.compute.IStructureBufferAttribute or global::Fuse.compute.ITextureAttribute)
                     MainResource.HandleAttribute(attribute);
+            // every instance the stage reads through a texture input goes to the resource all the same, so its texture is set
+            foreach (var node in BuiltInput.Tree)
+                if (node is global::Fuse.TextureInput { Attribute: { } textureAttribute })
+                    MainResource.HandleAttribute(textureAttribute);
             return this;
         }
 
@@ -364,8 +368,8 @@ namespace _Fuse_Compute_.Fuse.Compute
         }
 
         /// <summary>
-        /// Draws the pre renderers, the pre-render command of the dispatch, the shader (Iteration
-        /// Count times), the resource's post renderers and the post renderers. A disabled stage
+        /// Draws the pre renderers, the pre-render command of the dispatch, the shader followed by the
+        /// resource's post renderers (Iteration Count times) and the post renderers. A disabled stage
         /// draws nothing.
         /// </summary>
         [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "DrawStage")]
@@ -378,11 +382,13 @@ namespace _Fuse_Compute_.Fuse.Compute
             foreach (var renderer in PreGraphRenderCalls)
                 renderer?.Draw(Context_In);
             PreRenderCommand?.Draw(Context_In);
-            if (Shader is Stride.Rendering.IGraphicsRendererBase shaderRenderer)
-                for (int i = 0; i < IterationCount; i++)
-                    shaderRenderer.Draw(Context_In);
-            foreach (var renderer in ResourcePostRenderers)
-                renderer?.Draw(Context_In);
+            // the resource's post renderers (texture swaps) follow each pass, so the next pass reads what this one wrote
+            for (int i = 0; i < IterationCount; i++)
+            {
+                (Shader as Stride.Rendering.IGraphicsRendererBase)?.Draw(Context_In);
+                foreach (var renderer in ResourcePostRenderers)
+                    renderer?.Draw(Context_In);
+            }
             foreach (var renderer in PostGraphRenderer)
                 renderer?.Draw(Context_In);
             return this;

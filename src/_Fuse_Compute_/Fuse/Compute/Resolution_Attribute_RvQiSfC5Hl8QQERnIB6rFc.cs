@@ -97,12 +97,10 @@ namespace _Fuse_Compute_.Fuse.Compute
         {
             if (attribute == null)
                 return _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Int3>();
-            var typeName = attribute.GetTextureInput()?.TypeName ?? "";
-            var dimension = typeName.Contains("3D") ? 3 : 2;
-            var getDimensions = new TextureGetDimensions(nodeContext.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "RvQiSfC5Hl8QQERnIB6rFc"), dimension, attribute, null);
+            // the depth of a 2D texture is 1: the texture's own dimension is known only once it is bound
+            var getDimensions = new TextureGetDimensions(nodeContext.CreateSubContext("MmjJmOJpSi5MQ4PE76v2SF", "RvQiSfC5Hl8QQERnIB6rFc"), 3, attribute, null);
             var sizes = getDimensions.OptionalOutputs;
-            var depth = dimension == 3 ? (ShaderNode<int>)sizes[2] : new ConstantValue<int>(nodeContext, 1);
-            return new Int3Join(nodeContext, (ShaderNode<int>)sizes[0], (ShaderNode<int>)sizes[1], depth);
+            return new Int3Join(nodeContext, (ShaderNode<int>)sizes[0], (ShaderNode<int>)sizes[1], (ShaderNode<int>)sizes[2]);
         }
 
         public Resolution_Attribute_RvQiSfC5Hl8QQERnIB6rFc<TAttribute> __Create__(VL.Core.NodeContext Node_Context)
