@@ -58,7 +58,7 @@ namespace VL.Fuse.Tests
             Assert.Contains("struct Particles { float Age; float LifeTime; float3 Velocity; float3 Force; float Mass; float3 PPosition; };", code);
             Assert.Contains("+ Wind_", code);
             // the global DeltaTime (drag, applying the force) takes the value given to the system
-            Assert.Matches(@"deltatime = DeltaTime_\d+;[\s\S]*float DeltaTime_\d+ = deltatime;", code);
+            Assert.Matches(@"float DeltaTime_\d+ = DeltaTime_\d+;", code);
             // the first instance of an attribute reads the particle, later ones follow the previous writer,
             // and the last writer's value is stored: the velocity the max speed limits
             Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(code, @"float3 Velocity_\d+ = velocity;|float3 PPosition_\d+ = pposition;").Count);
@@ -192,7 +192,7 @@ namespace VL.Fuse.Tests
             Assert.Matches(@"RWTexture3D<float> (TextureInput_\d+);[\s\S]*fRBox[\s\S]*Obstacle_(\d+) = function_\d+;\s*\1\[dynamicIndex_\d+\] = Obstacle_\2;", sources[0]);
             Assert.Matches(@"bool compare_\d+ = Obstacle_\d+ > ", sources[1]);
             // advection: the velocity is divided by the global resource scale, given to the system; the sizes of the 3D textures are asked for as 3D
-            Assert.Matches(@"resourcescale = ResourceScale_\d+;\s*float3 (ResourceScale_\d+) = resourcescale;\s*float3 operator_\d+ = \(operator_\d+ / \1\);", sources[1]);
+            Assert.Matches(@"float3 (ResourceScale_\d+) = ResourceScale_\d+;\s*float3 operator_\d+ = \(operator_\d+ / \1\);", sources[1]);
             Assert.Matches(@"TextureInput_\d+\.GetDimensions\(constant_\d+, (getDimensions_\d+)_x, \1_y, \1_z, \1_levels\);", sources[1]);
             // confinement: the vorticity's neighbours are read from its 3D texture, bound at dispatch
             Assert.DoesNotContain("Texture2D", confinementCode);

@@ -5,7 +5,8 @@ namespace Fuse.ComputeSystem
 {
     /// <summary>
     /// Base of attribute nodes: until a resource binds it the attribute has its default value; once bound its
-    /// value is the bound read ("float3 Position_4 = getMember_9;"), or the variable an assignment it is bound to sets.
+    /// value is the bound read ("float3 Position_4 = getMember_9;"). Bound to an assignment (a global given a value)
+    /// it takes the value assigned, so it reads the same wherever it is emitted.
     /// </summary>
     public abstract class Attribute<T> : ShaderNode<T>, IAttribute
     {
@@ -30,7 +31,7 @@ namespace Fuse.ComputeSystem
             set
             {
                 inputAbstract = value;
-                SetInputs(new[] { value ?? Default });
+                SetInputs(new[] { (value as SetAbstract)?.Source ?? value ?? Default });
             }
         }
 
@@ -41,7 +42,7 @@ namespace Fuse.ComputeSystem
         protected override string Expression()
         {
             if (InputAbstract != null)
-                return (InputAbstract as SetAbstract)?.Target.ID ?? InputAbstract.ID;
+                return ((InputAbstract as SetAbstract)?.Source ?? InputAbstract).ID;
             return Default != null ? Default.ID : TypeHelpers.DefaultGpuValue(TypeName);
         }
     }
