@@ -5,7 +5,8 @@ namespace Fuse.compute
 {
     /// <summary>
     /// An attribute a structured buffer stores as a member of its element struct. With DefineSemantic the member
-    /// also gets a vertex semantic; an override instance makes the buffer leave the attribute to that instance, which the attribute reads.
+    /// also gets a vertex semantic; an override instance makes the buffer leave the attribute to that instance, which
+    /// the attribute reads.
     /// </summary>
     public class StructuredBufferAttribute<T> : Attribute<T>, IStructureBufferAttribute
     {
