@@ -23,6 +23,7 @@ namespace VL.Fuse.Tests
             var sparkle = ProbabilityEmitter_C.Create(host.Root);
             var emission = EmissionStage_Spectral_C.Create(host.Root, particles);
             var wind = ApplyVelocity.Create(host.Root);
+            var wander = _Fuse_Particles_.Fuse.Particles.Steering.Wander_UFKKaVrY9CELIyUGX44BsW.Create(host.Root);
             var push = AddToForce_Gm4nXBHy2SXOkKho5hLDi4.Create(host.Root);
             var applyForce = _Fuse_Particles_.Fuse.Particles.Force.ApplyForce_C.Create(host.Root);
             var drag = _Fuse_Particles_.Fuse.Particles.Force.Drag_S9AXBZJlAViNkVADYcxoFw.Create(host.Root);
@@ -40,8 +41,9 @@ namespace VL.Fuse.Tests
                 sparkle = sparkle.Update(new ConstantValue<float>(0.1f), null, 1000, true, out _, out sparkleCode);
                 emission = emission.Update(Spread<IEmitter_I>.Create(new IEmitter_I[] { sparkle, emitter }), null, true, out var pool);
                 wind = wind.Update(windDirection, null, true, null, out var force);
-                // wind also pushed as a force (added to the force where enabled), the force applied, drag, a max speed of 3
-                push = push.Update(windDirection, null, new ConstantValue<bool>(true), out var pushed);
+                // wander pushed as a force (added to the force where enabled), the force applied, drag, a max speed of 3
+                wander = wander.Update(null, null, null, null, out var wandering);
+                push = push.Update(wandering, null, new ConstantValue<bool>(true), out var pushed);
                 applyForce = applyForce.Update(new ConstantValue<bool>(true), out var applied);
                 drag = drag.Update(new ConstantValue<float>(0.2f), new ConstantValue<bool>(true), true, out var dragged);
                 var forces = new Group(null, new AbstractShaderNode[] { force, pushed, applied, dragged });
@@ -52,19 +54,20 @@ namespace VL.Fuse.Tests
             }
 
             Assert.True(string.IsNullOrEmpty(error), error);
-            Assert.Equal((4096 * 48, 48), (particleBuffer.SizeInBytes, particleBuffer.StructureByteStride));
+            Assert.Equal((4096 * 60, 60), (particleBuffer.SizeInBytes, particleBuffer.StructureByteStride));
             // every frame: 64 emitted particles in one group, then the simulation over all 4096
             Assert.All(dispatches, frame => Assert.Equal(new[] { new Int3(1, 1, 1), new Int3(64, 1, 1) }, frame.TakeLast(2)));
-            Assert.Contains("struct Particles { float Age; float LifeTime; float3 Velocity; float3 Force; float Mass; float3 PPosition; };", code);
+            Assert.Contains("struct Particles { float Age; float LifeTime; float3 Velocity; float3 Force; float3 WanderRandom; float Mass; float3 PPosition; };", code);
             Assert.Contains("+ Wind_", code);
             // the global DeltaTime (drag, applying the force) takes the value given to the system
             Assert.Matches(@"float DeltaTime_\d+ = DeltaTime_\d+;", code);
             // the first instance of an attribute reads the particle, later ones follow the previous writer,
-            // and the last writer's value is stored: the velocity the max speed limits
+            // and the last writer's value is stored: the velocity the max speed limits, wander's new random direction
             Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(code, @"float3 Velocity_\d+ = velocity;|float3 PPosition_\d+ = pposition;").Count);
             Assert.Matches(@"(Velocity_\d+) = value_\d+;[\s\S]*bufferGet_\d+\.Velocity = \1;", code);
-            // with Enabled given, the wind is added to the force
-            Assert.Matches(@"float3 (operator_\d+) = \(Force_\d+ \+ Wind_\d+\);[\s\S]*Force_\d+ = \1;", code);
+            Assert.Matches(@"(WanderRandom_\d+) = operator_\d+;[\s\S]*bufferGet_\d+\.WanderRandom = \1;", code);
+            // with Enabled given, wander is added to the force
+            Assert.Matches(@"float3 (operator_\d+) = \(Force_\d+ \+ operator_\d+\);\s*if \(constant_\d+\)\s*\{\s*float3 (Force_\d+) = Force_\d+;\s*\2 = \1;", code);
             // the probability emitter's random value hashes the slot and the frame
             Assert.Matches(@"int3\(streams\.DispatchThreadId\.x, constant_\d+, Frame_\d+\)", sparkleCode);
             Assert.DoesNotMatch(@"(Velocity|Age|LifeTime)_\d+ = (float3\(0\.0, 0\.0, 0\.0\)|0\.0);", code);
