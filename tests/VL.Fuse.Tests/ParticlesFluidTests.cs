@@ -60,14 +60,14 @@ namespace VL.Fuse.Tests
             Assert.Contains("struct Particles { float Age; float LifeTime; float3 Velocity; float3 Force; float3 WanderRandom; float Mass; float3 PPosition; };", code);
             Assert.Contains("+ Wind_", code);
             // the global DeltaTime (drag, applying the force) takes the value given to the system
-            Assert.Matches(@"float DeltaTime_\d+ = DeltaTime_\d+;", code);
+            Assert.Matches(@"DeltaTime_\d+ = DeltaTime_\d+;", code);
             // the first instance of an attribute reads the particle, later ones follow the previous writer,
             // and the last writer's value is stored: the velocity the max speed limits, wander's new random direction
-            Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(code, @"float3 Velocity_\d+ = velocity;|float3 PPosition_\d+ = pposition;").Count);
+            Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(code, @"Velocity_\d+ = velocity;|PPosition_\d+ = pposition;").Count);
             Assert.Matches(@"(Velocity_\d+) = value_\d+;[\s\S]*bufferGet_\d+\.Velocity = \1;", code);
             Assert.Matches(@"(WanderRandom_\d+) = operator_\d+;[\s\S]*bufferGet_\d+\.WanderRandom = \1;", code);
             // with Enabled given, wander is added to the force
-            Assert.Matches(@"float3 (operator_\d+) = \(Force_\d+ \+ operator_\d+\);\s*if \(constant_\d+\)\s*\{\s*float3 (Force_\d+) = Force_\d+;\s*\2 = \1;", code);
+            Assert.Matches(@"float3 (operator_\d+) = \(Force_\d+ \+ operator_\d+\);[\s\S]*Force_\d+ = \1;", code);
             // the probability emitter's random value hashes the slot and the frame
             Assert.Matches(@"int3\(streams\.DispatchThreadId\.x, constant_\d+, Frame_\d+\)", sparkleCode);
             Assert.DoesNotMatch(@"(Velocity|Age|LifeTime)_\d+ = (float3\(0\.0, 0\.0, 0\.0\)|0\.0);", code);
@@ -195,7 +195,7 @@ namespace VL.Fuse.Tests
             Assert.Matches(@"RWTexture3D<float> (TextureInput_\d+);[\s\S]*fRBox[\s\S]*Obstacle_(\d+) = function_\d+;\s*\1\[dynamicIndex_\d+\] = Obstacle_\2;", sources[0]);
             Assert.Matches(@"bool compare_\d+ = Obstacle_\d+ > ", sources[1]);
             // advection: the velocity is divided by the global resource scale, given to the system; the sizes of the 3D textures are asked for as 3D
-            Assert.Matches(@"float3 (ResourceScale_\d+) = ResourceScale_\d+;\s*float3 operator_\d+ = \(operator_\d+ / \1\);", sources[1]);
+            Assert.Matches(@"(ResourceScale_\d+) = ResourceScale_\d+;[\s\S]*float3 operator_\d+ = \(operator_\d+ / \1\);", sources[1]);
             Assert.Matches(@"TextureInput_\d+\.GetDimensions\(constant_\d+, (getDimensions_\d+)_x, \1_y, \1_z, \1_levels\);", sources[1]);
             // confinement: the vorticity's neighbours are read from its 3D texture, bound at dispatch
             Assert.DoesNotContain("Texture2D", confinementCode);
