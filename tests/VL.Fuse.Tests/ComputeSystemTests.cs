@@ -148,6 +148,7 @@ namespace VL.Fuse.Tests
             _Fuse_Compute_.Fuse.Compute.StructuredBufferAttribute._Operations_.Create<float>(host.Root, "Heat", true, null, null, out var heat);
             var position = Position_Particle_CEiOnDJHusvPHFCuGCMJpG.Create(host.Root);
             var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
+            var sources = new System.Collections.Generic.List<string>();
             foreach (var count in new[] { 5, 8, 8 })
             {
                 RenderLog.Clear();
@@ -157,10 +158,11 @@ namespace VL.Fuse.Tests
                 place = place.Update(null, new Group(null, new AbstractShaderNode[] { new SetAbstract(null, heat, new ConstantValue<float>(1f)), new SetAbstract(null, p, new ConstantValue<Vector3>(Vector3.One)) }), false);
                 idw = idw.Update(anchors, out var stages);
                 system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { place, stages }), true, out _, out _);
+                sources.AddRange(RenderLog.ShaderSources);
             }
 
             // the probes keep their position; the weight is the distance of the anchor's position (read from the anchor) to the probe's
-            var weights = RenderLog.ShaderSources[1];
+            var weights = sources.Last(source => source.Contains("distance("));
             Assert.Contains("struct Probes { float3 PPosition; float Heat; };", weights);
             Assert.Matches(@"float3 (PPosition_\d+) = getMember_\d+;\s*float function_\d+ = distance\(\1, PPosition_\d+\);", weights);
         }

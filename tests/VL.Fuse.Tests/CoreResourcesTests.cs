@@ -87,6 +87,9 @@ namespace VL.Fuse.Tests
             Assert.Contains($"RWTexture2D<float4> {textureIn.ID};", code);
             Assert.Matches($@"{textureIn.ID}\.GetDimensions\((\w+)_x, \1_y\);", code);
             Assert.Matches(@"float out_\d+ = \(float\)\w+_y;", code);
+            // asked for three sizes, a 2D texture gives its two and a depth of 1
+            var depth = (ShaderNode<int>)new global::Fuse.compute.TextureGetDimensions(null, 3, textureIn, null).OptionalOutputs[2];
+            Assert.Matches($@"(\w+)_z = 1; \w+_levels = 1; {textureIn.ID}\.GetDimensions\(\1_x, \1_y\);", Code(host, depth));
         }
 
         [Fact]

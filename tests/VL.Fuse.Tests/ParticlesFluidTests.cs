@@ -195,8 +195,9 @@ namespace VL.Fuse.Tests
             Assert.Matches(@"RWTexture3D<float> (TextureInput_\d+);[\s\S]*fRBox[\s\S]*Obstacle_(\d+) = function_\d+;\s*\1\[dynamicIndex_\d+\] = Obstacle_\2;", sources[0]);
             Assert.Matches(@"bool compare_\d+ = Obstacle_\d+ > ", sources[1]);
             // advection: the velocity is divided by the global resource scale, given to the system; the sizes of the 3D textures are asked for as 3D
-            Assert.Matches(@"(ResourceScale_\d+) = ResourceScale_\d+;[\s\S]*float3 operator_\d+ = \(operator_\d+ / \1\);", sources[1]);
-            Assert.Matches(@"TextureInput_\d+\.GetDimensions\(constant_\d+, (getDimensions_\d+)_x, \1_y, \1_z, \1_levels\);", sources[1]);
+            advection.GetShaderCode(out var advectionCode);
+            Assert.Matches(@"(ResourceScale_\d+) = ResourceScale_\d+;[\s\S]*float3 operator_\d+ = \(operator_\d+ / \1\);", advectionCode);
+            Assert.Matches(@"TextureInput_\d+\.GetDimensions\(constant_\d+, (getDimensions_\d+)_x, \1_y, \1_z, \1_levels\);[\s\S]*int (out_\d+) = \(int\)\1_z;\s*int3 int3Join_\d+ = int3\(out_\d+, out_\d+, \2\);", advectionCode);
             // confinement: the vorticity's neighbours are read from its 3D texture, bound at dispatch
             Assert.DoesNotContain("Texture2D", confinementCode);
             // pressure: each pass reads what the one before wrote, the textures are swapped in between
