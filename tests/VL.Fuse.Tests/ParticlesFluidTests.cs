@@ -20,25 +20,38 @@ namespace VL.Fuse.Tests
             using var host = new Host();
             var particles = StructuredBufferResource_C.Create(host.Root, "Particles");
             var emitter = AmountEmitter_C.Create(host.Root);
+            var sparkle = ProbabilityEmitter_C.Create(host.Root);
             var emission = EmissionStage_Spectral_C.Create(host.Root, particles);
             var wind = ApplyVelocity.Create(host.Root);
+            var wander = _Fuse_Particles_.Fuse.Particles.Steering.Wander_UFKKaVrY9CELIyUGX44BsW.Create(host.Root);
+            var push = AddToForce_Gm4nXBHy2SXOkKho5hLDi4.Create(host.Root);
+            var applyForce = _Fuse_Particles_.Fuse.Particles.Force.ApplyForce_C.Create(host.Root);
+            var drag = _Fuse_Particles_.Fuse.Particles.Force.Drag_S9AXBZJlAViNkVADYcxoFw.Create(host.Root);
             var simulation = SimulationStage_EIlVJq70ygtOE9BfvLnEps.Create(host.Root, particles, "Simulation");
-            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
+            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Create(new AbstractShaderNode[] { new ValueInput<float>(null, "DeltaTime") }));
             var windDirection = new ValueInput<Vector3>(null, "Wind");
             var dispatches = new System.Collections.Generic.List<Int3[]>();
-            string code = null, error = null, emitCode = null;
+            string code = null, error = null, emitCode = null, sparkleCode = null;
             var poolBound = new System.Collections.Generic.List<bool>();
             var sources = new System.Collections.Generic.List<int>();
-            var integrate = new ConstantValue<bool>(true);
+            var (on, probability, dragAmount, maxSpeed) = (new ConstantValue<bool>(true), new ConstantValue<float>(0.1f), new ConstantValue<float>(0.2f), new ConstantValue<float>(3f));
             global::Stride.Graphics.Buffer particleBuffer = null;
+            Group forces = null;
             for (int frame = 0; frame < 3; frame++)
             {
                 RenderLog.Clear();
                 particles = particles.SetElementCount(4096);
                 emitter = emitter.Update(64, null, true, out _, out emitCode);
-                emission = emission.Update(Spread<IEmitter_I>.Create(new IEmitter_I[] { emitter }), null, true, out var pool);
+                sparkle = sparkle.Update(probability, null, 1000, true, out _, out sparkleCode);
+                emission = emission.Update(Spread<IEmitter_I>.Create(new IEmitter_I[] { sparkle, emitter }), null, true, out var pool);
                 wind = wind.Update(windDirection, null, true, null, out var force);
-                simulation = simulation.Update(force, null, null, null, null, integrate, true, out var stage, out error, out code);
+                // wander pushed as a force (added to the force where enabled), the force applied, drag, a max speed of 3
+                wander = wander.Update(null, null, null, null, out var wandering);
+                push = push.Update(wandering, null, on, out var pushed);
+                applyForce = applyForce.Update(on, out var applied);
+                drag = drag.Update(dragAmount, on, true, out var dragged);
+                forces ??= new Group(null, new AbstractShaderNode[] { force, pushed, applied, dragged });
+                simulation = simulation.Update(forces, null, null, null, maxSpeed, on, true, out var stage, out error, out code);
                 system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { pool, stage }), true, out _, out _);
                 dispatches.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (Int3)e.Value).ToArray());
                 particleBuffer ??= RenderLog.Buffers.FirstOrDefault(b => b.Flags.HasFlag(global::Stride.Graphics.BufferFlags.StructuredBuffer) && !b.Flags.HasFlag(global::Stride.Graphics.BufferFlags.StructuredAppendBuffer));
@@ -47,13 +60,22 @@ namespace VL.Fuse.Tests
             }
 
             Assert.True(string.IsNullOrEmpty(error), error);
-            Assert.Equal((4096 * 32, 32), (particleBuffer.SizeInBytes, particleBuffer.StructureByteStride));
+            Assert.Equal((4096 * 60, 60), (particleBuffer.SizeInBytes, particleBuffer.StructureByteStride));
             // every frame: 64 emitted particles in one group, then the simulation over all 4096
             Assert.All(dispatches, frame => Assert.Equal(new[] { new Int3(1, 1, 1), new Int3(64, 1, 1) }, frame.TakeLast(2)));
-            Assert.Contains("struct Particles { float Age; float LifeTime; float3 Velocity; float3 PPosition; };", code);
+            Assert.Contains("struct Particles { float Age; float LifeTime; float3 Velocity; float3 Force; float3 WanderRandom; float Mass; float3 PPosition; };", code);
             Assert.Contains("+ Wind_", code);
-            // each instance of an attribute reads the particle, none is left at its default
-            Assert.Equal(3, System.Text.RegularExpressions.Regex.Matches(code, @"float3 Velocity_\d+ = velocity;|float3 PPosition_\d+ = pposition;").Count);
+            // the global DeltaTime (drag, applying the force) takes the value given to the system
+            Assert.Matches(@"DeltaTime_\d+ = DeltaTime_\d+;", code);
+            // the first instance of an attribute reads the particle, later ones follow the previous writer,
+            // and the last writer's value is stored: the velocity the max speed limits, wander's new random direction
+            Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(code, @"Velocity_\d+ = velocity;|PPosition_\d+ = pposition;").Count);
+            Assert.Matches(@"(Velocity_\d+) = value_\d+;[\s\S]*bufferGet_\d+\.Velocity = \1;", code);
+            Assert.Matches(@"(WanderRandom_\d+) = operator_\d+;[\s\S]*bufferGet_\d+\.WanderRandom = \1;", code);
+            // with Enabled given, wander is added to the force
+            Assert.Matches(@"float3 (operator_\d+) = \(Force_\d+ \+ operator_\d+\);[\s\S]*Force_\d+ = \1;", code);
+            // the probability emitter's random value hashes the slot and the frame
+            Assert.Matches(@"int3\(streams\.DispatchThreadId\.x, constant_\d+, Frame_\d+\)", sparkleCode);
             Assert.DoesNotMatch(@"(Velocity|Age|LifeTime)_\d+ = (float3\(0\.0, 0\.0, 0\.0\)|0\.0);", code);
             // each value written back is declared in the method's scope, not inside a branch (integration enabled is connected)
             foreach (System.Text.RegularExpressions.Match written in System.Text.RegularExpressions.Regex.Matches(code, @"\n        \w+\.\w+ = (\w+);"))
@@ -144,7 +166,8 @@ namespace VL.Fuse.Tests
             var grid = _Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R.Create(host.Root).SetGridResolution(new Int3(32, 16, 8));
             var obstacles = _Fuse_Simulation_.Fuse.Simulation.Fluid._3D.GlobalsAndObstacles3D<_Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R>.Create(host.Root);
             var group = Group_ComputeStage_TN2ZhYLVq1DPEe1uBPz52U.Create(host.Root, textures);
-            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
+            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Create(new AbstractShaderNode[] { new ValueInput<Vector3>(null, "ResourceScale") }));
+            var events = System.Array.Empty<RenderLog.Event>();
             var dispatches = new System.Collections.Generic.List<Int3[]>();
             var created = new System.Collections.Generic.List<global::Stride.Graphics.Texture>();
             var sources = System.Array.Empty<string>() as System.Collections.Generic.IReadOnlyList<string>;
@@ -168,6 +191,7 @@ namespace VL.Fuse.Tests
                 dispatches.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (Int3)e.Value).ToArray());
                 created.AddRange(RenderLog.Textures);
                 if (frame == 0) sources = RenderLog.ShaderSources; else laterSources += RenderLog.ShaderSources.Count;
+                events = RenderLog.Events.ToArray();
                 errors += vorticityError + confinementError + pressureError;
             }
 
@@ -195,6 +219,17 @@ namespace VL.Fuse.Tests
             // the border box of the unit grid of 32 x 16 x 8 cells ends one cell inside each face
             var boxSize = System.Text.RegularExpressions.Regex.Match(sources[0], @"float3 (\w+) = \((Input_\d+) \* \w+\);[\s\S]*fRBox\(\w+, \1,").Groups[2].Value;
             Assert.Equal(new Vector3(0.9375f, 0.875f, 0.75f), RenderLog.OfKind(RenderLog.Parameter).Last(e => e.Detail.StartsWith(boxSize + " =")).Value);
+            // advection: the velocity is divided by the global resource scale, given to the system; the sizes of the 3D textures are asked for as 3D
+            advection.GetShaderCode(out var advectionCode);
+            Assert.Matches(@"(ResourceScale_\d+) = ResourceScale_\d+;[\s\S]*float3 operator_\d+ = \(operator_\d+ / \1\);", advectionCode);
+            Assert.Matches(@"TextureInput_\d+\.GetDimensions\(constant_\d+, (getDimensions_\d+)_x, \1_y, \1_z, \1_levels\);[\s\S]*int (out_\d+) = \(int\)\1_z;\s*int3 int3Join_\d+ = int3\(out_\d+, out_\d+, \2\);", advectionCode);
+            // confinement: the vorticity's neighbours are read from its 3D texture, bound at dispatch
+            Assert.DoesNotContain("Texture2D", confinementCode);
+            // pressure: each pass reads what the one before wrote, the textures are swapped in between
+            var passes = events.Select((e, i) => (e, i)).Where(x => x.e.Kind == RenderLog.Dispatch).GroupBy(x => x.e.Detail).Single(g => g.Count() == 4).Select(x => x.i).ToArray();
+            System.Collections.Generic.Dictionary<object, object> Bound(int before) => events.Take(before).Where(e => e.Value is global::Stride.Graphics.Texture).GroupBy(e => e.Subject).ToDictionary(g => g.Key, g => g.Last().Value);
+            var (first, second, third) = (Bound(passes[0]), Bound(passes[1]), Bound(passes[2]));
+            Assert.Contains(first, p => second[p.Key] != p.Value && third[p.Key] == p.Value);
             // buoyancy: above the ambient temperature (0.5) the velocity gets up * (time * 2 * (temperature - 0.5) - density * 0.25)
             Assert.Matches(@"RWTexture3D<float4> (TextureInput_\d+);[\s\S]*float4 (Velocity_\d+) = [\s\S]*= (Temperature_\d+) > (constant_\d+);[\s\S]*float4 (constant_\d+) = float4\(0\.0, 1\.0, 0\.0, 0\.0\);[\s\S]*\(Input_\d+ \* constant_\d+\)[\s\S]*\(\3 - \4\)[\s\S]*\(Density_\d+ \* constant_\d+\)[\s\S]*\(\5 \* operator_\d+\);[\s\S]*float4 (operator_\d+) = \(floatJoin_\d+ \+ value_\d+\);\s*\2 = \6;[\s\S]*\1\[dynamicIndex_\d+\] = \2;", sources[^1]);
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using VL.Core;
 using VL.Core.CompilerServices;
@@ -328,8 +329,8 @@ namespace _Fuse_Compute_.Fuse.Compute
         }
 
         /// <summary>
-        /// Hands every attribute found in the stage's graph to the main resource, so the resource
-        /// can lay out its storage for them.
+        /// Hands the attributes found in the stage's graph that a resource stores to the main resource, so
+        /// the resource can lay out its storage for them.
         /// </summary>
         [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "HandleAttributes")]
         [ShowCategory(true)]
@@ -347,8 +348,14 @@ namespace _Fuse_Compute_.Fuse.Compute
             foreach (var node in BuiltInput.Tree)
                 if (node is global::Fuse.TextureInput { Attribute: { } textureAttribute } && !StageAttributes.Exists(attribute => attribute.Name == textureAttribute.Name))
                     StageAttributes.Add(textureAttribute);
+            // the attributes no resource stores (globals such as DeltaTime) go to the system's global attribute handler
             foreach (var attribute in StageAttributes)
-                MainResource.HandleAttribute(attribute);
+                if (attribute is global::Fuse.compute.IStructureBufferAttribute or global::Fuse.compute.ITextureAttribute)
+                    MainResource.HandleAttribute(attribute);
+            // every instance the stage reads through a texture input goes to the resource all the same, so its texture is set
+            foreach (var node in BuiltInput.Tree)
+                if (node is global::Fuse.TextureInput { Attribute: { } textureAttribute })
+                    MainResource.HandleAttribute(textureAttribute);
             return this;
         }
 
@@ -384,8 +391,8 @@ namespace _Fuse_Compute_.Fuse.Compute
         }
 
         /// <summary>
-        /// Draws the pre renderers, the pre-render command of the dispatch, the shader (Iteration
-        /// Count times), the resource's post renderers and the post renderers. A disabled stage
+        /// Draws the pre renderers, the pre-render command of the dispatch, the shader followed by the
+        /// resource's post renderers (Iteration Count times) and the post renderers. A disabled stage
         /// draws nothing.
         /// </summary>
         [Element(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", Name = "DrawStage")]
@@ -398,11 +405,13 @@ namespace _Fuse_Compute_.Fuse.Compute
             foreach (var renderer in PreGraphRenderCalls)
                 renderer?.Draw(Context_In);
             PreRenderCommand?.Draw(Context_In);
-            if (Shader is Stride.Rendering.IGraphicsRendererBase shaderRenderer)
-                for (int i = 0; i < IterationCount; i++)
-                    shaderRenderer.Draw(Context_In);
-            foreach (var renderer in ResourcePostRenderers)
-                renderer?.Draw(Context_In);
+            // the resource's post renderers (texture swaps) follow each pass, so the next pass reads what this one wrote
+            for (int i = 0; i < IterationCount; i++)
+            {
+                (Shader as Stride.Rendering.IGraphicsRendererBase)?.Draw(Context_In);
+                foreach (var renderer in ResourcePostRenderers)
+                    renderer?.Draw(Context_In);
+            }
             foreach (var renderer in PostGraphRenderer)
                 renderer?.Draw(Context_In);
             return this;
@@ -454,8 +463,9 @@ namespace _Fuse_Compute_.Fuse.Compute
                 attributeMap.GetAllAttributeInstances(out var instances);
                 MainResource.GetSize(out var size);
                 var bindingKey = new List<object> { MainResource, size, indexDispatcher, readIndex, writeIndex };
+                // the instance bound first, then the others in any order (other stages leave them in theirs)
                 foreach (var pair in instances)
-                    foreach (var instance in pair.Value)
+                    foreach (var instance in pair.Value.Take(1).Concat(pair.Value.Skip(1).OrderBy(other => other.ShaderNode?.ID, StringComparer.Ordinal)))
                         bindingKey.AddRange(new object[] { pair.Key, instance, instance.ShaderNode?.WriteCounter > 0 });
                 if (BindingKey != null && System.Linq.Enumerable.SequenceEqual(bindingKey, BindingKey))
                     foreach (var binding in Bindings)
