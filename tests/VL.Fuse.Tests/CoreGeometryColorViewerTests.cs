@@ -229,6 +229,7 @@ namespace VL.Fuse.Tests
             Assert.Equal((64, 32), (panorama.Width, panorama.Height));
             var draws = global::Stride.Rendering.RenderLog.OfKind(global::Stride.Rendering.RenderLog.Draw);
             Assert.Contains(draws, e => e.Detail.Contains($"seen by {cameraEntity}") && e.Detail.Contains("64x32"));
+            Assert.Single(global::Stride.Rendering.RenderLog.Draws); // the projection's draw call beside the scene's draw
             var projection = Assert.Single(global::Stride.Rendering.RenderLog.ShaderSources);
             Assert.Matches(@"Texture2D<float4> (TextureInput_\d+);[\s\S]*\1\.Sample", projection);
             Assert.Contains("6.283185", projection);

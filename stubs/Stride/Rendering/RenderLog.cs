@@ -108,8 +108,9 @@ namespace Stride.Rendering
         /// <summary>Shader source texts handed to an effect or compute effect.</summary>
         public static IReadOnlyList<string> ShaderSources => OfKind(ShaderSource).Select(e => (string)e.Value).ToArray();
 
-        /// <summary>Draws made, with pipeline state, effect instance (with its parameters) and counts.</summary>
-        public static IReadOnlyList<DrawCall> Draws => OfKind(Draw).Select(e => (DrawCall)e.Value).ToArray();
+        /// <summary>Draw calls made, with pipeline state, effect instance (with its parameters) and counts (scene, texture and
+        /// 2D draws are recorded as Draw events with values of their own).</summary>
+        public static IReadOnlyList<DrawCall> Draws => OfKind(Draw).Select(e => e.Value).OfType<DrawCall>().ToArray();
 
         /// <summary>Entities added to a scene or to another entity.</summary>
         public static IReadOnlyList<Engine.Entity> Entities => OfKind(EntityAdded).Select(e => (Engine.Entity)e.Value).ToArray();
