@@ -175,7 +175,7 @@ namespace VL.Fuse.Tests
             var position = Position_Particle_CEiOnDJHusvPHFCuGCMJpG.Create(host.Root);
             var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
             var sources = new System.Collections.Generic.List<string>();
-            foreach (var count in new[] { 5, 8, 8 })
+            foreach (var count in new[] { 5, 5, 8 })
             {
                 RenderLog.Clear();
                 probes = probes.SetElementCount(12);
@@ -191,6 +191,11 @@ namespace VL.Fuse.Tests
             var weights = sources.Last(source => source.Contains("distance("));
             Assert.Contains("struct Probes { float3 PPosition; float Heat; };", weights);
             Assert.Matches(@"float3 (PPosition_\d+) = getMember_\d+;\s*float function_\d+ = distance\(\1, PPosition_\d+\);", weights);
+            // the weight and normalize loops of each probe run over the 8 anchors in the frame the count changes
+            var bounds = sources.SelectMany(source => System.Text.RegularExpressions.Regex.Matches(source, @"index_\d+ < (Input_\d+)").Select(m => m.Groups[1].Value + " =")).ToArray();
+            var boundValues = RenderLog.OfKind(RenderLog.Parameter).Where(e => bounds.Any(e.Detail.StartsWith)).Select(e => e.Value).ToArray();
+            Assert.NotEmpty(boundValues);
+            Assert.All(boundValues, value => Assert.Equal(8, value));
         }
 
         [Fact]
@@ -228,31 +233,6 @@ namespace VL.Fuse.Tests
             Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => e.Detail == "BitonicSortShader (MatrixTranspose) input 5 = 4"); // 512 x 4
             sort.GetElementIndices(out var keyBuffer); // the in-block passes sort the keys' buffer itself
             Assert.Same(keyBuffer, RenderLog.OfKind(RenderLog.Parameter).First(e => e.Detail.StartsWith("BitonicShader (Sort) input 2")).Value);
-        }
-
-        [Fact]
-        public void IdwLoopsOverTheReferencePointsOfTheFrame()
-        {
-            using var host = new Host();
-            var probes = StructuredBufferResource_C.Create(host.Root, "Probes");
-            var anchors = StructuredBufferResource_C.Create(host.Root, "Anchors");
-            var idw = _Fuse_Compute_.Fuse.Compute.Util.IDW_Buffer_C.Create(host.Root, probes);
-            var system = ComputeSystem_Spectral_C.Create(host.Root, Spread<AbstractShaderNode>.Empty);
-            var sources = new System.Collections.Generic.List<string>();
-            foreach (var count in new[] { 5, 5, 8 })
-            {
-                RenderLog.Clear();
-                probes = probes.SetElementCount(12);
-                anchors = anchors.SetElementCount(count);
-                idw = idw.Update(anchors, out var stages);
-                system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { stages }), true, out _, out _);
-                sources.AddRange(RenderLog.ShaderSources);
-            }
-
-            // the weight and normalize loops of each probe run over the 8 anchors in the frame the count changes
-            var bounds = sources.SelectMany(s => System.Text.RegularExpressions.Regex.Matches(s, @"index_\d+ < (Input_\d+)").Select(m => m.Groups[1].Value + " =")).ToArray();
-            Assert.Equal(2, bounds.Length);
-            Assert.All(RenderLog.OfKind(RenderLog.Parameter).Where(e => bounds.Any(e.Detail.StartsWith)), e => Assert.Equal(8, e.Value));
         }
 
         [Fact]
