@@ -226,6 +226,10 @@ namespace VL.Fuse.Tests
             var merge = new[] { "transpose " + new Int3(32, 1, 1), "sort " + new Int3(4, 1, 1), "transpose " + new Int3(1, 32, 1), "sort " + new Int3(4, 1, 1) };
             Assert.Equal(Enumerable.Repeat("sort " + new Int3(4, 1, 1), 9).Concat(merge).Concat(merge), frames[5].Skip(1));
             Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => e.Detail == "BitonicSortShader (MatrixTranspose) input 5 = 4"); // 512 x 4
+            // each sort pass is given its level and direction mask: 2 … 512 in the blocks, then per merge level the
+            // level / 512 and its mask after the transpose, 512 and the level after the transpose back
+            var levels = RenderLog.OfKind(RenderLog.Parameter).Where(e => e.Detail.StartsWith("BitonicShader (Sort) input 3") || e.Detail.StartsWith("BitonicShader (Sort) input 4")).Select(e => (uint)e.Value);
+            Assert.Equal(Enumerable.Range(1, 9).SelectMany(i => new[] { 1u << i, 1u << i }).Concat(new uint[] { 2, 2, 512, 1024, 4, 0, 512, 2048 }), levels);
             sort.GetElementIndices(out var keyBuffer); // the in-block passes sort the keys' buffer itself
             Assert.Same(keyBuffer, RenderLog.OfKind(RenderLog.Parameter).First(e => e.Detail.StartsWith("BitonicShader (Sort) input 2")).Value);
         }

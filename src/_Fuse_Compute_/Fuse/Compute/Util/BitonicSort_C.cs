@@ -470,6 +470,8 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
                     VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Int3>(__shaderNode.Inputs[1], ref __threadGroupSize);
                     // The in-block passes sort the keys in Sort_Buffer.
                     VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Buffer>(__shaderNode.Inputs[2], ref __local_sortTarget);
+                    VL.AppServices.CompilationHelper.WritePin<uint>(__shaderNode.Inputs[3], ref __levelUInt);
+                    VL.AppServices.CompilationHelper.WritePin<uint>(__shaderNode.Inputs[4], ref __levelUInt);
                     VL.AppServices.CompilationHelper.ReadPin<Stride.Rendering.IGraphicsRendererBase>(__shaderNode.Outputs[0], out var __renderer);
                     __state.LevelSlot = __levelUInt;
                     __state.DispatcherNode = __dispatcherNode;
@@ -606,6 +608,8 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
                     // The sort pass after transpose A runs on the temp buffer, which holds the
                     // transposed data.
                     VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Buffer>(__sortNodeA.Inputs[2], ref __local_tempBufferB);
+                    VL.AppServices.CompilationHelper.WritePin<uint>(__sortNodeA.Inputs[3], ref __levelRatioUInt);
+                    VL.AppServices.CompilationHelper.WritePin<uint>(__sortNodeA.Inputs[4], ref __maskedRatio);
                     VL.AppServices.CompilationHelper.ReadPin<Stride.Rendering.IGraphicsRendererBase>(__sortNodeA.Outputs[0], out var __sortRendererA);
 
                     var __transposeNodeB = __state.TransposeShaderNodeB;
@@ -624,6 +628,9 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
                     VL.AppServices.CompilationHelper.WritePin<Stride.Core.Mathematics.Int3>(__sortNodeB.Inputs[1], ref __sortGroupSizeD);
                     // The final pass of each level sorts the sort buffer in place.
                     VL.AppServices.CompilationHelper.WritePin<Stride.Graphics.Buffer>(__sortNodeB.Inputs[2], ref __local_sortBufferD);
+                    _CoreLibBasics_.Primitive.Integer32._Operations_.ToUInt32(__local_blockSizeD, out var __blockSizeUIntD);
+                    VL.AppServices.CompilationHelper.WritePin<uint>(__sortNodeB.Inputs[3], ref __blockSizeUIntD);
+                    VL.AppServices.CompilationHelper.WritePin<uint>(__sortNodeB.Inputs[4], ref __levelSizeUIntB);
                     VL.AppServices.CompilationHelper.ReadPin<Stride.Rendering.IGraphicsRendererBase>(__sortNodeB.Outputs[0], out var __sortRendererB);
 
                     var __group = __state.TransposeGroup;
@@ -637,7 +644,6 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
                     var __groupInput = __groupBuilder.Commit();
                     __group = __group.Update(__groupInput, out var __groupOut);
                     Stride.Rendering.IGraphicsRendererBase __groupRenderer = __groupOut;
-                    _CoreLibBasics_.Primitive.Integer32._Operations_.ToUInt32(__local_blockSizeD, out var __blockSizeUIntD);
 
                     __state.TransposeShaderNodeA = __transposeNodeA;
                     __state.SortShaderNodeA = __sortNodeA;
