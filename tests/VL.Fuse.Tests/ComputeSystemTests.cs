@@ -436,6 +436,11 @@ namespace VL.Fuse.Tests
             Assert.Contains("void GSMain(line Input input[2], inout LineStream<Output> triangleStream)", Assert.Single(shaders));
             // the line ends are read from the points buffer at their vertex id (the drawn attribute here: the velocity)
             Assert.Matches(@"streams = input\[constant_\d+\];[\s\S]*int3 (index_\d+) = int3\(streams\.VertexID, 0, 0\);[\s\S]*int (getMember_\d+) = dynamicIndex_\d+\.x;\s*Points (bufferGet_\d+) = BufferInput_\d+\[\2\];\s*float3 (getMember_\d+) = \3\.Velocity;\s*float3 Velocity_\d+ = \4;", shaders[0]);
+            // the renderer reads them the same way in its vertex stage and at each line end
+            RenderLog.Clear();
+            Velocity_Particle_FNzncEeal0TOz5GkuI7t5I.Create(host.Root).Update(null, out var velocity);
+            _Fuse_Compute_.Fuse.Compute.Draw.LineStripRenderer_O5OdbSQJVE9PEIvxoZaIm8.Create(host.Root).Update(resource, Matrix.Identity, null, velocity, null, default, default, default, default, null, default, null, true, out _);
+            Assert.Equal(3, Assert.Single(RenderLog.ShaderSources).Split("= int3(streams.VertexID, 0, 0);").Length - 1);
         }
     }
 }
