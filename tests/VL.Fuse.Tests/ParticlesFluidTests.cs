@@ -37,13 +37,14 @@ namespace VL.Fuse.Tests
             var (on, probability, dragAmount, maxSpeed) = (new ConstantValue<bool>(true), new ConstantValue<float>(0.1f), new ConstantValue<float>(0.2f), new ConstantValue<float>(3f));
             global::Stride.Graphics.Buffer particleBuffer = null;
             Group forces = null;
+            var emitters = Spread<IEmitter_I>.Create(new IEmitter_I[] { sparkle, emitter }); // kept: the pool hands its buffer over once
             for (int frame = 0; frame < 3; frame++)
             {
                 RenderLog.Clear();
                 particles = particles.SetElementCount(4096);
                 emitter = emitter.Update(64, null, true, out _, out emitCode);
                 sparkle = sparkle.Update(probability, null, 1000, true, out _, out sparkleCode);
-                emission = emission.Update(Spread<IEmitter_I>.Create(new IEmitter_I[] { sparkle, emitter }), null, true, out var pool);
+                emission = emission.Update(emitters, null, true, out var pool);
                 wind = wind.Update(windDirection, null, true, null, out var force);
                 // wander pushed as a force (added to the force where enabled), the force applied, drag, a max speed of 3
                 wander = wander.Update(null, null, null, null, out var wandering);
@@ -57,6 +58,13 @@ namespace VL.Fuse.Tests
                 particleBuffer ??= RenderLog.Buffers.FirstOrDefault(b => b.Flags.HasFlag(global::Stride.Graphics.BufferFlags.StructuredBuffer) && !b.Flags.HasFlag(global::Stride.Graphics.BufferFlags.StructuredAppendBuffer));
                 sources.Add(RenderLog.ShaderSources.Count);
                 poolBound.Add(RenderLog.OfKind(RenderLog.Parameter).Select(e => e.Value as global::Stride.Graphics.Buffer).FirstOrDefault(b => b?.Flags.HasFlag(global::Stride.Graphics.BufferFlags.StructuredAppendBuffer) == true) is { IsDisposed: false });
+                // each emitter's shader of the frame consumes from the pool's live buffer (frame 0, and frame 1 where the pool resizes)
+                foreach (var emitStage in new[] { emitter.Stage, sparkle.Stage })
+                {
+                    emitStage.GetShaderCode(out var built);
+                    var consume = System.Text.RegularExpressions.Regex.Match(built, @"ConsumeStructuredBuffer<int> (\w+);").Groups[1].Value + " =";
+                    poolBound.Add(RenderLog.OfKind(RenderLog.Parameter).Where(e => e.Detail.StartsWith(consume)).Select(e => e.Value).DefaultIfEmpty().All(b => b is global::Stride.Graphics.Buffer { IsDisposed: false }));
+                }
             }
 
             Assert.True(string.IsNullOrEmpty(error), error);
@@ -82,7 +90,7 @@ namespace VL.Fuse.Tests
                 Assert.Matches($@"\n        \w+ {written.Groups[1].Value} = ", code);
             // the pool's stages get its buffer of the frame; the emitter writes the particle at each slot it takes from the pool
             Assert.All(poolBound, Assert.True);
-            Assert.Equal(0, sources[2]); // unchanged: no stage compiled again (the emitter took the pool's buffer in frame 1)
+            Assert.Equal(new[] { 0, 0 }, sources.Skip(1)); // unchanged: no stage compiled again (the emitters consume from the pool's buffer from frame 0)
             Assert.Matches(@"int (bufferConsume_\d+) = (BufferInput_\d+)\.Consume\(\);[\s\S]*int3 (int3Join_\d+) = int3\(\1, [\s\S]*int3 (dynamicIndex_\d+) = \3;\s*int (getMember_\d+) = \4\.x;[\s\S]*BufferInput_\d+\[\5\] = bufferGet_\d+;", emitCode);
             Assert.Contains("ConsumeStructuredBuffer<int> ", emitCode);
         }

@@ -65,6 +65,9 @@ namespace _Fuse_Compute_.Fuse.Compute
         [global::VL.Core.CompilerServices.NameAttribute("Index")]
         public AppendBufferDispatcher_C Index_(global::VL.Core.NodeContext Node_Context_In, out global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Int3> The_Read_Index_Out, out global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Int3> The_Write_Index_Out)
         {
+            // The buffer is taken from the append buffer when the index is built, after its pool
+            // has created or resized it this frame.
+            this.appendDispatchInfoNode.AppendBuffer?.GetAppendBuffer(out this.appendBuffer);
             var __local__appendBuffer = this.appendBuffer;
             
             var __local__bufferInNode = this.bufferInNode;
@@ -120,9 +123,9 @@ namespace _Fuse_Compute_.Fuse.Compute
             {
                 t_4__if_ = null;
             }
-            // This field is what Index_ later feeds to BufferIn, so Index_ sees the buffer from
-            // the most recent Update. If Update has not run since creation, or the input was
-            // unassigned, BufferIn gets null.
+            // This field is what Index_ later feeds to BufferIn, after taking the buffer again
+            // from Input_In. If Update has not run since creation, or the input was unassigned,
+            // BufferIn gets null.
             this.appendBuffer = t_4__if_;
             
             var __local__appendDispatchInfoNode = this.appendDispatchInfoNode;

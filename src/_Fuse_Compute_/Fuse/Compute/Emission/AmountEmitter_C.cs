@@ -118,6 +118,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Emission
         public AmountEmitter_C SetAppendBuffer_([global::VL.AppServices.CompilerServices.SerializedDefaultValue(@"<Value xmlns=""property"" />", true)] global::_Fuse_Core_.Fuse.Compute.AppendBuffer_C<int> Append_Buffer_In)
         {
             Append_Buffer = Append_Buffer_In;
+            Dispatcher = Dispatcher.Update(Append_Buffer_In, Dispatcher.Dispatch_Info.Element_Count);
             return this;
         }
         

@@ -310,6 +310,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Emission
         {
             // Replacing the buffer instance makes the next Update re-read its element count.
             this.Append_Buffer = Append_Buffer_In;
+            this.AppendDispatcher = this.AppendDispatcher.Update(Append_Buffer_In, this.AppendDispatcher.Dispatch_Info.Element_Count);
             return this;
         }
         

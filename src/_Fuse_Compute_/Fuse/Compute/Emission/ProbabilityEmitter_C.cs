@@ -463,6 +463,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Emission
         public ProbabilityEmitter_C SetAppendBuffer_([VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("<Value xmlns=\"property\" />", true)] _Fuse_Core_.Fuse.Compute.AppendBuffer_C<int> Append_Buffer_In)
         {
             this.Append_Buffer = Append_Buffer_In;
+            this.Dispatcher = this.Dispatcher.Update(Append_Buffer_In, this.Dispatcher.Dispatch_Info.Element_Count);
             return this;
         }
         

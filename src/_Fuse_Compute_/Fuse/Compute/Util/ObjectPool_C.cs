@@ -117,10 +117,10 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
     				var emitters = VL.Core.CompilerServices.CollectionExtensions.AsSpan<_Fuse_Compute_.Fuse.Compute.Emission.IEmitter_I>(assignedEmitters);
     				for (int i = 0; i < emitters.Length; i++)
     				{
-    					// Each emitter is bound to this pool's append buffer. Because this happens
-    					// only inside the cache branch, a buffer replaced by a later Element_Count
-    					// change is handed to the emitters only after the emitter spread itself
-    					// changes again.
+    					// Each emitter is bound to this pool's append buffer. This happens only
+    					// inside the cache branch; a buffer replaced by a later Element_Count change
+    					// still reaches the emitters, whose dispatchers take the buffer of the frame
+    					// when they build their index.
     					stageBuilder.Add(emitters[i].SetAppendBuffer(appendBuffer));
     				}
     			}
