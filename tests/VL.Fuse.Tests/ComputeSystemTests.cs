@@ -424,7 +424,10 @@ namespace VL.Fuse.Tests
             RenderLog.Clear();
             Velocity_Particle_FNzncEeal0TOz5GkuI7t5I.Create(host.Root).Update(null, out var velocity);
             _Fuse_Compute_.Fuse.Compute.Draw.LineStripRenderer_O5OdbSQJVE9PEIvxoZaIm8.Create(host.Root).Update(resource, Matrix.Identity, null, velocity, null, default, default, default, default, null, default, null, true, out _);
-            Assert.Equal(3, Assert.Single(RenderLog.ShaderSources).Split("= int3(streams.VertexID, 0, 0);").Length - 1);
+            var rendered = Assert.Single(RenderLog.ShaderSources);
+            Assert.Equal(3, rendered.Split("= int3(streams.VertexID, 0, 0);").Length - 1);
+            // both assign the vertex id in their vertex stage
+            Assert.All(new[] { shaders[0], rendered }, shader => Assert.Contains("VertexIDStream", shader));
         }
     }
 }

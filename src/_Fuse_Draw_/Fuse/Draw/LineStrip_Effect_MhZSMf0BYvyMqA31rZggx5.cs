@@ -281,12 +281,11 @@ namespace _Fuse_Draw_.Fuse.Draw
             
             var drawNode = DrawNode;
             
-            var disposeDrawOutputs = false;
+            var assignVertexID = true;
             
             // Takes the compute sequence, the geometry stage and the colour assignment in that
-            // order. disposeDrawOutputs is false, so the draw node does not dispose what it
-            // returned before.
-            drawNode = drawNode.Update(computeSequence, geometry, colorAssignment, disposeDrawOutputs, out var errorMessages, out var shaderCode);
+            // order. The vertex stage assigns the vertex id, at which the points are read.
+            drawNode = drawNode.Update(computeSequence, geometry, colorAssignment, assignVertexID, out var errorMessages, out var shaderCode);
             
             Output_Out = drawNode;
             Shader_Code_Out = shaderCode;

@@ -165,18 +165,18 @@ namespace _Fuse_Draw_.Fuse.Draw
             var PinOverload_308907_G_ = (PinOverload_308931_Collect_).Item1;
             var PinOverload_308907_ProjectionPosition_ = (PinOverload_308931_Collect_).Item2;
             var Overload_125019_Downstreams_ = MaterialExtension;
-            // The material is built as non-opaque and with no background; every GPU input left as
-            // a default void node is unused by this line strip.
+            // The material is built as non-opaque and assigns the vertex id, at which the points
+            // are read; every GPU input left as a default void node is unused by this line strip.
             var Overload_125019_Opaque_ = false;
             var Overload_125019_Background_ = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Fuse.compute.GpuVoid>();
             var Overload_125019_ProjectionPosition_ = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Fuse.compute.GpuVoid>();
             var Overload_125019_ProjectionPosition_Surface_ = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Fuse.compute.GpuVoid>();
             var Overload_125019_WorldPosition_ = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Fuse.compute.GpuVoid>();
-            var Overload_125019_UseBackground_ = false;
+            var Overload_125019_AssignVertexID_ = true;
             var Overload_125019_Surface_ = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Fuse.compute.GpuVoid>();
             // The material extension is updated on every call, cache hit or not, so Material_In
             // changes reach Material_Out and Shader_Code_Out right away.
-            Overload_125019_Downstreams_ = Overload_125019_Downstreams_.Update(Material_In, Overload_125019_Opaque_, Overload_125019_Background_, Overload_125019_ProjectionPosition_, Overload_125019_ProjectionPosition_Surface_, Overload_125019_WorldPosition_, PinOverload_308907_G_, PinOverload_308907_ProjectionPosition_, Overload_125019_UseBackground_, Overload_125019_Surface_, out global::Stride.Rendering.Material Overload_125019_Material, out string Overload_125019_Source);
+            Overload_125019_Downstreams_ = Overload_125019_Downstreams_.Update(Material_In, Overload_125019_Opaque_, Overload_125019_Background_, Overload_125019_ProjectionPosition_, Overload_125019_ProjectionPosition_Surface_, Overload_125019_WorldPosition_, PinOverload_308907_G_, PinOverload_308907_ProjectionPosition_, Overload_125019_AssignVertexID_, Overload_125019_Surface_, out global::Stride.Rendering.Material Overload_125019_Material, out string Overload_125019_Source);
             Material_Out = Overload_125019_Material;
             Shader_Code_Out = Overload_125019_Source;
             var PinOverload_308932_Downstreams = this;
