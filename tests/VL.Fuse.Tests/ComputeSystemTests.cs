@@ -275,6 +275,7 @@ namespace VL.Fuse.Tests
             var frames = new System.Collections.Generic.List<string[]>();
             var created = new System.Collections.Generic.List<(int, int)>();
             var cellSizes = new System.Collections.Generic.List<Vector3>();
+            var pairsBound = new System.Collections.Generic.List<bool>();
             for (int frame = 0; frame < 5; frame++)
             {
                 RenderLog.Clear();
@@ -285,6 +286,7 @@ namespace VL.Fuse.Tests
                 system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { hash }), true, out _, out _);
                 frames.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (e.Detail.Contains("SpatialHashShader (") ? e.Detail.Split('(', ')')[1] : "cells") + " " + ((Int3)e.Value).X).ToArray());
                 created.AddRange(RenderLog.Buffers.Select(b => (b.SizeInBytes / b.StructureByteStride, b.StructureByteStride)));
+                pairsBound.Add(RenderLog.OfKind(RenderLog.Parameter).Any(e => e.Detail.StartsWith("BufferInput_") && e.Value == hash.Grid_Buffer));
             }
 
             // each frame once the count has reached it: the cell of each of the 1000 points, the sort by cell in
@@ -299,6 +301,8 @@ namespace VL.Fuse.Tests
             // a new count reaches the buffers and the sort in the frame it is set: 2048 pairs, a matrix of 512 x 4
             Assert.Equal(2048, hash.Grid_Buffer.ElementCount);
             Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => e.Detail == "SpatialHashShader (MatrixTranspose) input 5 = 4");
+            // the cell stage writes its pairs into the buffer the sort and the grid build read, in the same frame
+            Assert.All(pairsBound.Skip(1), Assert.True);
         }
 
         [Fact]

@@ -58,9 +58,6 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             // give a height of 3.
             _CoreLibBasics_.Primitive.Integer32._Operations_.DIV(elementCount, blockSize, out var matrixHeight);
             Matrix_Height = matrixHeight;
-            this.ConfigGrid(Grid_Min_In, Grid_Max_In, Grid_Resolution_In).BuildGrid(Position_In, Grid_Min_In, Grid_Max_In, Grid_Resolution_In, out var Output_out);
-            var gridSize = Grid_Size;
-            var gridResolution = Grid_Res;
             _CoreLibBasics_.Primitive.Int3._Operations_.Int3_Split(Grid_Resolution_In, out var x_out, out var y_out, out var z_out);
             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMultiply(x_out, y_out, out var Result_out);
             // This gives one entry per cell: x*y*z, so 64*64*64 = 262144. It is plain int
@@ -76,6 +73,9 @@ namespace _Fuse_Compute_.Fuse.Compute.NeighborGrid
             var gridComputeBuffer = ComputeBufferOutput.Update(elementCount, by_out, default(global::VL.Stride.Graphics.IGraphicsDataProvider), true, GridBufferType, default(global::System.Boolean), default(global::System.Boolean), default(global::System.Boolean), out var gridBufferOut, out var gridBufferChanged);
             ComputeBufferOutput = gridComputeBuffer;
             Grid_Buffer = gridBufferOut;
+            this.ConfigGrid(Grid_Min_In, Grid_Max_In, Grid_Resolution_In).BuildGrid(Position_In, Grid_Min_In, Grid_Max_In, Grid_Resolution_In, out var Output_out);
+            var gridSize = Grid_Size;
+            var gridResolution = Grid_Res;
             // The temp buffer matches the grid buffer's length, since both hold one entry per
             // element.
             var tempComputeBuffer = __p_RHs4Wdg1LHqPAipl1XhUzd.Update(compareCount, by_out, default(global::VL.Stride.Graphics.IGraphicsDataProvider), true, GridIndicesBuffer, default(global::System.Boolean), default(global::System.Boolean), default(global::System.Boolean), out var tempBufferOut, out var tempBufferChanged);
