@@ -289,12 +289,10 @@ namespace VL.Fuse.Tests
                 pairsBound.Add(RenderLog.OfKind(RenderLog.Parameter).Any(e => e.Detail.StartsWith("BufferInput_") && e.Value == hash.Grid_Buffer));
             }
 
-            // each frame once the count has reached it: the cell of each of the 1000 points, the sort by cell in
+            // each frame from the first: the cell of each of the 1000 points, the sort by cell in
             // blocks of 512 (one pass a level), then the grid's 512 cells cleared and each cell's range of sorted points written
-            Assert.Equal(new[] { "cells 16" }, frames[0]);
             var expected = new[] { "cells 16" }.Concat(Enumerable.Repeat("BitonicSort 2", 9)).Concat(new[] { "ClearGrid 8", "BuildGrid 16" }).ToArray();
-            Assert.Equal(expected, frames[2]);
-            Assert.Equal(expected, frames[3]);
+            Assert.All(frames.Take(4), frame => Assert.Equal(expected, frame));
             Assert.Contains((8 * 8 * 8, 8), created); // a start and end index for each cell
             Assert.Equal(2, created.Count(c => c == (1000, 8))); // cell and point index pairs, and the sort's scratch
             Assert.All(cellSizes, c => Assert.Equal(new Vector3(0.25f), c)); // extent 2 over 8 cells, from the first frame
@@ -302,7 +300,7 @@ namespace VL.Fuse.Tests
             Assert.Equal(2048, hash.Grid_Buffer.ElementCount);
             Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => e.Detail == "SpatialHashShader (MatrixTranspose) input 5 = 4");
             // the cell stage writes its pairs into the buffer the sort and the grid build read, in the same frame
-            Assert.All(pairsBound.Skip(1), Assert.True);
+            Assert.All(pairsBound, Assert.True);
         }
 
         [Fact]

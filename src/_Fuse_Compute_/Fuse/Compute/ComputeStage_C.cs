@@ -542,6 +542,9 @@ namespace _Fuse_Compute_.Fuse.Compute
         public ComputeStage_C GetResource_(out IComputeResource_I Output_Out)
         {
             Output_Out = MainResource;
+            // before the system has processed the stage, its resource is the provider's (as in GetResources)
+            if (Output_Out == null)
+                ResourceProvider?.GetComputeResource(out Output_Out);
             return this;
         }
 
