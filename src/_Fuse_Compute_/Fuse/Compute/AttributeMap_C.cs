@@ -172,6 +172,13 @@ namespace _Fuse_Compute_.Fuse.Compute
         }
 
         /// <summary>
+        /// Whether a resource stores the attribute (buffer and texture attributes); the others are globals, such as
+        /// DeltaTime, which the system's global attribute handler binds.
+        /// </summary>
+        public static bool IsStored(global::Fuse.ComputeSystem.IAttribute Attribute_In) =>
+            Attribute_In is global::Fuse.compute.IStructureBufferAttribute or global::Fuse.compute.ITextureAttribute;
+
+        /// <summary>
         /// Whether the attribute reads an override instance of its own rather than the resource.
         /// </summary>
         public static bool IsOverride(global::Fuse.ComputeSystem.IAttribute Attribute_In) =>

@@ -350,7 +350,7 @@ namespace _Fuse_Compute_.Fuse.Compute
                     StageAttributes.Add(textureAttribute);
             // the attributes no resource stores (globals such as DeltaTime) go to the system's global attribute handler
             foreach (var attribute in StageAttributes)
-                if (attribute is global::Fuse.compute.IStructureBufferAttribute or global::Fuse.compute.ITextureAttribute)
+                if (AttributeMap_C.IsStored(attribute))
                     MainResource.HandleAttribute(attribute);
             // every instance the stage reads through a texture input goes to the resource all the same, so its texture is set
             foreach (var node in BuiltInput.Tree)
@@ -467,7 +467,7 @@ namespace _Fuse_Compute_.Fuse.Compute
                 foreach (var pair in instances)
                     foreach (var instance in pair.Value.Take(1).Concat(pair.Value.Skip(1).OrderBy(other => other.ShaderNode?.ID, StringComparer.Ordinal)))
                         bindingKey.AddRange(new object[] { pair.Key, instance, instance.ShaderNode?.WriteCounter > 0 });
-                if (BindingKey != null && System.Linq.Enumerable.SequenceEqual(bindingKey, BindingKey))
+                if (BindingKey != null && bindingKey.SequenceEqual(BindingKey))
                     foreach (var binding in Bindings)
                         (binding.Instance.InputAbstract, binding.Instance.ReadCall, binding.Instance.WriteCall) = (binding.Input, binding.Read, binding.Write);
                 else

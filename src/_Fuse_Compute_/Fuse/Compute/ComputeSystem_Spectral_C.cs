@@ -193,7 +193,7 @@ namespace _Fuse_Compute_.Fuse.Compute
         {
             if (stage is ComputeStage_C { StageAttributes: { } attributes })
                 foreach (var attribute in attributes)
-                    if (attribute is not (global::Fuse.compute.IStructureBufferAttribute or global::Fuse.compute.ITextureAttribute))
+                    if (!AttributeMap_C.IsStored(attribute))
                         GlobalAttributes.HandleAttribute(attribute);
             stage.GetChildren(out var children);
             foreach (var child in children)
