@@ -180,8 +180,10 @@ namespace VL.Fuse.Tests
             Assert.Equal(4, Count(stripCode, "triangleStream.Append(streams);"));
             Assert.Contains("input[constant_", stripCode);
             Assert.Contains(width.ID, stripCode);
-            // the segment direction is the tangent of the vertices appended after it
+            // the segment direction is the tangent of the vertices appended after it, at both ends, and widens the strip
             Assert.InRange(stripCode.IndexOf("streams.meshTangent = "), 0, stripCode.IndexOf("triangleStream.Append(streams);"));
+            Assert.Equal(2, Count(stripCode, "streams.meshTangent = "));
+            Assert.Matches(@"= streams\.meshTangent\.xyz;[\s\S]*= cross\(", stripCode);
         }
 
         [Fact]

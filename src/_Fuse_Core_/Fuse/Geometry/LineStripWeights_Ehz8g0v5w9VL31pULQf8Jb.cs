@@ -262,14 +262,16 @@ namespace _Fuse_Core_.Fuse.Geometry
                 
                 // The order of the geometry body is significant. Stream 0 is made current, then
                 // the optional skip return, then the tangent assignment, then the pair for vertex 0,
-                // then stream 1 and the pair for vertex 1. If the skip moves after a
+                // then stream 1, the tangent assignment again (making a stream current resets it)
+                // and the pair for vertex 1. If the skip moves after a
                 // strip pair, a skipped segment still emits a half quad.
-                var geometryBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<GpuVoidNode>(state.GroupInputsA, 6);
+                var geometryBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<GpuVoidNode>(state.GroupInputsA, 7);
                 geometryBuilder.Add(setFirstStream);
                 geometryBuilder.Add(skipStage);
                 geometryBuilder.Add(setDirection);
                 geometryBuilder.Add(firstStripPair);
                 geometryBuilder.Add(setSecondStream);
+                geometryBuilder.Add(setDirection);
                 geometryBuilder.Add(secondStripPair);
                 var geometryInputs = geometryBuilder.Commit();
                 var geometryGroupNode = state.GroupGpuVoidNodeA.Update(geometryInputs, true, out var geometryBody);

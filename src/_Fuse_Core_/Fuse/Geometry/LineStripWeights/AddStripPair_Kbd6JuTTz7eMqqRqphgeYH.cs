@@ -116,9 +116,10 @@ namespace _Fuse_Core_.Fuse.Geometry.LineStripWeights
                 // 3D point.
                 var startSwizzleXyz = state.StartSwizzleXyz.Update(positionWS4, out var positionWS);
                 var startViewFront = state.StartViewFront.Update(out var viewFront);
-                // PositionWS, Tangent and TexCoord all read with the same Index_In, so both
-                // vertices describe one and the same strip point.
-                var startTangent = state.StartTangent.Update(Index_In, out var tangent4);
+                // PositionWS and TexCoord read with Index_In, so both vertices describe one and
+                // the same strip point; the tangent is the current stream's, which LineStripWeights
+                // sets to the segment direction after making input vertex Index_In current.
+                var startTangent = state.StartTangent.Update(null, out var tangent4);
                 // The tangent's w is dropped too. Only its xyz direction is given to
                 // LineExtension.
                 var endSwizzleXyz = state.EndSwizzleXyz.Update(tangent4, out var tangentWS);
