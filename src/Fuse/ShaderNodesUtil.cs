@@ -15,7 +15,7 @@ namespace Fuse
     {
         /// <summary>
         /// Hands the compute shader of a graph to the renderer as a compute effect named after the shader class, with
-        /// the current values of the graph's inputs in its parameters, at each draw.
+        /// the current values of the inputs its shader was built with in its parameters, at each draw.
         /// </summary>
         public static VLComputeEffectShader RegisterComputeShader<T>(ToComputeFx<T> computeFx)
         {
@@ -24,17 +24,24 @@ namespace Fuse
 
         sealed class ComputeEffect<T> : VLComputeEffectShader
         {
-            readonly ToComputeFx<T> computeFx;
+            // the graph's nodes may be bound to other inputs later (attributes shared by the stages of a resource)
+            readonly IReadOnlyList<IGpuInput> inputs;
 
             public ComputeEffect(ToComputeFx<T> computeFx) : base(computeFx.ShaderName, computeFx.ShaderCode)
             {
-                this.computeFx = computeFx;
-                computeFx.SetParameters(Parameters);
+                inputs = computeFx.Inputs;
+                SetParameters();
+            }
+
+            void SetParameters()
+            {
+                foreach (var input in inputs)
+                    input.SetParameterValue(Parameters);
             }
 
             public override void Draw(RenderDrawContext context)
             {
-                computeFx.SetParameters(Parameters);
+                SetParameters();
                 base.Draw(context);
             }
         }

@@ -238,6 +238,18 @@ namespace VL.Fuse.Tests
             System.Collections.Generic.Dictionary<object, object> Bound(int before) => events.Take(before).Where(e => e.Value is global::Stride.Graphics.Texture).GroupBy(e => e.Subject).ToDictionary(g => g.Key, g => g.Last().Value);
             var (first, second, third) = (Bound(passes[0]), Bound(passes[1]), Bound(passes[2]));
             Assert.Contains(first, p => second[p.Key] != p.Value && third[p.Key] == p.Value);
+            // each dispatch of the last frame is handed, for every attribute it reads, the texture last written to
+            var attributeOf = textures.Textures.Concat(textures.SwapTextureSet).ToDictionary(p => (object)p.Value, p => p.Key);
+            var lastWritten = new System.Collections.Generic.Dictionary<string, object>();
+            foreach (var (dispatch, at) in events.Select((e, i) => (e, i)).Where(x => x.e.Kind == RenderLog.Dispatch))
+            {
+                var effect = (VL.Stride.Rendering.ComputeEffect.VLComputeEffectShader)dispatch.Subject;
+                var handed = events.Take(at).Where(e => e.Subject == effect.Parameters).GroupBy(e => e.Detail.Split(' ')[0]).ToDictionary(g => g.Key, g => g.Last().Value);
+                var declared = System.Text.RegularExpressions.Regex.Matches(effect.ShaderSource, @"(RW)?Texture3D<\w+> (TextureInput_\d+);").Select(m => (Write: m.Groups[1].Success, Texture: handed[m.Groups[2].Value])).ToArray();
+                Assert.All(declared.Where(d => !d.Write && lastWritten.ContainsKey(attributeOf[d.Texture])), d => Assert.Same(lastWritten[attributeOf[d.Texture]], d.Texture));
+                foreach (var d in declared.Where(d => d.Write))
+                    lastWritten[attributeOf[d.Texture]] = d.Texture;
+            }
             // buoyancy: above the ambient temperature (0.5) the velocity gets up * (time * 2 * (temperature - 0.5) - density * 0.25)
             Assert.Matches(@"RWTexture3D<float4> (TextureInput_\d+);[\s\S]*float4 (Velocity_\d+) = [\s\S]*= (Temperature_\d+) > (constant_\d+);[\s\S]*float4 (constant_\d+) = float4\(0\.0, 1\.0, 0\.0, 0\.0\);[\s\S]*\(Input_\d+ \* constant_\d+\)[\s\S]*\(\3 - \4\)[\s\S]*\(Density_\d+ \* constant_\d+\)[\s\S]*\(\5 \* operator_\d+\);[\s\S]*float4 (operator_\d+) = \(floatJoin_\d+ \+ value_\d+\);\s*\2 = \6;[\s\S]*\1\[dynamicIndex_\d+\] = \2;", sources[^1]);
         }
