@@ -208,12 +208,11 @@ namespace _Fuse_Compute_.Fuse.Compute.Buffer
 			int bufferStride;
 			{
 				int product;
-				// Bytes per element are the position attribute's component count times
-				// ElementStride; for a Vector3 with a dimension of 3 and ElementStride 4 that is 3
-				// * 4 = 12 bytes, so each element holds three 4-byte components. The stride is
-				// taken from the position type, not from T, so an attribute whose size differs
-				// from that product gets a buffer sized for the position layout.
-				_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMultiply(global::Fuse.TypeHelpers.GetDimension<global::Stride.Core.Mathematics.Vector3>(position), elementStride, out product);
+				// Bytes per element are the attribute's component count times ElementStride; for
+				// a Vector3 with a dimension of 3 and ElementStride 4 that is 3 * 4 = 12 bytes, so
+				// each element holds three 4-byte components. The stride is taken from T, so the
+				// buffer layout matches the elements written to it.
+				_CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMultiply(global::Fuse.TypeHelpers.GetDimension<T>(Attribute_In), elementStride, out product);
 				bufferStride = product;
 			}
 			_VL_Stride_Graphics_.Stride.Buffers.ComputeBuffer_DmEfvnY9LhgL0IgudEOxyM computeBuffer = ComputeBufferSlot;
