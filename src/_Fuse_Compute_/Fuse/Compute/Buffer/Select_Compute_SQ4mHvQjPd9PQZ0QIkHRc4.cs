@@ -158,11 +158,6 @@ namespace _Fuse_Compute_.Fuse.Compute.Buffer
 
             // AppendBuffer
             var __patch__p_I4Sq2rW1gkwMr5VqTTopri = __p_I4Sq2rW1gkwMr5VqTTopri;
-            // The buffer and the element count are taken before Update below runs.
-            // Append_Buffer_Out and Number_Of_Elements_Out therefore reflect the append buffer as
-            // it stood before this call's Update, not after it.
-            __patch__p_I4Sq2rW1gkwMr5VqTTopri = __patch__p_I4Sq2rW1gkwMr5VqTTopri.GetAppendBuffer(out Stride.Graphics.Buffer<T> __ap__p_I4Sq2rW1gkwMr5VqTTopri);
-            __patch__p_I4Sq2rW1gkwMr5VqTTopri = __patch__p_I4Sq2rW1gkwMr5VqTTopri.GetNumberOfElements(out int __c__p_I4Sq2rW1gkwMr5VqTTopri);
             // Resizes or rebuilds the append buffer from Element_Count_In as needed. The returned
             // node replaces the local copy and is stored back at the end of Update, while
             // 'updated' is not used further here.
@@ -172,6 +167,11 @@ namespace _Fuse_Compute_.Fuse.Compute.Buffer
                 Select_Compute_SQ4mHvQjPd9PQZ0QIkHRc4<T>.Usage,
                 true,
                 out bool updated__p_I4Sq2rW1gkwMr5VqTTopri);
+            // The buffer and the element count are taken after Update above runs.
+            // Append_Buffer_Out and Number_Of_Elements_Out therefore reflect the append buffer as
+            // it stands after this call's Update.
+            __patch__p_I4Sq2rW1gkwMr5VqTTopri = __patch__p_I4Sq2rW1gkwMr5VqTTopri.GetAppendBuffer(out Stride.Graphics.Buffer<T> __ap__p_I4Sq2rW1gkwMr5VqTTopri);
+            __patch__p_I4Sq2rW1gkwMr5VqTTopri = __patch__p_I4Sq2rW1gkwMr5VqTTopri.GetNumberOfElements(out int __c__p_I4Sq2rW1gkwMr5VqTTopri);
             
             // CheckDefault
             var __patch__p_MNipjiIFoFXOVreNVWTFtc = __p_MNipjiIFoFXOVreNVWTFtc;
@@ -339,7 +339,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Buffer
             
             Output_Out = current__printed9;
             Append_Buffer_Out = __ap__p_I4Sq2rW1gkwMr5VqTTopri;
-            // This is the count read before Update, as noted where the buffer is read.
+            // This is the count read after Update, as noted where the buffer is read.
             Number_Of_Elements_Out = __c__p_I4Sq2rW1gkwMr5VqTTopri;
             
             var __0 = this;
