@@ -47,15 +47,15 @@ namespace _Fuse_Compute_.Fuse.Compute;
             _ = MapBuffer<T>.Description;
             int spreadCount =  Spread_Count_In;
             var dispatchBuffer =  DispatchBuffer;
-            // The element stride is fixed at 16 and does not depend on T.
-            int stride =  16;
+            // The element stride is the size of T.
+            int stride =  Unsafe.SizeOf<T>();
             VL.Stride.Graphics.IGraphicsDataProvider data =  null;
             bool makeDataImmutable =  true;
             VL.Stride.Graphics.StructuredBufferType bufferType =  MapBuffer<T>.BufferType;
             bool unorderedAccess =  false;
             bool usePersistentStaging =  false;
             bool disposeBeforeNextFrame =  false;
-            // The output buffer is sized from spreadCount and the fixed stride. It is passed no
+            // The output buffer is sized from spreadCount and the element stride. It is passed no
             // initial data, so its contents come only from the compute pass. For example, 128
             // elements at stride 16 gives 2048 bytes.
             dispatchBuffer = dispatchBuffer.Update(spreadCount, stride, data, makeDataImmutable, bufferType, unorderedAccess, usePersistentStaging, disposeBeforeNextFrame, out Stride.Graphics.Buffer nativeBuffer, out bool bufferSuccess);
