@@ -146,9 +146,9 @@ public sealed class SplitStructuredBufferGroup_IbSTLk6auIJNbU6bECjVIe : VL.Core.
                 using (result1_outputApp.MakeCurrentIfNone())
                 {
                     var result1_Output = _Fuse_Compute_.Fuse.Compute.StructuredBufferResource._Operations_.CreateDefault().GetBuffer(out Stride.Graphics.Buffer result1_Buffer);
-                    _Fuse_Compute_.Fuse.Compute.StructuredBufferResource._Operations_.CreateDefault().GetVertexDeclaration(out Stride.Graphics.VertexDeclaration result1_VertexDeclaration);
-                    _Fuse_Compute_.Fuse.Compute.StructuredBufferResource._Operations_.CreateDefault().GetStride(out int result1_Stride);
-                    _Fuse_Compute_.Fuse.Compute.StructuredBufferResource._Operations_.CreateDefault().GetElementCount(out int result1_Element_Count);
+                    result1_Output.GetVertexDeclaration(out Stride.Graphics.VertexDeclaration result1_VertexDeclaration);
+                    result1_Output.GetStride(out int result1_Stride);
+                    result1_Output.GetElementCount(out int result1_Element_Count);
 
                     return System.Tuple.Create<StructuredBufferResource_C, Stride.Graphics.Buffer, Stride.Graphics.VertexDeclaration, int, int>(
                         result1_Output,
