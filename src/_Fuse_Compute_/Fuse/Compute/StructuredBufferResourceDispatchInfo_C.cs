@@ -165,7 +165,7 @@ namespace _Fuse_Compute_.Fuse.Compute
 			
 			// The count is re-read on every call and stored, so GetCount reports the value from
 			// the latest Split.
-			channel.GetElementCount(out var elementCount);
+			GetElementCount(out var elementCount);
 			Element_Count = elementCount;
 			int max = elementCount;
 			
@@ -221,8 +221,8 @@ namespace _Fuse_Compute_.Fuse.Compute
 			__cache_EctBMgJDgDcO8TuZLOflgR = __cache__;
 			
 			var __p__ = SkipOutsideRange;
-			const int skipInput = 0;
-			// Input 0 is passed as a constant; the guard node is updated on every Split, not only
+			int skipInput = max;
+			// The element count is passed as the range; the guard node is updated on every Split, not only
 			// when the cache recomputes.
 			__p__ = __p__.Update(skipInput, out var skipOutsideRange);
 			SkipOutsideRange = __p__;
