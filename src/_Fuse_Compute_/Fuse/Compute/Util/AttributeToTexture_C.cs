@@ -223,7 +223,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
 		// texture resolution below always has a source.
 		GridSpaceCheck = GridSpaceCheck.Update<__AdaptiveImplementations__MmjJmOJpSi5MQ4PE76v2SF>(Grid_Space_In, null, out var gridSpace);
 		// Texture size comes from the checked grid space. The buffer size further down is read
-		// from Grid_Space_In directly, so the two can differ if the input is the default.
+		// from the same checked grid space, so the two always match.
 		GridResolution = GridResolution.Update(gridSpace, out var resolution, out _, out _);
 		// The texture's pixel format follows T, so one component of T maps to one texel channel.
 		Stride.Graphics.PixelFormat pixelFormat = global::Fuse.TypeHelpers.GetPixelFormat<T>(Attribute_In);
@@ -248,7 +248,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
 		// Only non-integer attribute types get scaled. Integer values go into the atomic sum
 		// unchanged, because the conversion to TInt would not lose anything for them.
 		_CoreLibBasics_.Primitive.Boolean._Operations_.NOT(global::Fuse.TypeHelpers.IsIntType<T>(Attribute_In), out bool applyScale);
-		CellGridResolution = CellGridResolution.Update(Grid_Space_In, out var cellResolution, out _, out _);
+		CellGridResolution = CellGridResolution.Update(gridSpace, out var cellResolution, out _, out _);
 		_CoreLibBasics_.Primitive.Int3._Operations_.Int3_Split(cellResolution, out int cellsX, out int cellsY, out int cellsZ);
 		// Buffer length is one element per grid cell, for example 32*32*32 = 32768 elements. The
 		// int product can overflow for very large grids.
@@ -293,14 +293,14 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
 		_Fuse_Core_.Fuse.Control.IRegion__1MG1_I<object, global::Fuse.ShaderNode<int>, global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>> region = RegionControl;
 		// Scatters the points into cells. It takes the clear stage, which runs before the scatter,
 		// and the per-point region. It also yields a per-cell point count buffer.
-		BufferToVolume = BufferToVolume.Update(Grid_Space_In, Skip_In, Position_In, clearBufferStage, region, true, out var countBuffer, out _);
+		BufferToVolume = BufferToVolume.Update(gridSpace, Skip_In, Position_In, clearBufferStage, region, true, out var countBuffer, out _);
 		IndexBuffer = IndexBuffer.Update(countBuffer, TypeIndex, out global::Fuse.BufferInput<int> countInput);
 		global::Fuse.compute.IBufferInput<int> countSource = countInput;
 		// Second pass: one thread per texel, addressed by its 3D cell id.
 		ThreadIdCells = ThreadIdCells.Update(out var cell);
 		// Turns the 3D cell into the flat index used by both the count buffer and the sum buffer.
 		// Both must use the same cell ordering for the sum and the count to match.
-		CellToId = CellToId.Update(Grid_Space_In, cell, out var cellId);
+		CellToId = CellToId.Update(gridSpace, cell, out var cellId);
 		// Number of points that fell into this cell this frame. It reads 0 for empty cells.
 		GetIntItem = GetIntItem.Update(countSource, cellId, 0, StructTypeIndex, out var count);
 		global::Fuse.compute.IBufferInput<TInt> sumSource = outputBufferIn;
