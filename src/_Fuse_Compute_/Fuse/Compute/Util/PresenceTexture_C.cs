@@ -262,10 +262,9 @@ namespace _Fuse_Compute_.Fuse.Compute.Util
 
             int width, height, depth;
             _CoreLibBasics_.Primitive.Int3._Operations_.Int3_Split(resolution, out width, out height, out depth);
-            // Mip count follows the largest of the three sides, so a 32x16x8 grid gets 6 levels
-            // (32, 16, 8, 4, 2, 1). Only level 0 is written by this node's shader; the lower
-            // levels keep whatever the texture holds unless something else fills them.
-            int mipLevels = Stride.Graphics.Texture.CountMips(width, height, depth);
+            // The texture has a single mip level, because only level 0 is written by this node's
+            // shader.
+            int mipLevels = 1;
 
             int textureCount = 1;
             Stride.Graphics.Texture texture;
