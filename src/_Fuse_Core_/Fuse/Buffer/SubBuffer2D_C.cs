@@ -169,9 +169,9 @@ namespace _Fuse_Core_.Fuse.Buffer
             var value6 = builder.Commit();
             PlusInputs = value6;
             PlusNode = PlusNode.Update(value6, out var value7);
-            // The source cell is linearised with SourceHeight, not SourceWidth, as the element
-            // count passed to CellToId.
-            var value8 = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<int>, int>(SourceElementCount, SourceHeightValue);
+            // The source cell is linearised with SourceWidth as the element count passed to
+            // CellToId.
+            var value8 = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<int>, int>(SourceElementCount, SourceWidth);
             var value9 = false;
             CellToId2DSecondNode = CellToId2DSecondNode.Update(value7, value8, value9, out var value10);
             adaptive.CreateDefault(out T value11);
