@@ -66,7 +66,7 @@ namespace _Fuse_Core_.Fuse.Compute
             NodeContext nodeContext = base.__GetContext__();
             var openControl = OpenControl;
             openControl = openControl.Update(Recreate_In, out bool listChanged);
-            bool boolean = false;
+            bool boolean = true;
             VL.AppServices.CompilerServices.Intrinsics.CacheManager<(int Index_Count_per_Instance_In, int Instance_Count_In, int Start_Index_Location_In, int Base_Vertex_Location_In, int Start_Instance_Location_In), System.ValueTuple<Stride.Graphics.Buffer<int>>> cacheManager_5_1 = BufferCache;
             if (cacheManager_5_1 == null)
                 cacheManager_5_1 = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<(int Index_Count_per_Instance_In, int Instance_Count_In, int Start_Index_Location_In, int Base_Vertex_Location_In, int Start_Instance_Location_In), System.ValueTuple<Stride.Graphics.Buffer<int>>>(System.ValueTuple.Create<Stride.Graphics.Buffer<int>>(null!));
