@@ -113,12 +113,13 @@ namespace _Fuse_Core_.Fuse.Function
                 if (state == null)
                     state = new InvokeState();
 
-                // If a delegate is supplied, its dimension takes precedence and the function's
-                // dimension is only the fallback. A delegate of dimension 3 on a function of
-                // dimension 1 therefore takes the Vector3 branch.
+                // The dimension follows the function, as the branch input prefers the function
+                // over a delegate; a delegate's dimension is taken only where no function is
+                // supplied. A delegate of dimension 3 on a function of dimension 1 therefore
+                // takes the float branch.
                 var functionDimension = global::Fuse.TypeHelpers.GetDimension(Function_In);
                 int dimension;
-                if (Delegate_In != null)
+                if (Function_In == null && Delegate_In != null)
                     dimension = global::Fuse.TypeHelpers.GetDimension(Delegate_In as global::Fuse.AbstractShaderNode);
                 else
                     dimension = functionDimension;
