@@ -106,10 +106,10 @@ namespace _Fuse_Core_.Fuse.Math.Blend
                     __state__.LerpPin = __lerpCase__;
                 }
                 var __constant__ = __state__.ConstantFloatPin;
-                // The shared static Epsilon (1E-06) is fed through a constant node and subtracted
-                // from the foreground, not added. A foreground of 0 gives a denominator of
-                // -0.000001, and a foreground of 0.5 gives 0.499999.
-                var __epsilon__ = DivideBlendNode<T>.Epsilon; 
+                // The shared static Epsilon (1E-06) is negated, fed through a constant node and
+                // subtracted from the foreground, so it is in effect added. A foreground of 0 gives
+                // a denominator of 0.000001, and a foreground of 0.5 gives 0.500001.
+                var __epsilon__ = -DivideBlendNode<T>.Epsilon; 
                 var __constantCurrent__ = __constant__;
                 __constant__ = __constantCurrent__.Update(__epsilon__, out var __epsilonNode__);
                 var __subtract__ = __state__.SubtractPin;
@@ -139,7 +139,7 @@ namespace _Fuse_Core_.Fuse.Math.Blend
                 var __lerpCurrent__ = __lerp__;
                 // The lerp's start is the background and its end is the quotient, so an opacity of
                 // 0 returns the background and an opacity of 1 returns the full divide result. For
-                // example, background 0.4, foreground 0.8 and opacity 0.5 give 0.4 / 0.799999 ≈
+                // example, background 0.4, foreground 0.8 and opacity 0.5 give 0.4 / 0.800001 ≈
                 // 0.5, and 0.4 + (0.5 - 0.4) * 0.5 ≈ 0.45.
                 __lerp__ = __lerpCurrent__.Update(Background_In, __quotient__, Opacity_In, out var __blended__);
                 
