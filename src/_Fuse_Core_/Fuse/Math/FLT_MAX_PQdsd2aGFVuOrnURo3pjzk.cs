@@ -70,9 +70,9 @@ namespace _Fuse_Core_.Fuse.Math
             global::VL.Core.NodeContext Context = Node_Context;
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             float PI_Out0 = default;
-            // The value handed to the constant node comes from the Float32 PI operation, so the
+            // The value handed to the constant node is the largest finite Float32, so the
             // shader node carries that value and not one read from a field or input.
-            global::_CoreLibBasics_.Primitive.Float32._Operations_.PI(out PI_Out0);
+            PI_Out0 = float.MaxValue;
             global::_Fuse_Core_.Fuse.Value.ConstantFromFloat_JX0TxTGLCLqL3u3AbCs3pC<T> ConstantFromFloat_Output_Out1 = default;
             global::Fuse.ShaderNode<T> ShaderNode_Output_Out2 = default;
             // This read of the existing field is overwritten on the next line, so any earlier
