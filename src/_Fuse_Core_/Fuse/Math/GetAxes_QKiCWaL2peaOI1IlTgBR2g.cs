@@ -246,10 +246,10 @@ namespace _Fuse_Core_.Fuse.Math
                 axesCache.Update(__Inputs__, nodeContext.IsImmutable, __UpdateCache__);
             }
             // The output pins are filled from the tuple positions, not by name. AxisX gets Item2,
-            // AxisY gets Item1, and Axis_Z gets Item3.
+            // AxisY gets Item3, and Axis_Z gets Item1.
             AxisX_Out = __Outputs__.Item2;
-            AxisY_Out = __Outputs__.Item1;
-            Axis_Z_Out = __Outputs__.Item3;
+            AxisY_Out = __Outputs__.Item3;
+            Axis_Z_Out = __Outputs__.Item1;
 
             var __new_node__ = this;
             #nullable restore
