@@ -59,12 +59,12 @@ public sealed class ProjectPoint : IDisposable
 
         // Normalizing Axis keeps Distance in world units whatever the axis length. For example,
         // Origin (0,0,0), Axis (0,0,2) and Input (1,2,3) give Distance 3, Point_On_Plane (1,2,0)
-        // and Point_On_Axis (1,2,6).
+        // and Point_On_Axis (0,0,3).
         var Point_On_Plane = Minus(Input, Smul(Normal_Normalized, Dot_Product));
 
-        // Moves Input by the same signed distance the other way, so Input is the midpoint of
-        // Point_On_Plane and this point.
-        var Point_On_Axis = Plus(Input, Smul(Normal_Normalized, Dot_Product));
+        // Moves Origin along the axis by the signed distance, giving the projection of Input onto
+        // the axis line.
+        var Point_On_Axis = Plus(Origin, Smul(Normal_Normalized, Dot_Product));
 
         return (Point_On_Plane, Point_On_Axis, Dot_Product);
     }
