@@ -135,8 +135,12 @@ namespace _Fuse_Core_.Fuse.Rendering
                     Stride.Core.Mathematics.Vector2 v_Input_2_2 = NegativeOnesVector;
                     Stride.Core.Mathematics.Vector2 v_Temp4;
                     _CoreLibBasics_._2D.Vector2._Operations_.Max(v_Temp, v_Input_2_2, out v_Temp4);
-                    v_ResultMax = v_Temp4;
-                    v_ResultMin = v_Temp3;
+                    Stride.Core.Mathematics.Vector2 v_Temp5;
+                    _CoreLibBasics_._2D.Vector2._Operations_.Min(v_Temp4, v_Input_2, out v_Temp5);
+                    Stride.Core.Mathematics.Vector2 v_Temp6;
+                    _CoreLibBasics_._2D.Vector2._Operations_.Max(v_Temp3, v_Input_2_2, out v_Temp6);
+                    v_ResultMax = v_Temp5;
+                    v_ResultMin = v_Temp6;
                     v_i = (v_i + 1);
                 }
                 // The lower bound is passed first, because v_ResultMax holds the running minimum.
