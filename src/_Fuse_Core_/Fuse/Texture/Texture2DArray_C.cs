@@ -104,7 +104,7 @@ namespace _Fuse_Core_.Fuse.Texture
                                     return @__is_assigned_14;
                                 }
                             }, out var @__temp_223785_1);
-                            var @__dotnet_temp_fuse_unique_addr_50 = Input_In.Count;
+                            var @__dotnet_temp_fuse_unique_addr_50 = @__temp_223785_1.Count;
                             var @__dotnet_temp_fuse_unique_addr_53 = __restored_state_compute_node_0.Device;
                             var @__dotnet_temp_fuse_unique_addr_55 = @__dotnet_temp_fuse_unique_addr_53.Update(out var @__temp_223965_51);
                             __restored_state_compute_node_0.Device = @__dotnet_temp_fuse_unique_addr_55;
@@ -132,7 +132,7 @@ namespace _Fuse_Core_.Fuse.Texture
                                     if (__is_not_assigned_195)
                                     {
                                         // The array is allocated only once, from the first
-                                        // qualifying texture's description and the unfiltered
+                                        // qualifying texture's description and the filtered
                                         // input count, so every later texture is copied into a
                                         // layout defined by that first one.
                                         _Fuse_Core_.Fuse.Texture.Texture2DArray._Operations_.New2D(@__local_Description, @__temp_223965_51, @__dotnet_temp_fuse_unique_addr_50, out var @__dotnet_temp_fuse_unique_addr_118);
@@ -155,9 +155,9 @@ namespace _Fuse_Core_.Fuse.Texture
                                         // sources have exactly one slice.
                                         int subResourceIndexSource = @__local_Variable.GetSubResourceIndex(subResource_0, mipSlice);
                                         // The destination slice is IndexIn, the position among the
-                                        // filtered textures, while the array was sized from the
-                                        // unfiltered input count; with inputs {tex, null, tex} the
-                                        // array has 3 slices but only slices 0 and 1 are written.
+                                        // filtered textures, and the array was sized from the
+                                        // filtered input count; with inputs {tex, null, tex} the
+                                        // array has 2 slices and slices 0 and 1 are written.
                                         int subResourceIndexDest = __pin_IsAssigned_V1.GetSubResourceIndex(IndexIn, mipSlice);
                                         // The copy is guarded by a static switch that is true by
                                         // default; turning it off still allocates the array but
