@@ -231,7 +231,8 @@ namespace _Fuse_Core_.Fuse.Util.Properties
           cacheManager.DisposeOutputs();
         }
 
-        Output = System.ValueTuple.Create(Input_In.PropertiesForTree());
+        _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out var isAssigned, out var isNil);
+        Output = System.ValueTuple.Create(isAssigned ? Input_In.PropertiesForTree() : new System.Collections.Generic.Dictionary<string, System.Collections.IList>());
         cacheManager = cacheManager.Update(Input, context.IsImmutable, sleepOnInputsNotChanged, default, Output);
       }
       else
