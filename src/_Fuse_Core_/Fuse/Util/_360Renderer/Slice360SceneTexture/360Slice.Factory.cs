@@ -21,6 +21,11 @@ public static class _Operations_
         if (isAssigned)
         {
             _VL_Stride_Runtime_TypeForwards_.Stride.API.Engine.Entity._Operations_.GetComponent<CameraComponent>(Input_In, out _, out var cam);
+            if (cam == null)
+            {
+                Output_Out = _CoreLibBasics_.Spatial3D.Matrix._Operations_.CreateDefault();
+                return;
+            }
 
             // The field of view is converted with DegreeToCycles and the result is passed to
             // Perspective_FOV as its angle.
