@@ -155,7 +155,7 @@ using JoinAdaptive_DjBqs6OH5lJP9tOlXgZVmp = global::_Fuse_Core_.Fuse.Value.Join.
         {
             switch (key)
             {
-            case "__p_NC0En5LxzbjMjtaRSU04Q0":
+            case nameof(__p_NC6Wx2SkjynMevbHQR95B1):
                 return __p_NC6Wx2SkjynMevbHQR95B1;
             
             }
