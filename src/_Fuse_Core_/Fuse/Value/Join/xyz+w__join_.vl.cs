@@ -146,7 +146,7 @@ using JoinAdaptive_DjBqs6OH5lJP9tOlXgZVmp = global::_Fuse_Core_.Fuse.Value.Join.
         #region With
         protected override VL.Core.IVLObject __With__(System.Collections.Generic.IReadOnlyDictionary<string, object> values)
         {
-            return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_PdXO5CQEzNAJ4JD9fx0fJ4", ref this.One), VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_GBXPYyYYOMsOSymcdauClH", ref this.ShaderDefaultCheck), VL.AppServices.CompilationHelper.GetValueOrExisting(values, nameof(__p_BES8X2PK3gHOinfZfcGgkt), ref this.__p_BES8X2PK3gHOinfZfcGgkt));
+            return __WITH__(VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_PdXO5CQEzNAJ4JD9fx0fJ4", ref this.One), VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_GBXPYyYYOMsOSymcdauClH", ref this.ShaderDefaultCheck), VL.AppServices.CompilationHelper.GetValueOrExisting(values, "__p_BEY2Q6JO8uUUsnfHwiGrgx", ref this.__p_BES8X2PK3gHOinfZfcGgkt));
         }
 
         internal xyzPw_join_LuCre0d4cugMBMWfdgaftD __WITH__(global::_Fuse_Core_.Fuse.Math.OneValueNode<float> One, global::_Fuse_Core_.Fuse.Value.Util.CheckDefault_ShaderNode<float> ShaderDefaultCheck, JoinAdaptive_DjBqs6OH5lJP9tOlXgZVmp __p_BES8X2PK3gHOinfZfcGgkt)
