@@ -158,10 +158,10 @@ namespace _Fuse_Core_.Fuse.Value.Neighborhood
                     var __v_IterBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder(cells, 16);
                     try
                     {
-                        // This second pass reads the unrounded gridPoints again and builds the
-                        // integer cells straight from them, not from the rounded points. The two
-                        // arrays stay in the same order, so index i means the same offset in both.
-                        foreach (var point in VL.Core.CompilerServices.CollectionExtensions.AsSpan(gridPoints))
+                        // This second pass builds the integer cells from the rounded points. The
+                        // two arrays stay in the same order, so index i means the same offset in
+                        // both.
+                        foreach (var point in VL.Core.CompilerServices.CollectionExtensions.AsSpan(points))
                         {
                             _CoreLibBasics_.Primitive.Int2._Operations_.Int2_Create_Vector2(point, out var cell);
                             __v_IterBuilder.Add(cell);
