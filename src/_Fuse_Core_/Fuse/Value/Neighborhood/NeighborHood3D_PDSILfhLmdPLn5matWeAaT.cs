@@ -191,10 +191,9 @@ namespace _Fuse_Core_.Fuse.Value.Neighborhood
                 global::VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Stride.Core.Mathematics.Int3> indexBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder(state.IndexSpread, 16);
                 try
                 {
-                    // This reads the unrounded grid again, not the rounded spread. The integer
-                    // triples therefore depend on how Int3_Create_Vector3 converts values that are
-                    // not whole.
-                    input = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan(gridSpread_Out);
+                    // This reads the rounded spread, not the raw grid. The integer triples
+                    // therefore match the whole-number values held in the float buffer.
+                    input = global::VL.Core.CompilerServices.CollectionExtensions.AsSpan(positionSpread);
                     for (i = 0; i < input.Length; i++)
                     {
                         global::Stride.Core.Mathematics.Int3 index;
