@@ -236,7 +236,7 @@ namespace _Fuse_Core_.Fuse.Value.Swizzle
         {
             
                 // Keys match only exactly; any unknown key yields null rather than an exception.
-                if (key == "__monadicValue_SX1bvVk89sROCGiyQ0m7uF")
+                if (key == nameof(__monadicValue_SX1ioYf90nDPTMicG0i2bQ))
                 return __monadicValue_SX1ioYf90nDPTMicG0i2bQ;
             
                 if (key == "__p_GQKvJRofiqjYxWp3s7m8YB")
