@@ -97,8 +97,8 @@ namespace _Fuse_Core_.Fuse.Viewer
                     var prop = SetViewerID_M9gJ1H3ghKBOf6KoBsbcLB.__slot_T9zSP89mRlyPp04vOAPa8L;
                     _Fuse_Core_.Fuse.Viewer.ViewerID._Operations_.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Q5u2IamRi7nDHFfaLw9DXx"), ID_In, out var Viewer_ID);
                     // Overwrites any earlier value under the same key, so the latest ID wins; a
-                    // null Input_In is not checked here and the call is made on it anyway.
-                    Input_In.SetProperty(prop, (object)Viewer_ID);
+                    // null Input_In is skipped and no property is set.
+                    Input_In?.SetProperty(prop, (object)Viewer_ID);
                 }
                 // The node produces no outputs, so an empty tuple is stored as the cached result.
                 cacheRoot__Fields = System.ValueTuple.Create();
