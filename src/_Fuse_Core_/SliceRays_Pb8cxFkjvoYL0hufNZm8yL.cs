@@ -637,9 +637,9 @@ namespace _Fuse_Core_
 			/// </summary>
 			protected override object __ReadProperty__(string key)
 			{
-				if(key == "__monadicValue_RBr8qcCsSrCUHqyT3SQqUj")
+				if(key == "__monadicValue_RBg7bcIyKnFMMgvY2COiEw")
 					return __monadicValue_RBg7bcIyKnFMMgvY2COiEw;
-				if(key == "__monadicValue_RbUIsMIaDnwGKMk3y85Skv")
+				if(key == "__monadicValue_RbQSzZMdPnkLCSl7i71Qxq")
 					return __monadicValue_RbQSzZMdPnkLCSl7i71Qxq;
 				if(key == "__if_FkopqsbgF1zM34KNiiBTNm")
 					return __if_FkopqsbgF1zM34KNiiBTNm;
