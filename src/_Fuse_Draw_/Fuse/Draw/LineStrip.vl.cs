@@ -192,22 +192,22 @@ namespace _Fuse_Draw_.Fuse.Draw
 			TangentRotation = TangentRotation.Update(Vector_Out, xyz_Out, out var Quaternion_Out);
 			TexCoordInput = TexCoordInput.Update(TexCoordIndex, out var Texcoord_Out);
 			TexCoordConstant = TexCoordConstant.Update(UV_In, out var Output_Out_k);
+			RangeRemap = RangeRemap.Update(Texcoord_Out, out var Output_Out_n);
 			// The two factors of the component-wise product are collected into a spread with
-			// capacity 2. The order is texcoord first, then the constant; both are required.
+			// capacity 2. The order is remapped texcoord first, then the constant; both are required.
 			var texCoordBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2>>(TexCoordScaleInputs, 2);
-			texCoordBuilder.Add(Texcoord_Out);
+			texCoordBuilder.Add(Output_Out_n);
 			texCoordBuilder.Add(Output_Out_k);
 			TexCoordScaleInputs = texCoordBuilder.Commit();
 			TexCoordScale = TexCoordScale.Update(TexCoordScaleInputs, out var Result_Out);
-			RangeRemap = RangeRemap.Update(Result_Out, out var Output_Out_n);
-			// Dotting the remapped vector with itself gives s² because its x is 0. For s = −0.5
+			// Dotting the scaled vector with itself gives s² because its x is 0. For s = −0.5
 			// the result is 0.25.
-			NormalDot = NormalDot.Update(Output_Out_n, Output_Out_n, out var Result_Out_j);
+			NormalDot = NormalDot.Update(Result_Out, Result_Out, out var Result_Out_j);
 			OneMinusDot = OneMinusDot.Update(Result_Out_j, out var Output_Out_z);
 			SqrtLength = SqrtLength.Update(Output_Out_z, out var Output_Out_h);
-			// The xy of the remapped vector plus the computed z. Since x² + y² + z² = s² + (1 −
+			// The xy of the scaled vector plus the computed z. Since x² + y² + z² = s² + (1 −
 			// s²) = 1, the vector is unit length before rotation.
-			JoinedNormal = JoinedNormal.Update(Output_Out_n, Output_Out_h, out var Output_Out_e);
+			JoinedNormal = JoinedNormal.Update(Result_Out, Output_Out_h, out var Output_Out_e);
 			RotatedVector = RotatedVector.Update(Quaternion_Out, Output_Out_e, out var Output_Out_f);
 			ZeroVector = ZeroVector.Update(out var Output_Out_b);
 			// A w of zero makes the following multiply by ViewInverse apply only rotation and
