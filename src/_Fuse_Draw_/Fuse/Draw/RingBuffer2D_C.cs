@@ -275,9 +275,8 @@ namespace _Fuse_Draw_.Fuse.Draw
             var height = Height;
             InTexture = Texture_In;
 
-            // Texture_In is read without a null check, so passing null throws here, after
-            // InTexture has already been replaced.
-            var width = Texture_In.Width;
+            // With no texture connected the width falls back to 0, its initial value.
+            var width = Texture_In?.Width ?? 0;
             Width = width;
 
             // The ring resolution takes the input's width and the stored height. A change here
