@@ -290,6 +290,11 @@ namespace _Fuse_Draw_.Fuse.Draw
             var texCoordIndex = TexCoordIndex;
             var _dfx_f_ZWVsLan2KxuPxsCvtpQ0bb_output = _p_AZXcxq039HVM10h0uSHMhN.Update(texCoordIndex, out var y2);
             __p_AZXcxq039HVM10h0uSHMhN = _dfx_f_ZWVsLan2KxuPxsCvtpQ0bb_output;
+            var _p_C6oVpERoIpnO7Gr9BHedbc = __p_C6oVpERoIpnO7Gr9BHedbc;
+            // Remaps the texture coordinate from 0..1 to -1..1 before the mask, so after the mask
+            // only its y component is non-zero and the following dot product equals y squared.
+            var _dfx_f_Lycxu3i4Uft9OwL992GGlA_output = _p_C6oVpERoIpnO7Gr9BHedbc.Update(y2, out var Remapped_Out);
+            __p_C6oVpERoIpnO7Gr9BHedbc = _dfx_f_Lycxu3i4Uft9OwL992GGlA_output;
             var _p_UcRMbuN7q8cQQqDjwlRE3Q = __p_UcRMbuN7q8cQQqDjwlRE3Q;
             var _dfx_f_I7oCxCckDkh13WdDCrI0Wb_output = _p_UcRMbuN7q8cQQqDjwlRE3Q.Update(_v_SLXZghnGyL6P7LrzJhrLJQ, out var aspect);
             __p_UcRMbuN7q8cQQqDjwlRE3Q = _dfx_f_I7oCxCckDkh13WdDCrI0Wb_output;
@@ -299,19 +304,14 @@ namespace _Fuse_Draw_.Fuse.Draw
             // spread and a capacity of 2, so the result can be reused when the same two inputs
             // arrive again.
             VL.Core.Utils.CollectionBuilders.SpreadBuilder<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2>> spreadBuilder1 = VL.Core.Utils.CollectionBuilders.GetBuilder(_v_Sek5zkqgDMfRPecrRTALEU, 2);
-            // Operand order: texcoord first, then the (0, 1) constant.
-            spreadBuilder1.Add(y2);
+            // Operand order: remapped texcoord first, then the (0, 1) constant.
+            spreadBuilder1.Add(Remapped_Out);
             spreadBuilder1.Add(aspect);
             var _v_Sek5zkqgDMfRPecrRTALEU2 = spreadBuilder1.Commit();
             // The committed spread is stored back so the next call can compare against it.
             __pin_group_Input_In_AQMAtqfLDbbLxE7n7xTbnk = _v_Sek5zkqgDMfRPecrRTALEU2;
-            var _dfx_f_Epmu6R4ifSEOjuBRIHDe8R_output = _p_AQMAtqfLDbbLxE7n7xTbnk.Update(_v_Sek5zkqgDMfRPecrRTALEU2, out var Result_Out);
+            var _dfx_f_Epmu6R4ifSEOjuBRIHDe8R_output = _p_AQMAtqfLDbbLxE7n7xTbnk.Update(_v_Sek5zkqgDMfRPecrRTALEU2, out var Output_Out2);
             __p_AQMAtqfLDbbLxE7n7xTbnk = _dfx_f_Epmu6R4ifSEOjuBRIHDe8R_output;
-            var _p_C6oVpERoIpnO7Gr9BHedbc = __p_C6oVpERoIpnO7Gr9BHedbc;
-            // Remaps the masked coordinate. Only its y component is non-zero after the mask, so
-            // the following dot product equals y squared.
-            var _dfx_f_Lycxu3i4Uft9OwL992GGlA_output = _p_C6oVpERoIpnO7Gr9BHedbc.Update(Result_Out, out var Output_Out2);
-            __p_C6oVpERoIpnO7Gr9BHedbc = _dfx_f_Lycxu3i4Uft9OwL992GGlA_output;
             var _p_CmJVgALuvDXPWSgcEK1jQb = __p_CmJVgALuvDXPWSgcEK1jQb;
             // Dot of the vector with itself gives its squared length. For (0, 0.6) this is 0.36.
             var _dfx_f_D5Qe17xu7m1NJlBnIwIUiJ_output = _p_CmJVgALuvDXPWSgcEK1jQb.Update(Output_Out2, Output_Out2, out var Output_Out3);
