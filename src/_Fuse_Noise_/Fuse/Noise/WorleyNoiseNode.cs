@@ -165,22 +165,23 @@ namespace _Fuse_Noise_.Fuse.Noise
                 plusBuilder.Add(pairF2);
                 var plusInputs = plusBuilder.Commit();
                 var plusNode = state.PlusNode.Update(plusInputs, out global::Fuse.ShaderNode<float> f1PlusF2);
-                var noiseBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<IWorleyNoise_I<T>>(state.NoiseInputs, 6);
+                var noiseBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<IWorleyNoise_I<T>>(state.NoiseInputs, 7);
                 noiseBuilder.Add(f1Node);
                 noiseBuilder.Add(smoothF1Node);
                 noiseBuilder.Add(edgeDistanceNode);
                 noiseBuilder.Add(f1F2Node);
                 noiseBuilder.Add(f1F2Node);
                 noiseBuilder.Add(f1F2Node);
+                noiseBuilder.Add(f1F2Node);
                 var noiseInputs = noiseBuilder.Commit();
-                // The selector is cast to int and used as an index into a six-entry list. Entries
-                // 3, 4 and 5 all map to the F1/F2 node, so the F2-based functions share one
+                // The selector is cast to int and used as an index into a seven-entry list. Entries
+                // 3, 4, 5 and 6 all map to the F1/F2 node, so the F2-based functions share one
                 // evaluation and differ only in the value picked at the next switch. Reordering
                 // the enum or this list breaks the mapping.
                 global::_CoreLibBasics_.Control._Operations_.Switch<IWorleyNoise_I<T>, AdM>((int)Cell_Function_In, noiseInputs, out IWorleyNoise_I<T> selectedNoise);
                 selectedNoise.Split(out global::Fuse.ShaderNode<float> noiseValue, out global::Fuse.ShaderNode<float> secondNoiseValue, out global::Fuse.ShaderNode<float> noiseId, out global::Fuse.ShaderNode<T> noisePosition, out global::Fuse.ShaderNode<float> secondNoiseId, out global::Fuse.ShaderNode<T> secondNoisePosition);
-                // This list is indexed by the same selector as the noise list above, but it holds
-                // seven entries. Indices 0 to 2 take the selected node's own first value. Index 3
+                // This list is indexed by the same selector as the noise list above, and it also
+                // holds seven entries. Indices 0 to 2 take the selected node's own first value. Index 3
                 // is F1, 4 is F2, 5 is F2 - F1 and 6 is F1 + F2. Both lists must stay aligned with
                 // the cell-function enum.
                 var valueBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<float>>(state.ValueInputs, 7);
