@@ -123,9 +123,8 @@ namespace _Fuse_Particles_.Fuse.Particles.Constraint {
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public SDFCollider_C Update(global::Fuse.function.Delegate1In1Out<Stride.Core.Mathematics.Vector3, float> SDF_In, global::Fuse.ShaderNode<float> Radius_In, bool Set_Inside_In, Stride.Core.Mathematics.Color4 Helper_Color_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Helper_Enabled_In) {
             VL.Core.NodeContext context = base.__GetContext__();
-            // The helper is built from the SDF held before this call, so the preview lags one call
-            // behind a newly set SDF.
-            global::Fuse.function.Delegate1In1Out<Stride.Core.Mathematics.Vector3, float> previousSdf = SDF;
+            // The helper is built from the SDF passed to this call.
+            global::Fuse.function.Delegate1In1Out<Stride.Core.Mathematics.Vector3, float> previousSdf = SDF_In;
             SDF = SDF_In;
             Radius = Radius_In;
             Inside = Set_Inside_In;
@@ -138,7 +137,7 @@ namespace _Fuse_Particles_.Fuse.Particles.Constraint {
             if (cache == null) {
                 cache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::Fuse.AbstractShaderNode, global::Fuse.function.Delegate1In1Out<Stride.Core.Mathematics.Vector3, float>, bool, Stride.Core.Mathematics.Color4>, System.ValueTuple<Stride.Engine.Entity>>(System.ValueTuple.Create<Stride.Engine.Entity>((Stride.Engine.Entity)null));
             }
-            // The cache key includes the previous SDF, the enabled flag and the color, so the
+            // The cache key includes the current SDF, the enabled flag and the color, so the
             // helper is rebuilt only when one of them changes. The color is part of the key but is
             // not passed to the ray march.
             System.ValueTuple<global::Fuse.AbstractShaderNode, global::Fuse.function.Delegate1In1Out<Stride.Core.Mathematics.Vector3, float>, bool, Stride.Core.Mathematics.Color4> inputs = new System.ValueTuple<global::Fuse.AbstractShaderNode, global::Fuse.function.Delegate1In1Out<Stride.Core.Mathematics.Vector3, float>, bool, Stride.Core.Mathematics.Color4>((global::Fuse.AbstractShaderNode)null, previousSdf, helperEnabled, helperColor);
