@@ -308,6 +308,7 @@ namespace _Fuse_Particles_.Fuse.Particles.Force
             }
 
             ShaderNode<Vector3> surfaceGradient;
+            ShaderNode<float> surfaceDistance;
             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorEquals(@SurfaceMode_In, insideMode, out bool isInside);
             var insideState = VL.AppServices.CompilationHelper.Restore<InsideModeNodes>(InsideState, nodeContext);
             // Inside mode reverses the gradient so the normal faces the other way. It is applied
@@ -326,7 +327,8 @@ namespace _Fuse_Particles_.Fuse.Particles.Force
                 var flipDistance = insideState.FlipDistance;
                 flipDistance = flipDistance.Update(
                     modeDistance,
-                    out _);
+                    out var flippedDistance);
+                surfaceDistance = flippedDistance;
                 var flipGradient = insideState.FlipGradient;
                 flipGradient = flipGradient.Update(
                     modeGradient,
@@ -356,6 +358,7 @@ namespace _Fuse_Particles_.Fuse.Particles.Force
             else
             {
                 surfaceGradient = modeGradient;
+                surfaceDistance = modeDistance;
             }
 
             // The normal is the negated unit gradient. A zero gradient, as on a flat plateau of
@@ -377,7 +380,7 @@ namespace _Fuse_Particles_.Fuse.Particles.Force
             radiusMinusDistBuilder.Add(
                 @Radius_In);
             radiusMinusDistBuilder.Add(
-                distance);
+                surfaceDistance);
             var radiusMinusDistInputs = radiusMinusDistBuilder.Commit();
             radiusMinusDist = radiusMinusDist.Update(
                 radiusMinusDistInputs,
