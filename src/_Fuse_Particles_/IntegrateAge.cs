@@ -487,12 +487,45 @@ namespace _Fuse_Particles_
                     var result82 = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Fuse.GpuStruct>();
                     global::Fuse.ShaderNode<System.Single> Age_71;
                     result80 = result80.Update(result82, out Age_71);
+                    global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(scaleAgeDeltaLink, out var result42, out var result40);
+                    // MultiplyState is kept only while the link at index 1 is assigned. Its node
+                    // and inputs are restored and stored like the other state members.
+                    var __state__16 = global::VL.AppServices.CompilationHelper.Restore<MultiplyState>(__state__19.MultiplyStateRef, Context);
+                    global::Fuse.ShaderNode<System.Single> scaledDelta = ageDelta;
+                    if (result42)
+                    {
+                        if (__state__16 is null)
+                        {
+                            __state__16 = new MultiplyState() { MultiplierInputs = null };
+                            __state__16.Multiplier = global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<System.Single>.Create(Context.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "QmyfbLYvyfaQabPiKlnpAj"));
+                        }
+                        var result36 = __state__16.Multiplier;
+                        var __buildee__22 = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<System.Single>>(__state__16.MultiplierInputs, 2);
+                        __buildee__22.Add(deltaTime);
+                        __buildee__22.Add(scaleAgeDelta);
+                        var multiplierInputs = __buildee__22.Commit();
+                        result36 = result36.Update(multiplierInputs, out scaledDelta);
+                        if (Owner.__GetContext__().IsImmutable)
+                        {
+                            if (!(object.Equals(multiplierInputs, __state__16.MultiplierInputs) && object.Equals(result36, __state__16.Multiplier)))
+                            {
+                                __state__16 = new MultiplyState(__state__16);
+                                __state__16.MultiplierInputs = multiplierInputs;
+                                __state__16.Multiplier = result36;
+                            }
+                        }
+                        else
+                        {
+                            __state__16.MultiplierInputs = multiplierInputs;
+                            __state__16.Multiplier = result36;
+                        }
+                    }
                     var result76 = __state__19.Adder;
                     // The builder reuses the previous spread when the two items are equal, so the
                     // adder keeps equal inputs and its graph stays stable.
                     var __buildee__75 = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<System.Single>>(__state__19.AdderInputs, 2);
                     __buildee__75.Add(Age_71);
-                    __buildee__75.Add(ageDelta);
+                    __buildee__75.Add(scaledDelta);
                     var adderInputs = __buildee__75.Commit();
                     // The sum is written straight into passThrough.Output, because both the
                     // condition region's link and CreatePassThroughRegion read it from there.
@@ -538,39 +571,6 @@ namespace _Fuse_Particles_
                     // Writes the selected value into the particle's Age attribute. The GpuVoid
                     // output is what makes the write part of the region's result.
                     result54 = result54.Update(Age_51, conditionOutput, out Output_50, out AgeOut_49);
-                    global::_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(scaleAgeDeltaLink, out var result42, out var result40);
-                    // MultiplyState is kept only while the link at index 1 is assigned. Its node
-                    // and inputs are restored and stored like the other state members.
-                    var __state__16 = global::VL.AppServices.CompilationHelper.Restore<MultiplyState>(__state__19.MultiplyStateRef, Context);
-                    if (result42)
-                    {
-                        if (__state__16 is null)
-                        {
-                            __state__16 = new MultiplyState() { MultiplierInputs = null };
-                            __state__16.Multiplier = global::_Fuse_Core_.Fuse.Math.OperatorMultiply_S8ypZxrZnIzNwIpW0o8HQD<System.Single>.Create(Context.CreateSubContext("UPgW3XLsuJsOj3StsM4whT", "QmyfbLYvyfaQabPiKlnpAj"));
-                        }
-                        var result36 = __state__16.Multiplier;
-                        var __buildee__22 = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<System.Single>>(__state__16.MultiplierInputs, 2);
-                        __buildee__22.Add(deltaTime);
-                        __buildee__22.Add(scaleAgeDelta);
-                        var multiplierInputs = __buildee__22.Commit();
-                        global::Fuse.ShaderNode<System.Single> scaledDelta;
-                        result36 = result36.Update(multiplierInputs, out scaledDelta);
-                        if (Owner.__GetContext__().IsImmutable)
-                        {
-                            if (!(object.Equals(multiplierInputs, __state__16.MultiplierInputs) && object.Equals(result36, __state__16.Multiplier)))
-                            {
-                                __state__16 = new MultiplyState(__state__16);
-                                __state__16.MultiplierInputs = multiplierInputs;
-                                __state__16.Multiplier = result36;
-                            }
-                        }
-                        else
-                        {
-                            __state__16.MultiplierInputs = multiplierInputs;
-                            __state__16.Multiplier = result36;
-                        }
-                    }
                     // The same immutable rule applies to the region state: a copy is made only
                     // when a member differs, so older states shared with snapshots are never
                     // changed.
