@@ -715,7 +715,15 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations
 					// shape.
 					var differenceOp = octave.DifferenceOp.Update(differenceInputs, out ShaderNodeFloat inflatedDistance);
 
-					var intersectOp = octave.IntersectOp.Update(inflatedDistance, gridDistance, inflationOperation, inflationSmoothing, SmoothExponentDefault, SmoothBlendDefault, out ShaderNodeFloat intersected, out _);
+					var productDBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<ShaderNodeFloat>(octave.ProductDInputs, 2);
+					productDBuilder.Add(gridDistance);
+					productDBuilder.Add(scale);
+					var productDInputs = productDBuilder.Commit();
+					// Scaling the grid distance by the amplitude maps it back to the unscaled
+					// domain before the intersection.
+					var productD = octave.ProductD.Update(productDInputs, out ShaderNodeFloat scaledGridDistance);
+
+					var intersectOp = octave.IntersectOp.Update(inflatedDistance, scaledGridDistance, inflationOperation, inflationSmoothing, SmoothExponentDefault, SmoothBlendDefault, out ShaderNodeFloat intersected, out _);
 
 					var productBBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<ShaderNodeFloat>(octave.ProductBInputs, 2);
 					productBBuilder.Add(scale);
@@ -735,13 +743,6 @@ namespace _Fuse_SDF_.Fuse.SDF.Operations
 					var productCInputs = productCBuilder.Commit();
 					// Next amplitude is scale times gain, for example 0.5 times 0.5 gives 0.25.
 					var productC = octave.ProductC.Update(productCInputs, out ShaderNodeFloat nextScale);
-
-					var productDBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<ShaderNodeFloat>(octave.ProductDInputs, 2);
-					productDBuilder.Add(gridDistance);
-					productDBuilder.Add(scale);
-					var productDInputs = productDBuilder.Commit();
-					// This product's result is discarded and does not reach the outputs.
-					var productD = octave.ProductD.Update(productDInputs, out _);
 
 					bool immutable = Owner.__GetContext__().IsImmutable;
 					if (!immutable || !(Same(modulationInvoke, octave.ModulationInvoke)
