@@ -212,10 +212,9 @@ namespace _Fuse_SDF_.Fuse.SDF._2D
           divideNode = divideNode.Update(__viewable_2__, out var Output_Out5);
           global::_Fuse_SDF_.Fuse.SDF.Viewer._Operations_.SDF2DViewerID(out var ViewerHandleID_Out);
           var viewerIdNode = _state.ViewerIdNode;
-          // The viewer id is attached to the undivided mixin result. The node output, by contrast,
-          // is the divided one, so a preview taken from this tag shows distances in scaled-domain
-          // units.
-          viewerIdNode = viewerIdNode.Update(Function_Out, ViewerHandleID_Out);
+          // The viewer id is attached to the divided result, the same one as the node output, so
+          // a preview taken from this tag shows distances in the units of the unscaled domain.
+          viewerIdNode = viewerIdNode.Update(Output_Out5, ViewerHandleID_Out);
           // In an immutable context the stored state is never changed in place. A new copy is made
           // only when some sub-node or spread differs, so earlier snapshots keep their own values.
           if (__GetContext__().IsImmutable)
