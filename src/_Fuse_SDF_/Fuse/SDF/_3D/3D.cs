@@ -323,7 +323,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             global::Fuse.ShaderNode<Vector3> Position_In,
             [global::VL.AppServices.CompilerServices.SerializedDefaultValue("1", false)]
             global::Fuse.ShaderNode<float> Frequency_In,
-            [global::VL.AppServices.CompilerServices.SerializedDefaultValue("1, 0, 0", false)]
+            [global::VL.AppServices.CompilerServices.SerializedDefaultValue("1", false)]
             global::Fuse.ShaderNode<float> R1_In,
             [global::VL.AppServices.CompilerServices.SerializedDefaultValue("0.1", false)]
             global::Fuse.ShaderNode<float> R2_In,
