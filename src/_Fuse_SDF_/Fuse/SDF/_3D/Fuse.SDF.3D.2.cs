@@ -259,7 +259,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                     __customRegion_SUj2axKTquVQWOWQcwtBBJ.AddIncomingLink(typeof(global::Fuse.ShaderNode<float>), 1);
                     __customRegion_SUj2axKTquVQWOWQcwtBBJ.AddIncomingLink(typeof(global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>), 2);
                     __customRegion_SUj2axKTquVQWOWQcwtBBJ.AddIncomingLink(typeof(global::Fuse.TextureInput), 3);
-                    __customRegion_SUj2axKTquVQWOWQcwtBBJ.AddIncomingLink(typeof(Stride.Core.Mathematics.Vector3), 4);
+                    __customRegion_SUj2axKTquVQWOWQcwtBBJ.AddIncomingLink(typeof(global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>), 4);
                     __customRegion_SUj2axKTquVQWOWQcwtBBJ.AddOutput("Found Neighbor", typeof(global::Fuse.ShaderNode<bool>), 0);
                     __customRegion_SUj2axKTquVQWOWQcwtBBJ.AddOutput("min Dist", typeof(global::Fuse.ShaderNode<float>), 1);
                     __customRegion_SUj2axKTquVQWOWQcwtBBJ.SetInputValues(new object[] { __input_0, __input_1 });
