@@ -91,7 +91,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             		Found_Neighbor.AddIncomingLink(typeof(global::Fuse.ShaderNode<Single>), 1);
             		Found_Neighbor.AddIncomingLink(typeof(global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>), 2);
             		Found_Neighbor.AddIncomingLink(typeof(global::Fuse.TextureInput), 3);
-            		Found_Neighbor.AddIncomingLink(typeof(global::Stride.Core.Mathematics.Vector3), 4);
+            		Found_Neighbor.AddIncomingLink(typeof(global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>), 4);
             		Found_Neighbor.AddOutput("Found Neighbor", typeof(global::Fuse.ShaderNode<Boolean>), 0);
             		Found_Neighbor.AddOutput("min Dist", typeof(global::Fuse.ShaderNode<Single>), 1);
             		
