@@ -240,6 +240,10 @@ namespace VL.Fuse.Tests
             Assert.True((appendArgs.Flags & BufferFlags.ArgumentBuffer) != 0);
             Assert.True(changed);
             Assert.Equal(new[] { 6, 10, 0, 0, 0 }, drawArgs.GetData<int>(null));
+            // new arguments give a new buffer and release the one handed out before
+            Cp.DispatchArgsBuffer_OWKk3KKTQOVNesxZZEkg0x.Create(host.Root).Update(false, 6, 10, 0, 0, 0, out var before, out _).Update(false, 6, 20, 0, 0, 0, out var after, out _);
+            Assert.True(before.IsDisposed);
+            Assert.Equal(new[] { 6, 20, 0, 0, 0 }, after.GetData<int>(null));
             Assert.Contains($"ConsumeStructuredBuffer<float> {bufferIn.ID};", code);
             Assert.Contains($"float {consumed.ID} = {bufferIn.ID}.Consume();", code);
             // the graph appending to the same buffer declares it as append buffer
@@ -306,6 +310,11 @@ namespace VL.Fuse.Tests
             Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => ReferenceEquals(e.Value, source));
             Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => e.Value is Int2 offset && offset == new Int2(1, 1));
             Assert.Contains(RenderLog.OfKind(RenderLog.Parameter), e => e.Value is Int2 size && size == new Int2(2, 3));
+            // a source 8 wide and 2 high is read with rows of 8
+            B.SubBuffer2D_C<float>.Create<Zero<float>>(host.Root).Update(source, 8, 2, 1, 0, 2, 2, false)
+                .Draw_(new RenderDrawContext(new GraphicsContext(new GraphicsDevice())));
+            var rowLength = System.Text.RegularExpressions.Regex.Match(RenderLog.ShaderSources.Last(), @"int2 \w+ = \(\w+ \+ Input_\d+\);[\s\S]*?int \w+ = \(\w+ \* (Input_\d+)\);").Groups[1].Value;
+            Assert.Equal(8, ParameterValue(rowLength));
         }
 
         [Fact]
