@@ -109,6 +109,14 @@ namespace VL.Fuse.Tests
             Assert.Matches($@"float {spline.ID} = Spline_\w+\({x.ID}, {y.ID}, {lerp.ID}, {sin.ID}, {x.ID}\);", code);
             Assert.Contains($"float3x3 {m3x3.ID} = mul({m3.ID}, {m3.ID});", m3x3.ShaderCode);
             Assert.Contains($"float2x2 {m2x2.ID} = mul({m2.ID}, {m2.ID});", m2x2.ShaderCode);
+            // the axes of a frame: Z along the direction, Y across X and Z; FLT_MAX is the largest float
+            var position = CoreNodes.Input(host, new Vector3(1, 2, 3));
+            var direction = CoreNodes.Input(host, new Vector3(0, 0, 2));
+            M.GetAxes_QKiCWaL2peaOI1IlTgBR2g.Create(host.Root).Update(position, direction, out var axisX, out var axisY, out var axisZ);
+            Assert.Contains($"float3 {axisZ.ID} = normalize({direction.ID});", axisZ.ShaderCode);
+            Assert.Contains($"float3 {axisY.ID} = cross({axisX.ID}, {axisZ.ID});", axisY.ShaderCode);
+            M.FLT_MAX_PQdsd2aGFVuOrnURo3pjzk<float>.Create(host.Root).Update(out var floatMax);
+            Assert.Matches($@"float {floatMax.ID} = 3402823\d{{32}}\.0;", floatMax.ShaderCode);
         }
 
         [Fact]
