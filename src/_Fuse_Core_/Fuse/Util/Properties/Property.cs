@@ -71,7 +71,7 @@ public sealed class Property<T2, T> : PatchedObject<Property<T2, T>>, IDisposabl
         {
             // The list is re-read from the shader node only when the node or the property id
             // differs from the cached key. Otherwise the previously read list is returned.
-            outputs = ValueTuple.Create(Input_In.PropertyForTree<T>(Property_Id_In));
+            outputs = ValueTuple.Create(Input_In is null ? new List<T>() : Input_In.PropertyForTree<T>(Property_Id_In));
             cacheManager = cacheManager.Update(key, nodeContext.IsImmutable, false, null, outputs);
         }
         else
