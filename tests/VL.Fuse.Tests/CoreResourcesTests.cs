@@ -293,6 +293,10 @@ namespace VL.Fuse.Tests
             Assert.Equal(clip.Y / clip.W, onScreen.Y, 4);
             // a point with w = 0 (in the eye's plane) is divided by the smallest w, not by zero
             Assert.True(float.IsFinite(atEye.X) && float.IsFinite(atEye.Y));
+            // a box entirely right of the screen collapses to the right edge
+            R.GetBoundingBoxScreenCoverage_RCaBaGwZbm1NkIRJLOJp4W.Create(host.Root).Update(new BoundingBox(new Vector3(2, 0, 0), new Vector3(3, 0.5f, 0)), Matrix.Identity, out var center, out var width, out _);
+            Assert.Equal(new Vector2(1, 0.25f), center);
+            Assert.Equal(new Vector2(0, 0.5f), width);
         }
 
 [Fact]
