@@ -76,6 +76,13 @@ namespace VL.Fuse.Tests
             Assert.Contains($"float4 {load.ID} = {textureIn.ID}.Load({texel.ID});", Code(host, load));
             Assert.Same(texture, ParameterValue(textureIn.ID));
             Assert.Same(samplerState, ParameterValue(sampler.ID));
+            // the box sample follows a change of the orientation alone
+            var box = Tx.SampleTexture2DBox_GridSpace_C<TextureInput, _Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R, Vector4>.Create(host.Root);
+            var grid = _Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R.Create(host.Root);
+            var position = Input(host, new Vector3(0.1f, 0.2f, 0.3f));
+            box.Update<Zero<Vector4>>(textureIn, position, null, sampler, grid, false, false, global::Fuse.Core.Base.PickTwoXYZ.XY, null, out _, out _);
+            box.Update<Zero<Vector4>>(textureIn, position, null, sampler, grid, false, false, global::Fuse.Core.Base.PickTwoXYZ.YZ, null, out var zy, out _);
+            Assert.Matches($@"float2 (\w+) = \w+\.zy;[\s\S]*{textureIn.ID}\.SampleLevel\({sampler.ID}, \1,", Code(host, zy));
         }
 
         [Fact]
