@@ -137,6 +137,11 @@ namespace VL.Fuse.Tests
             Assert.Contains("first", ids);
             Assert.Contains("second", ids);
             Assert.DoesNotContain("nowhere", ids);
+            // an unconnected input has no properties
+            _Fuse_Core_.Fuse.Util.Properties.Properties_B6Zdt3nP6nOLhXDD3YO2Cf<ShaderNode<float>>.Create(host.Root).Update(null, out var none);
+            Assert.Empty(none);
+            _Fuse_Core_.Fuse.Util.Properties.Property<ShaderNode<float>, ViewerID>.Create(host.Root).Update(null, "ViewerID", out var noIds);
+            Assert.Empty(noIds);
             // a value input updated each frame keeps one viewer id
             var input = V.GpuInput<float>.Create(host.Root);
             ShaderNode<float> node = null;
