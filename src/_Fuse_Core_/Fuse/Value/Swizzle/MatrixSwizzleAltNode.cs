@@ -232,7 +232,7 @@ namespace _Fuse_Core_.Fuse.Value.Swizzle
         {
             
                 // Exact-match keys only; anything else returns null.
-                if (key == "__monadicValue_NgwD0axS9lgK0o5ZKeXH5N")
+                if (key == nameof(__monadicValue_NgwP8ofD4lcM9q8KTdII5B))
                 return __monadicValue_NgwP8ofD4lcM9q8KTdII5B;
             
                 if (key == "__p_GRzmUmdyPSnDyQfN9vDpvJ")
