@@ -129,6 +129,7 @@ namespace VL.Fuse.Tests
             Vw.SetViewerID_M9gJ1H3ghKBOf6KoBsbcLB.Create(host.Root).Update(a, "first");
             Vw.AddViewerIdNode.Create(host.Root).Update(b, new ViewerID("second"));
             Vw.AddViewerIdNode.Create(host.Root).Update(null, new ViewerID("nowhere"));
+            Vw.SetViewerID_M9gJ1H3ghKBOf6KoBsbcLB.Create(host.Root).Update(null, "nowhere");
             var sum = new Operator<float>(null, new AbstractShaderNode[] { a, b }, null, "+");
 
             _Fuse_Core_.Fuse.Util.Properties.Properties_B6Zdt3nP6nOLhXDD3YO2Cf<ShaderNode<float>>.Create(host.Root).Update(sum, out var properties);
@@ -241,6 +242,9 @@ namespace VL.Fuse.Tests
             Assert.Matches(@"Texture2D<float4> (TextureInput_\d+);[\s\S]*\1\.Sample", projection);
             Assert.Contains("6.283185", projection);
             Assert.Contains("3.141593", projection);
+            // an entity without a camera gives the default projection
+            _Fuse_Core_.Fuse.Util._360Renderer.Slice360SceneTexture._Operations_.Projection(new global::Stride.Engine.Entity(), out var bare);
+            Assert.Equal(Matrix.Identity, bare);
         }
     }
 }

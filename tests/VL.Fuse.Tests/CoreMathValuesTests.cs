@@ -139,6 +139,9 @@ namespace VL.Fuse.Tests
             Assert.Contains($"float {three.ID} = 3", code);
             Assert.Contains($"float3 {joined.ID} = float3({x.ID}, {y.ID}, {three.ID});", code);
             Assert.Contains($"float2 {yx.ID} = {joined.ID}.yx;", code);
+            // a two-component input has no z: zx gives the zero default
+            V.Swizzle.Vector2SwizzleNode2<Vector2>.Create(host.Root).Update(yx, out var zx);
+            Assert.Contains($"float2 {zx.ID} = float2(0.0, 0.0);", zx.ShaderCode);
             Assert.Contains($"float3 {xyz.ID} = {color.ID}.xyz;", code);
             Assert.Contains($"float {w.ID} = {color.ID}.w;", code);
             Assert.Contains($"float {first.ID} = cast_float2_float({yx.ID});", code);
