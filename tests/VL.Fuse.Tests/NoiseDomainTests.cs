@@ -81,6 +81,15 @@ namespace VL.Fuse.Tests
             // F2: the old F1 cell moves to F2 before F1 takes the new one; the "F1 found" flag is reset in each pass of the loop
             Assert.DoesNotMatch(@"\n\s+(\w+) = getItem_\d+;[^}]*\n\s+\w+ = \1;", f2.ShaderCode);
             Assert.Matches(@"\n    bool (\w+) = \w+;[\s\S]*\n    bool \w+ = !\1;", f2.ShaderCode);
+            // F1 + F2: the second value comes from the search for the two nearest points
+            WorleyNoise3DScalarNode.Create(host.Root).Update(position, frequency, amplitude, offset, center, bias, amplitude, center, bias, gain, gain, 1, WorleyCellFunction.F1PlusF2, global::Fuse.math.DistanceMetricsSelector.Euclidian, null, gain, out _, out _, out _, out var f1PlusF2Second, out _, out _);
+            Assert.Contains("for (", f1PlusF2Second.ShaderCode);
+            // smooth F1: a new jitter alone reaches the code
+            var jitter = In<float>("Jitter");
+            var smoothF1 = WorleyNoise3DScalarNode.Create(host.Root);
+            smoothF1.Update(position, frequency, amplitude, offset, center, bias, amplitude, center, bias, gain, gain, 1, WorleyCellFunction.SmoothF1, global::Fuse.math.DistanceMetricsSelector.Euclidian, null, gain, out _, out _, out _, out _, out _, out _);
+            smoothF1.Update(position, frequency, amplitude, offset, center, bias, amplitude, center, bias, gain, jitter, 1, WorleyCellFunction.SmoothF1, global::Fuse.math.DistanceMetricsSelector.Euclidian, null, gain, out var smoothF1Value, out _, out _, out _, out _, out _);
+            Assert.Contains(jitter.ID, smoothF1Value.ShaderCode);
 
             var sineCode = sine.ShaderCode;
             Assert.Matches($@"float2 (\w+) = \({uv.ID} \* \w+\);\s*float2 (\w+) = sin\(\1\);\s*float (\w+) = sumComponent\(\2\);", sineCode);
