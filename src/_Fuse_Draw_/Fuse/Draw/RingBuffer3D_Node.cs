@@ -279,11 +279,11 @@ namespace _Fuse_Draw_.Fuse.Draw
         var depth = Depth;
         InTexture = (Texture_In);
         var texture = Texture_In;
-        // Width and height come from the texture itself, so a null texture fails here. The depth
-        // keeps its last value.
-        var height = texture.Height;
+        // Width and height come from the texture itself; with no texture connected they fall
+        // back to 0, their initial values. The depth keeps its last value.
+        var height = texture?.Height ?? 0;
         Height = (height);
-        var width = texture.Width;
+        var width = texture?.Width ?? 0;
         Width = (width);
         // Both SetTexture and SetDepth rebuild the resolution from the stored width, height and
         // depth. The order in which they are called does not matter, and a change to either one
