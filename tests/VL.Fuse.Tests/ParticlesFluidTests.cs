@@ -35,6 +35,7 @@ namespace VL.Fuse.Tests
             var poolBound = new System.Collections.Generic.List<bool>();
             var sources = new System.Collections.Generic.List<int>();
             var (on, probability, dragAmount, maxSpeed) = (new ConstantValue<bool>(true), new ConstantValue<float>(0.1f), new ConstantValue<float>(0.2f), new ConstantValue<float>(3f));
+            var ageScale = new ConstantValue<float>(0.5f); // ages advance at half the delta time
             global::Stride.Graphics.Buffer particleBuffer = null;
             Group forces = null;
             var emitters = Spread<IEmitter_I>.Create(new IEmitter_I[] { sparkle, emitter }); // kept: the pool hands its buffer over once
@@ -52,7 +53,7 @@ namespace VL.Fuse.Tests
                 applyForce = applyForce.Update(on, out var applied);
                 drag = drag.Update(dragAmount, on, true, out var dragged);
                 forces ??= new Group(null, new AbstractShaderNode[] { force, pushed, applied, dragged });
-                simulation = simulation.Update(forces, null, null, null, maxSpeed, on, true, out var stage, out error, out code);
+                simulation = simulation.Update(forces, null, ageScale, null, maxSpeed, on, true, out var stage, out error, out code);
                 system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { pool, stage }), true, out _, out _);
                 dispatches.Add(RenderLog.OfKind(RenderLog.Dispatch).Select(e => (Int3)e.Value).ToArray());
                 particleBuffer ??= RenderLog.Buffers.FirstOrDefault(b => b.Flags.HasFlag(global::Stride.Graphics.BufferFlags.StructuredBuffer) && !b.Flags.HasFlag(global::Stride.Graphics.BufferFlags.StructuredAppendBuffer));
@@ -85,6 +86,8 @@ namespace VL.Fuse.Tests
             // the probability emitter's random value hashes the slot and the frame
             Assert.Matches(@"int3\(streams\.DispatchThreadId\.x, constant_\d+, Frame_\d+\)", sparkleCode);
             Assert.DoesNotMatch(@"(Velocity|Age|LifeTime)_\d+ = (float3\(0\.0, 0\.0, 0\.0\)|0\.0);", code);
+            // a living particle's age grows by the delta time scaled by the age scale given
+            Assert.Matches(@"float (constant_\d+) = 0\.5;[\s\S]*float (operator_\d+) = \(\w+ \* \1\);[\s\S]*= \(Age_\d+ \+ \2\);", code);
             // each value written back is declared in the method's scope, not inside a branch (integration enabled is connected)
             foreach (System.Text.RegularExpressions.Match written in System.Text.RegularExpressions.Regex.Matches(code, @"\n        \w+\.\w+ = (\w+);"))
                 Assert.Matches($@"\n        \w+ {written.Groups[1].Value} = ", code);
