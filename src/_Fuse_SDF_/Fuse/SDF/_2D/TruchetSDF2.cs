@@ -192,9 +192,8 @@ namespace _Fuse_SDF_.Fuse.SDF._2D
                 var divide = state.DivideNode.Update(divideInputs, out global::Fuse.ShaderNode<float> distance);
 
                 _Fuse_SDF_.Fuse.SDF.Viewer._Operations_.SDF2DViewerID(out global::Fuse.ViewerID viewerId);
-                // The viewer ID is attached to the undivided tile shape, so the 2D preview is
-                // tagged on that node and not on the divided output.
-                var addViewerId = state.AddViewerId.Update(tileShape, viewerId);
+                // The viewer ID is attached to the divided distance, the same node as the output.
+                var addViewerId = state.AddViewerId.Update(distance, viewerId);
 
                 // In an immutable context the stored state is kept only if every sub-node and
                 // spread came back as the same object; any difference leads to a copy, so earlier
