@@ -144,9 +144,9 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             ForLoopRegion.AddInput("min Dist", typeof(global::Fuse.ShaderNode<float>), 1);
             ForLoopRegion.AddIncomingLink(typeof(global::Fuse.ShaderNode<float>), 0);
             ForLoopRegion.AddIncomingLink(typeof(global::Fuse.TextureInput), 1);
-            ForLoopRegion.AddIncomingLink(typeof(Stride.Core.Mathematics.Int3), 2);
+            ForLoopRegion.AddIncomingLink(typeof(global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>), 2);
             ForLoopRegion.AddIncomingLink(typeof(global::Fuse.ShaderNode<global::Fuse.GpuArray<Stride.Core.Mathematics.Int3>>), 3);
-            ForLoopRegion.AddIncomingLink(typeof(Stride.Core.Mathematics.Vector3), 4);
+            ForLoopRegion.AddIncomingLink(typeof(global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>), 4);
             ForLoopRegion.AddOutput("Found Neighbor", typeof(global::Fuse.ShaderNode<bool>), 0);
             ForLoopRegion.AddOutput("min Dist", typeof(global::Fuse.ShaderNode<float>), 1);
             ForLoopRegion.SetInputValues(new object[2]{ fuse6, fuse2});
