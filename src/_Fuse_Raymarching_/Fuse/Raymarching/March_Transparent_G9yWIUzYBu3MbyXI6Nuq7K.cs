@@ -165,7 +165,7 @@ namespace _Fuse_Raymarching_.Fuse.Raymarching
         public March_Transparent_G9yWIUzYBu3MbyXI6Nuq7K<T15, TState, T> Update<AdM>(
             Delegate1In1Out<Vector3, float> TColor_and_Opacity_In,
             ShaderNode<MarchRay_C> Ray_In,
-            [SerializedDefaultValue("0.05, 100", false)] ShaderNode<float> Min_Distance_In,
+            [SerializedDefaultValue("0.05", false)] ShaderNode<float> Min_Distance_In,
             [SerializedDefaultValue("100", false)] ShaderNode<float> MaxDistance_In,
             [SerializedDefaultValue("180", false)] ShaderNode<int> Maximum_Iterations_In,
             ShaderNode<float> Check_Distance_In,

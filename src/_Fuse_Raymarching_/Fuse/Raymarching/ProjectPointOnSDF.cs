@@ -95,7 +95,7 @@ namespace _Fuse_Raymarching_.Fuse.Raymarching
             global::Fuse.function.Delegate1In1Out<TDomain, T> TSDF_In,
             global::Fuse.ShaderNode<TDomain> Ray_Origin_In,
             global::Fuse.ShaderNode<TDomain> Ray_Direction_In,
-            [SerializedDefaultValue("0.05, 100", false)] global::Fuse.ShaderNode<float> Min_Distance_In,
+            [SerializedDefaultValue("0.05", false)] global::Fuse.ShaderNode<float> Min_Distance_In,
             [SerializedDefaultValue("100", false)] global::Fuse.ShaderNode<float> MaxDistance_In,
             [SerializedDefaultValue("180", false)] global::Fuse.ShaderNode<int> Maximum_Iterations_In,
             bool Inside_In,
