@@ -74,6 +74,9 @@ namespace VL.Fuse.Tests
             Assert.Contains($"= -{union.ID};", code);
             Assert.Contains($"fCircleTruchet(", code);
             Assert.Contains($"fHexGrid(", code);
+            // the 2D viewer id is on the node given out (the distance divided back by the tiles)
+            Assert.True(truchet.Property.ContainsKey("ViewerID"));
+            Assert.True(hexGrid.Property.ContainsKey("ViewerID"));
             Assert.Contains($"fOpUnionRound(arg0, arg1, {smoothing.ID})", code);
             Assert.Matches($@"float (\w+) = Function_\d+\({truchet.ID}, {hexGrid.ID}\);[\s\S]*float {combined.ID} = Function_\d+\(\1, {carved.ID}\);", code);
 
@@ -87,6 +90,17 @@ namespace VL.Fuse.Tests
             Assert.Matches($@"float (\w+) = {position.ID}\.y;[\s\S]*float {extruded.ID} = fOpExtrudeRound\(\1, {truchet.ID}, {depth.ID}, {width.ID}\);", extruded.ShaderCode);
             Assert.Matches($@"float2 (\w+) = {position.ID}\.xz;\s*float (\w+) = length\(\1\);\s*float (\w+) = \(\2 - {width.ID}\);\s*float (\w+) = {position.ID}\.y;\s*float2 (\w+) = float2\(\3, \4\);\s*float {revolved.ID} = {profile.FunctionName}\(\5\);", revolved.ShaderCode);
             Assert.Matches($@"float (\w+) = \({extruded.ID} - (\w+)\);\s*float (\w+) = \({width.ID} - \2\);\s*float (\w+) = \(\1 / \3\);\s*float \w+ = saturate\(\4\);", falloff.ShaderCode);
+
+            // fbm modulation: each octave intersects with the grid distance scaled by that octave's amplitude
+            var p = new FunctionParameter<Vector3>(null, null, InputModifier.None, 0, null);
+            var sphere = new Delegate1In1Out<Vector3, float>(null, new IntrinsicFunction<float>(null, "length", null, new AbstractShaderNode[] { p }), p, "sphere", null);
+            var cell = new FunctionParameter<Vector3>(null, null, InputModifier.None, 0, null);
+            var grid = new Delegate3In1Out<Vector3, Vector3, float, float>(null, new IntrinsicFunction<float>(null, "length", null, new AbstractShaderNode[] { cell }), cell,
+                new FunctionParameter<Vector3>(null, null, InputModifier.None, 1, null), new FunctionParameter<float>(null, null, InputModifier.None, 2, null), "grid", null);
+            var inflation = In<float>("Inflation");
+            SDFFbmModulation<float>.Create(host.Root).Update(position, sphere, grid, In<int>("Octaves"), In<float>("Lacunarity"), In<float>("Gain"), In<float>("Angle"), inflation,
+                CombineSmooth.Min, smoothing, CombineSmooth.Min, smoothing, frequency, In<float>("RandomOffset"), width, density, out var fbm);
+            Assert.Matches($@"float \w+ = \({inflation.ID} \* (?<s>value_\d+)\);[\s\S]*?float (?<g>\w+) = Function_\d+\(value_\d+\);\s*float (?<d>\w+) = \(\k<g> \* \k<s>\);\s*float (?<n>\w+) = -\k<d>;\s*float \w+ = min\(\w+, \k<n>\);", fbm.ShaderCode);
         }
 
         [Fact]
