@@ -76,40 +76,40 @@ namespace _Fuse_Noise_.Fuse.Noise
                     var Fraction_In_108 = ((global::Fuse.ShaderNode<T>)incomingLinks_71[3]);
                     var Array_Out_111 = ((global::Fuse.ShaderNode<global::Fuse.GpuArray<T>>)incomingLinks_71[4]);
                     var Component_Index_Out_73 = default(global::Fuse.ShaderNode<int>);
-                    var UP2 = state_69.Index;
-                    UP2 = UP2.Update(out Component_Index_Out_73);
+                    var indexNode = state_69.Index;
+                    indexNode = indexNode.Update(out Component_Index_Out_73);
                     var Item_Out_79 = default(global::Fuse.ShaderNode<T>);
-                    var UP3 = state_69.GetItem;
-                    UP3 = UP3.Update(Array_Out_111, Component_Index_Out_73, out Item_Out_79);
+                    var getItemNode = state_69.GetItem;
+                    getItemNode = getItemNode.Update(Array_Out_111, Component_Index_Out_73, out Item_Out_79);
                     pads.ItemValue = Item_Out_79;
                     var Point_Out_87 = default(global::Fuse.ShaderNode<T>);
-                    var UP4 = state_69.PointPositionNode;
+                    var pointPositionNode = state_69.PointPositionNode;
                     // PointPosition gets the cell, the neighbor offset, the jitter and the
                     // modulation function. Its result is compared against the fraction, so it must
                     // be expressed in the same cell-local frame.
-                    UP4 = UP4.Update(Cell_In_86, pads.ItemValue, Jitter_In_81, Cell_Modulation_In_95, out Point_Out_87);
+                    pointPositionNode = pointPositionNode.Update(Cell_In_86, pads.ItemValue, Jitter_In_81, Cell_Modulation_In_95, out Point_Out_87);
                     pads.OffsetValue = Point_Out_87;
                     var Out_89 = default(global::Fuse.ShaderNode<T>);
-                    var UP5 = state_69.OffsetSubtract;
+                    var offsetSubtractNode = state_69.OffsetSubtract;
                     var Subtract_Builder_90 = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<T>>(state_69.OffsetSubtractInputs, 2);
                     Subtract_Builder_90.Add(pads.OffsetValue);
                     Subtract_Builder_90.Add(Fraction_In_108);
                     var Subtract_Inputs_91 = Subtract_Builder_90.Commit();
-                    UP5 = UP5.Update(Subtract_Inputs_91, out Out_89);
+                    offsetSubtractNode = offsetSubtractNode.Update(Subtract_Inputs_91, out Out_89);
                     var In_112 = Out_89;
                     var Output_119 = default(global::Fuse.ShaderNode<float>);
-                    var UP6 = state_69.DotProduct;
+                    var dotProductNode = state_69.DotProduct;
                     // The dot product of the difference with itself is the squared Euclidean
                     // distance. For example, a difference of (0.3, 0.4) gives 0.25.
-                    UP6 = UP6.Update(In_112, In_112, out Output_119);
+                    dotProductNode = dotProductNode.Update(In_112, In_112, out Output_119);
                     pads.DistanceValue = Output_119;
                     var IsLess_Out_129 = default(global::Fuse.ShaderNode<bool>);
                     var Second_Out_132 = default(global::Fuse.ShaderNode<bool>);
-                    var UP7 = state_69.LessThan;
+                    var lessThanNode = state_69.LessThan;
                     // The test is strictly less than, so on a tie the earlier neighbor keeps its
                     // place.
-                    UP7 = UP7.Update(pads.DistanceValue, Min_Dist_74, out IsLess_Out_129, out Second_Out_132);
-                    var UP8 = state_69.MinDistIf;
+                    lessThanNode = lessThanNode.Update(pads.DistanceValue, Min_Dist_74, out IsLess_Out_129, out Second_Out_132);
+                    var minDistIfNode = state_69.MinDistIf;
                     var customRegion_69 = state_69.MinDistRegion ?? new global::VL.AppServices.CompilerServices.CustomRegion.CustomRegion();
                     customRegion_69.newPatchSymbol = 2137336;
                     customRegion_69.BeginChanges();
@@ -140,7 +140,7 @@ namespace _Fuse_Noise_.Fuse.Noise
                     // When the condition is false, the If node is given false as its last
                     // argument, as shown. Callers rely on the carried outputs being read back at
                     // indices 0 to 2.
-                    UP8 = UP8.Update(customRegion_69, IsLess_Out_129, false);
+                    minDistIfNode = minDistIfNode.Update(customRegion_69, IsLess_Out_129, false);
                     MinDist_Out_114 = ((global::Fuse.ShaderNode<float>)((IReadOnlyList<object>)customRegion_69.OutputValues)[0]);
                     F1Off_Out_117 = ((global::Fuse.ShaderNode<T>)((IReadOnlyList<object>)customRegion_69.OutputValues)[1]);
                     F1Pos_Out_123 = ((global::Fuse.ShaderNode<T>)((IReadOnlyList<object>)customRegion_69.OutputValues)[2]);
@@ -148,29 +148,29 @@ namespace _Fuse_Noise_.Fuse.Noise
                     // per-iteration state.
                     if (this.Owner.__GetContext__().IsImmutable)
                     {
-                        if (!(object.Equals(UP2, state_69.Index)) || !(object.Equals(UP3, state_69.GetItem)) || !(object.Equals(Item_Out_79, state_69.ArrayItem)) || !(object.Equals(UP4, state_69.PointPositionNode)) || !(object.Equals(Point_Out_87, state_69.PointOffset)) || !(object.Equals(Subtract_Inputs_91, state_69.OffsetSubtractInputs)) || !(object.Equals(UP5, state_69.OffsetSubtract)) || !(object.Equals(Out_89, state_69.OffsetDifference)) || !(object.Equals(UP6, state_69.DotProduct)) || !(object.Equals(Output_119, state_69.Distance)) || !(object.Equals(UP7, state_69.LessThan)) || !(object.Equals(customRegion_69, state_69.MinDistRegion)) || !(object.Equals(UP8, state_69.MinDistIf)))
+                        if (!(object.Equals(indexNode, state_69.Index)) || !(object.Equals(getItemNode, state_69.GetItem)) || !(object.Equals(Item_Out_79, state_69.ArrayItem)) || !(object.Equals(pointPositionNode, state_69.PointPositionNode)) || !(object.Equals(Point_Out_87, state_69.PointOffset)) || !(object.Equals(Subtract_Inputs_91, state_69.OffsetSubtractInputs)) || !(object.Equals(offsetSubtractNode, state_69.OffsetSubtract)) || !(object.Equals(Out_89, state_69.OffsetDifference)) || !(object.Equals(dotProductNode, state_69.DotProduct)) || !(object.Equals(Output_119, state_69.Distance)) || !(object.Equals(lessThanNode, state_69.LessThan)) || !(object.Equals(customRegion_69, state_69.MinDistRegion)) || !(object.Equals(minDistIfNode, state_69.MinDistIf)))
                         {
                             state_69 = new  WorleyEuclidian_IXFRzlQEU3sOWUwu21I6O8<T>.LoopBodyState(state_69)
                             {
-                                Index = UP2, GetItem = UP3, ArrayItem = Item_Out_79, PointPositionNode = UP4, PointOffset = Point_Out_87, OffsetSubtractInputs = Subtract_Inputs_91, OffsetSubtract = UP5, OffsetDifference = Out_89, DotProduct = UP6, Distance = Output_119, LessThan = UP7, MinDistRegion = customRegion_69, MinDistIf = UP8
+                                Index = indexNode, GetItem = getItemNode, ArrayItem = Item_Out_79, PointPositionNode = pointPositionNode, PointOffset = Point_Out_87, OffsetSubtractInputs = Subtract_Inputs_91, OffsetSubtract = offsetSubtractNode, OffsetDifference = Out_89, DotProduct = dotProductNode, Distance = Output_119, LessThan = lessThanNode, MinDistRegion = customRegion_69, MinDistIf = minDistIfNode
                             };
                         }
                     }
                     else
                     {
-                        state_69.Index = UP2;
-                        state_69.GetItem = UP3;
+                        state_69.Index = indexNode;
+                        state_69.GetItem = getItemNode;
                         state_69.ArrayItem = Item_Out_79;
-                        state_69.PointPositionNode = UP4;
+                        state_69.PointPositionNode = pointPositionNode;
                         state_69.PointOffset = Point_Out_87;
                         state_69.OffsetSubtractInputs = Subtract_Inputs_91;
-                        state_69.OffsetSubtract = UP5;
+                        state_69.OffsetSubtract = offsetSubtractNode;
                         state_69.OffsetDifference = Out_89;
-                        state_69.DotProduct = UP6;
+                        state_69.DotProduct = dotProductNode;
                         state_69.Distance = Output_119;
-                        state_69.LessThan = UP7;
+                        state_69.LessThan = lessThanNode;
                         state_69.MinDistRegion = customRegion_69;
-                        state_69.MinDistIf = UP8;
+                        state_69.MinDistIf = minDistIfNode;
                     }
 
                     stateOutput_77 = state_69;
@@ -236,27 +236,27 @@ namespace _Fuse_Noise_.Fuse.Noise
                     {
                         ArrayItem = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>(), PointOffset = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>(), OffsetSubtractInputs = null, OffsetDifference = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>(), Distance = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>()
                     };
-                    var UP1 = state_139.GetItem;
-                    UP1 = _Fuse_Core_.Fuse.Value.GetItem_Array_VNv2zN4II86O8R1fJ8mEwG<T>.Create(this.Context.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "Gp7KD0Rtc8nWmsAD0HuoD6"));
-                    state_139.GetItem = UP1;
-                    var UP2 = state_139.Index;
-                    UP2 = _Fuse_Core_.Fuse.Control.Index_MMYfg3KeuiLN0aILXy8btK.Create(this.Context.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "HzvqDU1tkWMSbKdP6mxmg7"));
-                    state_139.Index = UP2;
-                    var UP3 = state_139.MinDistIf;
-                    UP3 = _Fuse_Core_.Fuse.Control.If_Fuse_C.Create(this.Context.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "P6Eo6dBZkovRuYq9y3VExz"));
-                    state_139.MinDistIf = UP3;
-                    var UP4 = state_139.LessThan;
-                    UP4 = _Fuse_Core_.Fuse.Control.OperatorLess_PucKtzdt02dNbHxm4KD10M<float>.Create(this.Context.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "DZyBGdvQWUIMJpC20K8mya"));
-                    state_139.LessThan = UP4;
-                    var UP5 = state_139.DotProduct;
-                    UP5 = _Fuse_Core_.Fuse.Math.DotProductNode<T>.Create(this.Context.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "RAEYhGbpMGzKN5lEa4C6iU"));
-                    state_139.DotProduct = UP5;
-                    var UP6 = state_139.OffsetSubtract;
-                    UP6 = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T>.Create(this.Context.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "MkfqyQh9DDCCQLwMwPfbt6"));
-                    state_139.OffsetSubtract = UP6;
-                    var UP7 = state_139.PointPositionNode;
-                    UP7 = PointPosition_LV5exsMZNaRMuNENfRx8t0<T>.Create(this.Context.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "Nk7Vll0aGK2UVzDw1RUtZT"));
-                    state_139.PointPositionNode = UP7;
+                    var getItemNode = state_139.GetItem;
+                    getItemNode = _Fuse_Core_.Fuse.Value.GetItem_Array_VNv2zN4II86O8R1fJ8mEwG<T>.Create(this.Context.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "Gp7KD0Rtc8nWmsAD0HuoD6"));
+                    state_139.GetItem = getItemNode;
+                    var indexNode = state_139.Index;
+                    indexNode = _Fuse_Core_.Fuse.Control.Index_MMYfg3KeuiLN0aILXy8btK.Create(this.Context.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "HzvqDU1tkWMSbKdP6mxmg7"));
+                    state_139.Index = indexNode;
+                    var minDistIfNode = state_139.MinDistIf;
+                    minDistIfNode = _Fuse_Core_.Fuse.Control.If_Fuse_C.Create(this.Context.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "P6Eo6dBZkovRuYq9y3VExz"));
+                    state_139.MinDistIf = minDistIfNode;
+                    var lessThanNode = state_139.LessThan;
+                    lessThanNode = _Fuse_Core_.Fuse.Control.OperatorLess_PucKtzdt02dNbHxm4KD10M<float>.Create(this.Context.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "DZyBGdvQWUIMJpC20K8mya"));
+                    state_139.LessThan = lessThanNode;
+                    var dotProductNode = state_139.DotProduct;
+                    dotProductNode = _Fuse_Core_.Fuse.Math.DotProductNode<T>.Create(this.Context.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "RAEYhGbpMGzKN5lEa4C6iU"));
+                    state_139.DotProduct = dotProductNode;
+                    var offsetSubtractNode = state_139.OffsetSubtract;
+                    offsetSubtractNode = _Fuse_Core_.Fuse.Math.OperatorMinus_KFTR7GvEtZ6OjWIC9Nz2us<T>.Create(this.Context.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "MkfqyQh9DDCCQLwMwPfbt6"));
+                    state_139.OffsetSubtract = offsetSubtractNode;
+                    var pointPositionNode = state_139.PointPositionNode;
+                    pointPositionNode = PointPosition_LV5exsMZNaRMuNENfRx8t0<T>.Create(this.Context.CreateSubContext("BD5SkdCtTw9Of2E3NBk27x", "Nk7Vll0aGK2UVzDw1RUtZT"));
+                    state_139.PointPositionNode = pointPositionNode;
                     stateOutput_141 =  state_139;
                     initialOutputs_142 = VL.Core.CompilerServices.CollectionExtensions.CreateSpreadOfObjects(new object[]{_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<float>(), _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>(), _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>()});
                 }
