@@ -113,11 +113,11 @@ namespace _Fuse_Core_.Fuse.Math
         {
             // The function name is read from a public static field each call, so assigning that
             // field changes the intrinsic for every Exp instance of this T on the next Update.
-            var functionName999 = Exp_Mrw7H9ZKroOMqxpPa4Cq7X<T>.__slot_O0Ok8ZDAz7aQP4Bf5uKIDE;
+            var functionName = Exp_Mrw7H9ZKroOMqxpPa4Cq7X<T>.__slot_O0Ok8ZDAz7aQP4Bf5uKIDE;
             // A default shader value of type T goes in as the typed argument, while
             // rTFunctionTyped is false; the function name and the one-element argument spread are
             // what select the intrinsic.
-            var arg999_0 = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>();
+            var typedArgument = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>();
             var _p_HkQ61EjtyUiQR2DViVCtbo = this.__p_HkQ61EjtyUiQR2DViVCtbo;
             var rTFunctionTyped = false;
             // The builder starts from the previous spread with room for one item, so Commit can
@@ -128,8 +128,8 @@ namespace _Fuse_Core_.Fuse.Math
             var __pin_group_Arguments_In_HkQ61EjtyUiQR2DViVCtbo = builder.Commit();
             // The inner function node may return a new instance, so its result replaces the local
             // copy before the change check below.
-            _p_HkQ61EjtyUiQR2DViVCtbo = _p_HkQ61EjtyUiQR2DViVCtbo.Update(functionName999, arg999_0, __pin_group_Arguments_In_HkQ61EjtyUiQR2DViVCtbo, rTFunctionTyped, out var r999);
-            Output_Out = r999;
+            _p_HkQ61EjtyUiQR2DViVCtbo = _p_HkQ61EjtyUiQR2DViVCtbo.Update(functionName, typedArgument, __pin_group_Arguments_In_HkQ61EjtyUiQR2DViVCtbo, rTFunctionTyped, out var result);
+            Output_Out = result;
             
             // Apply changes to neighbour nodes
             var @this = this;
@@ -349,8 +349,8 @@ namespace _Fuse_Core_.Fuse.Math
         {
             // Read from a public static field on each call, so assigning it changes the intrinsic
             // for every Exp2 instance of this T.
-            var functionName999 = Exp2_UTUSQB4cyIONjceXW80N9D<T>.FunctionName;
-            var arg999_0 = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>();
+            var functionName = Exp2_UTUSQB4cyIONjceXW80N9D<T>.FunctionName;
+            var typedArgument = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>();
             var function = this.Function;
             var rTFunctionTyped = false;
             // Reuses the previous spread with capacity one so an unchanged input can yield the
@@ -358,8 +358,8 @@ namespace _Fuse_Core_.Fuse.Math
             var builder = VL.Core.Utils.CollectionBuilders.GetBuilder(this.__pin_group_Arguments_In_UYCtmqqusGvOfHGxn5M1mC, 1);
             builder.Add(Input_In);
             var __pin_group_Arguments_In_UYCtmqqusGvOfHGxn5M1mC = builder.Commit();
-            function = function.Update(functionName999, arg999_0, __pin_group_Arguments_In_UYCtmqqusGvOfHGxn5M1mC, rTFunctionTyped, out var r999);
-            Output_Out = r999;
+            function = function.Update(functionName, typedArgument, __pin_group_Arguments_In_UYCtmqqusGvOfHGxn5M1mC, rTFunctionTyped, out var result);
+            Output_Out = result;
             
             // Apply changes to neighbour nodes
             var @this = this;
