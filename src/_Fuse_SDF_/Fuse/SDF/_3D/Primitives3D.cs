@@ -107,9 +107,9 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
             // inputs.
             pinBuilder.Add(Thickness_In);
             pinBuilder.Add(Radius_In);
-            var pin64 = pinBuilder.Commit();
+            var argumentPins = pinBuilder.Commit();
             p = p.Update(slotName, TDomain_In
-                , Position_In, pin64
+                , Position_In, argumentPins
                 , Order_In
                 , out global::Fuse.ShaderNode<global::System.Single> o65);
             Output_Out = o65;
@@ -119,20 +119,20 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                 // In immutable mode an unchanged pin list and mixin return this same instance, so
                 // downstream equality checks see no change; any difference yields a copy and
                 // leaves this instance untouched.
-                if (System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode>>.Default.Equals(pin64, __pin_group_Argument_In_Ow6ruQPuaq0LMn1KakOgq2)
+                if (System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode>>.Default.Equals(argumentPins, __pin_group_Argument_In_Ow6ruQPuaq0LMn1KakOgq2)
                     && System.Collections.Generic.EqualityComparer<SdfMixin3D>.Default.Equals(p, Mixin))
                     return __result__;
                 else
                     {
                         var instance = new TorusSDF_S23fcuMey1YOhZaB2F0VSd(this);
-                        instance.__pin_group_Argument_In_Ow6ruQPuaq0LMn1KakOgq2 = pin64;instance.Mixin = p;
+                        instance.__pin_group_Argument_In_Ow6ruQPuaq0LMn1KakOgq2 = argumentPins;instance.Mixin = p;
                         __result__ = instance;
                     }
             }
             else
             {
                 // In mutable mode the node updates in place and always returns itself.
-                __pin_group_Argument_In_Ow6ruQPuaq0LMn1KakOgq2 = pin64;Mixin = p;
+                __pin_group_Argument_In_Ow6ruQPuaq0LMn1KakOgq2 = argumentPins;Mixin = p;
             }
 
             return __result__;
@@ -333,28 +333,28 @@ this.__pin_group_Argument_In_Ow6ruQPuaq0LMn1KakOgq2 = __pin_group_Argument_In_Ow
             // One slot only, since both sizes travel together in a single vector input.
             var pinBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder(__pin_group_Argument_In_USyngH7pBRdNsbIWDMCJQV, 1);
             pinBuilder.Add(Height_In);
-            var pin64 = pinBuilder.Commit();
+            var argumentPins = pinBuilder.Commit();
             p = p.Update(slotName, TDomain_In
-                , Position_In, pin64
+                , Position_In, argumentPins
                 , Order_In
                 , out global::Fuse.ShaderNode<global::System.Single> o65);
             Output_Out = o65;
             var __result__ = this;
             if (__GetContext__().IsImmutable)
             {
-                if (System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode>>.Default.Equals(pin64, __pin_group_Argument_In_USyngH7pBRdNsbIWDMCJQV)
+                if (System.Collections.Generic.EqualityComparer<global::VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode>>.Default.Equals(argumentPins, __pin_group_Argument_In_USyngH7pBRdNsbIWDMCJQV)
                     && System.Collections.Generic.EqualityComparer<SdfMixin3D>.Default.Equals(p, Mixin))
                     return __result__;
                 else
                     {
                         var instance = new TriPrismSDF_OsC6aefpUfNLa8CVgx7WTw(this);
-                        instance.__pin_group_Argument_In_USyngH7pBRdNsbIWDMCJQV = pin64;instance.Mixin = p;
+                        instance.__pin_group_Argument_In_USyngH7pBRdNsbIWDMCJQV = argumentPins;instance.Mixin = p;
                         __result__ = instance;
                     }
             }
             else
             {
-                __pin_group_Argument_In_USyngH7pBRdNsbIWDMCJQV = pin64;Mixin = p;
+                __pin_group_Argument_In_USyngH7pBRdNsbIWDMCJQV = argumentPins;Mixin = p;
             }
 
             return __result__;
