@@ -91,16 +91,16 @@ namespace Variables
 			// The helper gets a sub-context under this node's definition. The value read into
 			// argument0 just above is overwritten and never used.
 			argument0 = DefaultIn_ChUis4V4jAlQHHSHHM7Mc6<Stride.Core.Mathematics.Matrix>.Create(Node_ContextClosure.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "SQOtLMz9cIUPGl7UtnDKzl"));
-			var this7 = this;
+			var self = this;
 			this.__p_SQVcUOb4sWZMCh3TofXCol = argument0;
-			return this7;
+			return self;
 		}
 		
 		public WorldInverseTranspose __CreateDefault__() 
 		{
-			var this7 = this;
+			var self = this;
 			this.__p_SQVcUOb4sWZMCh3TofXCol = DefaultIn_ChUis4V4jAlQHHSHHM7Mc6<Stride.Core.Mathematics.Matrix>.CreateDefault();
-			return this7;
+			return self;
 		}
 		[VL.AppServices.CompilerServices.ElementAttribute(Name = "Update", DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "FbBvOE37awqPl2531c4a1n")]
 		[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
@@ -113,7 +113,7 @@ namespace Variables
 			DefaultIn_ChUis4V4jAlQHHSHHM7Mc6<Stride.Core.Mathematics.Matrix> argument1 = this.__p_SQVcUOb4sWZMCh3TofXCol;
 			var argument2 = "Transformation";
 			var result = argument1.Update(argument0, argument2,out Output_Out);
-			var this1 = this;
+			var node = this;
 			// In an immutable context the node must not be changed in place once others may hold
 			// it. If the helper returned by Update equals the stored one, this instance is
 			// returned unchanged. Otherwise a copy is made and only the copy gets the new helper,
@@ -122,15 +122,15 @@ namespace Variables
 			{
 				var flag = true;
 				flag = System.Collections.Generic.EqualityComparer<DefaultIn_ChUis4V4jAlQHHSHHM7Mc6<Stride.Core.Mathematics.Matrix>>.Default.Equals(result, this.__p_SQVcUOb4sWZMCh3TofXCol);
-				this1 = flag ? this1 : new WorldInverseTranspose(this );
-				this1.__p_SQVcUOb4sWZMCh3TofXCol = result;
+				node = flag ? node : new WorldInverseTranspose(this );
+				node.__p_SQVcUOb4sWZMCh3TofXCol = result;
 			}
 			else
 			{
 				// A mutable context keeps one live instance and stores the new helper in place.
 				this.__p_SQVcUOb4sWZMCh3TofXCol = result;
 			}
-			return this1;
+			return node;
 		}
 		
 		/// <summary>
@@ -284,16 +284,16 @@ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SQVcUOb4sWZ
 			// The value read just before this line is discarded and replaced by a freshly created
 			// helper.
 			argument0 = DefaultIn_ChUis4V4jAlQHHSHHM7Mc6<Stride.Core.Mathematics.Matrix>.Create(Node_ContextClosure.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "HFgyuxsJMFGOlcw13hW3g0"));
-			var this7 = this;
+			var self = this;
 			this.__p_HFgyuxsJMFGOlcw13hW3g0 = argument0;
-			return this7;
+			return self;
 		}
 		
 		public WorldInverse __CreateDefault__() 
 		{
-			var this7 = this;
+			var self = this;
 			this.__p_HFgyuxsJMFGOlcw13hW3g0 = DefaultIn_ChUis4V4jAlQHHSHHM7Mc6<Stride.Core.Mathematics.Matrix>.CreateDefault();
-			return this7;
+			return self;
 		}
 		[VL.AppServices.CompilerServices.ElementAttribute(Name = "Update", DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Cuko9miy5V7Mt3PB2Q5SAa")]
 		[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
@@ -306,21 +306,21 @@ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_SQVcUOb4sWZ
 			var argument1 = @__slot_EKDlxZZw6XXLSBQKBf4rKN;
 			DefaultIn_ChUis4V4jAlQHHSHHM7Mc6<Stride.Core.Mathematics.Matrix> argument2 = this.__p_HFgyuxsJMFGOlcw13hW3g0;
 			var result = argument2.Update(argument0, argument1,out Output_Out);
-			var this2 = this;
+			var node = this;
 			// Same rule as the other nodes: an immutable context copies only when the helper
 			// changed, and a mutable one updates in place.
 			if (__GetContext__().IsImmutable)
 			{
 				var flag = true;
 				flag = System.Collections.Generic.EqualityComparer<DefaultIn_ChUis4V4jAlQHHSHHM7Mc6<Stride.Core.Mathematics.Matrix>>.Default.Equals(result, this.__p_HFgyuxsJMFGOlcw13hW3g0);
-				this2 = flag ? this2 : new WorldInverse(this );
-				this2.__p_HFgyuxsJMFGOlcw13hW3g0 = result;
+				node = flag ? node : new WorldInverse(this );
+				node.__p_HFgyuxsJMFGOlcw13hW3g0 = result;
 			}
 			else
 			{
 				this.__p_HFgyuxsJMFGOlcw13hW3g0 = result;
 			}
-			return this2;
+			return node;
 		}
 		
 		/// <summary>
@@ -469,16 +469,16 @@ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HFgyuxsJMFG
 			// The helper's context is derived from this node's context plus the field's id,
 			// keeping it distinct from the other nodes' helpers.
 			argument0 = DefaultIn_ChUis4V4jAlQHHSHHM7Mc6<Stride.Core.Mathematics.Matrix>.Create(Node_ContextClosure.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "My1LDQZaHhxKL92jW1bvpZ"));
-			var this5 = this;
+			var self = this;
 			this.__p_My5UBFDySscME29hT2qnvX = argument0;
-			return this5;
+			return self;
 		}
 		
 		public WorldView2 __CreateDefault__() 
 		{
-			var this5 = this;
+			var self = this;
 			this.__p_My5UBFDySscME29hT2qnvX = DefaultIn_ChUis4V4jAlQHHSHHM7Mc6<Stride.Core.Mathematics.Matrix>.CreateDefault();
-			return this5;
+			return self;
 		}
 		[VL.AppServices.CompilerServices.ElementAttribute(Name = "Update", DocumentId = "J8AhQWG1RvtM6KyUpO0U5N", PersistentId = "Mr2VHoJrb3XQJfRpqIPMNb")]
 		[VL.Core.CompilerServices.ShowCategoryAttribute(true)]
@@ -491,21 +491,21 @@ VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HFgyuxsJMFG
 			var argument1 = @__slot_T9ktIk7GdaHPqxFHASRaZ2;
 			DefaultIn_ChUis4V4jAlQHHSHHM7Mc6<Stride.Core.Mathematics.Matrix> argument2 = this.__p_My5UBFDySscME29hT2qnvX;
 			var result = argument2.Update(argument0, argument1,out Output_Out);
-			var this2 = this;
+			var node = this;
 			// An immutable context returns a copy only when the helper changed; otherwise it
 			// returns the same instance.
 			if (__GetContext__().IsImmutable)
 			{
 				var flag = true;
 				flag = System.Collections.Generic.EqualityComparer<DefaultIn_ChUis4V4jAlQHHSHHM7Mc6<Stride.Core.Mathematics.Matrix>>.Default.Equals(result, this.__p_My5UBFDySscME29hT2qnvX);
-				this2 = flag ? this2 : new WorldView2(this );
-				this2.__p_My5UBFDySscME29hT2qnvX = result;
+				node = flag ? node : new WorldView2(this );
+				node.__p_My5UBFDySscME29hT2qnvX = result;
 			}
 			else
 			{
 				this.__p_My5UBFDySscME29hT2qnvX = result;
 			}
-			return this2;
+			return node;
 		}
 		
 		public void Dispose()

@@ -186,7 +186,7 @@ namespace _Fuse_Core_.Fuse.Control
       this.__slot_U3qMn8jzY15PTm2qmCd3p7 = Update_In;
       {
         var  field = this.__p_CwvVe5QeRxuQIHlmdwSUqG;
-        var  this0 = (IRegion__4MG4_I<TState, TIn1, TIn2, TIn3, TIn4, TOut1, TOut2, TOut3, TOut4>)(this);
+        var  region = (IRegion__4MG4_I<TState, TIn1, TIn2, TIn3, TIn4, TOut1, TOut2, TOut3, TOut4>)(this);
         TIn1 Input1_In1 = default(TIn1);
         adM.CreateDefault(out Input1_In1);
         TIn2 Input2_In1 = default(TIn2);
@@ -202,7 +202,7 @@ namespace _Fuse_Core_.Fuse.Control
         TOut4 Output4_Out;
         // The call goes through the interface rather than straight to InvokeRegion_. The explicit
         // implementation first makes the app host current if no host is current.
-        this0.InvokeRegion(State_In, Input1_In1, Input2_In1, Input3_In1, Input4_In1, out  State_Out, out  Output1_Out, out  Output2_Out, out  Output3_Out, out  Output4_Out);
+        region.InvokeRegion(State_In, Input1_In1, Input2_In1, Input3_In1, Input4_In1, out  State_Out, out  Output1_Out, out  Output2_Out, out  Output3_Out, out  Output4_Out);
         // Only the state returned by the update function is kept. A state built by the create
         // function survives into the next frame only if the update function passes it back out as
         // the first tuple item.

@@ -82,7 +82,7 @@ namespace _Fuse_Core_.Fuse.Value.Conversion
             // The typed spread is upcast to untyped shader nodes because the intrinsic accepts
             // inputs of any element type.
             IEnumerable<global::Fuse.AbstractShaderNode> Source_In = spread;
-            var this1 = Intrinsic;
+            var currentIntrinsic = Intrinsic;
             var p0 = Node_Id;
             var p1 = DefaultNode;
             var p2 = Source_In;
@@ -91,7 +91,7 @@ namespace _Fuse_Core_.Fuse.Value.Conversion
             var p3 = false;
             var p4 = global::_VL_Collections_.Collections.Sequence._Operations_.CreateDefault<global::Fuse.function.InputModifier>();
             global::Fuse.IntrinsicFunction<float> @out;
-            var intrinsic = this1.Update(p0, p1, p2, p3, p4, out @out);
+            var intrinsic = currentIntrinsic.Update(p0, p1, p2, p3, p4, out @out);
             Output_Out = @out;
             var @ref = this;
             // In an immutable context the node returns itself when neither the inputs nor the

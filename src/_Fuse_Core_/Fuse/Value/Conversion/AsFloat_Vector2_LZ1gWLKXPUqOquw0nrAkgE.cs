@@ -79,7 +79,7 @@ namespace _Fuse_Core_.Fuse.Value.Conversion
             // Upcast to untyped shader nodes, which is the form the intrinsic's source parameter
             // takes.
             IEnumerable<global::Fuse.AbstractShaderNode> Source_In = spread;
-            var this1 = Intrinsic;
+            var currentIntrinsic = Intrinsic;
             var p0 = Node_Id;
             var p1 = DefaultNode;
             var p2 = Source_In;
@@ -88,7 +88,7 @@ namespace _Fuse_Core_.Fuse.Value.Conversion
             var p3 = false;
             var p4 = global::_VL_Collections_.Collections.Sequence._Operations_.CreateDefault<global::Fuse.function.InputModifier>();
             global::Fuse.IntrinsicFunction<Vector2> @out;
-            var intrinsic = this1.Update(p0, p1, p2, p3, p4, out @out);
+            var intrinsic = currentIntrinsic.Update(p0, p1, p2, p3, p4, out @out);
             Output_Out = @out;
             var @ref = this;
             // Immutable contexts get a new instance only when the spread or the intrinsic differs

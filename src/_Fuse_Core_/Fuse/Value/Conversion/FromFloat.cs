@@ -64,7 +64,7 @@ namespace _Fuse_Core_.Fuse.Value.Conversion
             }
             var_FromFloat = cachedOutputs.Item1;
             Output_Out = var_FromFloat;
-            var this1 = this;
+            var result = this;
             // Immutable contexts get a new instance only when the cache manager actually changed;
             // mutable contexts update the field in place.
             if (this.__GetContext__().IsImmutable)
@@ -73,14 +73,14 @@ namespace _Fuse_Core_.Fuse.Value.Conversion
                 {
                     var newInstance = new FromFloat<T>(this);
                     newInstance.__cache_J9s6IM8VaRoOYTyMhCzovD = cachedState;
-                    this1 = newInstance;
+                    result = newInstance;
                 }
             }
             else
             {
                 __cache_J9s6IM8VaRoOYTyMhCzovD = cachedState;
             }
-            return this1;
+            return result;
         }
 
         [CreateNew]

@@ -121,16 +121,16 @@ namespace _Fuse_Core_.Fuse.Value.Join
     		// Throws InsufficientExecutionStackException instead of overflowing the stack when
     		// node creation nests too deeply.
     		RuntimeHelpers.EnsureSufficientExecutionStack();
-    		var @this1 = this;
+    		var self = this;
     		__cache_OqTcC0PnRiIQFB8LAy9CqY = default;
-    		return @this1;
+    		return self;
     	}
     	
     	public XYJoinNode __CreateDefault__()
     	{
-    		var @this1 = this;
+    		var self = this;
     		__cache_OqTcC0PnRiIQFB8LAy9CqY = default;
-    		return @this1;
+    		return self;
     	}
     	
     	public void Dispose()
@@ -304,16 +304,16 @@ namespace _Fuse_Core_.Fuse.Value.Join
     		// Fails early with an exception when the stack is nearly exhausted during nested
     		// creation.
     		RuntimeHelpers.EnsureSufficientExecutionStack();
-    		var @this1 = this;
+    		var self = this;
     		__cache_UHRX35roLOsOt1f3VSB0sb = default;
-    		return @this1;
+    		return self;
     	}
     	
     	public XYZJoinNode __CreateDefault__()
     	{
-    		var @this1 = this;
+    		var self = this;
     		__cache_UHRX35roLOsOt1f3VSB0sb = default;
-    		return @this1;
+    		return self;
     	}
     	
     	public void Dispose()

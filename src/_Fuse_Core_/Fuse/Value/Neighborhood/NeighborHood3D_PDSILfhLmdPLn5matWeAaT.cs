@@ -335,16 +335,16 @@ namespace _Fuse_Core_.Fuse.Value.Neighborhood
 		public @NeighborHood3D_PDSILfhLmdPLn5matWeAaT __Create__(NodeContext Node_Context)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var this0 = this;
-            this0.__cache_K4tuTuVkqB2O1ZJGDEM7vU = default;
-            return this0;
+            var self = this;
+            self.__cache_K4tuTuVkqB2O1ZJGDEM7vU = default;
+            return self;
         }
 
 		public @NeighborHood3D_PDSILfhLmdPLn5matWeAaT __CreateDefault__()
         {
-            var this0 = this;
-            this0.__cache_K4tuTuVkqB2O1ZJGDEM7vU = default;
-            return this0;
+            var self = this;
+            self.__cache_K4tuTuVkqB2O1ZJGDEM7vU = default;
+            return self;
         }
 
         public void Dispose()

@@ -112,7 +112,7 @@ namespace _Fuse_Core_.Fuse.Value.Util
             var_NewShaderNode = cachedOutputs.Item1;
             Output_Out = var_NewShaderNode;
             Shader_Code_Out = var_ShaderCode;
-            var this1 = this;
+            var result = this;
             // Same copy-on-write rule for the node itself: immutable contexts return a new
             // instance carrying the new cache, mutable ones overwrite the field and return this.
             if (this.__GetContext__().IsImmutable)
@@ -121,14 +121,14 @@ namespace _Fuse_Core_.Fuse.Value.Util
                 {
                     var newInstance = new ToShaderFX<T>(this);
                     newInstance.__cache_Pm8dithwLEwNYZIljLxR7j = cachedState;
-                    this1 = newInstance;
+                    result = newInstance;
                 }
             }
             else
             {
                 __cache_Pm8dithwLEwNYZIljLxR7j = cachedState;
             }
-            return this1;
+            return result;
         }
 
         /// <summary>

@@ -123,9 +123,9 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
         
         internal MixinS_CnCTJUUcj2NM0IrfXOiVSb __WITH__()
         {
-            var this2 = this;
+            var self = this;
             
-            return this2;
+            return self;
         }
         
         /// <summary>

@@ -214,20 +214,20 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
         
         internal OctahedronSDF_RhkN8WQuBIGLu1cALzei6H __WITH__(global::_Fuse_SDF_.Fuse.SDF._3D.SdfMixin3D mixin, VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode> __pin_group_Argument_In_Aels61mQC3nMSYpgcYHM48)
         {
-            var this2 = this;
+            var result = this;
             
             if (__GetContext__().IsImmutable)
             {
                 // Equal values keep this instance in an immutable context; otherwise a modified
                 // copy is returned.
                 if (EqualityComparer<global::_Fuse_SDF_.Fuse.SDF._3D.SdfMixin3D>.Default.Equals(mixin, this.Mixin) && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode>>.Default.Equals(__pin_group_Argument_In_Aels61mQC3nMSYpgcYHM48, this.__pin_group_Argument_In_Aels61mQC3nMSYpgcYHM48))
-                    this2 = this; 
+                    result = this; 
                 else
                 {
                     var __node_OctahedronSDF_RhkN8WQuBIGLu1cALzei6H = new OctahedronSDF_RhkN8WQuBIGLu1cALzei6H(this);
                     __node_OctahedronSDF_RhkN8WQuBIGLu1cALzei6H.Mixin = mixin;
                     __node_OctahedronSDF_RhkN8WQuBIGLu1cALzei6H.__pin_group_Argument_In_Aels61mQC3nMSYpgcYHM48 = __pin_group_Argument_In_Aels61mQC3nMSYpgcYHM48;
-                    this2 = __node_OctahedronSDF_RhkN8WQuBIGLu1cALzei6H;
+                    result = __node_OctahedronSDF_RhkN8WQuBIGLu1cALzei6H;
                 }
             }
             else
@@ -235,7 +235,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                 this.Mixin = mixin;
                 this.__pin_group_Argument_In_Aels61mQC3nMSYpgcYHM48 = __pin_group_Argument_In_Aels61mQC3nMSYpgcYHM48;
             }
-            return this2;
+            return result;
         }
         
         protected override object? __ReadProperty__(string key)

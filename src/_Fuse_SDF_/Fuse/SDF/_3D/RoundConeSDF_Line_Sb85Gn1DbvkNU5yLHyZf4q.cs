@@ -236,20 +236,20 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
         
         internal RoundConeSDF_Line_Sb85Gn1DbvkNU5yLHyZf4q __WITH__(global::_Fuse_SDF_.Fuse.SDF._3D.SdfMixin3D mixin, VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode> __pin_group_Argument_In_SWTbXR3axsfO4S1zJWdwxh)
         {
-            var this2 = this;
+            var result = this;
             
             if (__GetContext__().IsImmutable)
             {
                 // Same change rule as Update: equal values return this instance in an immutable
                 // context, different values produce a copy.
                 if (EqualityComparer<global::_Fuse_SDF_.Fuse.SDF._3D.SdfMixin3D>.Default.Equals(mixin, this.Mixin) && EqualityComparer<VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode>>.Default.Equals(__pin_group_Argument_In_SWTbXR3axsfO4S1zJWdwxh, this.__pin_group_Argument_In_SWTbXR3axsfO4S1zJWdwxh))
-                    this2 = this; 
+                    result = this; 
                 else
                 {
                     var __node_RoundConeSDF_Line_Sb85Gn1DbvkNU5yLHyZf4q = new RoundConeSDF_Line_Sb85Gn1DbvkNU5yLHyZf4q(this);
                     __node_RoundConeSDF_Line_Sb85Gn1DbvkNU5yLHyZf4q.Mixin = mixin;
                     __node_RoundConeSDF_Line_Sb85Gn1DbvkNU5yLHyZf4q.__pin_group_Argument_In_SWTbXR3axsfO4S1zJWdwxh = __pin_group_Argument_In_SWTbXR3axsfO4S1zJWdwxh;
-                    this2 = __node_RoundConeSDF_Line_Sb85Gn1DbvkNU5yLHyZf4q;
+                    result = __node_RoundConeSDF_Line_Sb85Gn1DbvkNU5yLHyZf4q;
                 }
             }
             else
@@ -257,7 +257,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
                 this.Mixin = mixin;
                 this.__pin_group_Argument_In_SWTbXR3axsfO4S1zJWdwxh = __pin_group_Argument_In_SWTbXR3axsfO4S1zJWdwxh;
             }
-            return this2;
+            return result;
         }
         
         protected override object? __ReadProperty__(string key)
