@@ -32,7 +32,7 @@ namespace VL.Fuse.Tests
             return ray;
         }
 
-        // Job: march a volume along camera rays.
+        // March a volume along camera rays.
         [Fact]
         public void CameraRaysAreMarchedThroughAVolume()
         {
@@ -69,7 +69,7 @@ namespace VL.Fuse.Tests
             public void CreateDefault(out System.Tuple<object, ShaderNode<Vector4>, ShaderNode<Vector3>> output) => output = System.Tuple.Create<object, ShaderNode<Vector4>, ShaderNode<Vector3>>(null, null, null);
         }
 
-        // Job: march transparent surfaces of an SDF; at each crossing the shading region's colour for the marched position
+        // March transparent surfaces of an SDF; at each crossing the shading region's colour for the marched position
         // is added, the march stops past the layer count or the check distance, and the sum is saturated.
         [Fact]
         public void TransparentSurfacesAreSummedFromTheShadingRegion()
@@ -95,7 +95,7 @@ namespace VL.Fuse.Tests
                 + $@"bool (?<d>\w+) = \k<next> >= {check.ID};\s+bool (?<b>\w+) = \(\k<o> \|\| \k<d>\);\s+if \(\k<b>\)\s*{{\s*break;", code);
         }
 
-        // Job: draw effects built from shader graphs, drawn by an entity with a mesh, one draw per effect.
+        // Draw effects built from shader graphs, drawn by an entity with a mesh, one draw per effect.
         [Fact]
         public void PointEffectsAreDrawnByAMeshEntity()
         {
@@ -123,7 +123,7 @@ namespace VL.Fuse.Tests
             Assert.Equal(2, RenderLog.Draws.Count(draw => draw.PipelineState.Description.PrimitiveType == global::Stride.Graphics.PrimitiveType.PointList));
         }
 
-        // Job: the mesh surface moved along its normals by a scalar function, in the material handed to the renderer stand-in.
+        // The mesh surface moved along its normals by a scalar function, in the material handed to the renderer stand-in.
         [Fact]
         public void MeshSurfaceIsDisplacedByAScalarFunction()
         {
@@ -146,7 +146,7 @@ namespace VL.Fuse.Tests
             Assert.Matches(@"float3 (\w+) = \w+ \? (function_\d+) : streams\.normalWS;\s+streams\.normalWS = \1;", source);
         }
 
-        // Job: the mesh surface moved by a vector function (not along the normal); the normal is rebuilt from two displaced
+        // The mesh surface moved by a vector function (not along the normal); the normal is rebuilt from two displaced
         // neighbours an epsilon away along tangent and bitangent.
         [Fact]
         public void MeshSurfaceIsDisplacedByAVectorFunctionWithNormalsFromItsNeighbours()
@@ -225,7 +225,7 @@ namespace VL.Fuse.Tests
         static string FirstConstantAfter(string code, string marker) =>
             Regex.Match(code.Substring(code.IndexOf(marker)), @"float3 (constant_\d+) = ").Groups[1].Value;
 
-        // Job: several lights shade a surface; an unassigned light is skipped and each light keeps the material of its place.
+        // Several lights shade a surface; an unassigned light is skipped and each light keeps the material of its place.
         [Fact]
         public void LightsAreSummedAndKeepTheirMaterialByPlace()
         {
@@ -250,7 +250,7 @@ namespace VL.Fuse.Tests
             Assert.Equal(FirstConstantAfter(first, "{ Fill_"), FirstConstantAfter(second, "{ Fill2_"));
         }
 
-        // Job: a light studio preset; each of its lights is set up with the preset's settings.
+        // A light studio preset; each of its lights is set up with the preset's settings.
         [Fact]
         public void LightStudioPresetSetsUpItsLights()
         {
@@ -260,7 +260,7 @@ namespace VL.Fuse.Tests
             Assert.Equal(Vector3.Normalize(-new Vector3(3.45f, 3.8f, -3.3f)), preset.DirectionalLightTwo.Direction);
         }
 
-        // Job: a PBR material; its shading and misc attributes reach the renderer stand-in with the material, on the frame they are given.
+        // A PBR material; its shading and misc attributes reach the renderer stand-in with the material, on the frame they are given.
         [Fact]
         public void PbrMaterialHandsItsShadingToTheRenderer()
         {
@@ -313,7 +313,7 @@ namespace VL.Fuse.Tests
             return surface;
         }
 
-        // Job: march an SDF scene along camera rays to a surface (position, normal, background), occlude it and shade it
+        // March an SDF scene along camera rays to a surface (position, normal, background), occlude it and shade it
         // in a material the renderer stand-in receives.
         [Fact]
         public void SdfSceneIsMarchedOccludedAndShaded()
@@ -347,7 +347,7 @@ namespace VL.Fuse.Tests
             Assert.Matches(@"^shader MaterialExtension_(?!Empty\b)\w+ : MaterialExtension", (string)received.Value);
         }
 
-        // Job: a vertex layout packed and split again, its texture coordinates drawn as a checker pattern.
+        // A vertex layout packed and split again, its texture coordinates drawn as a checker pattern.
         [Fact]
         public void LayoutTexCoordsMakeACheckerPattern()
         {
