@@ -430,7 +430,7 @@ namespace VL.Fuse.Tests
             Assert.All(covered, c => Assert.InRange(MathF.Abs(c), 0.2f, 0.5f));
         }
 
-                // Rules and branches the jobs rest on.
+                // Rules and branches these tests rest on.
 
         [Fact]
         public void DeclarationsFollowTheResourceHandedOverEachFrame()
