@@ -92,7 +92,7 @@ namespace _Fuse_Core_.Fuse.Color
         {
             VL.Core.NodeContext ctx = this.__GetContext__();
             int apply_item = 0;
-            bool inputChanged = (bool)(false);
+            bool inputChanged = false;
             var __cache__ = this.__cache_CGRUOPZ98x1OSTIYrh81qW;
             // The cache is created on first update; Create and CreateDefault leave it null.
             if (__cache__ == null)
@@ -141,8 +141,8 @@ namespace _Fuse_Core_.Fuse.Color
                 pin_group_value_0 = pin_group_value_0.Update(out string mixin_value);
                 var pin_value_1 = _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<T>();
                 var pin_value_2 = __state__.MixinFunction;
-                var pin_value_3 = (bool) (false);
-                var pin_value_4 = (int) (0);
+                var pin_value_3 = false;
+                var pin_value_4 = 0;
                 var pin_value_5 = _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<global::Fuse.function.InputModifier>();
                 // The builder reuses the previous argument spread when the new contents match,
                 // which keeps the equality checks below from treating an unchanged argument list

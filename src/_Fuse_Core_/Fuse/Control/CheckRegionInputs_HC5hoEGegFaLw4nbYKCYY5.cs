@@ -182,7 +182,7 @@ namespace _Fuse_Core_.Fuse.Control
                     };
                 }
                 var Node_SubContext = Node_Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "KcuuS1GEtq7YSToMsAcduF");
-                var Control_SubContextCache = (int) (0);
+                var Control_SubContextCache = 0;
                 var Control_SubContextFactory = new global::Fuse.NodeSubContextFactory(Node_SubContext, Control_SubContextCache);
                 var Input_Values_It = Input_Values_In.GetEnumerator();
                 var Input_Descriptions_It = Input_Descriptions_In.GetEnumerator();

@@ -148,11 +148,11 @@ namespace _Fuse_Core_.Fuse.Control
                     var endChecker = checkState.EndChecker;
                     // Both start and end are checked against 0 as the fallback value, so a missing
                     // start or end is handled with 0.
-                    endChecker = endChecker.Update(End_In, (int)(0), out var Value_Out);
+                    endChecker = endChecker.Update(End_In, 0, out var Value_Out);
 
 
                     var startChecker = checkState.StartChecker;
-                    startChecker = startChecker.Update(In_Start_In, (int)(0), out var Default_Out);
+                    startChecker = startChecker.Update(In_Start_In, 0, out var Default_Out);
                     // Region inputs, inner patch outputs and incoming crosslinks are each
                     // converted to shader nodes before being handed to the ForRegion constructor.
                     _Operations_.AsShaderNode(Inputs_Out, out var inputNodes);

@@ -205,7 +205,7 @@ namespace _Fuse_Core_.Fuse.Control
                 // The change tracker is created with forwarding enabled, so its first output is
                 // handled as a change under the tracker's own rules rather than being suppressed
                 // here.
-                bool forwardCreate = ((bool)(true));
+                bool forwardCreate = true;
                 this.ChangeTrackerState = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<TOut>.Create<AdM>(subContext, forwardCreate);
             }
             #endregion
@@ -220,7 +220,7 @@ namespace _Fuse_Core_.Fuse.Control
             adaptor.CreateDefault(out state_defaults);
             this.state = state_defaults;
             // No change is reported until the first Update has run.
-            this.changed = ((bool)(false));
+            this.changed = false;
             return this;
         }
         
@@ -235,7 +235,7 @@ namespace _Fuse_Core_.Fuse.Control
             TState state_defaults;
             adaptor.CreateDefault(out state_defaults);
             this.state = state_defaults;
-            this.changed = ((bool)(false));
+            this.changed = false;
             // Unlike __Create__, the tracker here is built without a node context and with the
             // tracker's own default settings.
             this.ChangeTrackerState = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<TOut>.CreateDefault<AdM>();

@@ -190,7 +190,7 @@ namespace _Fuse_Core_.Fuse.Control
                 //factory call with context 
                 var createdChangedOutput2 = this.ChangedOutput2;
                 var changedOutput2Context = ((global::VL.Core.NodeContext)(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "TyqEu9Jt2NpEv8pdnCRO0F")));
-                var sendChangedOutput2 = (bool)(true);
+                var sendChangedOutput2 = true;
                 // Each change detector gets a sub context under its own id, so the two detectors
                 // are told apart within this node.
                 createdChangedOutput2 = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<TOut2>.Create<AdM>(changedOutput2Context, sendChangedOutput2);
@@ -198,7 +198,7 @@ namespace _Fuse_Core_.Fuse.Control
                 //factory call with context 
                 var createdChangedOutput1 = this.ChangedOutput1;
                 var changedOutput1Context = ((global::VL.Core.NodeContext)(nodeContext.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "MRTgkAklSJSD0wrN871Y38")));
-                var sendChangedOutput1 = (bool)(true);
+                var sendChangedOutput1 = true;
                 createdChangedOutput1 = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<TOut1>.Create<AdM>(changedOutput1Context, sendChangedOutput1);
                 this.ChangedOutput1 = createdChangedOutput1;
                 //default delegates for the region

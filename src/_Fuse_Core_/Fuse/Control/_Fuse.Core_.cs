@@ -55,7 +55,7 @@ namespace _Fuse_Core_.Fuse.Control
             var op = OperatorLessThan_N5rlN87OxpOQX4uwR1XSjx<T>.__slot_O6U4ieKC2daNGJLAM9QgBW;
             var __UpdateResult__ = Comparison;
             // Always true, so the shared comparison is asked for its shader-typed output.
-            var useShaderType_internalFromInternal1 = (bool)true;
+            var useShaderType_internalFromInternal1 = true;
             
             {
                 global::Fuse.ShaderNode<bool> __bag__OutputOut__;

@@ -55,8 +55,8 @@ namespace _Fuse_Core_.Fuse.Math
         public TypedOperator_I08iULHz3xXQBAXk0ubD8j<T> Update(global::VL.Lib.Collections.Spread<global::Fuse.ShaderNode<T>> Input_In, string Operator_In, global::Fuse.ShaderNode<T> DefaultIn_In, out global::Fuse.Operator<T> Output_Out)
         {
             var VL_Current__Node_Context__c = base.__GetContext__();
-            var FirstUpdate__VLScope__c50 = (int)0;
-            var IsInUpdate__VLScope__c50 = (bool)false;
+            var FirstUpdate__VLScope__c50 = 0;
+            var IsInUpdate__VLScope__c50 = false;
             // On the first call the field is still default, so a fresh cache is made whose seed
             // output is a default Operator; until inputs are first seen as changed, that default
             // is what callers get.

@@ -50,7 +50,7 @@ namespace _Fuse_Core_.Fuse.Math {
         [VL.Core.CompilerServices.ShowCategoryAttribute(true)]
         public Ease_UjH58CHLI9DQSmrS1V9Rcv Update(global::Fuse.ShaderNode<float> Input_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("cubicInOut", false)] global::Fuse.Math.EaseMode Ease_Mode_In, out global::Fuse.ShaderNode<float> Output_Out, out global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector4> Curves_Out) {
             VL.Core.NodeContext context = this.__GetContext__();
-            int cachersc = ((int)(0));
+            int cachersc = 0;
             bool renew = false;
             VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::Fuse.Math.EaseMode,          global::Fuse.ShaderNode<float>>, System.ValueTuple<global::Fuse.MixinFunction<float>,          global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector4>>> cacher = this.__cache_SsukRoW6ysINODqUmAKwpZ;
             if ((object)(cacher) == null) {
@@ -98,7 +98,7 @@ namespace _Fuse_Core_.Fuse.Math {
                 _Fuse_Core_.Fuse.Function.MixinFunction_NS9xlWFmJMbOYAVnq5Mbul<float> mixinFunction = state.MixinFunction;
                 // The mixin gets no extra modifiers and falls back to DefaultInput, so the eased
                 // function only depends on the mode name and the one float argument.
-                mixinFunction = mixinFunction.Update(easeFunctionName, mapMixin, arguments, ((bool)(false)), ((int)(0)), _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<global::Fuse.function.InputModifier>(), DefaultInput, out global::Fuse.MixinFunction<float> easeFunction, out VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode> mixinArgumentsOutput);
+                mixinFunction = mixinFunction.Update(easeFunctionName, mapMixin, arguments, false, 0, _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<global::Fuse.function.InputModifier>(), DefaultInput, out global::Fuse.MixinFunction<float> easeFunction, out VL.Lib.Collections.Spread<global::Fuse.AbstractShaderNode> mixinArgumentsOutput);
                 _Fuse_Core_.Fuse.Viewer.GraphViewer_A5PhziQibs8N1WCrog792F graphViewer = state.GraphViewer;
                 // The preview graph is derived from the same easeFunction that goes to Output, so
                 // curve and output always agree.

@@ -76,7 +76,7 @@ namespace _Fuse_Core_.Fuse.Variables
             var vertexIDStreamPin = global::_Fuse_Core_.Fuse.Variables.AssignVertexID_O2jRXv0n06HOLaU1TDUVBK.VertexIDStreamPin;
             var mixinFunction = this.MixinFunction;
             var memoFlag = false;
-            var memoPortCount = (int)0;
+            var memoPortCount = 0;
             var inputModifiers = global::_VL_Collections_.Collections.Sequence._Operations_.CreateDefault<global::Fuse.function.InputModifier>();
             var internalNode = global::_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Fuse.compute.GpuVoid>();
             // A null ArgumentsIn, which Create and CreateDefault both set, is passed to GetBuilder

@@ -110,7 +110,7 @@ public sealed class SplineFromTo_MaterialExtension_SgTCLOhYeKPLABz6KUhFQ8 : VL.C
     {
         var context = this.__GetContext__();
 
-        int agg = (int)(0);
+        int agg = 0;
 
         bool updated = false;
 

@@ -80,7 +80,7 @@ namespace _Fuse_Raymarching_.Fuse.Raymarching
 			
 			var mixin = Mixin;
 			bool isVariadic = false;
-			var minArity = (int)0;
+			var minArity = 0;
 			IEnumerable<global::Fuse.function.InputModifier> inputModifier = _VL_Collections_.Collections.Sequence._Operations_.CreateDefault<global::Fuse.function.InputModifier>();
 			var body = DefaultNode;
 			// The builder is seeded with the previous Arguments so that, when both inputs are the

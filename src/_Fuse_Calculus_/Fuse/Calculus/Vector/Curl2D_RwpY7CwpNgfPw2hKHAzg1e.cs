@@ -95,8 +95,8 @@ namespace _Fuse_Calculus_.Fuse.Calculus.Vector
         public Curl2D_RwpY7CwpNgfPw2hKHAzg1e Update(global::Fuse.function.Delegate1In1Out<Stride.Core.Mathematics.Vector2,float> Function_In, global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> Position_In, global::Fuse.ShaderNode<float> Epsilon_In, global::Fuse.Calculus.GradientDifferentiationMode Numerical_Differentiation_Mode_In, bool Normalize_In, out global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> Output_Out)
         {
             var node_Context_Reference = this.__GetContext__();
-            var cache_Invalid_Reference = (int)0;
-            var cache_Disposed_Reference = (bool)false;
+            var cache_Invalid_Reference = 0;
+            var cache_Disposed_Reference = false;
             var cache_Reference = this.cache;
             // First call after construction: __Create__ and __CreateDefault__ leave cache null, so
             // a manager is built with a default Vector2 shader node as its initial output.

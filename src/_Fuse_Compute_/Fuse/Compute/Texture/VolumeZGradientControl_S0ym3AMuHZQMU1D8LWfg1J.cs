@@ -307,7 +307,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Texture
             )
         {
             var Node_Context = base.__GetContext__();
-            int ain = (int) 1;
+            int ain = 1;
             bool inputsChanged = false;
             var cache = this.ResultCache;
             if (cache is null) cache = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::Fuse.ShaderNode<float>, int, global::Fuse.ShaderNode<float>, global::Fuse.Math.EaseMode>, System.ValueTuple<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>>(System.ValueTuple.Create(_Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<Stride.Core.Mathematics.Vector3>()));

@@ -80,7 +80,7 @@ namespace _Fuse_Core_.Fuse.Value.Tuple
             var Node_Context = this.__GetContext__();
             // Always zero here, so recomputation depends only on whether the cache sees a changed
             // input.
-            var operations = (int)0;
+            var operations = 0;
             // Never set to true, so DisposeOutputs below never runs and the old outputs are not
             // disposed on recompute.
             var inputsHaveChanged = false;

@@ -184,11 +184,11 @@ namespace _Fuse_Draw_.Fuse.Draw.LightStudios
             entityNode = entityNode.GetEntity(out boxEntity);
             _VL_Stride_Engine_.Stride.Models.AxisAndGrid axisAndGrid = __p_SQKhOC417DPODknEbAXEoM;
             global::Stride.Core.Mathematics.Matrix gridTransformation = __v_AeLA6pJdLtpPdEh6xeeKfC;
-            bool gridFlag = (bool)false;
+            bool gridFlag = false;
             // The grid is updated with fixed settings: a false flag, a count of 5 and a true
             // option, along with the shared grid color and transformation.
-            int gridCount = (int)5;
-            bool gridOption = (bool)true;
+            int gridCount = 5;
+            bool gridOption = true;
             global::Stride.Engine.Entity gridEntity;
             axisAndGrid = axisAndGrid.Update(gridTransformation, gridFlag, enabled, gridColor, gridCount, gridOption, out gridEntity);
             _VL_Stride_Engine_.Stride.Group_TqwCZl6Gra4OmgvUg1POgm group = __p_TfWCI0yIA1XN83nkl2wJZg;

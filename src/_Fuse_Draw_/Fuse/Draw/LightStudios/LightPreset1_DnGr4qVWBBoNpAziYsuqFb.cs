@@ -133,7 +133,7 @@ namespace _Fuse_Draw_.Fuse.Draw.LightStudios
 			bool Adjusts_HDR_Intensity_In = false;
 			float Intensity_In = (float) 0.5;
 			var Diffuse_SHOrder_In = order;
-			int Diffuse_SRVSize_In = (int) 256;
+			int Diffuse_SRVSize_In = 256;
 			bool Override_Specular_Filter_In = false;
 			float Specular_Intensity_In = (float) 1;
 			// Intensity 0.5 with HDR adjustment off and a diffuse size of 256.

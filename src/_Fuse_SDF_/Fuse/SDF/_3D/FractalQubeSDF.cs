@@ -70,7 +70,7 @@ namespace _Fuse_SDF_.Fuse.SDF._3D
 			
 			{
 				var v0 = GpuIn;
-				var i1 = (int) 1;
+				var i1 = 1;
 				int __3;
 				// Iterations is clamped to at least 1 before reaching the GPU, so 0 or a negative
 				// count becomes 1 and the fractal loop always runs once; for example -5 gives 1

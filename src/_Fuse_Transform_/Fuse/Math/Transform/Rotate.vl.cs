@@ -139,7 +139,7 @@ namespace _Fuse_Transform_.Fuse.Math.Transform
                 var angleCheck2 = _state.AngleCheck;
                 // The angle falls back to 0 when no angle node is connected, so an unconnected
                 // node leaves the position unrotated.
-                var angleCheckOut = (angleCheck2.Update(Angle_In, (float)(0f), out var _nodeOutput2));
+                var angleCheckOut = (angleCheck2.Update(Angle_In, 0f, out var _nodeOutput2));
                 var twoPiOp2 = _state.TwoPiOp;
                 // The angle is read in turns and scaled by two pi into radians. For example, 0.25
                 // turns becomes about 1.5708 radians, and 1 turn becomes one full revolution back

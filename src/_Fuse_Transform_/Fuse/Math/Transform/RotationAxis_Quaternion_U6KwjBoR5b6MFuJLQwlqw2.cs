@@ -113,7 +113,7 @@ namespace _Fuse_Transform_.Fuse.Math.Transform
             // The cached output is rebuilt only when the change flags are nonzero or the
             // axis/angle pair differs from the last call; otherwise the previous output tuple is
             // returned unchanged.
-            if ((changedFlags != (int)0) ||
+            if ((changedFlags != 0) ||
                 cacheManager.InputsChanged(newInputs))
             {
                 if (invalidateCache)
