@@ -84,13 +84,13 @@ namespace _Fuse_Core_.Fuse.Util
                 }
                 global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid> local_Output_Out_1;
                 bool local_Is_Assigned;
-                bool local_Input_Connected_;
-                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)The_Main_In, out local_Is_Assigned, out local_Input_Connected_);
+                bool local_Input_Not_Connected_;
+                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)The_Main_In, out local_Is_Assigned, out local_Input_Not_Connected_);
                 // The holder for the empty node lives in the cache state, so a single
                 // EmptyVoidNode is created once and reused on later rebuilds instead of being
                 // created on every input change.
                 var pin_Empty_Void_StubId = CompilationHelper.Restore<EmptyNodeHolder>(Node_StateIO.Holder, Node_Context);
-                if (local_Input_Connected_)
+                if (local_Input_Not_Connected_)
                 {
                     // The holder is created lazily, only on the first rebuild that takes this
                     // branch. Rebuilds that pass The_Main_In through never allocate it.
