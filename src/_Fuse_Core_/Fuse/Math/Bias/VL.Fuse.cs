@@ -183,7 +183,7 @@ namespace _Fuse_Core_.Fuse.Math.Bias
                 // The assignment check on Control_In drives the final switch below. If the control
                 // pin is unassigned, the node yields Input_In unchanged, so the curve never runs
                 // without a control value.
-                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)Control_In, out var entity, out var isAssignedValue);
+                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned((object)Control_In, out var isAssigned, out var notAssigned);
                 // First formula, built from |c| where c is Control_In and x is Input_In: x /
                 // ((1/|c| - 2)(1 - x) + 1), which is then subtracted from one. The steps below
                 // each compute one operand. Operand order matters because minus and divide are not
@@ -315,7 +315,7 @@ namespace _Fuse_Core_.Fuse.Math.Bias
                 var switchNodeResult = switchNodeDisposee.Update<AdM>(greaterOut, minus1Out, divide3Out, out var switchOut);
                 // The outer switch falls back to Input_In when Control_In is unassigned. The
                 // result becomes the single cached output.
-                _CoreLibBasics_.Control._Operations_.Switch_Boolean<global::Fuse.ShaderNode<T>>(entity, Input_In, switchOut, out var Switch_output);
+                _CoreLibBasics_.Control._Operations_.Switch_Boolean<global::Fuse.ShaderNode<T>>(isAssigned, Input_In, switchOut, out var Switch_output);
                 // In an immutable context the old state must stay untouched, because earlier
                 // instances may still share it.
                 if ((context.IsImmutable))
