@@ -71,7 +71,7 @@ namespace _Fuse_Compute_.Fuse.Compute
 		{
 			// An unassigned provider is never asked for its resource; the cast below then sees
 			// null.
-			_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Resource_In, out var isAssigned, out var isComplete);
+			_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Resource_In, out var isAssigned, out var isNotAssigned);
 			
 			IComputeResource_I computeResourceProvider;
 			switch (isAssigned)

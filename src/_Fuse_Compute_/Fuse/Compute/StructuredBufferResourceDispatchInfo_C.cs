@@ -290,7 +290,7 @@ namespace _Fuse_Compute_.Fuse.Compute
 			var buffer = Resource;
 			
 			// With no resource assigned, the count stays 0 and no query node is created.
-			_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(buffer, out var isAssigned, out var isComplete);
+			_CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(buffer, out var isAssigned, out var isNotAssigned);
 			
 			int result = 0;
 			var __state__ = CompilationHelper.Restore<ElementCountState>(ElementCountStateStore, node);

@@ -78,7 +78,7 @@ namespace _Fuse_Core_.Fuse.Control
             // is harmless when no region is connected. Input__ is only dereferenced inside the
             // assigned branch.
             var Input__ = (IRegion__3MG1_I<object, TIn1, TIn2, TIn3, TOut>)Input_In;
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out var Region_Input_Is_Assigned__, out var Region_Input_Is_Valid__);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out var Region_Input_Is_Assigned__, out var Region_Input_Not_Assigned__);
 
             // The fallback value is created before the branch on every call, so both paths have an
             // initialised value to assign to Output.
@@ -245,7 +245,7 @@ namespace _Fuse_Core_.Fuse.Control
 
             var _state = State;
             var Input__ = (IRegion__3MG2_I<object, TIn1, TIn2, TIn3, TOut1, TOut2>)Input_In;
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out var Region_Input_Is_Assigned__, out var Region_Input_Is_Valid__);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out var Region_Input_Is_Assigned__, out var Region_Input_Not_Assigned__);
 
             // Each output type has its own default. AdM must provide CreateDefault for both TOut1
             // and TOut2, and the out parameter type selects which one is called.
@@ -408,7 +408,7 @@ namespace _Fuse_Core_.Fuse.Control
 
             var _state = State;
             var Input__ = (IRegion__4MG1_I<object, TIn1, TIn2, TIn3, TIn4, TOut>)Input_In;
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out var Region_Input_Is_Assigned__, out var Region_Input_Is_Valid__);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out var Region_Input_Is_Assigned__, out var Region_Input_Not_Assigned__);
 
             adaptive.CreateDefault(out var Result1);
             object Result0;
@@ -559,7 +559,7 @@ namespace _Fuse_Core_.Fuse.Control
 
             var _state = State;
             var Input__ = (IRegion__4MG2_I<object, TIn1, TIn2, TIn3, TIn4, TOut1, TOut2>)Input_In;
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out var Region_Input_Is_Assigned__, out var Region_Input_Is_Valid__);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out var Region_Input_Is_Assigned__, out var Region_Input_Not_Assigned__);
 
             // There are separate defaults for each output type, both supplied by AdM.
             adaptive.CreateDefault(out TOut1 Result1);

@@ -100,7 +100,7 @@ namespace _Fuse_Core_.Fuse.Control
             var cd = default(AdM);
             var state = State;
             IRegion__5MG1_I<object, TIn1, TIn2, TIn3, TIn4, TIn5, TOut> region = Input_In;
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out var assigned, out var initialized);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out var assigned, out var notAssigned);
             // Defaults are created on every call, even when the region is assigned and the value
             // goes unused, because AdM supplies them per output type rather than as a stored
             // constant.
@@ -273,7 +273,7 @@ namespace _Fuse_Core_.Fuse.Control
             // As in the single-output node, the state is captured before the branch so it carries
             // over unchanged while no region is assigned.
             var state = State;
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out var assigned, out var initialized);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out var assigned, out var notAssigned);
             // Each output type gets its own default from the same AdM, which is why AdM must
             // implement the default interface for TOut1, TOut2 and TOut3.
             cd.CreateDefault(out TOut1 defVal);

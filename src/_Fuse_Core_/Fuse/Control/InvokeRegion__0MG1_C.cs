@@ -78,7 +78,7 @@ namespace _Fuse_Core_.Fuse.Control
             // is harmless when no region is connected. Input__ is only dereferenced inside the
             // assigned branch.
             var Input__ = (IRegion__0MG1_I<object, TOut>)Input_In;
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out var Region_Input_Is_Assigned__, out var Region_Input_Is_Valid__);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out var Region_Input_Is_Assigned__, out var Region_Input_Not_Assigned__);
 
             // The fallback value is created before the branch on every call, so both paths have an
             // initialised value to assign to Output.

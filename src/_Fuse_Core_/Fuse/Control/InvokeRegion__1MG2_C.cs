@@ -65,7 +65,7 @@ namespace _Fuse_Core_.Fuse.Control
 
             var _state = State;
             var Input__ = (IRegion__1MG2_I<object, TIn, TOut1, TOut2>)Input_In;
-            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out var Region_Input_Is_Assigned__, out var Region_Input_Is_Valid__);
+            _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out var Region_Input_Is_Assigned__, out var Region_Input_Not_Assigned__);
 
             // Each output type has its own default. AdM must provide CreateDefault for both TOut1
             // and TOut2, and the out parameter type selects which one is called.

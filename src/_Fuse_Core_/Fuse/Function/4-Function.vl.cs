@@ -117,7 +117,7 @@ namespace _Fuse_Core_.Fuse.Function
 				    nodeState.ConstantNode = arg_ConstantFromFloat;
 			    }
                 var result_Invoke = new Delegate2In2OutInvoke<TIn1, TIn2, TOut1, TOut2>(ctx.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "RMHEsxmV1Y3SfCVsdJbykR"), TDelegate_In, Input_1_In, Input_2_In);
-                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(TDelegate_In, out var isAssigned, out var isAssignable);
+                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(TDelegate_In, out var isAssigned, out var isNotAssigned);
                 var nodeState_ConstantFromFloat = nodeState.ConstantNode;
                 // The fallback constant is always zero, whether or not a delegate is assigned.
                 var result_Uniform_1 = 0f;

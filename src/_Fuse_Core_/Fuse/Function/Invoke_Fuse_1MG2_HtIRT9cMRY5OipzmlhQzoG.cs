@@ -116,7 +116,7 @@ namespace _Fuse_Core_.Fuse.Function
 				    nodeState.ConstantNode = arg_ConstantFromFloat;
 			    }
                 var result_Invoke = new Delegate1In2OutInvoke<TIn, TOut1, TOut2>(ctx.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "RMHEsxmV1Y3SfCVsdJbykR"), TDelegate_In, Input_In);
-                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(TDelegate_In, out var isAssigned, out var isAssignable);
+                _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(TDelegate_In, out var isAssigned, out var isNotAssigned);
                 var nodeState_ConstantFromFloat = nodeState.ConstantNode;
                 // The fallback constant is always zero, whether or not a delegate is assigned.
                 var result_Uniform_1 = 0f;
