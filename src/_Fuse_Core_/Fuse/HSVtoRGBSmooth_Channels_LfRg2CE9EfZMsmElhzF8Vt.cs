@@ -82,7 +82,7 @@ namespace _Fuse_Core_.Fuse
 			var forceUpdate = 0;
 			
 			// State Behaviour
-			var retainOutputs = false;
+			var disposeOutputs = false;
 			var cache = __cache_MT1pZ3hLSaUMlLZ4d2LuF6;
 			// The cache is created lazily on the first Update, because __Create__ and
 			// __CreateDefault__ leave it null; its initial outputs are default RGB and RGBA shader
@@ -102,9 +102,9 @@ namespace _Fuse_Core_.Fuse
 			var inputsChanged = forceUpdate != 0 || cache.InputsChanged(args);
 			if (inputsChanged)
 			{
-				// retainOutputs is always false here, so the previous outputs are not disposed
+				// disposeOutputs is always false here, so the previous outputs are not disposed
 				// before being replaced.
-				if (retainOutputs)
+				if (disposeOutputs)
 				{
 					cache.DisposeOutputs();
 				}
@@ -165,13 +165,13 @@ namespace _Fuse_Core_.Fuse
 				outputs = (rgb, rgba);
 				// The cache keeps the new arguments, state and outputs so that the next call with
 				// the same four inputs skips the rebuild.
-				cache = cache.Update(args, __GetContext__().IsImmutable, retainOutputs, state, outputs);
+				cache = cache.Update(args, __GetContext__().IsImmutable, disposeOutputs, state, outputs);
 			}
 			else
 			{
 				// Even without a rebuild the cache is told about the call, with no new state or
 				// outputs.
-				cache.Update(args, __GetContext__().IsImmutable, retainOutputs);
+				cache.Update(args, __GetContext__().IsImmutable, disposeOutputs);
 			}
 			(var RGB_Out_local, var RGBA_Out_local) = outputs; 
 			
