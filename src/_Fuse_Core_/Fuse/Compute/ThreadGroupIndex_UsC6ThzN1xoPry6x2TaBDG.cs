@@ -107,16 +107,16 @@ namespace _Fuse_Core_.Fuse.Compute
             // The binding gets its own sub-context keyed by the Semantic element's id, so it is
             // tracked apart from this node.
             binding = global::_Fuse_Core_.Fuse.Variables.SemanticVariable<global::Stride.Core.Mathematics.Int3>.Create(context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "Pe3pq2grhIBPYTdvQpdS8U"));
-            global::Fuse.ShaderNode<global::System.Int32> defaultNode = DefaultIndexNode;
-            global::System.Boolean flag = true;
-            global::System.String summary = "";
-            global::System.String description = "";
+            global::Fuse.ShaderNode<global::System.Int32> indexNode = DefaultIndexNode;
+            global::System.Boolean define = true;
+            global::System.String semanticName = "";
+            global::System.String mixinName = "";
             global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Int3> output;
             global::Fuse.Semantic<global::Stride.Core.Mathematics.Int3> semantic;
             // Binds the value under NodeName. The ShaderNode output becomes this node's Update
             // result. The returned binding replaces the local so that the stored field is the
             // updated one.
-            binding = binding.Update(name, defaultNode, flag, summary, description, out output, out semantic);
+            binding = binding.Update(name, indexNode, define, semanticName, mixinName, out output, out semantic);
             this.IndexVectorNode = output;
             this.IndexBinding = binding;
             return this;
