@@ -110,10 +110,6 @@ namespace _Fuse_Compute_.Fuse.Compute
         {
             var __contextElement___40 = this.__GetContext__();
             var __setup___41 = __slot_RpbN4OuxAE9NMdg1zFy2HI;
-            // Both copies are refreshed once Count has been recomputed below, so the cache key
-            // and the shader threshold use the value computed in this call.
-            var __stateOut___42 = this.Count;
-            var __stateOut___43 = this.Count;
             this.Indices = Indices_In;
             // A source that is null or reports invalid indices is never asked for its indices.
             // Count falls back to 0 on line 114 instead.
@@ -131,8 +127,10 @@ namespace _Fuse_Compute_.Fuse.Compute
             }
 
             this.Count = ((System.Int32)__VALUE___45);
-            __stateOut___42 = this.Count;
-            __stateOut___43 = this.Count;
+            // Both copies are taken once Count has been recomputed, so the cache key and the
+            // shader threshold use the value computed in this call.
+            var __stateOut___42 = this.Count;
+            var __stateOut___43 = this.Count;
             var __isThereAnyInputTweaked___48 = false;
             var __cacheNode__ = __cache_NM1wClEH6rNLq1p3BoL4oa ?? (__cache_NM1wClEH6rNLq1p3BoL4oa = new VL.AppServices.CompilerServices.Intrinsics.CacheManager<(System.Int32 Count, System.Int32 Thread_Group_Size), (VL.Stride.Rendering.ComputeEffect.IComputeEffectDispatcher Dispatcher, Stride.Core.Mathematics.Int3 Thread_Group_Size)>(default((VL.Stride.Rendering.ComputeEffect.IComputeEffectDispatcher Dispatcher, Stride.Core.Mathematics.Int3 Thread_Group_Size))));
             var __input___49 = (__stateOut___42, Thread_Group_Size_In);
