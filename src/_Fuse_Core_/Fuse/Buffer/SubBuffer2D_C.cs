@@ -131,7 +131,6 @@ namespace _Fuse_Core_.Fuse.Buffer
             var flip_xyValue = flip_xy;
             var xValue = x;
             var yValue = y;
-            var SourceHeightValue = SourceHeight;
             var Input_BufferValue = Input_Buffer;
             var Output_BufferValue = Output_Buffer;
             var flip_xyValue1 = flip_xy;
