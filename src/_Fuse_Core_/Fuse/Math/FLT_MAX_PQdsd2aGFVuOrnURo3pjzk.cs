@@ -69,10 +69,10 @@ namespace _Fuse_Core_.Fuse.Math
         {
             global::VL.Core.NodeContext Context = Node_Context;
             global::System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            float PI_Out0 = default;
+            float maxValue = default;
             // The value handed to the constant node is the largest finite Float32, so the
             // shader node carries that value and not one read from a field or input.
-            PI_Out0 = float.MaxValue;
+            maxValue = float.MaxValue;
             global::_Fuse_Core_.Fuse.Value.ConstantFromFloat_JX0TxTGLCLqL3u3AbCs3pC<T> ConstantFromFloat_Output_Out1 = default;
             global::Fuse.ShaderNode<T> ShaderNode_Output_Out2 = default;
             // This read of the existing field is overwritten on the next line, so any earlier
@@ -83,7 +83,7 @@ namespace _Fuse_Core_.Fuse.Math
             ConstantFromFloat_Output_Out1 = global::_Fuse_Core_.Fuse.Value.ConstantFromFloat_JX0TxTGLCLqL3u3AbCs3pC<T>.Create(Context.CreateSubContext("J8AhQWG1RvtM6KyUpO0U5N", "FVS95BBlVwPLExp9CW9tye"));
             // Update runs only here, once at creation, so the shader node built now is the one
             // every later Update returns.
-            ConstantFromFloat_Output_Out1 = ConstantFromFloat_Output_Out1.Update(PI_Out0, out ShaderNode_Output_Out2);
+            ConstantFromFloat_Output_Out1 = ConstantFromFloat_Output_Out1.Update(maxValue, out ShaderNode_Output_Out2);
             FLT_MAX_PQdsd2aGFVuOrnURo3pjzk<T> _count = this;
             // Fields are assigned only after both the inner Create and Update have returned, so a
             // throw in either leaves them unset.
