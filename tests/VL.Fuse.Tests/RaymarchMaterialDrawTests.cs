@@ -248,6 +248,15 @@ namespace VL.Fuse.Tests
             Assert.Matches(@"float3 \w+ = \(function_\d+ \+ function_\d+ \+ function_\d+\);\s*$", second);
             Assert.Equal(FirstConstantAfter(first, "{ Key_"), FirstConstantAfter(second, "{ Key2_"));
             Assert.Equal(FirstConstantAfter(first, "{ Fill_"), FirstConstantAfter(second, "{ Fill2_"));
+            // a point light rebuilt when only its linear attenuation changes
+            var point = _Fuse_Draw_.Fuse.Draw.Lighting.PointLight_Phong_LULDyG23RIvPfRjkgsKmpz<Vector3>.Create(host.Root);
+            var position = new ValueInput<Vector3>(null, "P");
+            var lightPosition = new ValueInput<Vector3>(null, "LP");
+            var diffuse = new ValueInput<Vector3>(null, "D");
+            point = point.Update(position, normal, view, lightPosition, new ValueInput<float>(null, "LinA"), null, null, diffuse, null, null, out _);
+            var linear = new ValueInput<float>(null, "LinB");
+            point.Update(position, normal, view, lightPosition, linear, null, null, diffuse, null, null, out var pointLit);
+            Assert.Contains($" * {linear.ID});", pointLit.ShaderCode);
         }
 
         // A light studio preset; each of its lights is set up with the preset's settings.
