@@ -96,6 +96,10 @@ namespace VL.Fuse.Tests
             Assert.Equal(new[] { 0, 0 }, sources.Skip(1)); // unchanged: no stage compiled again (the emitters consume from the pool's buffer from frame 0)
             Assert.Matches(@"int (bufferConsume_\d+) = (BufferInput_\d+)\.Consume\(\);[\s\S]*int3 (int3Join_\d+) = int3\(\1, [\s\S]*int3 (dynamicIndex_\d+) = \3;\s*int (getMember_\d+) = \4\.x;[\s\S]*BufferInput_\d+\[\5\] = bufferGet_\d+;", emitCode);
             Assert.Contains("ConsumeStructuredBuffer<int> ", emitCode);
+            // fading in and out over the lifetime: the fade is the smaller of the two eased ramps
+            _Fuse_Particles_.Fuse.Particles.Operation.FadeInOutOverLifeTime_IyVWW9ByGoeN4gFT782E7t.Create(host.Root).Update(probability, global::Fuse.Math.EaseMode.backIn,
+                probability, global::Fuse.Math.EaseMode.bounceOut, out var fade, out _, out _);
+            Assert.Matches(@"float (?<i>\w+) = backIn\(\w+\);[\s\S]*float (?<o>\w+) = bounceOut\(\w+\);\s*float \w+ = min\(\k<i>, \k<o>\);\s*$", fade.ShaderCode);
         }
 
         [Fact]

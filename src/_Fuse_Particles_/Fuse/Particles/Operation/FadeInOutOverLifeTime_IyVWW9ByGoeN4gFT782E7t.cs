@@ -204,6 +204,11 @@ namespace _Fuse_Particles_.Fuse.Particles.Operation
             // The Vector4 second output of the ease node is received but not passed on by this
             // node.
             fadeOutEase = fadeOutEase.Update(fadeOutMap_out0, Ease_Out_Mode_In, out fadeOutEase_out0, out fadeOutEase_out1);
+            var fadeInEase = this.FadeInEase;
+            global::Fuse.ShaderNode<global::System.Single> fadeInEase_out0;
+            global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector4> fadeInEase_out1;
+            // The fade-in ease is updated before the min node, which reads its output.
+            fadeInEase = fadeInEase.Update(fadeInMap_out0, Ease_In_Mode_In, out fadeInEase_out0, out fadeInEase_out1);
             var overlapMin = this.OverlapMin;
             // Reuses the previous frame's spread as the builder's basis, with room for two
             // entries. If the contents come out the same, Commit can hand back the existing
@@ -211,22 +216,16 @@ namespace _Fuse_Particles_.Fuse.Particles.Operation
             var overlapMinInputs = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<global::System.Single>>(this.OverlapMinInputs, 2);
             // Order matters only for the spread's contents. Min is symmetric, but a different
             // order gives a different spread and forces a copy in immutable contexts.
-            overlapMinInputs.Add(fadeInMap_out0);
-            overlapMinInputs.Add(fadeOutMap_out0);
-            // Min reads the raw, clamped map outputs, not the eased ones. Fade_Out is therefore
-            // the minimum of the two linear ramps, and the easing modes do not affect it.
+            overlapMinInputs.Add(fadeInEase_out0);
+            overlapMinInputs.Add(fadeOutEase_out0);
+            // Min reads the eased ramps, so Fade_Out is the minimum of the two eased curves and
+            // follows both easing modes.
             var overlapMin_in0 = overlapMinInputs.Commit();
             global::Fuse.ShaderNode<global::System.Single> overlapMin_out0;
             overlapMin = overlapMin.Update(overlapMin_in0, out overlapMin_out0);
-            var fadeInEase = this.FadeInEase;
-            global::Fuse.ShaderNode<global::System.Single> fadeInEase_out0;
-            global::Fuse.ShaderNode<global::Stride.Core.Mathematics.Vector4> fadeInEase_out1;
-            // The fade-in ease is updated last, after the min node. It depends only on
-            // fadeInMap_out0, so its place in this sequence does not change any result.
-            fadeInEase = fadeInEase.Update(fadeInMap_out0, Ease_In_Mode_In, out fadeInEase_out0, out fadeInEase_out1);
             // Output wiring: Fade_Out gets the combined minimum, In_Out gets the eased fade-in,
-            // and Out_Out gets the eased fade-out. Only the two eased outputs depend on
-            // Ease_In_Mode_In and Ease_Out_Mode_In.
+            // and Out_Out gets the eased fade-out. Fade_Out follows both easing modes, In_Out
+            // and Out_Out one each.
             Fade_Out = overlapMin_out0;
             In_Out = fadeInEase_out0;
             Out_Out = fadeOutEase_out0;
