@@ -179,6 +179,9 @@ namespace VL.Fuse.Tests
             Assert.Contains(4f, sizes);
             Assert.Contains(8f, sizes);
             Assert.Contains(2f, sizes);
+            // smooth sampling: the half texel taken off before the easing is added back before the divide by the size
+            Tx.SampleTexture3D_Smooth_PpL68humslLLw1NhHWQa3f<float>.Create(host.Root).Update(textureIn, sampler, position, level, false, out var smooth);
+            Assert.Matches(@"float (\w+) = 0\.5;[\s\S]*float3 (\w+) = floor\(\w+\);[\s\S]*float3 (\w+) = \(\2 \+ \w+\);\s*float3 \w+ = float3\(1\.0, 1\.0, 1\.0\);\s*float3 (\w+) = \(\w+ \* \1\);\s*float3 (\w+) = \(\3 \+ \4\);\s*float3 \w+ = \(\5 / \w+\);", Code(host, smooth));
             // a volume of the same format and another size in the same texture input gives its own grid
             RenderLog.Clear();
             textureInNode.Update(Texture.New(new GraphicsDevice(), new TextureDescription
