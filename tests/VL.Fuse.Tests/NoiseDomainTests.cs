@@ -153,6 +153,11 @@ namespace VL.Fuse.Tests
             var resolution = Regex.Match(cellCode, $@"float3 (\w+) = \({uvw.ID} \* (\w+)\);\s*int3 {positionCell.ID} = cast_float3_int3\(\1\);").Groups[2].Value;
             Assert.Equal(new Vector3(4, 2, 3), ValueOf(positionCell, resolution));
             Assert.Equal(new Vector3(0.5f, 1f, 2f / 3f), cellScale);
+            // uvw to cell space: a grid of another scale alone gives its own cell scale
+            var toCellSpace = UvwToCellSpace3D.Create(host.Root);
+            toCellSpace.Update(grid, uvw, cell, out _, out _);
+            toCellSpace.Update(grid.SetTransformation(Matrix.Scaling(4f), false), uvw, cell, out _, out var cellSpaceScale);
+            Assert.Equal(new Vector3(1f, 2f, 4f / 3f), cellSpaceScale);
 
             // cell (x, y, z) of a 4 x 2 x 3 grid: x + y * 4 + z * 4 * 2, and back
             var idCode = id.ShaderCode;

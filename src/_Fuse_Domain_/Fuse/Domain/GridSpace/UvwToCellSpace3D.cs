@@ -10,7 +10,7 @@ using VL.Core.Utils;
 using VL.Lib.Basics.Imaging;
 using VL.Lib.Basics.Resources;
 using VL.Lib.Collections;
-using CellSpaceCacheManager = VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>, Stride.Core.Mathematics.Int3>, System.ValueTuple<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>>;
+using CellSpaceCacheManager = VL.AppServices.CompilerServices.Intrinsics.CacheManager<System.ValueTuple<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, global::Fuse.ShaderNode<Stride.Core.Mathematics.Int3>, Stride.Core.Mathematics.Int3, Stride.Core.Mathematics.Vector3>, System.ValueTuple<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>>;
 
 #pragma warning disable 0219, 1591, 0162
 
@@ -89,10 +89,9 @@ namespace _Fuse_Domain_.Fuse.Domain.GridSpace
             // on every call, whether the cache hits or not.
             _CoreLibBasics_.Spatial3D.Matrix._Operations_.ScaleVector(GridToUV_Out, out var uvScale);
             var scaleNode = VL.AppServices.CompilationHelper.SetAndReturn<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>, Stride.Core.Mathematics.Vector3>(ScaleValue, uvScale);
-            // The cache key is the two shader-node inputs plus the grid's cell size. A change to
-            // the grid's scale alone leaves the key unchanged, and the cached outputs are returned
-            // as they were.
-            var __Cache_Input_Key000__ = (UVW_In, Cell_In, Input_Cell_Size_Out);
+            // The cache key is the two shader-node inputs plus the grid's cell size and scale, so a
+            // change to the grid's scale alone also rebuilds the cell scale and the half-cell offset.
+            var __Cache_Input_Key000__ = (UVW_In, Cell_In, Input_Cell_Size_Out, uvScale);
             int __Cache_Instance_Id__ = 0;
             bool __Cache_Is_Terminator__ = false;
             // On the first call there is no cache manager yet. One is created with a default
