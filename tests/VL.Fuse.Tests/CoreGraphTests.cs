@@ -38,6 +38,13 @@ namespace VL.Fuse.Tests
             Assert.Equal(1, Count(code, $"float3 {a.ID};"));
             Assert.Equal(1, Count(code, $"float {b.ID};"));
             Assert.Contains($"float3 {product.ID} = ({a.ID} * {b.ID});", code);
+            // the list of GPU inputs is gathered once while the same list and node come again
+            using var host = new Host();
+            var list = new System.Collections.Generic.List<IGpuInput>();
+            var inputs = _Fuse_Core_.Fuse.Util.ListInputs.Create(host.Root);
+            for (int frame = 0; frame < 3; frame++)
+                inputs = inputs.Update(list, product, out _);
+            Assert.Equal(new IGpuInput[] { a, b }, list);
         }
 
         [Fact]

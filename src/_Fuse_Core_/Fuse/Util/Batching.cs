@@ -115,10 +115,9 @@ namespace _Fuse_Core_.Fuse.Util
         public ListInputs Update(List<IGpuInput> inputList_In, AbstractShaderNode ShaderNode_In, out List<IGpuInput> Output_Out)
         {
             var context = __GetContext__();
-            // CacheEnabled is read as a force flag, so while it is true the body reruns on every
-            // call and the cache comparison is skipped. Only when it is false does an unchanged
-            // (list, node) pair reuse the stored output.
-            var forceUpdate = CacheEnabled;
+            // While CacheEnabled is true an unchanged (list, node) pair reuses the stored output.
+            // Only when it is false does the body rerun on every call, skipping the comparison.
+            var forceUpdate = !CacheEnabled;
             var change = false;
             var localCache = Cache;
             // Create cache if required
