@@ -138,6 +138,11 @@ namespace VL.Fuse.Tests
             Assert.Contains("first", ids);
             Assert.Contains("second", ids);
             Assert.DoesNotContain("nowhere", ids);
+            // a table handed in is merged with, not written to, so a new input gathers each id once
+            var table = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<ViewerID>>();
+            _Fuse_Core_.Fuse.Util.Properties.PropertiesOfType_C<ShaderNode<float>, ViewerID>.Create(host.Root).Update(table, a, out _).Update(table, sum, out var ofType);
+            Assert.Empty(table);
+            Assert.Equal(ofType["ViewerID"].Distinct(), ofType["ViewerID"]);
             // an unconnected input has no properties
             _Fuse_Core_.Fuse.Util.Properties.Properties_B6Zdt3nP6nOLhXDD3YO2Cf<ShaderNode<float>>.Create(host.Root).Update(null, out var none);
             Assert.Empty(none);

@@ -4,7 +4,7 @@ namespace _Fuse_Core_.Fuse.Util.Properties
 {
     /// <summary>
     /// Node that gathers properties of type T from the shader node tree under Input into a
-    /// name-keyed table, merged into the Attributes table when one is given. Work reruns only when
+    /// name-keyed table, merged with the Attributes table when one is given. Work reruns only when
     /// Input or Attributes change; otherwise the cached table is returned.
     /// </summary>
     [global::System.Serializable]
@@ -93,10 +93,9 @@ namespace _Fuse_Core_.Fuse.Util.Properties
                 _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Input_In, out _2, out _3);
                 bool _4, _5;
                 _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Attributes_In, out _4, out _5);
-                // An unassigned Attributes becomes a fresh empty table. An assigned one is used as
-                // it is and is changed in place by the merge below, so the caller's dictionary
-                // gains the gathered entries.
-                var _6 = _5 ? (new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<T>>()) : Attributes_In;
+                // An unassigned Attributes becomes a fresh empty table. An assigned one is copied,
+                // lists included, so the merge below leaves the caller's dictionary as it is.
+                var _6 = _5 ? (new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<T>>()) : System.Linq.Enumerable.ToDictionary(Attributes_In, p => p.Key, p => new System.Collections.Generic.List<T>(p.Value));
                 System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<T>> _7;
                 if (_2)
                 {
@@ -127,8 +126,7 @@ namespace _Fuse_Core_.Fuse.Util.Properties
                             }
                             System.Collections.Generic.List<T> _13 = d1[key];
                             // Appends rather than replaces, so a key present in both tables keeps
-                            // its existing items first. Because an assigned Attributes is changed
-                            // in place, rerunning with that same dictionary appends again.
+                            // its existing items first.
                             _13.AddRange(((System.Collections.Generic.IEnumerable<T>)value));
                             _idx0++;
                         }
