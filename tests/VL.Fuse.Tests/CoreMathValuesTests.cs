@@ -15,13 +15,17 @@ namespace VL.Fuse.Tests
     /// <summary>What the host hands the core's nodes in these tests: inputs, the shader code read through ToShaderFX, regions.</summary>
     static class CoreNodes
     {
-        /// <summary>The adaptive defaults the host compiles for the tuple join used here (the project's own struct has no tuple of float and Vector3).</summary>
+        /// <summary>The adaptive defaults the host compiles for the tuple joins used here (the project's own struct has no tuple of float and Vector3).</summary>
         public struct Adaptive : _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<float>, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<Vector3>,
-            _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<V.Tuple.Tuple2_C<float, Vector3>>
+            _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<V.Tuple.Tuple2_C<float, Vector3>>,
+            _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<V.Tuple.Tuple3_C<float, Vector3, float>>,
+            _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<V.Tuple.Tuple4_C<float, Vector3, float, float>>
         {
             public void CreateDefault(out float output) => output = 0;
             public void CreateDefault(out Vector3 output) => output = default;
             public void CreateDefault(out V.Tuple.Tuple2_C<float, Vector3> output) => output = null;
+            public void CreateDefault(out V.Tuple.Tuple3_C<float, Vector3, float> output) => output = null;
+            public void CreateDefault(out V.Tuple.Tuple4_C<float, Vector3, float, float> output) => output = null;
         }
 
         public static ShaderNode<T> Input<T>(Host host, T value) where T : struct
@@ -170,6 +174,13 @@ namespace VL.Fuse.Tests
             Assert.Contains($"float {item1.ID} = {tuple.ID}.Item0;", code);
             Assert.Contains($"float3 {item2.ID} = {tuple.ID}.Item1;", code);
             Assert.Contains($"float4 {result.ID} = float4({item1.ID}, {item2.ID});", code);
+            // three and four items reach their splits, the last one read from its own member
+            V.Tuple.Tuple3Join<float, Vector3, float>.Create(host.Root).Update<CoreNodes.Adaptive>(x, direction, x, out var tuple3);
+            V.Tuple.Tuple3_Split_QmrchufopvMLxKAwoYPIlm<float, Vector3, float>.Create(host.Root).Update(tuple3, out _, out _, out var third);
+            V.Tuple.Tuple4_Join_I0pQc0SDamgOYKHTsRVLjq<float, Vector3, float, float>.Create(host.Root).Update<CoreNodes.Adaptive>(x, direction, x, x, out var tuple4);
+            V.Tuple.Tuple4_Split_Mpdf96SlrI7QRhmterkcfM<float, Vector3, float, float>.Create(host.Root).Update(tuple4, out _, out _, out _, out var fourth);
+            Assert.Matches($@"struct \w+ {{ float Item0; float3 Item1; float Item2; }};[\s\S]*float {third.ID} = {tuple3.ID}\.Item2;", third.ShaderCode);
+            Assert.Contains($"float {fourth.ID} = {tuple4.ID}.Item3;", fourth.ShaderCode);
         }
 
         [Fact]
