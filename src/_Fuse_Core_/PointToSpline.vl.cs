@@ -486,10 +486,11 @@ namespace _Fuse_Core_
 			        var xyJoinNode = state.XyJoinNode.Update(progress, YInput, out var texCoord);
 			        var splineNode = state.SplineNode.Update(mode, position, anchor0, anchor1, target, progress, out var point);
 			        var minusBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>>(state.MinusInputs, 2);
-			        minusBuilder.Add(previousPoint);
-			        // The operand order makes the delta previous minus current. The resulting
-			        // tangent direction therefore points back along the spline.
 			        minusBuilder.Add(point);
+			        // The operand order makes the delta current minus previous. The resulting
+			        // tangent direction therefore points forward along the spline, as the
+			        // primitive's tangent from position to target does.
+			        minusBuilder.Add(previousPoint);
 			        var minusInputs = minusBuilder.Commit();
 			        var minusNode = state.MinusNode.Update(minusInputs, out var delta);
 			        var normalizeNode = state.NormalizeNode.Update(delta, out var direction);
@@ -763,7 +764,7 @@ namespace _Fuse_Core_
 			        forRegion.AddOutput("", typeof(global::Fuse.ShaderNode<global::Fuse.compute.GpuVoid>), 0);
 			        forRegion.AddOutput("", typeof(global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector3>), 1);
 			        // The carried point starts at Position_In. The first iteration's delta is
-			        // therefore Position_In minus the first sampled point.
+			        // therefore the first sampled point minus Position_In.
 			        forRegion.SetInputValues(new object[] { _Fuse_Core_.Fuse.ShaderNode._Operations_.CreateDefault<global::Fuse.compute.GpuVoid>(), Position_In });
 			        forRegion.SetIncomingLinkValues(new object[] { stepFloat, Position_In, Anchor0_In, Anchor1_In, Target_In, Mode_In });
 			        forRegion.EndChanges();

@@ -111,6 +111,10 @@ namespace VL.Fuse.Tests
             Assert.Equal(1, Count(pointCode, "triangleStream.Append(streams);"));
             Assert.Contains($"if ({skip.ID})", pointCode);
             Assert.Contains($"streams.normalWS = {target.ID};", pointCode);
+            // a spline: each vertex's tangent runs from the point before to its own, as the primitive's from position to target
+            G.PointToSpline_Geometry_KneUq8dbT58Nt9qJJq4VNE.Create(host.Root).Update(null, position, position, target, target, 10, global::Fuse.Math.SplineMode.CatmullRom, out var spline);
+            Assert.Contains($"= ({target.ID} - {position.ID});", spline.SourceCode);
+            Assert.Matches(@"float3 (\w+) = Spline_\w+\(.*\);\s+(?:.*\n)*?\s*float3 \w+ = \(\1 - (\w+)\);(?:.*\n)*?\s*\2 = \1;", spline.SourceCode);
             // a screen-aligned quad: its four corners, two numbers each
             G.PointToScreenAlignedQuad_Geometry_Gxq4DFTXFfWOdug8rK1sMb.Create(host.Root).Update(null, position, null, null, null, out var quad);
             Assert.Matches(@"float2 (constant_\d+) = float2\(-1\.0, 1\.0\);[\s\S]*float2 \w+\[4\] = \{ \1,", quad.SourceCode);
