@@ -259,6 +259,10 @@ namespace VL.Fuse.Tests
             }
             // buoyancy: above the ambient temperature (0.5) the velocity gets up * (time * 2 * (temperature - 0.5) - density * 0.25)
             Assert.Matches(@"RWTexture3D<float4> (TextureInput_\d+);[\s\S]*float4 (Velocity_\d+) = [\s\S]*= (Temperature_\d+) > (constant_\d+);[\s\S]*float4 (constant_\d+) = float4\(0\.0, 1\.0, 0\.0, 0\.0\);[\s\S]*\(Input_\d+ \* constant_\d+\)[\s\S]*\(\3 - \4\)[\s\S]*\(Density_\d+ \* constant_\d+\)[\s\S]*\(\5 \* operator_\d+\);[\s\S]*float4 (operator_\d+) = \(floatJoin_\d+ \+ value_\d+\);\s*\2 = \6;[\s\S]*\1\[dynamicIndex_\d+\] = \2;", sources[^1]);
+            // divergence free: the velocity minus the gradient of the pressure, read at the six neighbours
+            _Fuse_Compute_.Fuse.Compute.Texture.DivergenceFree3D_CH8KfouXR2LLMh3BWjKe01.Create(host.Root).Update(new ValueInput<Vector3>(null, "Velocity"), new global::Fuse.compute.TextureAttribute<float>(null, "Pressure", true, null), out var projected);
+            Assert.Equal(6, System.Text.RegularExpressions.Regex.Matches(projected.ShaderCode, @"textureGet_\d+ = TextureInput_\d+\[").Count);
+            Assert.Matches(@"float3 operator_\d+ = \(Velocity_\d+ - float3Join_\d+\);", projected.ShaderCode);
         }
     }
 }
