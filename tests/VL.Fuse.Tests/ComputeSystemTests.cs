@@ -203,6 +203,22 @@ namespace VL.Fuse.Tests
         }
 
         [Fact]
+        public void RandomPointsOnATriangleAndADiskHandTheirHelperAndItsEnabledFlagToTheirPoint()
+        {
+            using var host = new Host();
+            var triangle = _Fuse_Compute_.Fuse.Compute.Random.TriangleRandom_C<Vector3>.Create(host.Root);
+            var disk = _Fuse_Compute_.Fuse.Compute.Random.DiskRandom_Compute_C.Create(host.Root);
+            var (id, corner) = (new ValueInput<int>(null, "ID"), new ValueInput<Vector3>(null, "Corner"));
+            foreach (var (enabled, seed) in new[] { (true, 1), (false, 1), (false, 2) }) // a new seed gives a new point
+            {
+                triangle = triangle.Update(id, corner, corner, corner, seed, Color4.White, enabled, out var onTriangle).GetHelper(out var triangleHelper);
+                disk = disk.Update(id, null, null, false, null, Color4.White, enabled, default, out var onDisk, out _).GetHelper(out var diskHelper);
+                Assert.Equal((triangleHelper, enabled), onTriangle.PropertyForTree<_Fuse_Core_.Fuse.Util.Helper_C>("Helper").Select(h => (h.Entity, h.Enabled)).Single());
+                Assert.Equal((diskHelper, enabled), onDisk.PropertyForTree<_Fuse_Core_.Fuse.Util.Helper_C>("Helper").Select(h => (h.Entity, h.Enabled)).Single());
+            }
+        }
+
+        [Fact]
         public void BitonicSortWritesTheKeysThenDispatchesItsPassesOverTheBuffer()
         {
             using var host = new Host();
