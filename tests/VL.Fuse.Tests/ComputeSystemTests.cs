@@ -439,6 +439,12 @@ namespace VL.Fuse.Tests
             Assert.Equal((global::Stride.Graphics.PrimitiveType.LineList, 2000), (draw.PrimitiveType, draw.DrawCount));
             Assert.Same(buffer, Assert.Single(draw.VertexBuffers).Buffer);
             Assert.NotNull(meshEntity.Material);
+            // indices without a count: drawn over all the 32-bit indices their buffer holds (24 bytes, 6 indices)
+            var indexBuffer = global::Stride.Graphics.Buffer.New<int>(new global::Stride.Graphics.GraphicsDevice(), 6, global::Stride.Graphics.BufferFlags.IndexBuffer);
+            var indices = _Fuse_Compute_.Fuse.Compute.Buffer.Indices_C.Create(host.Root).Update(indexBuffer, true, 0);
+            position.Update(null, out var last);
+            lines.Update(resource, Matrix.Identity, material, true, "Lines", null, last, default, null, indices, true, out _);
+            Assert.Equal(6, meshEntity.Mesh.Draw.DrawCount);
             Assert.Contains("void GSMain(line Input input[2], inout LineStream<Output> triangleStream)", Assert.Single(shaders));
             // the line ends are read from the points buffer at their vertex id (the drawn attribute here: the velocity)
             Assert.Matches(@"streams = input\[constant_\d+\];[\s\S]*int3 (index_\d+) = int3\(streams\.VertexID, 0, 0\);[\s\S]*int (getMember_\d+) = dynamicIndex_\d+\.x;\s*Points (bufferGet_\d+) = BufferInput_\d+\[\2\];\s*float3 (getMember_\d+) = \3\.Velocity;\s*float3 Velocity_\d+ = \4;", shaders[0]);

@@ -71,8 +71,8 @@ namespace _Fuse_Compute_.Fuse.Compute.Buffer
     }
     
     /// <summary>
-    /// Count_In decides where the count comes from. If it is greater than the static slot, the
-    /// count is derived from the buffer size; otherwise Count_In is used as given.
+    /// Count_In decides where the count comes from. If it is greater than the static slot, it is
+    /// used as given; otherwise the count is derived from the buffer size.
     /// </summary>
     [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "MmjJmOJpSi5MQ4PE76v2SF", PersistentId = "E0FgYhftpmJMxLECTXTFx2", Name = "Update")]
     [ShowCategoryAttribute(true)]
@@ -112,7 +112,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Buffer
           var Output1 = default(int);
           // Selects the bytes per index: 4 for 32-bit, 2 for 16-bit. For example, a 4096-byte
           // buffer gives 1024 indices at 32 bits and 2048 at 16 bits.
-          _CoreLibBasics_.Control._Operations_.Switch_Boolean(Is_32Bit_In, True, False, out Output1);
+          _CoreLibBasics_.Control._Operations_.Switch_Boolean(Is_32Bit_In, False, True, out Output1);
           var _div = default(int);
           // Integer division truncates. A 10-byte buffer at 4 bytes per index gives 2.
           _CoreLibBasics_.Primitive.Integer32._Operations_.DIV(_this, Output1, out _div);
@@ -123,7 +123,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Buffer
           Switch_IfNonZero = 0;
         }
         var Output2 = default(int);
-        // _gt picks the derived count; otherwise Count_In is passed through unchanged.
+        // _gt passes Count_In through unchanged; otherwise the derived count is picked.
         _CoreLibBasics_.Control._Operations_.Switch_Boolean(_gt, Switch_IfNonZero, Count_In, out Output2);
         _outputs = new System.ValueTuple<global::Stride.Graphics.Buffer, int, bool>(Indices_In, Output2, Is_32Bit_In);
         // Stores the new inputs and outputs, so identical inputs on the next frame skip the
