@@ -361,6 +361,18 @@ namespace VL.Fuse.Tests
             Assert.Matches(@"InterlockedAdd\(BufferInput_\d+\[\w+\]\.x, \w+\.x, \w+\.x\);", splat);
             Assert.DoesNotMatch(@"InterlockedAdd\(\w+\[\w+\],", splat);
             Assert.Single(RenderLog.Textures.Concat(new[] { textures[0] }).Distinct());
+            // with a camera its view and projection are used; the graph is built on the first frame and kept after
+            var camera = new global::Stride.Engine.CameraComponent();
+            var built = new System.Collections.Generic.List<int>();
+            for (int frame = 0; frame < 3; frame++)
+            {
+                RenderLog.Clear();
+                position = position.Update(null, -1, out var p, out _);
+                renderer = renderer.Update(new Int2(320, 240), null, camera, p, false, null, null, color, null, out _);
+                system = system.Update(false, Spread<IComputeStageProvider_I>.Create(new IComputeStageProvider_I[] { renderer }), true, out _, out _);
+                built.Add(RenderLog.ShaderSources.Count);
+            }
+            Assert.Equal(new[] { 0, 0 }, built.Skip(1));
         }
 
         [Fact]

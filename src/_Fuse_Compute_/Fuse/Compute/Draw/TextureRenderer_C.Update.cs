@@ -155,6 +155,7 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
                 vec_5 = vec_7;
                 vec_8 = vec_9;
             }
+            IfState = cameraState;
 
             XyzToScreenSpaceUv = XyzToScreenSpaceUv.Update(vec__1, vec_5, vec_8, out global::Fuse.ShaderNode<Stride.Core.Mathematics.Vector2> result, out global::Fuse.ShaderNode<System.Single> XYZToScreenSpaceUV_X, out global::Fuse.ShaderNode<System.Single> XYZToScreenSpaceUV_Y);
             
