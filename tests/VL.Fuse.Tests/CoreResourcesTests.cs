@@ -351,6 +351,14 @@ namespace VL.Fuse.Tests
             Assert.Matches($@"int (\w+) = {cell.ID}\.y;\s*int (\w+) = constant_\d+\.y;\s*int (\w+) = \(\1 \+ \2\);\s*int \w+ = \(\3 \* {width.ID}\);", neighbours[0].Item2);
             // column-major: index y + x * width
             Assert.Matches($@"int (\w+) = {cell.ID}\.x;\s*int (\w+) = constant_\d+\.x;\s*int (\w+) = \(\1 \+ \2\);\s*int \w+ = \(\3 \* {width.ID}\);", neighbours[1].Item1);
+            // a point's cell seen from a plane of the grid: its depth is the cell coordinate on the axis the plane leaves out
+            var grid = _Fuse_Domain_.Fuse.Domain.GridSpace.GridSpace__3D_R.Create(host.Root);
+            var points = GpuBuffer.New<Vector3>(new GraphicsDevice(), 8, BufferFlags.StructuredBuffer);
+            foreach (var (plane, axis) in new[] { (global::Fuse.Core.Base.PickTwoXYZ.XY, "z"), (global::Fuse.Core.Base.PickTwoXYZ.XZ, "y"), (global::Fuse.Core.Base.PickTwoXYZ.YZ, "x") })
+            {
+                Cp.Buffer.ProjectPointsToDepth.CellData_IogDrWR4CBwPEhJ6o4uDoL.Create(host.Root).Update(plane, grid, points, out _, out var depth);
+                Assert.Matches($@"int getMember_\d+ = \w+\.{axis};", Code(host, depth));
+            }
         }
 
 [Fact]

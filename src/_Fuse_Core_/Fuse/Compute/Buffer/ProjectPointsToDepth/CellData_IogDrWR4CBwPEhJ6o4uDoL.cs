@@ -195,13 +195,14 @@ namespace _Fuse_Core_.Fuse.Compute.Buffer.ProjectPointsToDepth
 
             // The capacity of 3 matches the three Add calls below, one per axis.
             var valueBuilder = global::VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<int>>(__pin_group_Input_In_ThThkSkITsOM7wwTKdfyoK, 3);
-            valueBuilder.Add(cellX);
-            valueBuilder.Add(cellY);
             valueBuilder.Add(cellZ);
+            valueBuilder.Add(cellY);
+            valueBuilder.Add(cellX);
             var valueOptions = valueBuilder.Commit();
             global::Fuse.ShaderNode<int> value;
-            // The same orientation index picks from cellX, cellY, cellZ in the order they were
-            // added, so this list and indexOptions must keep matching positions.
+            // The same orientation index picks from cellZ, cellY, cellX in the order they were
+            // added: the depth along the axis the plane leaves out, so this list and indexOptions
+            // must keep matching positions.
             global::_CoreLibBasics_.Control._Operations_.Switch<global::Fuse.ShaderNode<int>, __AdaptiveImplementations__J8AhQWG1RvtM6KyUpO0U5N>((int)orientation, valueOptions, out value);
 
             Index_Out = index;
