@@ -439,6 +439,10 @@ namespace VL.Fuse.Tests
 
             Assert.Equal(new float[] { 1, -1, -1, -1, 1, 1, -1, 1 }, fullscreen);
             Assert.All(covered, c => Assert.InRange(MathF.Abs(c), 0.2f, 0.5f));
+            // the point mesh's vertex buffer holds the whole vertex its declaration describes
+            R.ExtendedPointMesh_FgEYpUBeuPKNOf8KxpzZra.Create(host.Root).Update(out var pointMesh);
+            var point = Assert.Single(pointMesh.Draw.VertexBuffers);
+            Assert.Equal(point.Stride * point.Count, point.Buffer.SizeInBytes);
         }
 
                 // Rules and branches these tests rest on.

@@ -118,17 +118,17 @@ namespace _Fuse_Core_.Fuse.Rendering
                     // A unit bounding box is set so culling has bounds for the single point.
                     global::_VL_Stride_Runtime_TypeForwards_.Stride.API.Core.Mathematics._Operations_.CreateUnitBoundingBox(out var boundingBox);
                     mesh.BoundingBox = boundingBox;
-                    // Wraps the single default position into a one-element array, so the vertex
-                    // buffer always holds exactly one Vector4.
+                    // Wraps the single default position into a one-element array.
                     global::_VL_Collections_.Collections.Mutable.MutableArray._Operations_.ToArray<global::Stride.Core.Mathematics.Vector4>(vertexPosition, out var vertexPositions);
+                    // The declaration describes position, normal, tangent and texture coordinates
+                    // (48 bytes a vertex); the array is padded with zero Vector4s to that size, so
+                    // the one vertex lies wholly in the buffer.
+                    global::_VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.VertexDeclaration._Operations_.CreatePos3Norm3Tang4Tex2(out var declaration);
+                    global::System.Array.Resize(ref vertexPositions, declaration.VertexStride / 16);
                     // With ResourceUsage "Immutable" the buffer contents are fixed at creation;
                     // changing that static before creation is the only way to get a writable
                     // buffer.
                     var vertexBuffer = global::Stride.Graphics.Buffer.Vertex.New<global::Stride.Core.Mathematics.Vector4>(deviceOutput, vertexPositions, ResourceUsage);
-                    // The declaration describes position, normal, tangent and texture coordinates,
-                    // while the buffer holds one Vector4 per vertex; the binding below pairs them
-                    // as given.
-                    global::_VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.VertexDeclaration._Operations_.CreatePos3Norm3Tang4Tex2(out var declaration);
                     // Binding with vertex count 1, stride -1 and offset 0.
                     global::_VL_Collections_.Collections.Mutable.MutableArray._Operations_.ToArray<global::Stride.Graphics.VertexBufferBinding>(
                         new global::Stride.Graphics.VertexBufferBinding(vertexBuffer, declaration, 1, -1, 0),
