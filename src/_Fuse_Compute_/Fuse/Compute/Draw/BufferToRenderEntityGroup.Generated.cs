@@ -80,13 +80,13 @@ namespace _Fuse_Compute_.Fuse.Compute.Draw
         {
             var ___node = __GetContext__();
             _CoreLibBasics_.Primitive.Object._Operations_.IsAssigned(Mesh_In, out var _, out var Mesh_In___gate);
-            // Only when Mesh_In is assigned is a mesh built from the buffer, and that mesh then
-            // replaces Mesh_In. When it is unassigned, Mesh_In goes on to MeshEntity unchanged and
+            // Only when Mesh_In is unassigned is a mesh built from the buffer, and that mesh then
+            // takes its place. When it is assigned, Mesh_In goes on to MeshEntity unchanged and
             // the holder is left untouched.
             var ___state = CompilationHelper.Restore<BufferToMeshHolder>(ManagedState, ___node);
             if (Mesh_In___gate)
             {
-                // BufferToMesh is created lazily, so a node whose mesh input is never assigned
+                // BufferToMesh is created lazily, so a node whose mesh input is always assigned
                 // never allocates it.
                 if (___state == null)
                 {
