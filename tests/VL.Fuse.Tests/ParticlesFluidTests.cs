@@ -100,6 +100,9 @@ namespace VL.Fuse.Tests
             _Fuse_Particles_.Fuse.Particles.Operation.FadeInOutOverLifeTime_IyVWW9ByGoeN4gFT782E7t.Create(host.Root).Update(probability, global::Fuse.Math.EaseMode.backIn,
                 probability, global::Fuse.Math.EaseMode.bounceOut, out var fade, out _, out _);
             Assert.Matches(@"float (?<i>\w+) = backIn\(\w+\);[\s\S]*float (?<o>\w+) = bounceOut\(\w+\);\s*float \w+ = min\(\k<i>, \k<o>\);\s*$", fade.ShaderCode);
+            // seeking a target: inside the arrive distance the max speed is scaled by distance over arrive, slowing to 0 at the target
+            _Fuse_Particles_.Fuse.Particles.Steering.SeekPursuit.Create(host.Root).Update(windDirection, null, null, probability, null, maxSpeed, null, out var seek);
+            Assert.Matches(@"float (?<d>\w+) = length\([\s\S]*float (?<a>\w+) = 0\.1;[\s\S]*= \(\k<d> / \k<a>\);", seek.ShaderCode);
         }
 
         [Fact]

@@ -981,10 +981,10 @@ namespace _Fuse_Particles_.Fuse.Particles.Steering
                     var local_Arrive = (global::Fuse.ShaderNode<float>)incomingLinks[0];
                     var local_Distance = (global::Fuse.ShaderNode<float>)incomingLinks[1];
                     var local_DivideBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<float>>(state.DivideInputs, 2);
-                    // Arrive comes first and distance second, so the divide node computes Arrive
-                    // divided by Distance.
-                    local_DivideBuilder.Add(local_Arrive);
+                    // Distance comes first and Arrive second, so the divide node computes Distance
+                    // divided by Arrive, which falls from 1 at the arrive distance to 0 at the target.
                     local_DivideBuilder.Add(local_Distance);
+                    local_DivideBuilder.Add(local_Arrive);
                     var local_DivideInputs = local_DivideBuilder.Commit();
                     var local_Divide = state.Divide.Update(local_DivideInputs, out var local_Ratio);
                     var local_MultiplyBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<global::Fuse.ShaderNode<float>>(state.MultiplyInputs, 2);
