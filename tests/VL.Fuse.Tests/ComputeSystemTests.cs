@@ -94,8 +94,9 @@ namespace VL.Fuse.Tests
             Assert.Equal(0, none.Count);
             Assert.Empty(none.Vertices);
             // the format's other names of float and double read as those; a type without a reader stops the read instead of misreading
-            _Fuse_IO_.Fuse.IO.PLY._Operations_.BinaryVertices_Custom(2, Spread<byte>.Create(body.ToArray()), false, 20, Spread<string>.Create(new[] { "float32", "float32", "float32", "float64" }), out var aliased, out _);
+            _Fuse_IO_.Fuse.IO.PLY._Operations_.BinaryVertices_Custom(2, Spread<byte>.Create(body.ToArray()), false, 20, Spread<string>.Create(new[] { "float32", "float32", "float32", "float64" }), out var aliased, out var box);
             Assert.Equal(b.Vertices, aliased);
+            Assert.Equal(new BoundingBox(new Vector3(1, -3, 1), new Vector3(3, 1, 7)), box); // spans the x, y and z read
             Assert.Throws<System.NotSupportedException>(() => ReadPly(host, WritePly("int.ply", "ply\nformat binary_little_endian 1.0\nelement vertex 1\nproperty float x\nproperty int i\nend_header\n", new byte[8])));
 
             var bounds = GetBounds_MrYZR2H4F3xMDBY95jO62P.Create(host.Root);

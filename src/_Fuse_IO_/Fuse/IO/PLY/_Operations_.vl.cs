@@ -42,8 +42,8 @@ namespace _Fuse_IO_.Fuse.IO.PLY
             var center = Center;
             var size = Size;
             global::Stride.Core.Mathematics.BoundingBox boundingBox;
-            // The box is built from the default center and size and is returned unchanged, so it
-            // never reflects the vertices read.
+            // The box starts from the default center and size, which it keeps when no vertex
+            // position is read.
             AlignedBox_Join_Center_Size(center, size, out boundingBox);
             global::System.Int32 elementCount;
             Count(Vertex_Element_Types_In, out elementCount);
@@ -84,6 +84,14 @@ namespace _Fuse_IO_.Fuse.IO.PLY
                 offset = vertexOffset;
             }
             output = values.AsArray();
+            // The box spans the first three values of each vertex, the x, y and z a vertex begins with.
+            if (elementCount >= 3 && Count_In > 0)
+            {
+                var positions = new global::Stride.Core.Mathematics.Vector3[Count_In];
+                for (global::System.Int32 vertex = 0; vertex < Count_In; vertex += 1)
+                    positions[vertex] = new global::Stride.Core.Mathematics.Vector3(output[vertex * elementCount], output[vertex * elementCount + 1], output[vertex * elementCount + 2]);
+                boundingBox = global::Stride.Core.Mathematics.BoundingBox.FromPoints(positions);
+            }
                 
             Output_Out = output;
             Bounding_Box_Out = boundingBox;
