@@ -88,8 +88,10 @@ namespace VL.Fuse.Tests
             var jitter = In<float>("Jitter");
             var smoothF1 = WorleyNoise3DScalarNode.Create(host.Root);
             smoothF1.Update(position, frequency, amplitude, offset, center, bias, amplitude, center, bias, gain, gain, 1, WorleyCellFunction.SmoothF1, global::Fuse.math.DistanceMetricsSelector.Euclidian, null, gain, out _, out _, out _, out _, out _, out _);
-            smoothF1.Update(position, frequency, amplitude, offset, center, bias, amplitude, center, bias, gain, jitter, 1, WorleyCellFunction.SmoothF1, global::Fuse.math.DistanceMetricsSelector.Euclidian, null, gain, out var smoothF1Value, out _, out _, out _, out _, out _);
+            smoothF1.Update(position, frequency, amplitude, offset, center, bias, amplitude, center, bias, gain, jitter, 1, WorleyCellFunction.SmoothF1, global::Fuse.math.DistanceMetricsSelector.Euclidian, null, gain, out var smoothF1Value, out var smoothF1Id, out _, out _, out _, out _);
             Assert.Contains(jitter.ID, smoothF1Value.ShaderCode);
+            // each pass blends in the ID of its own cell: the hash of the base cell plus the neighbour offset
+            Assert.Matches($@"float3 (\w+) = \w+\[\w+\];[\s\S]*float3 (\w+) = \(\w+ \+ \1\);\s*float3 (\w+) = floor\(\2\);\s*float (\w+) = hash_float3_float\(\3\);\s*float \w+ = lerp\({smoothF1Id.ID}, \4, \w+\);", smoothF1Id.ShaderCode);
 
             var sineCode = sine.ShaderCode;
             Assert.Matches($@"float2 (\w+) = \({uv.ID} \* \w+\);\s*float2 (\w+) = sin\(\1\);\s*float (\w+) = sumComponent\(\2\);", sineCode);
