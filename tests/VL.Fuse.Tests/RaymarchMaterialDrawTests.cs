@@ -354,6 +354,16 @@ namespace VL.Fuse.Tests
             Assert.Matches($@"stage override float4 Shading\(\)[\s\S]*< {iterations.ID};[\s\S]*streams\.Depth = ", (string)received.Value);
             // a pixel-only extension is named after its pixel stage
             Assert.Matches(@"^shader MaterialExtension_(?!Empty\b)\w+ : MaterialExtension", (string)received.Value);
+            // a point projected again with only a new iteration count is marched up to the new count
+            var sphere = Sphere();
+            var origin = new ValueInput<Vector3>(null, "Origin");
+            var direction = new ValueInput<Vector3>(null, "Direction");
+            var minDistance = new ValueInput<float>(null, "MinDistance");
+            var moreIterations = new ValueInput<int>(null, "MoreIterations");
+            var project = ProjectPointOnSDF_QtxBEz8DQqYLKwwraBSUol<float, Vector3>.Create(host.Root)
+                .Update(sphere, origin, direction, minDistance, maxDistance, iterations, false, out _, out _);
+            project.Update(sphere, origin, direction, minDistance, maxDistance, moreIterations, false, out _, out var projected);
+            Assert.Matches($@"for \(int (index_\d+) = \w+; \1 < {moreIterations.ID}; \1\+\+\)", projected.ShaderCode);
         }
 
         // A vertex layout packed and split again, its texture coordinates drawn as a checker pattern.
